@@ -1,0 +1,21 @@
+using UnityEngine;
+using System.Collections.Generic;
+using DCommon;
+public class AchievementInfoItemAdapter : AdapterBase 
+{
+    List<AchievementModel> myDatesList;
+    protected override void Awake()
+    {
+        base.Awake();
+        datum = AchievementService.gAchievementSet;
+    }
+
+    protected override void OnOrganizeData()
+    {
+        base.OnOrganizeData();
+
+        // The list always comes from the service's recent achievements, not from datum.
+        myDatesList = AchievementService.instance.GetRecentModelsList();
+        data = myDatesList.ConvertAll<ModelBase>(x => x as ModelBase);
+    }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Adapter with no behavior of its own.
+/// </summary>
+public class AttrItemViewListBoardAdapter : AdapterBase
+{
+
+}

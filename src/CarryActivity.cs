@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class CarryActivity : MonoBehaviour
+{
+
+    void Start()
+    {
+        
+    }
+
+
+    void Update()
+    {
+        
+    }
+}

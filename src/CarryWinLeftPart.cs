@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class CarryWinLeftPart : UIViewModelBase
+{
+    public CarryWinGoodsAdapter goodsAdapter;
+    public CarryWinAwardAdapter awardAdapter;
+}

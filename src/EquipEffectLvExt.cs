@@ -1,0 +1,5 @@
+/// <summary>
+/// Adds nothing to its base type.
+/// </summary>
+public class EquipEffectLvExt : EquipEffectLv { 
+}

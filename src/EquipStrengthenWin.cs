@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Window type with no behaviour of its own.
+/// </summary>
+public class EquipStrengthenWin : WindowModel {
+
+}

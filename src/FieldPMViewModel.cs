@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Mode with no hooks beyond the base.
+/// </summary>
+public class FieldPMViewModel : PlayingMethodViewModel
+{
+}

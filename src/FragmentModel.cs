@@ -1,0 +1,6 @@
+/// <summary>
+/// 分片模板
+/// </summary>
+public class FragmentModel : UIViewModelBase {
+
+}

@@ -1,0 +1,114 @@
+using UnityEngine;
+
+/// <summary>
+/// Loads goal type rows: id, text ids for name and desc, icon, classify and level. It has no sort
+/// weight or jump column.
+/// </summary>
+public class GameGroupTargetTypeCfgModelCSVCfgLoader : CSVLiteModelCfgLoader {
+	public const string c_id = "id";
+	public const string c_name = "name";
+	public const string c_desc = "desc";
+	public const string c_icon = "icon";
+	public const string c_classify = "classify";
+	public const string c_level = "level";
+
+	public int m_id_Idx = -1;
+	public int m_name_Idx = -1;
+	public int m_desc_Idx = -1;
+	public int m_icon_Idx = -1;
+	public int m_classify_Idx = -1;
+	public int m_level_Idx = -1;
+
+	public GameGroupTargetTypeCfgModelCSVCfgLoader() : base() {
+
+	}	
+
+	/// <summary>
+	/// Every index starts at -1 and is replaced here by the column's position in the sheet header.
+	/// </summary>
+	protected override void DoInit()
+	{
+		base.DoInit ();
+
+		m_id_Idx = sheet.GetHeaderIndex (c_id);
+		m_name_Idx = sheet.GetHeaderIndex (c_name);
+		m_desc_Idx = sheet.GetHeaderIndex (c_desc);
+		m_icon_Idx = sheet.GetHeaderIndex (c_icon);
+		m_classify_Idx = sheet.GetHeaderIndex (c_classify);
+		m_level_Idx = sheet.GetHeaderIndex (c_level);
+	}
+
+	/// <summary>
+	/// The cast throws InvalidCastException unless the record is a GameGroupTargetTypeCfgModel.
+	/// Each field's current value is passed as the fallback.
+	/// </summary>
+	protected override void DoFillModel(LiteModelBase mb, int index)
+	{
+		base.DoFillModel (mb, index);
+
+		var cfgMb = (GameGroupTargetTypeCfgModel)mb;
+		cfgMb.cfgId = GetIntEntryItemByIndex (index, m_id_Idx, cfgMb.cfgId);
+		cfgMb.nameId = GetIntEntryItemByIndex (index, m_name_Idx, cfgMb.nameId);
+		cfgMb.descId = GetIntEntryItemByIndex (index, m_desc_Idx, cfgMb.descId);
+		cfgMb.icon = GetStringEntryItemByIndex (index, m_icon_Idx, cfgMb.icon);
+		cfgMb.classify = GetIntEntryItemByIndex (index, m_classify_Idx, cfgMb.classify);
+		cfgMb.level = GetIntEntryItemByIndex (index, m_level_Idx, cfgMb.level);
+
+		// Text is resolved after the id reads, so it comes from this row's nameId and descId.
+		cfgMb.nameText = TextService.GetTextModel(cfgMb.nameId);
+		cfgMb.descText = TextService.GetTextModel(cfgMb.descId);
+	}
+
+	public int GetcfgIdById(int id, int def = 0){
+		return GetEntryItem (id, c_id, def);
+	}
+
+	public int GetcfgIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex (idx, c_id, def);
+	}
+
+	/// <summary>
+	/// Returns the raw text id from "name", not the display text.
+	/// </summary>
+	public int GetnameIdById(int id, int def = 0){
+		return GetEntryItem (id, c_name, def);
+	}
+
+	public int GetnameIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex (idx, c_name, def);
+	}
+
+	public int GetdescIdById(int id, int def = 0){
+		return GetEntryItem (id, c_desc, def);
+	}
+
+	public int GetdescIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex (idx, c_desc, def);
+	}
+
+	public string GeticonById(int id, string def = null){
+		return GetEntryItem (id, c_icon, def);
+	}
+
+	public string GeticonByIndex(int idx, string def = null){
+		return GetEntryItemByIndex (idx, c_icon, def);
+	}
+
+	public int GetclassifyById(int id, int def = 0){
+		return GetEntryItem (id, c_classify, def);
+	}
+
+	public int GetclassifyByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex (idx, c_classify, def);
+	}
+
+	public int GetlevelById(int id, int def = 0){
+		return GetEntryItem (id, c_level, def);
+	}
+
+	public int GetlevelByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex (idx, c_level, def);
+	}
+
+
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// errno falls back to -2 without param; errargs is null unless param reports HasErr_args as true.
+/// </summary>
+public class GameSetLeagueRightResponse : ResponseBase
+{
+	public GameSprotoType.game_c2s_set_league_right.response param;
+
+	public GameSetLeagueRightResponse(RequestBase request, bool timeout) : base(request, timeout)
+	{
+	}
+
+	public override long errno
+	{
+		get
+		{
+			return null != param ? param.errno : -2L;
+		}
+	}
+
+	public override List<string> errargs
+	{
+		get
+		{
+			return (null != param && param.HasErr_args) ? param.err_args : null;
+		}
+	}
+
+	public override string errmsg
+	{
+		get
+		{
+			return string.Empty;
+		}
+	}
+}

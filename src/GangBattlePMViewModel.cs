@@ -1,0 +1,6 @@
+/// <summary>
+/// Mode with no hooks beyond the base.
+/// </summary>
+public class GangBattlePMViewModel : PlayingMethodViewModel
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Guild invite window; it adds nothing to WindowModel.
+/// </summary>
+public class GangInviteWin : WindowModel
+{
+}

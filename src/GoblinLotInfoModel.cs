@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Model wrapper carrying one GoblinLotInfo.
+/// </summary>
+public class GoblinLotInfoModel : ModelBase
+{
+    public GoblinLotInfo lotInfo;
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class GuideSceneTriggerCmdParamCfgLoader : ParamBaseCfgLoader
+{
+	public override LiteModelBase LoadCfg(string[] ps)
+	{
+		GuideSceneTriggerCmd config = new GuideSceneTriggerCmd();
+		config.pointType = ListTo<System.String>(ps, 1, config.pointType);
+		config.txtId = ListTo<System.Int32>(ps, 2, config.txtId);
+		config.effectType = ListTo<System.Int32>(ps, 3, config.effectType);
+		config.triggerId = ListTo<System.Int32>(ps, 4, config.triggerId);
+		config.exclusive = ListTo<System.Boolean>(ps, 5, config.exclusive);
+		config.hideToComplete = ListTo<System.Boolean>(ps, 6, config.hideToComplete);
+		config.widgetId = ListTo<System.Int32>(ps, 0, config.widgetId);
+		return config;
+	}
+}

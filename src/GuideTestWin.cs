@@ -1,0 +1,16 @@
+using UnityEngine;
+using CDummyPlayer;
+using DCommon;
+using DArchitecture;
+public class GuideTestWin : MonoBehaviour
+{
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty executor type with no members of its own.
+/// </summary>
+public class HangeExecutor : BaseExecutor
+{
+}

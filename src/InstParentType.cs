@@ -1,0 +1,8 @@
+/// <summary>
+/// nil is 0.
+/// </summary>
+public enum InstParentType
+{
+    nil = 0,
+    parent = 1,
+}

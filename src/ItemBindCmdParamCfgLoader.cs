@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class ItemBindCmdParamCfgLoader : ParamBaseCfgLoader
+{
+	public override LiteModelBase LoadCfg(string[] ps)
+	{
+		ItemBindCmd config = new ItemBindCmd();
+		return config;
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class ItemQuChuCmdParamCfgLoader : ParamBaseCfgLoader
+{
+	public override LiteModelBase LoadCfg(string[] ps)
+	{
+		ItemQuChuCmd config = new ItemQuChuCmd();
+		return config;
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class JoinGangTipsCondParamCfgLoader : ParamBaseCfgLoader
+{
+	public override LiteModelBase LoadCfg(string[] ps)
+	{
+		JoinGangTipsCond config = new JoinGangTipsCond();
+		return config;
+	}
+}

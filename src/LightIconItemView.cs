@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class LightIconItemView : UIViewModelBase
+{
+    [SerializeField] private GameObject activeIcon;
+
+    public void SetActiveIcon(bool value)
+    {
+        activeIcon.SetActive(value);
+    }
+}

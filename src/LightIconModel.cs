@@ -1,0 +1,4 @@
+//指示灯数据模型
+public class LightIconModel : LiteModelBase
+{
+}

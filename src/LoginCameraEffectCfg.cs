@@ -1,0 +1,7 @@
+using UnityEngine;
+/// <summary>
+/// 登录场景用的摄像机效果
+/// </summary>
+public class LoginCameraEffectCfg : CameraHeatBlurCfg
+{
+}

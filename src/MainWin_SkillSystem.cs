@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// 消息系统
+/// </summary>
+public class MainWin_SkillSystem : UIViewModelBase
+{
+
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 主界面任务
+/// </summary>
+public class MainWin_Task : UIViewModelBase
+{
+}

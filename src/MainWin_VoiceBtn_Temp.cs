@@ -1,0 +1,13 @@
+using GameDefine;
+using GameData;
+using UnityEngine;
+
+/// <summary>
+/// Press handler with an empty body; presses on this object have no effect.
+/// </summary>
+public class MainWin_VoiceBtn_Temp : MonoBehaviour
+{
+    private void OnPress(bool press)
+    {
+    }
+}

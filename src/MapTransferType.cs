@@ -1,0 +1,10 @@
+/// <summary>
+/// eStatic is 0.
+/// </summary>
+public enum MapTransferType
+{
+    eStatic,
+    eDynamic,
+    
+
+}

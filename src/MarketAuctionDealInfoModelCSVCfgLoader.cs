@@ -1,0 +1,149 @@
+/// <summary>
+/// Loads deal info rows into MarketAuctionDealInfoModel. The columns and fill order are the same as
+/// the bidder item loader.
+/// </summary>
+public class MarketAuctionDealInfoModelCSVCfgLoader : CSVModelCfgLoader
+    {
+        public const string c_id = "id";
+        public const string c_name = "name";
+        public const string c_desc = "desc";
+        public const string c_icon = "icon";
+        public const string c_classify = "classify";
+        public const string c_level = "level";
+        public const string c_sort_weight = "sort_weight";
+        public const string c_gotoId = "gotoId";
+
+        public int m_id_Idx = -1;
+        public int m_name_Idx = -1;
+        public int m_desc_Idx = -1;
+        public int m_icon_Idx = -1;
+        public int m_classify_Idx = -1;
+        public int m_level_Idx = -1;
+        public int m_sort_weight_Idx = -1;
+        public int m_gotoId_Idx = -1;
+
+        /// <summary>
+        /// Header indices are looked up after base.DoInit has prepared sheet. A header that is not
+        /// found keeps its index at -1.
+        /// </summary>
+        protected override void DoInit()
+        {
+            base.DoInit();
+            m_id_Idx = sheet.GetHeaderIndex(c_id);
+            m_name_Idx = sheet.GetHeaderIndex(c_name);
+            m_desc_Idx = sheet.GetHeaderIndex(c_desc);
+            m_icon_Idx = sheet.GetHeaderIndex(c_icon);
+            m_classify_Idx = sheet.GetHeaderIndex(c_classify);
+            m_level_Idx = sheet.GetHeaderIndex(c_level);
+            m_sort_weight_Idx = sheet.GetHeaderIndex(c_sort_weight);
+            m_gotoId_Idx = sheet.GetHeaderIndex(c_gotoId);
+        }
+
+        /// <summary>
+        /// Cells that give no value keep the model's current field value. The localized text is
+        /// resolved last, from the ids filled just before it.
+        /// </summary>
+        protected override void DoFillModel(ModelBase mb, int index)
+        {
+            base.DoFillModel(mb, index);
+            // A direct cast, so this loader works only with MarketAuctionDealInfoModel instances.
+            MarketAuctionDealInfoModel m = (MarketAuctionDealInfoModel)mb;
+            m.cfgId = GetIntEntryItemByIndex(index, m_id_Idx, m.cfgId);
+            m.nameId = GetIntEntryItemByIndex(index, m_name_Idx, m.nameId);
+            m.descId = GetIntEntryItemByIndex(index, m_desc_Idx, m.descId);
+            m.icon = GetStringEntryItemByIndex(index, m_icon_Idx, m.icon);
+            m.classify = GetIntEntryItemByIndex(index, m_classify_Idx, m.classify);
+            m.level = GetIntEntryItemByIndex(index, m_level_Idx, m.level);
+            // sort_weight is read as Int64 to match the long getters below.
+            m.sortWeight = GetInt64EntryItemByIndex(index, m_sort_weight_Idx, m.sortWeight);
+            m.gotoId = GetIntEntryItemByIndex(index, m_gotoId_Idx, m.gotoId);
+            // The text lookups run even for ids left at their default. The result for such ids
+            // comes from TextService.
+            m.nameText = TextService.GetTextModel(m.nameId);
+            m.descText = TextService.GetTextModel(m.descId);
+        }
+
+        #region predefined getters.
+
+        public int GetcfgIdById(int id, int def = 0)
+        {
+            return GetEntryItem(id, c_id, def);
+        }
+
+        public int GetcfgIdByIndex(int idx, int def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_id, def);
+        }
+
+        public int GetnameIdById(int id, int def = 0)
+        {
+            return GetEntryItem(id, c_name, def);
+        }
+
+        public int GetnameIdByIndex(int idx, int def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_name, def);
+        }
+
+        public int GetdescIdById(int id, int def = 0)
+        {
+            return GetEntryItem(id, c_desc, def);
+        }
+
+        public int GetdescIdByIndex(int idx, int def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_desc, def);
+        }
+
+        public string GeticonById(int id, string def = null)
+        {
+            return GetEntryItem(id, c_icon, def);
+        }
+
+        public string GeticonByIndex(int idx, string def = null)
+        {
+            return GetEntryItemByIndex(idx, c_icon, def);
+        }
+
+        public int GetclassifyById(int id, int def = 0)
+        {
+            return GetEntryItem(id, c_classify, def);
+        }
+
+        public int GetclassifyByIndex(int idx, int def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_classify, def);
+        }
+
+        public int GetlevelById(int id, int def = 0)
+        {
+            return GetEntryItem(id, c_level, def);
+        }
+
+        public int GetlevelByIndex(int idx, int def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_level, def);
+        }
+
+        public long GetsortWeightById(int id, long def = 0)
+        {
+            return GetEntryItem(id, c_sort_weight, def);
+        }
+
+        public long GetsortWeightByIndex(int idx, long def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_sort_weight, def);
+        }
+
+        public int GetgotoIdById(int id, int def = 0)
+        {
+            return GetEntryItem(id, c_gotoId, def);
+        }
+
+        public int GetgotoIdByIndex(int idx, int def = 0)
+        {
+            return GetEntryItemByIndex(idx, c_gotoId, def);
+        }
+
+        #endregion
+    }

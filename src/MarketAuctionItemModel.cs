@@ -1,0 +1,10 @@
+using UnityEngine;
+
+
+/// <summary>
+/// Registered key for ordinary auction listings.
+/// </summary>
+[InstModel("MarketAuctionItemModel", typeof (string), true)]
+public class MarketAuctionItemModel : MarketAuctionItemBaseModel
+{
+}

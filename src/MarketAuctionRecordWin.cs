@@ -1,0 +1,8 @@
+using UnityEngine;
+using PureMVC.Interfaces;
+
+// Bind for MvcView on [(None)] auto generated, Do not Edit it
+
+public class MarketAuctionRecordWin : WindowModel
+{
+}

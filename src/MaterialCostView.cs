@@ -1,0 +1,8 @@
+/// <summary>
+/// Holds no members of its own; all behaviour comes from the base view.
+/// </summary>
+public class MaterialCostView : UIViewModelBase
+{
+
+
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityEngine.UI;
+using DarkTonic.MasterAudio;
+
+/// <summary>
+/// Has empty Start and Update and does nothing when attached.
+/// </summary>
+public class MinniMapSearchNPC : MonoBehaviour {
+	void Start () {
+        
+	}
+
+	void Update () {
+	
+	}
+}

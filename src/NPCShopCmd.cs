@@ -1,0 +1,18 @@
+using CFG.CMD;
+using CFG.COMMAND.CONDITION;
+using JetBrains.Annotations;
+using BrideFenLibrary;
+using BrideFenLibrary.JSON;
+using BrideFenLibrary.ModelUtility;
+
+[JsonModel(configConst.NPC_SHOP_CMD)]
+public class NPCShopCmd : NPCCmd
+{
+    /// <summary>
+    /// Only the base behaviour runs; this command adds no action of its own.
+    /// </summary>
+    protected override void DoExecute()
+    {
+        base.DoExecute();
+    }
+}

@@ -1,0 +1,20 @@
+using CFG.CMD;
+using CFG.COMMAND.CONDITION;
+using JetBrains.Annotations;
+using BrideFenLibrary;
+using BrideFenLibrary.JSON;
+using BrideFenLibrary.ModelUtility;
+using UnityEngine;
+
+[JsonModel(configConst.NPC_WIN_CMD)]
+public class NPCWindowCmd : NPCCmd
+{
+    public int winId { get; private set; }
+
+    protected override void DoExecute()
+    {
+        base.DoExecute();
+        // Opens the window whose id is winId, with no owner.
+        UIService.OpenWindow(new Intent(null, winId));
+    }
+}

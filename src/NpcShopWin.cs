@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// NPC商店窗口
+public class NpcShopWin : WindowModel
+{
+}

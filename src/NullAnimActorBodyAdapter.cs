@@ -1,0 +1,10 @@
+using Framework.ED;
+
+
+/// <summary>
+/// Adds no members to ActorBodyAdapter.
+/// </summary>
+public class NullAnimActorBodyAdapter: ActorBodyAdapter
+{
+
+}

@@ -1,0 +1,20 @@
+using Dou.Res;
+using ExcelLibrary.SpreadSheet;
+using UnityEngine;
+
+/// <summary>
+/// A lite loader that maps no columns, so only the base fill touches the model.
+/// </summary>
+public class ObjectLiteInfoModelCSVCfgLoader : CSVLiteModelCfgLoader{
+
+	protected override void DoInit(){
+		base.DoInit();
+	}
+
+	protected override void DoFillModel(LiteModelBase mb, int index){
+		base.DoFillModel(mb,index);
+		ObjectLiteInfoModel model = mb as ObjectLiteInfoModel;
+	}
+
+
+}

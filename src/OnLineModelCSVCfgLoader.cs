@@ -1,0 +1,121 @@
+using Dou.Res;
+using ExcelLibrary.SpreadSheet;
+using UnityEngine;
+
+/// <summary>
+/// Loads online reward rows into OnLineModel, using only the columns that every model here has in
+/// common.
+/// </summary>
+public class OnLineModelCSVCfgLoader : CSVModelCfgLoader{
+	public const string c_id = "id";
+	public const string c_name = "name";
+	public const string c_desc = "desc";
+	public const string c_icon = "icon";
+	public const string c_classify = "classify";
+	public const string c_level = "level";
+	public const string c_sort_weight = "sort_weight";
+	public const string c_gotoId = "gotoId";
+	/// <summary>
+	/// Each index is -1 until DoInit runs and stays -1 for a header that is absent.
+	/// </summary>
+	public int m_id_Idx = -1;
+	public int m_name_Idx = -1;
+	public int m_desc_Idx = -1;
+	public int m_icon_Idx = -1;
+	public int m_classify_Idx = -1;
+	public int m_level_Idx = -1;
+	public int m_sort_weight_Idx = -1;
+	public int m_gotoId_Idx = -1;
+
+	/// <summary>
+	/// The base init must run first so that the sheet is set before GetHeaderIndex is called.
+	/// </summary>
+	protected override void DoInit(){
+		base.DoInit();
+		m_id_Idx = sheet.GetHeaderIndex(c_id);
+		m_name_Idx = sheet.GetHeaderIndex(c_name);
+		m_desc_Idx = sheet.GetHeaderIndex(c_desc);
+		m_icon_Idx = sheet.GetHeaderIndex(c_icon);
+		m_classify_Idx = sheet.GetHeaderIndex(c_classify);
+		m_level_Idx = sheet.GetHeaderIndex(c_level);
+		m_sort_weight_Idx = sheet.GetHeaderIndex(c_sort_weight);
+		m_gotoId_Idx = sheet.GetHeaderIndex(c_gotoId);
+	}
+
+	/// <summary>
+	/// Each read uses the model's current field as its fallback, so a missing column leaves that
+	/// field as it was.
+	/// </summary>
+	protected override void DoFillModel(ModelBase mb, int index){
+		base.DoFillModel(mb,index);
+		// A model that is not an OnLineModel gives null here, and the next line would then throw.
+		OnLineModel model = mb as OnLineModel;
+		model.cfgId = GetIntEntryItemByIndex(index,m_id_Idx,model.cfgId);
+		model.nameId = GetIntEntryItemByIndex(index,m_name_Idx,model.nameId);
+		model.descId = GetIntEntryItemByIndex(index,m_desc_Idx,model.descId);
+		model.icon = GetStringEntryItemByIndex(index,m_icon_Idx,model.icon);
+		model.classify = GetIntEntryItemByIndex(index,m_classify_Idx,model.classify);
+		model.level = GetIntEntryItemByIndex(index,m_level_Idx,model.level);
+		// sort_weight is read as 64 bits, to match the long that GetsortWeightById returns.
+		model.sortWeight = GetInt64EntryItemByIndex(index,m_sort_weight_Idx,model.sortWeight);
+		model.gotoId = GetIntEntryItemByIndex(index,m_gotoId_Idx,model.gotoId);
+		// This must run after the id reads above, or the text would be looked up for ids from
+		// before the fill.
+		model.nameText = TextService.GetTextModel(model.nameId);
+		model.descText = TextService.GetTextModel(model.descId);
+	}
+
+	/// <summary>
+	/// The record id comes from the column headed "id" and is exposed as cfgId.
+	/// </summary>
+	public int GetcfgIdById(int id, int def = 0){
+		return GetEntryItem<int>(id, c_id, def);
+	}
+	public int GetcfgIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex<int>(idx, c_id, def);
+	}
+	public int GetnameIdById(int id, int def = 0){
+		return GetEntryItem<int>(id, c_name, def);
+	}
+	public int GetnameIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex<int>(idx, c_name, def);
+	}
+	public int GetdescIdById(int id, int def = 0){
+		return GetEntryItem<int>(id, c_desc, def);
+	}
+	public int GetdescIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex<int>(idx, c_desc, def);
+	}
+	public string GeticonById(int id, string def = null){
+		return GetEntryItem<string>(id, c_icon, def);
+	}
+	public string GeticonByIndex(int idx, string def = null){
+		return GetEntryItemByIndex<string>(idx, c_icon, def);
+	}
+	public int GetclassifyById(int id, int def = 0){
+		return GetEntryItem<int>(id, c_classify, def);
+	}
+	public int GetclassifyByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex<int>(idx, c_classify, def);
+	}
+	public int GetlevelById(int id, int def = 0){
+		return GetEntryItem<int>(id, c_level, def);
+	}
+	public int GetlevelByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex<int>(idx, c_level, def);
+	}
+	public long GetsortWeightById(int id, long def = 0L){
+		return GetEntryItem<long>(id, c_sort_weight, def);
+	}
+	public long GetsortWeightByIndex(int idx, long def = 0L){
+		return GetEntryItemByIndex<long>(idx, c_sort_weight, def);
+	}
+	public int GetgotoIdById(int id, int def = 0){
+		return GetEntryItem<int>(id, c_gotoId, def);
+	}
+	public int GetgotoIdByIndex(int idx, int def = 0){
+		return GetEntryItemByIndex<int>(idx, c_gotoId, def);
+	}
+
+
+}

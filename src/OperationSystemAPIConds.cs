@@ -1,0 +1,7 @@
+using BehaviorDesigner.Runtime.Tasks;
+
+
+/// <summary>
+/// đâŧêŋŠ»îķŊŧîļøĩäģæķ đâŧêŋŠ»îķŊŧîĩĘÂ°é
+/// </summary>
+public class OperationSystemAPIConds : SystemAPICondBaseModel { }

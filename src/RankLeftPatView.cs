@@ -1,0 +1,18 @@
+using UnityEngine;
+
+//排行榜左侧分类
+public class RankLeftPatView : MonoBehaviour
+{
+	/// <summary>
+	/// Placeholder with no behaviour.
+	/// </summary>
+	void Start ()
+	{
+
+	}
+
+	void Update ()
+	{
+
+	}
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty component; it carries no behaviour.
+/// </summary>
+public class ScreenResolution : MonoBehaviour
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// 福利
+/// </summary>
+public class SelfGangWin_Welfare : UIViewModelBase
+{
+}

@@ -1,0 +1,4 @@
+// 商城窗口
+public class ShopWin : WindowModel {
+	
+}

@@ -1,0 +1,6 @@
+public class StallNestItemAdapter : AdapterBase  
+{
+    protected override void OnOrganizeData()
+    {
+    }
+}

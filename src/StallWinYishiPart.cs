@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty part.
+/// </summary>
+public class StallWinYishiPart:UIViewModelBase {
+}

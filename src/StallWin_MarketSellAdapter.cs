@@ -1,0 +1,6 @@
+/// <summary>
+/// Adds nothing to AdapterBase.
+/// </summary>
+public class StallWin_MarketSellAdapter : AdapterBase
+{
+}

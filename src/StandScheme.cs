@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// This has no behaviour.
+/// </summary>
+public class StandScheme : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,279 @@
+/********************************************************************
+	文件名:	StoneHoleModelCSVCfgLoader.cs
+    描述: 
+    此文件由工具从配表StoneHoleModel_COMP.csv，自动生成 
+*********************************************************************/
+using Framework.Core;
+using Protocol;
+using TabelCsvSheet;
+
+using LITEModeMccSheet;
+using CompConfigSheet;
+#if SHEET_ENCRYPT
+using CalriTo;
+#endif //SHEET_ENCRYPT
+/// <summary>
+/// 配表管理器是一个全局对象，托管所有配表实体行对象。
+/// 比如 角色 怪物 道具 任务
+/// 持有对象就是配表管理器。
+/// </summary>
+public class StoneHoleModelCSVCfgLoader : CSVModelCfgLoader
+{
+
+    #region 表头列常量定义
+
+    /// <summary>
+    /// 对应装备位置
+    /// </summary>
+    public const string c_equip_pos = "equip_pos";
+
+    /// <summary>
+    /// 孔位
+    /// </summary>
+    public const string c_hole_oft = "hole_oft";
+
+    /// <summary>
+    /// 对应镶嵌的宝石类型
+    /// </summary>
+    public const string c_stone_type_list = "stone_type_list";
+
+    /// <summary>
+    /// 提示文本ID
+    /// </summary>
+    public const string c_unlock_show_id = "unlock_show_id";
+
+    /// <summary>
+    /// 解锁需要的城位等级
+    /// </summary>
+    public const string c_chengwei_level = "chengwei_level";
+
+    /// <summary>
+    /// 配置id
+    /// </summary>
+    public const string c_id = "id";
+
+    /// <summary>
+    /// 名字id
+    /// </summary>
+    public const string c_name = "name";
+
+    /// <summary>
+    /// 描述id
+    /// </summary>
+    public const string c_desc = "desc";
+
+    /// <summary>
+    /// 图标id
+    /// </summary>
+    public const string c_icon = "icon";
+
+    /// <summary>
+    /// 类型
+    /// </summary>
+    public const string c_classify = "classify";
+
+    /// <summary>
+    /// 品质等级
+    /// </summary>
+    public const string c_level = "level";
+
+    /// <summary>
+    /// 排序权重
+    /// </summary>
+    public const string c_sort_weight = "sort_weight";
+
+    /// <summary>
+    /// 前往id
+    /// </summary>
+    public const string c_gotoId = "gotoId";
+    
+
+    #endregion
+
+    #region 表头列索引定义
+    public int m_equip_pos_Idx = -1;
+    public int m_hole_oft_Idx = -1;
+    public int m_stone_type_list_Idx = -1;
+    public int m_unlock_show_id_Idx = -1;
+    public int m_chengwei_level_Idx = -1;
+    public int m_id_Idx = -1;
+    public int m_name_Idx = -1;
+    public int m_desc_Idx = -1;
+    public int m_icon_Idx = -1;
+    public int m_classify_Idx = -1;
+    public int m_level_Idx = -1;
+    public int m_sort_weight_Idx = -1;
+    public int m_gotoId_Idx = -1;
+    #endregion
+
+    protected override void DoInit()
+    {
+        base.DoInit();
+        m_equip_pos_Idx = sheet.GetHeaderIndex(c_equip_pos);
+        m_hole_oft_Idx = sheet.GetHeaderIndex(c_hole_oft);
+        m_stone_type_list_Idx = sheet.GetHeaderIndex(c_stone_type_list);
+        m_unlock_show_id_Idx = sheet.GetHeaderIndex(c_unlock_show_id);
+        m_chengwei_level_Idx = sheet.GetHeaderIndex(c_chengwei_level);
+        m_id_Idx = sheet.GetHeaderIndex(c_id);
+        m_name_Idx = sheet.GetHeaderIndex(c_name);
+        m_desc_Idx = sheet.GetHeaderIndex(c_desc);
+        m_icon_Idx = sheet.GetHeaderIndex(c_icon);
+        m_classify_Idx = sheet.GetHeaderIndex(c_classify);
+        m_level_Idx = sheet.GetHeaderIndex(c_level);
+        m_sort_weight_Idx = sheet.GetHeaderIndex(c_sort_weight);
+        m_gotoId_Idx = sheet.GetHeaderIndex(c_gotoId);
+    }
+
+    protected override void DoFillModel(ModelBase mb, int index)
+    {
+        base.DoFillModel(mb, index);
+        StoneHoleModel m = (StoneHoleModel)mb;
+        m.equipPos = GetIntEntryItemByIndex(index, m_equip_pos_Idx, m.equipPos);
+        m.holeIndex = GetIntEntryItemByIndex(index, m_hole_oft_Idx, m.holeIndex);
+        m.stoneTypeListStr = GetStringEntryItemByIndex(index, m_stone_type_list_Idx, m.stoneTypeListStr);
+        m.showTextId = GetIntEntryItemByIndex(index, m_unlock_show_id_Idx, m.showTextId);
+        m.chengWeiLv = GetIntEntryItemByIndex(index, m_chengwei_level_Idx, m.chengWeiLv);
+        m.cfgId = GetIntEntryItemByIndex(index, m_id_Idx, m.cfgId);
+        m.nameId = GetIntEntryItemByIndex(index, m_name_Idx, m.nameId);
+        m.descId = GetIntEntryItemByIndex(index, m_desc_Idx, m.descId);
+        m.icon = GetStringEntryItemByIndex(index, m_icon_Idx, m.icon);
+        m.classify = GetIntEntryItemByIndex(index, m_classify_Idx, m.classify);
+        m.level = GetIntEntryItemByIndex(index, m_level_Idx, m.level);
+        m.sortWeight = GetInt64EntryItemByIndex(index, m_sort_weight_Idx, m.sortWeight);
+        m.gotoId = GetIntEntryItemByIndex(index, m_gotoId_Idx, m.gotoId);
+        m.nameText = TextService.GetTextModel(m.nameId);
+        m.descText = TextService.GetTextModel(m.descId);
+    }
+
+
+    public int GetequipPosById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_equip_pos, def);
+    }
+
+    public int GetequipPosByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_equip_pos, def);
+    }
+
+    public int GetholeIndexById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_hole_oft, def);
+    }
+
+    public int GetholeIndexByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_hole_oft, def);
+    }
+
+    public string GetstoneTypeListStrById(int id, string def = null)
+    {
+        return GetEntryItem<string>(id, c_stone_type_list, def);
+    }
+
+    public string GetstoneTypeListStrByIndex(int idx, string def = null)
+    {
+        return GetEntryItemByIndex<string>(idx, c_stone_type_list, def);
+    }
+
+    public int GetshowTextIdById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_unlock_show_id, def);
+    }
+
+    public int GetshowTextIdByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_unlock_show_id, def);
+    }
+
+    public int GetchengWeiLvById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_chengwei_level, def);
+    }
+
+    public int GetchengWeiLvByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_chengwei_level, def);
+    }
+
+    public int GetcfgIdById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_id, def);
+    }
+
+    public int GetcfgIdByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_id, def);
+    }
+
+    public int GetnameIdById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_name, def);
+    }
+
+    public int GetnameIdByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_name, def);
+    }
+
+    public int GetdescIdById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_desc, def);
+    }
+
+    public int GetdescIdByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_desc, def);
+    }
+
+    public string GeticonById(int id, string def = null)
+    {
+        return GetEntryItem<string>(id, c_icon, def);
+    }
+
+    public string GeticonByIndex(int idx, string def = null)
+    {
+        return GetEntryItemByIndex<string>(idx, c_icon, def);
+    }
+
+    public int GetclassifyById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_classify, def);
+    }
+
+    public int GetclassifyByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_classify, def);
+    }
+
+    public int GetlevelById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_level, def);
+    }
+
+    public int GetlevelByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_level, def);
+    }
+
+    public long GetsortWeightById(int id, long def = 0)
+    {
+        return GetEntryItem<long>(id, c_sort_weight, def);
+    }
+
+    public long GetsortWeightByIndex(int idx, long def = 0)
+    {
+        return GetEntryItemByIndex<long>(idx, c_sort_weight, def);
+    }
+
+    public int GetgotoIdById(int id, int def = 0)
+    {
+        return GetEntryItem<int>(id, c_gotoId, def);
+    }
+
+    public int GetgotoIdByIndex(int idx, int def = 0)
+    {
+        return GetEntryItemByIndex<int>(idx, c_gotoId, def);
+    }
+
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+using CDummyPlayer;
+
+public class StoryTestWin : MonoBehaviour
+{
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+}

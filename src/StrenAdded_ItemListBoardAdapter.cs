@@ -1,0 +1,8 @@
+using UI;
+
+/// <summary>
+/// Needs no code beyond AdapterBase.
+/// </summary>
+public class StrenAdded_ItemListBoardAdapter : AdapterBase
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Uses TestBase behaviour unchanged.
+/// </summary>
+public class TestEquip : TestBase
+{
+
+}

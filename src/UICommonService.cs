@@ -1,0 +1,37 @@
+using Aurora.Maths;
+using Aurora.Flow;
+using UnityEngine;
+using Aurora.Query;
+using Aurora.JsonParser;
+
+
+
+public class UICommonService : Singleton<UICommonService>
+{
+    public UICommonService()
+    {
+
+    }
+
+    /// <summary>
+    /// Opens the group window when this client joins a group, but not when it is the leader.
+    /// </summary>
+    void Awake()
+    {
+        GroupService.instance.OnNewAddGroupEvts += OnNewAddGroup;
+    }
+
+    void Destory()
+    {
+        GroupService.instance.OnNewAddGroupEvts -= OnNewAddGroup;
+    }
+
+    void OnNewAddGroup()
+    {
+        // myGroup can still be null when the event fires, so it is checked first.
+        if (GroupService.instance.myGroup != null && !GroupService.instance.myGroup.bLeader)
+        {
+            UIDefWinService.OpenGroup();
+        }
+    }
+}

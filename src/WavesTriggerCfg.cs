@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// 波浪触发器配置
+/// </summary>
+public class WavesTriggerCfg : WavesTriggerViewModel
+{
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// This is the base class for pages inside the welfare window.
+/// </summary>
+public class WelfareViewModel : FragmentModel
+{
+
+
+}

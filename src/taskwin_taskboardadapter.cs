@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using Games.DataTableEnums;
+using UnityEngine;
+using Games.Missions;
+using Games.Datas;
+public class TaskWin_TaskBoardAdapter : AdapterBase {
+
+    #region Inspector Data
+
+    private List<TaskModel> taskList;
+
+    protected override void OnOrganizeData() {
+        base.OnOrganizeData();
+
+        if(taskList != null){
+            data = taskList.ConvertAll<ModelBase>(x => x);
+        } else {
+            data = null;
+        }
+    }
+
+    protected override void DoUpdateExtViewModel() {
+        base.DoUpdateExtViewModel();
+
+        if (taskList != null && taskList.Count > 0)
+        {
+            UIViewModelBase vModel = listViewModel.GetVM(0);
+            if (vModel != null)
+            {
+                vModel.SimulationClick();
+            }
+        }
+    }
+
+    #endregion Inspector Data
+
+
+    public void SetData(List<TaskModel> eList)
+    {
+        taskList = eList;
+        Refresh();
+    }
+}
