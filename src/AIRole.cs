@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using XLua;
-using XUtliPoolLib;
 
 /// <summary>
 /// Exposed to xLua so scene scripts can drive the role through the coroutines below; each one

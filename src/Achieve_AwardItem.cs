@@ -1,5 +1,4 @@
 using UnityEngine;
-using CDummyPlayer;
 
 public class Achieve_AwardItem : UIViewModelBase 
 {

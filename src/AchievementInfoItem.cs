@@ -1,8 +1,5 @@
 using UnityEngine;
-using DCommon;
-using DArchitecture;
 using System.Collections.Generic;
-using CDummyPlayer;
 
 public class AchievementInfoItem : UIViewModelBase 
 {

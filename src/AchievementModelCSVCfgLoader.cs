@@ -1,5 +1,4 @@
 using UnityEngine;
-using BestHTTP.JSON;
 /// <summary>
 /// Maps the achievement sheet columns onto AchievementModel. The c_ constants are the header names
 /// and the m_ fields are their column indices.

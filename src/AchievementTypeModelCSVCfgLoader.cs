@@ -1,5 +1,4 @@
 using UnityEngine;
-using BestHTTP.JSON;
 /// <summary>
 /// Maps the achievement category sheet onto AchievementTypeModel, using the same layout and
 /// fallback rules as the achievement loader.

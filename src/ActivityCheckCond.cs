@@ -1,5 +1,3 @@
-using WeldaNix.ClientClass;
-using WeldaNix;
 
 [ModelUniq(1327)]
 public class ActivityCheckCond : CheckConditonBase

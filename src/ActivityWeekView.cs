@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ItemAsset;
 using UnityEngine;
 
 public class ActivityDay : ModelBase

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ItemAsset;
 
 /// <summary>
 /// List adapter for one activity tab; it re-sorts and refreshes whenever the activity model set

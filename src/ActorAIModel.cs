@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using kodo;
-using Cross;
 
 /// <summary>
 /// Drives the controlled actor's automatic behaviour. Each frame the cerebellum thinks, and the

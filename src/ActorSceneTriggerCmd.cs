@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using GameA.Libraries;
 
 /// <summary>
 /// Sends a zone command when an actor of the given layer enters this collider.

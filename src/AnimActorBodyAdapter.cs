@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using MyLibrary;
 
 /// <summary>
 /// 动作公式，activity角色

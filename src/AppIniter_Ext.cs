@@ -1,10 +1,5 @@
 using UnityEngine;
 
-using Module.ELog;
-using PBGameLogic;
-using pbsys;
-using EventBus;
-using MG;
 
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using UnityEngine;
-using CustDataStruct;
 
 public class App_android : MonoBehaviour, IAppPlatform
 {

@@ -1,5 +1,4 @@
 using System;
-using ItemAsset;
 public class ApperanceAdapter : AdapterBase
 {
 	public ApperanceItem defaultApperanceItem;

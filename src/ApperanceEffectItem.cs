@@ -1,5 +1,4 @@
 using UnityEngine;
-using ItemAsset;
 
 public class ApperanceEffectItem : UIViewModelBase
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ItemAsset;
 public class ApperanceItem : UIViewModelBase
 {
 	public UIToggle toggle;

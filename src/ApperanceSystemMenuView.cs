@@ -1,5 +1,4 @@
 using UnityEngine;
-using Snake.Unity.Service;
 
 /// <summary>
 /// 外观菜单项

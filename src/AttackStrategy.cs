@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using kodo;
 
 /// <summary>
 /// Chooses an enemy skill and target. An explicit focus is taken first, then automatic choices.

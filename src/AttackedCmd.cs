@@ -1,8 +1,3 @@
-using Logic.Core;
-using Logic.Game;
-using GameA.Libraries;
-using Common.JSON;
-using Logic;
 
 /// <summary>
 /// 技能表现

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
-using BestHTTP;
 using UnityEngine.UI;
 using UnityEngine;
 using DG.Tweening;

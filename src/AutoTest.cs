@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
-using Cross;
-using CatLib;
 
 public class AutoTest : MonoBehaviour
 {

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using GameS2CSprotoType;
 using GameSprotoType;
-using GameStruct;
 using Sproto;
 
 public class BattleFieldService : Singleton<BattleFieldService>,IServiceUpdatedCfg

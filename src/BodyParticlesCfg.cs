@@ -1,4 +1,3 @@
-using Match.Combat.Model;
 using UnityEngine;
 
 public class BodyParticlesCfg : MonoBehaviour

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Buff that makes the actor's collider fire a zone command whenever something enters it.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Base for buffs hosted on an actor model.

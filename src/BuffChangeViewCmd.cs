@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Swaps the actor's look to one view while the buff is active.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Clears or resets the actor's serial command queue, and can also interrupt the current skill.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Hides an actor's body, shadow or HUD while the buff is active.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Adds an extra material to the actor's body, weapon or mount renderers while the buff is active.

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// One entry mapping a camp index to a texture state.

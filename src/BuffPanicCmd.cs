@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Makes a controlled actor's AI run a panic scheme within range.

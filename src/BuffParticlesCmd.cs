@@ -1,6 +1,4 @@
-using GameA.Libraries;
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Attaches a pooled particle effect to the actor, optionally to a bone and scaled to the body.

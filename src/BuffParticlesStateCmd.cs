@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Picks one particle buff by the local player's camp and runs it as a child command.

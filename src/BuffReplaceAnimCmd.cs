@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Plays the replace animation wherever origin would play, while the buff is active.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Buff carrying a shader path. Its execute only checks for an actor.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Common.JSON;
 
 /// <summary>
 /// Controls whether the body reacts to move/idle and whether the view turns.

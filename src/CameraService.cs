@@ -1,9 +1,7 @@
 using DG.Tweening;
-using DigitalOpus.MB.Core;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using VoxelData;
 
 /// <summary>
 /// Static facade over the main, close-up and fallback white cameras. Most calls quietly do nothing

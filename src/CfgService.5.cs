@@ -1,4 +1,3 @@
-using pbmsg;
 
 
 public partial class CfgService:Singleton<CfgService>

@@ -27,10 +27,10 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_achievement_achievement";
             loader.cfgFile = "conf_cli_achievement_achievement";
 
-            // game_init is the load time used by most tables. A few widget, colour, device,
-            // language, command and playing-method tables use game_init_then_editor_runtime_update
-            // instead. One text table uses none.
-            loader.loadTime = LoadTime.game_init;
+            // updated is the load time used by most tables. A few widget, colour, device,
+            // language, command and playing-method tables use launchAndUpdated
+            // instead. One text table uses nil.
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ActivityDiaryCSVCfgLoader loader = new ActivityDiaryCSVCfgLoader();
@@ -38,7 +38,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_week_week";
             loader.cfgFile = "conf_cli_week_week";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ActivityEnterModelCSVCfgLoader loader = new ActivityEnterModelCSVCfgLoader();
@@ -46,7 +46,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_activity_enter_activity_enter";
             loader.cfgFile = "conf_cli_activity_enter_activity_enter";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ActorCareerDefCSVCfgLoader loader = new ActorCareerDefCSVCfgLoader();
@@ -54,7 +54,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_actor_career_def";
             loader.cfgFile = "conf_cli_actor_career_def";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ArtTxtDefCSVCfgLoader loader = new ArtTxtDefCSVCfgLoader();
@@ -62,7 +62,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_ArtTxtDef";
             loader.cfgFile = "conf_cli_clientDef_ArtTxtDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             AttrEntryModelCSVCfgLoader loader = new AttrEntryModelCSVCfgLoader();
@@ -70,7 +70,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_extra_lib";
             loader.cfgFile = "conf_cli_equip_extra_lib";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             AutoCheckCondModelCSVCfgLoader loader = new AutoCheckCondModelCSVCfgLoader();
@@ -78,7 +78,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_auto_check_auto_check";
             loader.cfgFile = "conf_cli_auto_check_auto_check";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             BonusModelCSVCfgLoader loader = new BonusModelCSVCfgLoader();
@@ -86,7 +86,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_bonus_bonus";
             loader.cfgFile = "conf_cli_bonus_bonus";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CareerDefCSVCfgLoader loader = new CareerDefCSVCfgLoader();
@@ -94,7 +94,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_CareerDef";
             loader.cfgFile = "conf_cli_clientDef_CareerDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CarryActivityAwardsModelCSVCfgLoader loader = new CarryActivityAwardsModelCSVCfgLoader();
@@ -102,7 +102,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_awards";
             loader.cfgFile = "conf_cli_carry_awards";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CarryActivityGoodsModelCSVCfgLoader loader = new CarryActivityGoodsModelCSVCfgLoader();
@@ -110,7 +110,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_goods";
             loader.cfgFile = "conf_cli_carry_goods";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChapterModelCSVCfgLoader loader = new ChapterModelCSVCfgLoader();
@@ -118,7 +118,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_story_chapter";
             loader.cfgFile = "conf_cli_story_chapter";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChapterNewModelCSVCfgLoader loader = new ChapterNewModelCSVCfgLoader();
@@ -126,7 +126,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_story_chapter_new";
             loader.cfgFile = "conf_cli_story_chapter_new";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChatChannelModelCSVCfgLoader loader = new ChatChannelModelCSVCfgLoader();
@@ -134,7 +134,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_chat_channel";
             loader.cfgFile = "conf_cli_chat_channel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChatPicDefCSVCfgLoader loader = new ChatPicDefCSVCfgLoader();
@@ -142,7 +142,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "ChatPicDef";
             loader.cfgFile = "ChatPicDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChatSonsumeTypeCSVCfgLoader loader = new ChatSonsumeTypeCSVCfgLoader();
@@ -150,7 +150,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_chat_consume_type";
             loader.cfgFile = "conf_cli_chat_consume_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChatTabItemModelCSVCfgLoader loader = new ChatTabItemModelCSVCfgLoader();
@@ -158,7 +158,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_chat_chat";
             loader.cfgFile = "conf_cli_chat_chat";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChatVoiceMenuModelCSVCfgLoader loader = new ChatVoiceMenuModelCSVCfgLoader();
@@ -166,7 +166,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_chat_voice_menu";
             loader.cfgFile = "conf_cli_chat_voice_menu";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChengWeiModelCSVCfgLoader loader = new ChengWeiModelCSVCfgLoader();
@@ -174,7 +174,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_chengwei_chengwei";
             loader.cfgFile = "conf_cli_chengwei_chengwei";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CnNumberDefCSVCfgLoader loader = new CnNumberDefCSVCfgLoader();
@@ -182,7 +182,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_CNNumDef";
             loader.cfgFile = "conf_cli_clientDef_CNNumDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ColorDefCSVCfgLoader loader = new ColorDefCSVCfgLoader();
@@ -190,10 +190,10 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_ColorDef";
             loader.cfgFile = "conf_cli_clientDef_ColorDef";
 
-            // This table and the others marked game_init_then_editor_runtime_update have their own
+            // This table and the others marked launchAndUpdated have their own
             // load time. Keep that value if you copy one of these blocks for a new table that
             // needs the same behaviour.
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             ColorReplaceModelCSVCfgLoader loader = new ColorReplaceModelCSVCfgLoader();
@@ -201,7 +201,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_ColorReplace";
             loader.cfgFile = "conf_cli_clientDef_ColorReplace";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CommonAddItem2ModelCSVCfgLoader loader = new CommonAddItem2ModelCSVCfgLoader();
@@ -209,7 +209,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_common_consume_item_add_item2";
             loader.cfgFile = "conf_cli_common_consume_item_add_item2";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CommonConsumeItemModelCSVCfgLoader loader = new CommonConsumeItemModelCSVCfgLoader();
@@ -217,7 +217,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_common_consume_item_consume_item";
             loader.cfgFile = "conf_cli_common_consume_item_consume_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CompositeModelCSVCfgLoader loader = new CompositeModelCSVCfgLoader();
@@ -225,7 +225,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_compose_compose";
             loader.cfgFile = "conf_cli_compose_compose";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CutScene2ModelCSVCfgLoader loader = new CutScene2ModelCSVCfgLoader();
@@ -233,7 +233,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_story_cut_scene2";
             loader.cfgFile = "conf_cli_story_cut_scene2";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             CutSceneModelCSVCfgLoader loader = new CutSceneModelCSVCfgLoader();
@@ -241,7 +241,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_story_cut_scene";
             loader.cfgFile = "conf_cli_story_cut_scene";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             DamageTypeModelCSVCfgLoader loader = new DamageTypeModelCSVCfgLoader();
@@ -249,7 +249,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_damage_damage_type";
             loader.cfgFile = "conf_cli_damage_damage_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             DeviceDefModelCSVCfgLoader loader = new DeviceDefModelCSVCfgLoader();
@@ -257,7 +257,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_phone_def";
             loader.cfgFile = "conf_cli_phone_def";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             DeviceModelCSVCfgLoader loader = new DeviceModelCSVCfgLoader();
@@ -265,7 +265,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_phone_phone";
             loader.cfgFile = "conf_cli_phone_phone";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             DialogItemModelCSVCfgLoader loader = new DialogItemModelCSVCfgLoader();
@@ -273,7 +273,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_dialog_dialog_item";
             loader.cfgFile = "conf_cli_dialog_dialog_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EmotionDefCSVCfgLoader loader = new EmotionDefCSVCfgLoader();
@@ -281,7 +281,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_Emotions";
             loader.cfgFile = "conf_cli_clientDef_Emotions";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EquipPolishCostItemModelCSVCfgLoader loader = new EquipPolishCostItemModelCSVCfgLoader();
@@ -289,7 +289,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_entry_item";
             loader.cfgFile = "conf_cli_equip_entry_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EquipQualityModelCSVCfgLoader loader = new EquipQualityModelCSVCfgLoader();
@@ -297,7 +297,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_equip_quality";
             loader.cfgFile = "conf_cli_strengthen_equip_quality";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EquipSoulModelCSVCfgLoader loader = new EquipSoulModelCSVCfgLoader();
@@ -305,7 +305,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_equip_soul";
             loader.cfgFile = "conf_cli_strengthen_equip_soul";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ErrMsgDefCSVCfgLoader loader = new ErrMsgDefCSVCfgLoader();
@@ -313,7 +313,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_define_ErrorCode";
             loader.cfgFile = "conf_cli_define_ErrorCode";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ExchangeItemModelCSVCfgLoader loader = new ExchangeItemModelCSVCfgLoader();
@@ -321,7 +321,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_exchange_exchange";
             loader.cfgFile = "conf_cli_exchange_exchange";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FashionLevelModelCSVCfgLoader loader = new FashionLevelModelCSVCfgLoader();
@@ -329,7 +329,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_fashion_level";
             loader.cfgFile = "conf_cli_fashion_level";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FirstNameDefCSVCfgLoader loader = new FirstNameDefCSVCfgLoader();
@@ -337,7 +337,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_nickname_firstname_male";
             loader.cfgFile = "conf_cli_nickname_firstname_male";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FirstNameFemaleDefCSVCfgLoader loader = new FirstNameFemaleDefCSVCfgLoader();
@@ -345,7 +345,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_nickname_firstname_female";
             loader.cfgFile = "conf_cli_nickname_firstname_female";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FlowersModelCSVCfgLoader loader = new FlowersModelCSVCfgLoader();
@@ -353,7 +353,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_social_flower";
             loader.cfgFile = "conf_cli_social_flower";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FriendTypeModelCSVCfgLoader loader = new FriendTypeModelCSVCfgLoader();
@@ -361,7 +361,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_friendType";
             loader.cfgFile = "conf_cli_clientDef_friendType";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GameGroupTargetCfgModelCSVCfgLoader loader = new GameGroupTargetCfgModelCSVCfgLoader();
@@ -369,7 +369,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_group_group";
             loader.cfgFile = "conf_cli_group_group";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GameGroupTargetTypeCfgModelCSVCfgLoader loader = new GameGroupTargetTypeCfgModelCSVCfgLoader();
@@ -377,7 +377,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_group_aim_type";
             loader.cfgFile = "conf_cli_group_aim_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangBattleGroupModelCSVCfgLoader loader = new GangBattleGroupModelCSVCfgLoader();
@@ -385,7 +385,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_battle_group";
             loader.cfgFile = "conf_cli_league_battle_group";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangCallModelCSVCfgLoader loader = new GangCallModelCSVCfgLoader();
@@ -393,7 +393,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_call";
             loader.cfgFile = "conf_cli_league_call";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangCarryAwardsModelCSVCfgLoader loader = new GangCarryAwardsModelCSVCfgLoader();
@@ -403,7 +403,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_awards";
             loader.cfgFile = "conf_cli_carry_awards";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangCarryExtraAwardsModelCSVCfgLoader loader = new GangCarryExtraAwardsModelCSVCfgLoader();
@@ -411,7 +411,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_extra";
             loader.cfgFile = "conf_cli_carry_extra";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangDonateModelCSVCfgLoader loader = new GangDonateModelCSVCfgLoader();
@@ -419,7 +419,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_supply";
             loader.cfgFile = "conf_cli_league_supply";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GetItemModelCSVCfgLoader loader = new GetItemModelCSVCfgLoader();
@@ -427,7 +427,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_get_item_get_way";
             loader.cfgFile = "conf_cli_get_item_get_way";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GMCmdModelCSVCfgLoader loader = new GMCmdModelCSVCfgLoader();
@@ -435,7 +435,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gmcmd_cmd";
             loader.cfgFile = "conf_cli_gmcmd_cmd";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             GoblinAdventureTypeDefCSVCfgLoader loader = new GoblinAdventureTypeDefCSVCfgLoader();
@@ -443,7 +443,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_adventuretype";
             loader.cfgFile = "conf_cli_goblin_adventuretype";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinBoxUnlockModelCSVCfgLoader loader = new GoblinBoxUnlockModelCSVCfgLoader();
@@ -451,7 +451,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_box";
             loader.cfgFile = "conf_cli_goblin_box";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinCharacterModelCSVCfgLoader loader = new GoblinCharacterModelCSVCfgLoader();
@@ -459,7 +459,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_character";
             loader.cfgFile = "conf_cli_goblin_character";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinEventModelCSVCfgLoader loader = new GoblinEventModelCSVCfgLoader();
@@ -467,7 +467,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_event";
             loader.cfgFile = "conf_cli_goblin_event";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinFortuneTypeDefCSVCfgLoader loader = new GoblinFortuneTypeDefCSVCfgLoader();
@@ -475,7 +475,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_fortunetype";
             loader.cfgFile = "conf_cli_goblin_fortunetype";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinLevelModelCSVCfgLoader loader = new GoblinLevelModelCSVCfgLoader();
@@ -483,7 +483,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_goblin_level";
             loader.cfgFile = "conf_cli_goblin_goblin_level";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinRankModelCSVCfgLoader loader = new GoblinRankModelCSVCfgLoader();
@@ -491,7 +491,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_rank";
             loader.cfgFile = "conf_cli_goblin_rank";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GotoConditionModelCSVCfgLoader loader = new GotoConditionModelCSVCfgLoader();
@@ -499,7 +499,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goto_condition_condition";
             loader.cfgFile = "conf_cli_goto_condition_condition";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GotoModelCSVCfgLoader loader = new GotoModelCSVCfgLoader();
@@ -507,7 +507,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goto_goto";
             loader.cfgFile = "conf_cli_goto_goto";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GSCmdModelCSVCfgLoader loader = new GSCmdModelCSVCfgLoader();
@@ -515,7 +515,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gscmd_gscmd";
             loader.cfgFile = "conf_cli_gscmd_gscmd";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             InputMenuModelCSVCfgLoader loader = new InputMenuModelCSVCfgLoader();
@@ -523,7 +523,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_chat_input_menu";
             loader.cfgFile = "conf_cli_chat_input_menu";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // ItemCfgModelCSVCfgLoader is created seven times, each time for a different sheet,
@@ -536,7 +536,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "all_item_cfg";
             loader.cfgFile = "all_item_cfg";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // A second instance of the same loader type. Here the sheet is conf_cli_equip_equip.
@@ -547,7 +547,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_equip";
             loader.cfgFile = "conf_cli_equip_equip";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This sheet, conf_cli_equip_stone, is shared with gPlayerGemStoneModelCSVCfgLoader.
@@ -556,7 +556,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_stone";
             loader.cfgFile = "conf_cli_equip_stone";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This sheet, conf_cli_goblin_goblin, is shared with three other loaders: the goblin
@@ -566,7 +566,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_goblin";
             loader.cfgFile = "conf_cli_goblin_goblin";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This sheet, conf_cli_item_item, is shared with gPlayerItemModelCSVCfgLoader.
@@ -575,7 +575,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_item_item";
             loader.cfgFile = "conf_cli_item_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This sheet, conf_cli_item_special_item, is shared with
@@ -585,7 +585,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_item_special_item";
             loader.cfgFile = "conf_cli_item_special_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This sheet, conf_cli_pet_pet, is shared with gPetMapModelCSVCfgLoader and
@@ -595,7 +595,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_pet";
             loader.cfgFile = "conf_cli_pet_pet";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This sheet, conf_cli_talisman_talisman, is shared with
@@ -605,7 +605,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_talisman_talisman";
             loader.cfgFile = "conf_cli_talisman_talisman";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             LanguageModelCSVCfgLoader loader = new LanguageModelCSVCfgLoader();
@@ -613,7 +613,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_language_language";
             loader.cfgFile = "conf_cli_language_language";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             LastNameDefCSVCfgLoader loader = new LastNameDefCSVCfgLoader();
@@ -621,7 +621,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_nickname_lastname";
             loader.cfgFile = "conf_cli_nickname_lastname";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             LightEffectLevelModelCSVCfgLoader loader = new LightEffectLevelModelCSVCfgLoader();
@@ -629,7 +629,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_lighteffect_lightlevel";
             loader.cfgFile = "conf_cli_lighteffect_lightlevel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MagicalModelCSVCfgLoader loader = new MagicalModelCSVCfgLoader();
@@ -637,7 +637,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_target_magical";
             loader.cfgFile = "conf_cli_target_magical";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MapModelBaseCSVCfgLoader loader = new MapModelBaseCSVCfgLoader();
@@ -645,7 +645,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_map_map";
             loader.cfgFile = "conf_cli_map_map";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MapTransferModelCSVCfgLoader loader = new MapTransferModelCSVCfgLoader();
@@ -653,7 +653,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_map_map_transfer";
             loader.cfgFile = "conf_cli_map_map_transfer";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketAuctionCfgModelCSVCfgLoader loader = new MarketAuctionCfgModelCSVCfgLoader();
@@ -661,7 +661,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_auction";
             loader.cfgFile = "conf_cli_market_auction";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketAuctionItemTypeCfgModelCSVCfgLoader loader = new MarketAuctionItemTypeCfgModelCSVCfgLoader();
@@ -669,7 +669,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_item_auction_type";
             loader.cfgFile = "conf_cli_market_item_auction_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketEquipTypeCfgModelCSVCfgLoader loader = new MarketEquipTypeCfgModelCSVCfgLoader();
@@ -677,7 +677,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_equip_stall_type";
             loader.cfgFile = "conf_cli_market_equip_stall_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // This loader reads conf_cli_market_item_auction_type, the same sheet as
@@ -687,7 +687,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_item_auction_type";
             loader.cfgFile = "conf_cli_market_item_auction_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketLvFilterCfgModelCSVCfgLoader loader = new MarketLvFilterCfgModelCSVCfgLoader();
@@ -695,7 +695,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_stall_lv_filter";
             loader.cfgFile = "conf_cli_market_stall_lv_filter";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallboothCfgModelCSVCfgLoader loader = new MarketStallboothCfgModelCSVCfgLoader();
@@ -703,7 +703,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_stall_booth";
             loader.cfgFile = "conf_cli_market_stall_booth";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallCfgModelCSVCfgLoader loader = new MarketStallCfgModelCSVCfgLoader();
@@ -711,7 +711,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_stall";
             loader.cfgFile = "conf_cli_market_stall";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallItemTypeCfgModelCSVCfgLoader loader = new MarketStallItemTypeCfgModelCSVCfgLoader();
@@ -719,7 +719,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_item_stall_type";
             loader.cfgFile = "conf_cli_market_item_stall_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarriageRankModelCSVCfgLoader loader = new MarriageRankModelCSVCfgLoader();
@@ -727,7 +727,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_marry_rank";
             loader.cfgFile = "conf_cli_marry_rank";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MasterTaskRewardModelCSVCfgLoader loader = new MasterTaskRewardModelCSVCfgLoader();
@@ -735,7 +735,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_social_master";
             loader.cfgFile = "conf_cli_social_master";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MaterialModelCSVCfgLoader loader = new MaterialModelCSVCfgLoader();
@@ -743,7 +743,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_materials_materials";
             loader.cfgFile = "conf_cli_materials_materials";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MissionClassifyDefCSVCfgLoader loader = new MissionClassifyDefCSVCfgLoader();
@@ -751,7 +751,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_MissionClassify";
             loader.cfgFile = "conf_cli_clientDef_MissionClassify";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MountFateModelCSVCfgLoader loader = new MountFateModelCSVCfgLoader();
@@ -759,7 +759,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_mount_fate";
             loader.cfgFile = "conf_cli_mount_fate";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MountLevelModelCSVCfgLoader loader = new MountLevelModelCSVCfgLoader();
@@ -767,7 +767,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_mount_level";
             loader.cfgFile = "conf_cli_mount_level";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MountMountFateModelCSVCfgLoader loader = new MountMountFateModelCSVCfgLoader();
@@ -775,7 +775,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_mount_mount_fate";
             loader.cfgFile = "conf_cli_mount_mount_fate";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MountRankModelCSVCfgLoader loader = new MountRankModelCSVCfgLoader();
@@ -783,7 +783,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_mount_rank";
             loader.cfgFile = "conf_cli_mount_rank";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             NameFlagDefCSVCfgLoader loader = new NameFlagDefCSVCfgLoader();
@@ -791,7 +791,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_nickname_flag";
             loader.cfgFile = "conf_cli_nickname_flag";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             NPCCmdModelCSVCfgLoader loader = new NPCCmdModelCSVCfgLoader();
@@ -799,7 +799,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_npc_cmd";
             loader.cfgFile = "conf_cli_npc_cmd";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // conf_cli_buff_buff is shared by three loaders: this one, gBuffModelCSVCfgLoader and
@@ -809,7 +809,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_buff_buff";
             loader.cfgFile = "conf_cli_buff_buff";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PackageAutoDecomposeModelCSVCfgLoader loader = new PackageAutoDecomposeModelCSVCfgLoader();
@@ -817,7 +817,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_auto_decompose_equip";
             loader.cfgFile = "conf_cli_auto_decompose_equip";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PackageUnlockCellModelCSVCfgLoader loader = new PackageUnlockCellModelCSVCfgLoader();
@@ -825,7 +825,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_package_package";
             loader.cfgFile = "conf_cli_package_package";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetAptitudeDefCSVCfgLoader loader = new PetAptitudeDefCSVCfgLoader();
@@ -833,7 +833,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_PetAptitudeDef";
             loader.cfgFile = "conf_cli_clientDef_PetAptitudeDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetFormationExclusiveModelCSVCfgLoader loader = new PetFormationExclusiveModelCSVCfgLoader();
@@ -841,7 +841,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_exclusive";
             loader.cfgFile = "conf_cli_pet_exclusive";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetFormationRankModelCSVCfgLoader loader = new PetFormationRankModelCSVCfgLoader();
@@ -849,7 +849,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_rank";
             loader.cfgFile = "conf_cli_pet_rank";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetMapModelCSVCfgLoader loader = new PetMapModelCSVCfgLoader();
@@ -857,7 +857,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_pet";
             loader.cfgFile = "conf_cli_pet_pet";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetTypeDefCSVCfgLoader loader = new PetTypeDefCSVCfgLoader();
@@ -865,7 +865,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_PetTypeDef";
             loader.cfgFile = "conf_cli_clientDef_PetTypeDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PKModeModelCSVCfgLoader loader = new PKModeModelCSVCfgLoader();
@@ -873,7 +873,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pk_pkmode";
             loader.cfgFile = "conf_cli_pk_pkmode";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PKValueModelCSVCfgLoader loader = new PKValueModelCSVCfgLoader();
@@ -881,7 +881,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pk_pkvalue";
             loader.cfgFile = "conf_cli_pk_pkvalue";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerActivepointModelCSVCfgLoader loader = new PlayerActivepointModelCSVCfgLoader();
@@ -889,7 +889,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_activity_active_point";
             loader.cfgFile = "conf_cli_activity_active_point";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerActivityFilterModelCSVCfgLoader loader = new PlayerActivityFilterModelCSVCfgLoader();
@@ -897,7 +897,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_activity_filter";
             loader.cfgFile = "conf_cli_activity_filter";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerAttrScoreModelCSVCfgLoader loader = new PlayerAttrScoreModelCSVCfgLoader();
@@ -905,7 +905,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_player_attr_score";
             loader.cfgFile = "conf_cli_player_attr_score";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerDropCfgModelCSVCfgLoader loader = new PlayerDropCfgModelCSVCfgLoader();
@@ -913,7 +913,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_drop_drop";
             loader.cfgFile = "conf_cli_drop_drop";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerEquipmentEntryModelCSVCfgLoader loader = new PlayerEquipmentEntryModelCSVCfgLoader();
@@ -921,7 +921,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_extra_classify";
             loader.cfgFile = "conf_cli_equip_extra_classify";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerEquipmentRankModelCSVCfgLoader loader = new PlayerEquipmentRankModelCSVCfgLoader();
@@ -929,7 +929,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_equip_rank";
             loader.cfgFile = "conf_cli_equip_equip_rank";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerEquipmentStrengthModelCSVCfgLoader loader = new PlayerEquipmentStrengthModelCSVCfgLoader();
@@ -937,7 +937,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_equip_stren";
             loader.cfgFile = "conf_cli_equip_equip_stren";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerEquipmentSuitModelCSVCfgLoader loader = new PlayerEquipmentSuitModelCSVCfgLoader();
@@ -945,7 +945,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_equip_suit";
             loader.cfgFile = "conf_cli_equip_equip_suit";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerExpCfgCSVCfgLoader loader = new PlayerExpCfgCSVCfgLoader();
@@ -953,7 +953,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_player_exp";
             loader.cfgFile = "conf_cli_player_exp";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangActivityCfgModelCSVCfgLoader loader = new PlayerGangActivityCfgModelCSVCfgLoader();
@@ -961,7 +961,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_league_activity";
             loader.cfgFile = "conf_cli_league_league_activity";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangBuildLevelCfgModelCSVCfgLoader loader = new PlayerGangBuildLevelCfgModelCSVCfgLoader();
@@ -969,7 +969,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_building";
             loader.cfgFile = "conf_cli_league_building";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangBuildTypeCfgModelCSVCfgLoader loader = new PlayerGangBuildTypeCfgModelCSVCfgLoader();
@@ -977,7 +977,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_building_type";
             loader.cfgFile = "conf_cli_league_building_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangEventCfgModelCSVCfgLoader loader = new PlayerGangEventCfgModelCSVCfgLoader();
@@ -985,7 +985,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_event";
             loader.cfgFile = "conf_cli_league_event";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangRightCfgModelCSVCfgLoader loader = new PlayerGangRightCfgModelCSVCfgLoader();
@@ -993,7 +993,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_right";
             loader.cfgFile = "conf_cli_league_right";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangRightGroupCfgModelCSVCfgLoader loader = new PlayerGangRightGroupCfgModelCSVCfgLoader();
@@ -1001,7 +1001,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_right_group";
             loader.cfgFile = "conf_cli_league_right_group";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangSkillLevelModelCSVCfgLoader loader = new PlayerGangSkillLevelModelCSVCfgLoader();
@@ -1009,7 +1009,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_skill";
             loader.cfgFile = "conf_cli_league_skill";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangSkillTypeCfgModelCSVCfgLoader loader = new PlayerGangSkillTypeCfgModelCSVCfgLoader();
@@ -1017,7 +1017,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_skill_type";
             loader.cfgFile = "conf_cli_league_skill_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangTitleCfgModelCSVCfgLoader loader = new PlayerGangTitleCfgModelCSVCfgLoader();
@@ -1025,7 +1025,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_title";
             loader.cfgFile = "conf_cli_league_title";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangWelfareTypeCfgModelCSVCfgLoader loader = new PlayerGangWelfareTypeCfgModelCSVCfgLoader();
@@ -1033,7 +1033,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_welfare_type";
             loader.cfgFile = "conf_cli_league_welfare_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerHeadIconConditionModelCSVCfgLoader loader = new PlayerHeadIconConditionModelCSVCfgLoader();
@@ -1041,7 +1041,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_head_condition";
             loader.cfgFile = "conf_cli_head_condition";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerHeadIconFilterModelCSVCfgLoader loader = new PlayerHeadIconFilterModelCSVCfgLoader();
@@ -1049,7 +1049,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_head_filter";
             loader.cfgFile = "conf_cli_head_filter";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerHeadIconModelCSVCfgLoader loader = new PlayerHeadIconModelCSVCfgLoader();
@@ -1057,7 +1057,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_head_head";
             loader.cfgFile = "conf_cli_head_head";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerMonsterCfgModelCSVCfgLoader loader = new PlayerMonsterCfgModelCSVCfgLoader();
@@ -1065,7 +1065,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_object_monster";
             loader.cfgFile = "conf_cli_object_monster";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerPetExpCfgCSVCfgLoader loader = new PlayerPetExpCfgCSVCfgLoader();
@@ -1073,7 +1073,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_exp";
             loader.cfgFile = "conf_cli_pet_exp";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerPvpAwardModelCSVCfgLoader loader = new PlayerPvpAwardModelCSVCfgLoader();
@@ -1081,7 +1081,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_battle_pvp";
             loader.cfgFile = "conf_cli_battle_pvp";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // conf_cli_market_stall is shared by three loaders: this one,
@@ -1091,7 +1091,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_stall";
             loader.cfgFile = "conf_cli_market_stall";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerTalismanAttrEntryModelCSVCfgLoader loader = new PlayerTalismanAttrEntryModelCSVCfgLoader();
@@ -1099,7 +1099,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_talisman_talisman_extra_lib";
             loader.cfgFile = "conf_cli_talisman_talisman_extra_lib";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerTalismanSuitCfgCSVCfgLoader loader = new PlayerTalismanSuitCfgCSVCfgLoader();
@@ -1107,7 +1107,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_talisman_talisman_combine";
             loader.cfgFile = "conf_cli_talisman_talisman_combine";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayingMethodModelCSVCfgLoader loader = new PlayingMethodModelCSVCfgLoader();
@@ -1115,7 +1115,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_map_playing_method";
             loader.cfgFile = "conf_cli_map_playing_method";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             PopupCmdModelCSVCfgLoader loader = new PopupCmdModelCSVCfgLoader();
@@ -1123,7 +1123,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_PopupCmd";
             loader.cfgFile = "conf_cli_clientDef_PopupCmd";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PositionTrigerModelCSVCfgLoader loader = new PositionTrigerModelCSVCfgLoader();
@@ -1131,7 +1131,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_trigers_position";
             loader.cfgFile = "conf_cli_trigers_position";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PowerAwardModelCSVCfgLoader loader = new PowerAwardModelCSVCfgLoader();
@@ -1139,7 +1139,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_power_reward";
             loader.cfgFile = "conf_cli_strengthen_power_reward";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PowerRatingModelCSVCfgLoader loader = new PowerRatingModelCSVCfgLoader();
@@ -1147,7 +1147,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_power_rating";
             loader.cfgFile = "conf_cli_strengthen_power_rating";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PowerScoreModelCSVCfgLoader loader = new PowerScoreModelCSVCfgLoader();
@@ -1155,7 +1155,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_power_score";
             loader.cfgFile = "conf_cli_strengthen_power_score";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PreloadModelCSVCfgLoader loader = new PreloadModelCSVCfgLoader();
@@ -1163,7 +1163,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_phone_prevload";
             loader.cfgFile = "conf_cli_phone_prevload";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PromoteItemCfgCSVCfgLoader loader = new PromoteItemCfgCSVCfgLoader();
@@ -1171,7 +1171,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_promote_item";
             loader.cfgFile = "conf_cli_strengthen_promote_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // conf_cli_battle_pvp is also read by gPlayerPvpAwardModelCSVCfgLoader.
@@ -1180,7 +1180,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_battle_pvp";
             loader.cfgFile = "conf_cli_battle_pvp";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             QualityDefCSVCfgLoader loader = new QualityDefCSVCfgLoader();
@@ -1188,7 +1188,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_QualityDef";
             loader.cfgFile = "conf_cli_clientDef_QualityDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             RankMenuModelCSVCfgLoader loader = new RankMenuModelCSVCfgLoader();
@@ -1196,7 +1196,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_rank_menu";
             loader.cfgFile = "conf_cli_rank_menu";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             RecycleItemModelCSVCfgLoader loader = new RecycleItemModelCSVCfgLoader();
@@ -1204,7 +1204,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_recycle_item_recycle_item";
             loader.cfgFile = "conf_cli_recycle_item_recycle_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ReplaceItemModelCSVCfgLoader loader = new ReplaceItemModelCSVCfgLoader();
@@ -1212,7 +1212,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_replace_item_replace_item";
             loader.cfgFile = "conf_cli_replace_item_replace_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SampleCopyModelCSVCfgLoader loader = new SampleCopyModelCSVCfgLoader();
@@ -1220,7 +1220,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_samplecopy_sample_copy";
             loader.cfgFile = "conf_cli_samplecopy_sample_copy";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SceneCondModelCSVCfgLoader loader = new SceneCondModelCSVCfgLoader();
@@ -1228,7 +1228,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_globalcond_scene_cond";
             loader.cfgFile = "conf_cli_globalcond_scene_cond";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ServStatusDefCSVCfgLoader loader = new ServStatusDefCSVCfgLoader();
@@ -1236,7 +1236,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_ServStatusDef";
             loader.cfgFile = "conf_cli_clientDef_ServStatusDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SevenAimModelCSVCfgLoader loader = new SevenAimModelCSVCfgLoader();
@@ -1244,7 +1244,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_task_aim";
             loader.cfgFile = "conf_cli_task_aim";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SevenAimTypeModelCSVCfgLoader loader = new SevenAimTypeModelCSVCfgLoader();
@@ -1252,7 +1252,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_task_aim_type";
             loader.cfgFile = "conf_cli_task_aim_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ShopClassifyDefCSVCfgLoader loader = new ShopClassifyDefCSVCfgLoader();
@@ -1260,7 +1260,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_ShopClassify";
             loader.cfgFile = "conf_cli_clientDef_ShopClassify";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // conf_cli_skill_skill is shared by three loaders: this one,
@@ -1270,7 +1270,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_skill_skill";
             loader.cfgFile = "conf_cli_skill_skill";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SocialExtraModelCSVCfgLoader loader = new SocialExtraModelCSVCfgLoader();
@@ -1278,7 +1278,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_social_extra";
             loader.cfgFile = "conf_cli_social_extra";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SpecialShopBuyModelCSVCfgLoader loader = new SpecialShopBuyModelCSVCfgLoader();
@@ -1286,7 +1286,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_special_shop_buy";
             loader.cfgFile = "conf_cli_special_shop_buy";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // conf_cli_special_shop_buy is also read by gSpecialShopBuyModelCSVCfgLoader.
@@ -1295,7 +1295,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_special_shop_buy";
             loader.cfgFile = "conf_cli_special_shop_buy";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SpriteModelCSVCfgLoader loader = new SpriteModelCSVCfgLoader();
@@ -1303,7 +1303,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_sprite_sprite";
             loader.cfgFile = "conf_cli_sprite_sprite";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             StrengthenMenuModelCSVCfgLoader loader = new StrengthenMenuModelCSVCfgLoader();
@@ -1311,7 +1311,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_strengthen_menu";
             loader.cfgFile = "conf_cli_strengthen_strengthen_menu";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             StrengthenTypeModelCSVCfgLoader loader = new StrengthenTypeModelCSVCfgLoader();
@@ -1319,7 +1319,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_strengthen_strengthen_type";
             loader.cfgFile = "conf_cli_strengthen_strengthen_type";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SweepModelCSVCfgLoader loader = new SweepModelCSVCfgLoader();
@@ -1327,7 +1327,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_sweep_sweep";
             loader.cfgFile = "conf_cli_sweep_sweep";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SystemAPIModelCSVCfgLoader loader = new SystemAPIModelCSVCfgLoader();
@@ -1335,7 +1335,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_system_system_api";
             loader.cfgFile = "conf_cli_system_system_api";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SystemGroupModelCSVCfgLoader loader = new SystemGroupModelCSVCfgLoader();
@@ -1343,7 +1343,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_system_system";
             loader.cfgFile = "conf_cli_system_system";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SystemMenuModelCSVCfgLoader loader = new SystemMenuModelCSVCfgLoader();
@@ -1351,7 +1351,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_system_system_menu";
             loader.cfgFile = "conf_cli_system_system_menu";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TargetRoleMenuItemCSVCfgLoader loader = new TargetRoleMenuItemCSVCfgLoader();
@@ -1359,7 +1359,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_target_role_target_menu";
             loader.cfgFile = "conf_cli_target_role_target_menu";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TeamCopyModelCSVCfgLoader loader = new TeamCopyModelCSVCfgLoader();
@@ -1367,7 +1367,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_teamcopy_team_copy";
             loader.cfgFile = "conf_cli_teamcopy_team_copy";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TextModelCSVCfgLoader loader = new TextModelCSVCfgLoader();
@@ -1375,9 +1375,9 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_language_Sheet1";
             loader.cfgFile = "conf_cli_language_Sheet1";
 
-            // This is the only table whose load time is none, so it is the one exception to the
-            // game_init and game_init_then_editor_runtime_update settings used everywhere else.
-            loader.loadTime = LoadTime.none;
+            // This is the only table whose load time is nil, so it is the one exception to the
+            // updated and launchAndUpdated settings used everywhere else.
+            loader.loadTime = (int)LoadTime.nil;
         }
         {
             ThemeActivityModelCSVCfgLoader loader = new ThemeActivityModelCSVCfgLoader();
@@ -1385,7 +1385,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_theme_activity_activity";
             loader.cfgFile = "conf_cli_theme_activity_activity";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TitleMenuModelCSVCfgLoader loader = new TitleMenuModelCSVCfgLoader();
@@ -1393,7 +1393,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_task_title";
             loader.cfgFile = "conf_cli_task_title";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TowerModelCSVCfgLoader loader = new TowerModelCSVCfgLoader();
@@ -1401,7 +1401,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_tower_tower";
             loader.cfgFile = "conf_cli_tower_tower";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TowerPowerModelCSVCfgLoader loader = new TowerPowerModelCSVCfgLoader();
@@ -1409,7 +1409,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_tower_power";
             loader.cfgFile = "conf_cli_tower_power";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TransResDefCSVCfgLoader loader = new TransResDefCSVCfgLoader();
@@ -1417,7 +1417,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_transres_trans_res";
             loader.cfgFile = "conf_cli_transres_trans_res";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TransTextDefCSVCfgLoader loader = new TransTextDefCSVCfgLoader();
@@ -1425,7 +1425,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_transres_trans_text";
             loader.cfgFile = "conf_cli_transres_trans_text";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             UIEffectModelCSVCfgLoader loader = new UIEffectModelCSVCfgLoader();
@@ -1433,7 +1433,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_effects";
             loader.cfgFile = "conf_cli_widgets_effects";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             UISpineModelCSVCfgLoader loader = new UISpineModelCSVCfgLoader();
@@ -1441,7 +1441,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_spines";
             loader.cfgFile = "conf_cli_widgets_spines";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             VipModelCSVCfgLoader loader = new VipModelCSVCfgLoader();
@@ -1449,7 +1449,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_vip_vip";
             loader.cfgFile = "conf_cli_vip_vip";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             WarningModelCSVCfgLoader loader = new WarningModelCSVCfgLoader();
@@ -1457,7 +1457,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_damage_warning";
             loader.cfgFile = "conf_cli_damage_warning";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             WorldBossModelCSVCfgLoader loader = new WorldBossModelCSVCfgLoader();
@@ -1465,7 +1465,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_worldboss_world_boss";
             loader.cfgFile = "conf_cli_worldboss_world_boss";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             XLanguageDefCSVCfgLoader loader = new XLanguageDefCSVCfgLoader();
@@ -1473,7 +1473,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_xlanguage_xlanguage";
             loader.cfgFile = "conf_cli_xlanguage_xlanguage";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // conf_cli_object_monster is shared by three loaders: this one,
@@ -1483,7 +1483,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_object_monster";
             loader.cfgFile = "conf_cli_object_monster";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ZoneObjectTitleCfgModelCSVCfgLoader loader = new ZoneObjectTitleCfgModelCSVCfgLoader();
@@ -1491,7 +1491,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_zone_object_title_title";
             loader.cfgFile = "conf_cli_zone_object_title_title";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             AchievementModelCSVCfgLoader loader = new AchievementModelCSVCfgLoader();
@@ -1499,7 +1499,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_task_achieve";
             loader.cfgFile = "conf_cli_task_achieve";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ActorModelCSVCfgLoader loader = new ActorModelCSVCfgLoader();
@@ -1507,7 +1507,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "actor";
             loader.cfgFile = "actor";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             BattleFieldCampInfoModelCSVCfgLoader loader = new BattleFieldCampInfoModelCSVCfgLoader();
@@ -1515,7 +1515,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "BattleFieldCampInfoModel";
             loader.cfgFile = "BattleFieldCampInfoModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             BuffModelCSVCfgLoader loader = new BuffModelCSVCfgLoader();
@@ -1523,7 +1523,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_buff_buff";
             loader.cfgFile = "conf_cli_buff_buff";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             BulletinModelCSVCfgLoader loader = new BulletinModelCSVCfgLoader();
@@ -1531,7 +1531,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_bulletin_bulletin";
             loader.cfgFile = "conf_cli_bulletin_bulletin";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ButtonModelBaseCSVCfgLoader loader = new ButtonModelBaseCSVCfgLoader();
@@ -1539,7 +1539,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_button";
             loader.cfgFile = "conf_cli_widgets_button";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             CarryActivityItemModelCSVCfgLoader loader = new CarryActivityItemModelCSVCfgLoader();
@@ -1547,7 +1547,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_items";
             loader.cfgFile = "conf_cli_carry_items";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ChargeModelCSVCfgLoader loader = new ChargeModelCSVCfgLoader();
@@ -1555,7 +1555,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_charge_charge";
             loader.cfgFile = "conf_cli_charge_charge";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ContainerModelCSVCfgLoader loader = new ContainerModelCSVCfgLoader();
@@ -1563,7 +1563,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_container";
             loader.cfgFile = "conf_cli_widgets_container";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             DailyLotteryModelCSVCfgLoader loader = new DailyLotteryModelCSVCfgLoader();
@@ -1571,7 +1571,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "DailyLotteryModel";
             loader.cfgFile = "DailyLotteryModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             DemonKingModelCSVCfgLoader loader = new DemonKingModelCSVCfgLoader();
@@ -1579,7 +1579,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "DemonKingModel";
             loader.cfgFile = "DemonKingModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             DialogModelCSVCfgLoader loader = new DialogModelCSVCfgLoader();
@@ -1587,7 +1587,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_dialog_dialog";
             loader.cfgFile = "conf_cli_dialog_dialog";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             DropItemViewModelCSVCfgLoader loader = new DropItemViewModelCSVCfgLoader();
@@ -1595,7 +1595,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EquipHoleTypeStonesModelCSVCfgLoader loader = new EquipHoleTypeStonesModelCSVCfgLoader();
@@ -1603,7 +1603,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EquipModelCSVCfgLoader loader = new EquipModelCSVCfgLoader();
@@ -1611,7 +1611,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_equip";
             loader.cfgFile = "conf_cli_equip_equip";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // EquipModelCSVCfgLoader is created twice. The second instance goes into
@@ -1622,7 +1622,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_fashion_fashion";
             loader.cfgFile = "conf_cli_fashion_fashion";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EquipPartsSortDefCSVCfgLoader loader = new EquipPartsSortDefCSVCfgLoader();
@@ -1630,7 +1630,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_clientDef_EquipPartsSortDef";
             loader.cfgFile = "conf_cli_clientDef_EquipPartsSortDef";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             EventReachModelCSVCfgLoader loader = new EventReachModelCSVCfgLoader();
@@ -1638,7 +1638,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_reach_reach";
             loader.cfgFile = "conf_cli_reach_reach";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FashionModelCSVCfgLoader loader = new FashionModelCSVCfgLoader();
@@ -1646,7 +1646,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_fashion_fashion";
             loader.cfgFile = "conf_cli_fashion_fashion";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FixedPointBossModelCSVCfgLoader loader = new FixedPointBossModelCSVCfgLoader();
@@ -1654,7 +1654,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "FixedPointBossModel";
             loader.cfgFile = "FixedPointBossModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FriendMeetLiteModelCSVCfgLoader loader = new FriendMeetLiteModelCSVCfgLoader();
@@ -1662,7 +1662,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "FriendModel";
             loader.cfgFile = "FriendModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // FriendModel is also the sheet of gFriendMeetLiteModelCSVCfgLoader.
@@ -1671,7 +1671,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "FriendModel";
             loader.cfgFile = "FriendModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             FriendModelByBaseCSVCfgLoader loader = new FriendModelByBaseCSVCfgLoader();
@@ -1679,7 +1679,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GameGroupBeInvitedModelCSVCfgLoader loader = new GameGroupBeInvitedModelCSVCfgLoader();
@@ -1687,7 +1687,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "GameGroupBeInvitedModel";
             loader.cfgFile = "GameGroupBeInvitedModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GameGroupMemberHpInfoModelCSVCfgLoader loader = new GameGroupMemberHpInfoModelCSVCfgLoader();
@@ -1695,7 +1695,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "GameGroupMemberHpInfo";
             loader.cfgFile = "GameGroupMemberHpInfo";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GameGroupMemberModelCSVCfgLoader loader = new GameGroupMemberModelCSVCfgLoader();
@@ -1703,7 +1703,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "GameGroupMemberModel";
             loader.cfgFile = "GameGroupMemberModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GameGroupModelCSVCfgLoader loader = new GameGroupModelCSVCfgLoader();
@@ -1711,7 +1711,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "GameGroupModel";
             loader.cfgFile = "GameGroupModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangBattle2DataModelCSVCfgLoader loader = new GangBattle2DataModelCSVCfgLoader();
@@ -1719,7 +1719,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "GangBattle2DataModel";
             loader.cfgFile = "GangBattle2DataModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangCarryGoodsModelCSVCfgLoader loader = new GangCarryGoodsModelCSVCfgLoader();
@@ -1727,7 +1727,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_goods";
             loader.cfgFile = "conf_cli_carry_goods";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangCarryServergoodsModelCSVCfgLoader loader = new GangCarryServergoodsModelCSVCfgLoader();
@@ -1735,7 +1735,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_carry_server_goods";
             loader.cfgFile = "conf_cli_carry_server_goods";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // The sheet here is TeamCopyMemberModel, the same one gTeamCopyMemberModelCSVCfgLoader
@@ -1745,7 +1745,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "TeamCopyMemberModel";
             loader.cfgFile = "TeamCopyMemberModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GangDonateEventModelCSVCfgLoader loader = new GangDonateEventModelCSVCfgLoader();
@@ -1753,7 +1753,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "GangDonateEventModel";
             loader.cfgFile = "GangDonateEventModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinAdventureModelCSVCfgLoader loader = new GoblinAdventureModelCSVCfgLoader();
@@ -1761,7 +1761,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_adventure";
             loader.cfgFile = "conf_cli_goblin_adventure";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinEntityModelCSVCfgLoader loader = new GoblinEntityModelCSVCfgLoader();
@@ -1769,7 +1769,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_goblin";
             loader.cfgFile = "conf_cli_goblin_goblin";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinItemModelCSVCfgLoader loader = new GoblinItemModelCSVCfgLoader();
@@ -1777,7 +1777,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_goblin";
             loader.cfgFile = "conf_cli_goblin_goblin";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinItemStaticModelCSVCfgLoader loader = new GoblinItemStaticModelCSVCfgLoader();
@@ -1785,7 +1785,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_goblin";
             loader.cfgFile = "conf_cli_goblin_goblin";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             GoblinLotModelCSVCfgLoader loader = new GoblinLotModelCSVCfgLoader();
@@ -1793,7 +1793,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_goblin_lot";
             loader.cfgFile = "conf_cli_goblin_lot";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             InputModelCSVCfgLoader loader = new InputModelCSVCfgLoader();
@@ -1801,7 +1801,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_input";
             loader.cfgFile = "conf_cli_widgets_input";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             LabelModelCSVCfgLoader loader = new LabelModelCSVCfgLoader();
@@ -1809,7 +1809,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_label";
             loader.cfgFile = "conf_cli_widgets_label";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             LevelGiftModelCSVCfgLoader loader = new LevelGiftModelCSVCfgLoader();
@@ -1817,7 +1817,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_welfare_level";
             loader.cfgFile = "conf_cli_welfare_level";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             LightEffectModelCSVCfgLoader loader = new LightEffectModelCSVCfgLoader();
@@ -1825,7 +1825,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_lighteffect_lighteffect";
             loader.cfgFile = "conf_cli_lighteffect_lighteffect";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             LineMapModelCSVCfgLoader loader = new LineMapModelCSVCfgLoader();
@@ -1833,7 +1833,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ListViewModelBaseCSVCfgLoader loader = new ListViewModelBaseCSVCfgLoader();
@@ -1841,7 +1841,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "widgets_container";
             loader.cfgFile = "widgets_container";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             MarketAuctionBidderItemModelCSVCfgLoader loader = new MarketAuctionBidderItemModelCSVCfgLoader();
@@ -1849,7 +1849,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketAuctionBidderItemModel";
             loader.cfgFile = "MarketAuctionBidderItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketAuctionDealInfoModelCSVCfgLoader loader = new MarketAuctionDealInfoModelCSVCfgLoader();
@@ -1857,7 +1857,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketAuctionDealInfoModel";
             loader.cfgFile = "MarketAuctionDealInfoModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketAuctionItemModelCSVCfgLoader loader = new MarketAuctionItemModelCSVCfgLoader();
@@ -1865,7 +1865,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketAuctionItemModel";
             loader.cfgFile = "MarketAuctionItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketAuctionModelCSVCfgLoader loader = new MarketAuctionModelCSVCfgLoader();
@@ -1873,7 +1873,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketAuctionModel";
             loader.cfgFile = "MarketAuctionModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketGangAuctionDealInfoModelCSVCfgLoader loader = new MarketGangAuctionDealInfoModelCSVCfgLoader();
@@ -1881,7 +1881,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketGangAuctionDealInfoModel";
             loader.cfgFile = "MarketGangAuctionDealInfoModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketSearchHistoryModelCSVCfgLoader loader = new MarketSearchHistoryModelCSVCfgLoader();
@@ -1889,7 +1889,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketSellAuctionItemModelCSVCfgLoader loader = new MarketSellAuctionItemModelCSVCfgLoader();
@@ -1897,7 +1897,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketSellAuctionItemModel";
             loader.cfgFile = "MarketSellAuctionItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallDealInfoModelCSVCfgLoader loader = new MarketStallDealInfoModelCSVCfgLoader();
@@ -1905,7 +1905,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketStallDealInfoModel";
             loader.cfgFile = "MarketStallDealInfoModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallItemModelCSVCfgLoader loader = new MarketStallItemModelCSVCfgLoader();
@@ -1913,7 +1913,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketStallItemModel";
             loader.cfgFile = "MarketStallItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallModelCSVCfgLoader loader = new MarketStallModelCSVCfgLoader();
@@ -1921,7 +1921,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketStallTypeModel";
             loader.cfgFile = "MarketStallTypeModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarketStallSellItemModelCSVCfgLoader loader = new MarketStallSellItemModelCSVCfgLoader();
@@ -1929,7 +1929,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "MarketStallSellItemModel";
             loader.cfgFile = "MarketStallSellItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MarriageTimeModelCSVCfgLoader loader = new MarriageTimeModelCSVCfgLoader();
@@ -1937,7 +1937,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_social_marry_time";
             loader.cfgFile = "conf_cli_social_marry_time";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MasterRelationModelCSVCfgLoader loader = new MasterRelationModelCSVCfgLoader();
@@ -1945,7 +1945,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "asd";
             loader.cfgFile = "asd";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             MessageLogModelCSVCfgLoader loader = new MessageLogModelCSVCfgLoader();
@@ -1953,7 +1953,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             NPCDialogModelCSVCfgLoader loader = new NPCDialogModelCSVCfgLoader();
@@ -1961,7 +1961,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_object_monster";
             loader.cfgFile = "conf_cli_object_monster";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ObjectBuffCSVCfgLoader loader = new ObjectBuffCSVCfgLoader();
@@ -1969,7 +1969,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "ObjectBuff";
             loader.cfgFile = "ObjectBuff";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ObjectLiteInfoModelCSVCfgLoader loader = new ObjectLiteInfoModelCSVCfgLoader();
@@ -1977,7 +1977,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "ObjectLiteInfoModel";
             loader.cfgFile = "ObjectLiteInfoModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             OnLineModelCSVCfgLoader loader = new OnLineModelCSVCfgLoader();
@@ -1985,7 +1985,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_welfare_online";
             loader.cfgFile = "conf_cli_welfare_online";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             OperationModelCSVCfgLoader loader = new OperationModelCSVCfgLoader();
@@ -1993,7 +1993,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "Operation";
             loader.cfgFile = "Operation";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             OperationTaskModelCSVCfgLoader loader = new OperationTaskModelCSVCfgLoader();
@@ -2001,7 +2001,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "OperationTask";
             loader.cfgFile = "OperationTask";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PackageItemModelCSVCfgLoader loader = new PackageItemModelCSVCfgLoader();
@@ -2009,7 +2009,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "PackageItemModel";
             loader.cfgFile = "PackageItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetFormationEyeModelCSVCfgLoader loader = new PetFormationEyeModelCSVCfgLoader();
@@ -2017,7 +2017,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_eye";
             loader.cfgFile = "conf_cli_pet_eye";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PetFormationModelCSVCfgLoader loader = new PetFormationModelCSVCfgLoader();
@@ -2025,7 +2025,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_formation";
             loader.cfgFile = "conf_cli_pet_formation";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerActivityModelCSVCfgLoader loader = new PlayerActivityModelCSVCfgLoader();
@@ -2033,7 +2033,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_activity_activity";
             loader.cfgFile = "conf_cli_activity_activity";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerBattleFieldFightingModelCSVCfgLoader loader = new PlayerBattleFieldFightingModelCSVCfgLoader();
@@ -2041,7 +2041,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "PlayerBattleFieldFightingModel";
             loader.cfgFile = "PlayerBattleFieldFightingModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerBattleFieldInfoModelCSVCfgLoader loader = new PlayerBattleFieldInfoModelCSVCfgLoader();
@@ -2049,7 +2049,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerBattlefieldModelCSVCfgLoader loader = new PlayerBattlefieldModelCSVCfgLoader();
@@ -2057,7 +2057,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_battle_battle_feild";
             loader.cfgFile = "conf_cli_battle_battle_feild";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerBuffModelCSVCfgLoader loader = new PlayerBuffModelCSVCfgLoader();
@@ -2065,7 +2065,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_buff_buff";
             loader.cfgFile = "conf_cli_buff_buff";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerDropModelCSVCfgLoader loader = new PlayerDropModelCSVCfgLoader();
@@ -2073,7 +2073,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerEquipmentModelCSVCfgLoader loader = new PlayerEquipmentModelCSVCfgLoader();
@@ -2081,7 +2081,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_equip";
             loader.cfgFile = "conf_cli_equip_equip";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangApplyMemberModelCSVCfgLoader loader = new PlayerGangApplyMemberModelCSVCfgLoader();
@@ -2089,7 +2089,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gang_apply_member";
             loader.cfgFile = "conf_cli_gang_apply_member";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangBuildModelCSVCfgLoader loader = new PlayerGangBuildModelCSVCfgLoader();
@@ -2097,7 +2097,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_league_build_model";
             loader.cfgFile = "conf_cli_league_build_model";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangEventModelCSVCfgLoader loader = new PlayerGangEventModelCSVCfgLoader();
@@ -2105,7 +2105,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "PlayerGangEventModel";
             loader.cfgFile = "PlayerGangEventModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangMemberModelCSVCfgLoader loader = new PlayerGangMemberModelCSVCfgLoader();
@@ -2113,7 +2113,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gang_member";
             loader.cfgFile = "conf_cli_gang_member";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangModelCSVCfgLoader loader = new PlayerGangModelCSVCfgLoader();
@@ -2121,7 +2121,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gang";
             loader.cfgFile = "conf_cli_gang";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangServenDragonRivalListModelCSVCfgLoader loader = new PlayerGangServenDragonRivalListModelCSVCfgLoader();
@@ -2129,7 +2129,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gang_seven_dragon_Rival_List";
             loader.cfgFile = "conf_cli_gang_seven_dragon_Rival_List";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangSevenDragonModelCSVCfgLoader loader = new PlayerGangSevenDragonModelCSVCfgLoader();
@@ -2137,7 +2137,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_sevendragon_seven_dragon";
             loader.cfgFile = "conf_cli_sevendragon_seven_dragon";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGangSkillModelCSVCfgLoader loader = new PlayerGangSkillModelCSVCfgLoader();
@@ -2145,7 +2145,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_gang_skill";
             loader.cfgFile = "conf_cli_gang_skill";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerGemStoneModelCSVCfgLoader loader = new PlayerGemStoneModelCSVCfgLoader();
@@ -2153,7 +2153,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_stone";
             loader.cfgFile = "conf_cli_equip_stone";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerItemModelCSVCfgLoader loader = new PlayerItemModelCSVCfgLoader();
@@ -2161,7 +2161,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_item_item";
             loader.cfgFile = "conf_cli_item_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerMailModelCSVCfgLoader loader = new PlayerMailModelCSVCfgLoader();
@@ -2169,7 +2169,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "mail";
             loader.cfgFile = "mail";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerMarketItemModelCSVCfgLoader loader = new PlayerMarketItemModelCSVCfgLoader();
@@ -2177,7 +2177,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_market";
             loader.cfgFile = "conf_cli_market_market";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerMountModelCSVCfgLoader loader = new PlayerMountModelCSVCfgLoader();
@@ -2185,7 +2185,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_mount_mount";
             loader.cfgFile = "conf_cli_mount_mount";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerPetBarModelCSVCfgLoader loader = new PlayerPetBarModelCSVCfgLoader();
@@ -2193,7 +2193,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "PlayerPetBarModel";
             loader.cfgFile = "PlayerPetBarModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerPetModelCSVCfgLoader loader = new PlayerPetModelCSVCfgLoader();
@@ -2201,7 +2201,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_pet_pet";
             loader.cfgFile = "conf_cli_pet_pet";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerPvpRankAwardModelCSVCfgLoader loader = new PlayerPvpRankAwardModelCSVCfgLoader();
@@ -2209,7 +2209,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_battle_pvp_rank_award";
             loader.cfgFile = "conf_cli_battle_pvp_rank_award";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerSkillModelCSVCfgLoader loader = new PlayerSkillModelCSVCfgLoader();
@@ -2217,7 +2217,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_skill_skill";
             loader.cfgFile = "conf_cli_skill_skill";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerSpecialItemModelCSVCfgLoader loader = new PlayerSpecialItemModelCSVCfgLoader();
@@ -2225,7 +2225,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_item_special_item";
             loader.cfgFile = "conf_cli_item_special_item";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerStallItemModelCSVCfgLoader loader = new PlayerStallItemModelCSVCfgLoader();
@@ -2233,7 +2233,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_market_stall";
             loader.cfgFile = "conf_cli_market_stall";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PlayerTalismanModelCSVCfgLoader loader = new PlayerTalismanModelCSVCfgLoader();
@@ -2241,7 +2241,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_talisman_talisman";
             loader.cfgFile = "conf_cli_talisman_talisman";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PreviewNewModelCSVCfgLoader loader = new PreviewNewModelCSVCfgLoader();
@@ -2249,7 +2249,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_preview_preview";
             loader.cfgFile = "conf_cli_preview_preview";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ProductModelCSVCfgLoader loader = new ProductModelCSVCfgLoader();
@@ -2257,7 +2257,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "ProductModel";
             loader.cfgFile = "ProductModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PromoteItemModelCSVCfgLoader loader = new PromoteItemModelCSVCfgLoader();
@@ -2265,7 +2265,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             Pvp1v1HistroyModelCSVCfgLoader loader = new Pvp1v1HistroyModelCSVCfgLoader();
@@ -2273,7 +2273,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "Pvp1v1HistroyModel";
             loader.cfgFile = "Pvp1v1HistroyModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             Pvp1v1PlayerInfoModelCSVCfgLoader loader = new Pvp1v1PlayerInfoModelCSVCfgLoader();
@@ -2281,7 +2281,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "Pvp1v1PlayerInfoModel";
             loader.cfgFile = "Pvp1v1PlayerInfoModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             Pvp20TimeModelCSVCfgLoader loader = new Pvp20TimeModelCSVCfgLoader();
@@ -2289,7 +2289,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_battle_pvp_20";
             loader.cfgFile = "conf_cli_battle_pvp_20";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PvpPlayerInfoModelCSVCfgLoader loader = new PvpPlayerInfoModelCSVCfgLoader();
@@ -2297,7 +2297,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             PvpPlayerResultModelCSVCfgLoader loader = new PvpPlayerResultModelCSVCfgLoader();
@@ -2305,7 +2305,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             QuestionRankModelCSVCfgLoader loader = new QuestionRankModelCSVCfgLoader();
@@ -2313,7 +2313,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "QuestionRankModel";
             loader.cfgFile = "QuestionRankModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             RandomMerchantItemModelCSVCfgLoader loader = new RandomMerchantItemModelCSVCfgLoader();
@@ -2321,7 +2321,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "RandomMerchantItemModel";
             loader.cfgFile = "RandomMerchantItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             RecoverModelCSVCfgLoader loader = new RecoverModelCSVCfgLoader();
@@ -2329,7 +2329,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_welfare_recover";
             loader.cfgFile = "conf_cli_welfare_recover";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             RoleModelCSVCfgLoader loader = new RoleModelCSVCfgLoader();
@@ -2337,7 +2337,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "role";
             loader.cfgFile = "role";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             RuYiItemModelCSVCfgLoader loader = new RuYiItemModelCSVCfgLoader();
@@ -2345,7 +2345,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "RuYiItemModel";
             loader.cfgFile = "RuYiItemModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SevenDayModelCSVCfgLoader loader = new SevenDayModelCSVCfgLoader();
@@ -2353,7 +2353,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_welfare_login";
             loader.cfgFile = "conf_cli_welfare_login";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SevenTargetModelCSVCfgLoader loader = new SevenTargetModelCSVCfgLoader();
@@ -2361,7 +2361,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_target_sevenday";
             loader.cfgFile = "conf_cli_target_sevenday";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ShopItemModelCSVCfgLoader loader = new ShopItemModelCSVCfgLoader();
@@ -2369,7 +2369,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_shop_shop";
             loader.cfgFile = "conf_cli_shop_shop";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             ShortTargetModelCSVCfgLoader loader = new ShortTargetModelCSVCfgLoader();
@@ -2377,7 +2377,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "shortTargetModel";
             loader.cfgFile = "shortTargetModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SimpleQuestionAwardModelCSVCfgLoader loader = new SimpleQuestionAwardModelCSVCfgLoader();
@@ -2385,7 +2385,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_question_ladder";
             loader.cfgFile = "conf_cli_question_ladder";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SkillModelCSVCfgLoader loader = new SkillModelCSVCfgLoader();
@@ -2393,7 +2393,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_skill_skill";
             loader.cfgFile = "conf_cli_skill_skill";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             StoneHoleModelCSVCfgLoader loader = new StoneHoleModelCSVCfgLoader();
@@ -2401,7 +2401,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_equip_stone_hole";
             loader.cfgFile = "conf_cli_equip_stone_hole";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             SystemPlayerModelCSVCfgLoader loader = new SystemPlayerModelCSVCfgLoader();
@@ -2409,7 +2409,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + string.Empty;
             loader.cfgFile = string.Empty;
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TaskModelCSVCfgLoader loader = new TaskModelCSVCfgLoader();
@@ -2417,7 +2417,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_task_task";
             loader.cfgFile = "conf_cli_task_task";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TaskStateModelCSVCfgLoader loader = new TaskStateModelCSVCfgLoader();
@@ -2425,7 +2425,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_task_task_state";
             loader.cfgFile = "conf_cli_task_task_state";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TeamCopyMemberModelCSVCfgLoader loader = new TeamCopyMemberModelCSVCfgLoader();
@@ -2433,7 +2433,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "TeamCopyMemberModel";
             loader.cfgFile = "TeamCopyMemberModel";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TipsModelCSVCfgLoader loader = new TipsModelCSVCfgLoader();
@@ -2441,7 +2441,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_tips_tips";
             loader.cfgFile = "conf_cli_tips_tips";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TriggerCmdCSVCfgLoader loader = new TriggerCmdCSVCfgLoader();
@@ -2449,7 +2449,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "trigger_cmd";
             loader.cfgFile = "trigger_cmd";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             TriggerModelCSVCfgLoader loader = new TriggerModelCSVCfgLoader();
@@ -2457,7 +2457,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "scene_trigger";
             loader.cfgFile = "scene_trigger";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             WindowModelCSVCfgLoader loader = new WindowModelCSVCfgLoader();
@@ -2465,7 +2465,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "conf_cli_widgets_window";
             loader.cfgFile = "conf_cli_widgets_window";
 
-            loader.loadTime = LoadTime.game_init_then_editor_runtime_update;
+            loader.loadTime = (int)LoadTime.launchAndUpdated;
         }
         {
             ZoneObjectCSVCfgLoader loader = new ZoneObjectCSVCfgLoader();
@@ -2473,7 +2473,7 @@ public partial class CfgService : Singleton<CfgService>
             loader.cfgPath = AppSetting.csvPath + "ZoneObject";
             loader.cfgFile = "ZoneObject";
 
-            loader.loadTime = LoadTime.game_init;
+            loader.loadTime = (int)LoadTime.updated;
         }
         {
             // From here on the loaders are keyed by a string. Only key is set: there is no path

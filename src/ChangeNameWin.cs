@@ -1,4 +1,3 @@
-using by.common;
 
 using System.Collections.Generic;
 

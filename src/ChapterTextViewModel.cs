@@ -1,5 +1,4 @@
 using System.Linq;
-using BundleOperation.Assetbundle;
 using UnityEngine;
 
 /// <summary>

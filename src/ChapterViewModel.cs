@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BundleOperation.Assetbundle;
 using UnityEngine;
 
 /// <summary>

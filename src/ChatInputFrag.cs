@@ -249,7 +249,7 @@ public class ChatInputFrag : FragmentModel {
         if (chatChannelId.Equals(3) && Singleton<GangService>.instance.isInGang == false)
         {
             string str1 = SysDefService.GetTextStrById(noGangTips);
-            UIDefWinService.ShowMessage(str1, delegate
+            UIDefWinService.ShowMessage(str1, delegate()
             {
                 if (Formula.FMA_LEAGUE_MEMBER_MIN_LEVEL > ZoneObjectService.selfLevel)
                 {
@@ -325,7 +325,7 @@ public class ChatInputFrag : FragmentModel {
         if (chatChannelId.Equals(3) && Singleton<GangService>.instance.isInGang == false)
         {
             string str1 = SysDefService.GetTextStrById(noGangTips);
-            UIDefWinService.ShowMessage(str1, delegate
+            UIDefWinService.ShowMessage(str1, delegate()
             {
                 if (Formula.FMA_LEAGUE_MEMBER_MIN_LEVEL > ZoneObjectService.selfLevel)
                 {
@@ -402,7 +402,7 @@ public class ChatInputFrag : FragmentModel {
         if (chatChannelId.Equals(3) && Singleton<GangService>.instance.isInGang == false)
         {
             string str1 = SysDefService.GetTextStrById(noGangTips);
-            UIDefWinService.ShowMessage(str1, delegate
+            UIDefWinService.ShowMessage(str1, delegate()
             {
                 if (Formula.FMA_LEAGUE_MEMBER_MIN_LEVEL > ZoneObjectService.selfLevel)
                 {

@@ -1,5 +1,4 @@
 using System;
-using Engine.Utility;
 using UnityEngine;
 using System.Collections.Generic;
 

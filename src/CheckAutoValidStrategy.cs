@@ -1,5 +1,4 @@
 using UnityEngine;
-using Cross;
 
 /// <summary>
 /// 检查AI是否该关闭

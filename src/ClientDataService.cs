@@ -1,10 +1,8 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using GameSProtoTypeUnitDef;
 using GameS2CSprotoType;
 using GameSprotoType;
-using GameCtrlSprotoRequestHelper;
 using Sproto;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Report;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;

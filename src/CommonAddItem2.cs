@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Cross;
-using CustomLitJson;
 using UnityEngine;
 
 public class CommonAddItem2 : CommonAddItemBase

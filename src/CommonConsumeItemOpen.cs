@@ -1,5 +1,3 @@
-using Cross;
-using CustomLitJson;
 using UnityEngine;
 
 public class CommonConsumeItemOpen : CommonAddItemBase

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using GameSprotoType;
-using by.common;
 
 /// <summary>
 /// Character creation: choose a career, enter or roll a name, then create the role and enter the

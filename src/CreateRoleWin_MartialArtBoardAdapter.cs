@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using by.common;
 
 public class CreateRoleWin_MartialArtBoardAdapter : AdapterBase
 {

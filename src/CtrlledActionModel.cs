@@ -1,8 +1,4 @@
-using Common.JSON;
-using Logic.Core;
 using UnityEngine;
-using Logic.Game;
-using Logic;
 
 public class CtrlledActionModel : LiteModelBase
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using CustomExcelDataProvider;
 using GameS2CSprotoType;
 
 //全局数据

@@ -1,5 +1,4 @@
 using System;
-using BehaviorDesigner.Runtime.Tasks;
 
 /// <summary>
 /// ŋÉŌÔĮėČĄÃŋÈÕģäÖĩĖáŨÔ

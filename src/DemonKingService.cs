@@ -3,12 +3,9 @@
 using UnityEngine;
 using System.Collections.Generic;
 using Sproto;
-using Q_GAME;
 using GameSprotoType;
-using SprotoType;
 using GameS2CSprotoType;
 
-using GameCtrlSprotoRequestHelper;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using ItemAsset;
 using System.Collections.Generic;
 using UnityEngine;
 

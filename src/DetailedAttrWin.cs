@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UWindowEvent;
 
 /// <summary>
 /// Full attribute list for the ZoneObject passed in the intent under "data".

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ConfigHighLever;
 
 /// <summary>
 /// One line of a dialogue, loaded from configuration.

@@ -1,10 +1,5 @@
 using System;
-using CFG.CMD;
-using CFG.CSV;
-using CFG.ENUM;
 using JetBrains.Annotations;
-using BrideFenLibrary;
-using BrideFenLibrary.ModelUtility;
 using UnityEngine;
 
 /// <summary>

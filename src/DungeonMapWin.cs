@@ -1,4 +1,3 @@
-using GameData;
 
 public class DungeonMapWin : WindowModel
 {

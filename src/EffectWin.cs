@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GameMessage.Server;
 
 /// <summary>
 /// Plays full-screen effects one at a time from a queue of config ids, advancing after each

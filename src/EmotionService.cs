@@ -1,24 +1,5 @@
 using UnityEngine;
 
-[Config(IsCompress = true)]
-public class EmotionDefSet : EntitySet<EmotionDef>
-{
-    
-}
-
-[Config(IsCompress = true)]
-public partial class EmotionDef : IBaseEntity
-{
-    // 图标
-    public string icon { get; private set; }
-    // 是否动态图
-    public int isDynamic { get; private set; }
-    // 命令,作为key
-    public string key { get; private set; }
-
-}
-
-
 public class EmotionService : Singleton<EmotionService>, IServiceUpdatedCfg
 {    
     public UIFont emotionFont;

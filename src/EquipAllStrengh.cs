@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BehaviorDesigner.Runtime.Tasks;
 
 /// <summary>
 /// ŌŧžüūÚŌÂžÁ·ŋÉĖįĐÆ·ĘÇ·ņŋÉŌÔžĶļŋ

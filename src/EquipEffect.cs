@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using Framework.ED;
 
 /// <summary>
 /// 单个特效。

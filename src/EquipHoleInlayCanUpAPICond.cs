@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 public class EquipHoleInlayCanUpAPICond : SystemAPICondBaseModel
 {

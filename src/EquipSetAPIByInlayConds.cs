@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BehaviorDesigner.Runtime.Tasks;
 
 /// <summary>
 /// ŋÉŌÔ ŧōŋÉĘĮ°ÎŨŠ ŋÉŌÔžÁŋŲŧō°ÎŨŠ Ž°ŋÉŌÔŨŠåģ

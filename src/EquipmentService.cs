@@ -1,11 +1,8 @@
-using Core;
 using UnityEngine;
 using System.Collections.Generic;
 using Sproto;
 using GameS2CSprotoType;
 using GameSprotoType;
-using Data;
-using GameMain.Entities;
 using System;
 
 /// <summary>

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using CFG.CMD;
-using CFG.CSV;
 using GameSprotoType;
-using BrideFenLibrary;
-using BrideFenLibrary.ModelUtility;
 using JetBrains.Annotations;
 
 [InstModel(configConst.CONF_CLI_REACH_REACH)]

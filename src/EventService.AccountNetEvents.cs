@@ -1,9 +1,6 @@
-using Lannotro.FileDb;
 using Lannotro.Network;
-using GameCfg;
 using GameSprotoType;
 using MiniJSON;
-using Module;
 using Sproto;
 using System;
 using System.Collections.Generic;

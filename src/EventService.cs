@@ -1,7 +1,4 @@
-using Lannotro.FileDb;
 using Lannotro.Network;
-using Lannotro.TableDb;
-using GameCfg;
 using GameSprotoType;
 using MiniJSON;
 using Sproto;

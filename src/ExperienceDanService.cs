@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameMessage.Server;
 using GameS2CSprotoType;
 
 /// <summary>

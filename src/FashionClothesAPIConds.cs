@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 //ŋÉŌÔÄÃīōŌÂ°ÉŧōģōÎå
 public class FashionClothesAPIConds : SystemAPICondBaseModel

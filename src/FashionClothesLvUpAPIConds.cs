@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BehaviorDesigner.Runtime.Tasks;
 
 //ŋÉŌÔÄÃīōŌÂ°ÉŧōģōÎåÉý¼Ķ
 public class FashionClothesLvUpAPIConds : SystemAPICondBaseModel

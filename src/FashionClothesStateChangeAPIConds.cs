@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 //ŋÉŌÔÄÃīōŌÂ°ÉŧōģōÎåÎŠÉý¼Ķ×ŠĖŽ
 public class FashionClothesStateChangeAPIConds : SystemAPICondBaseModel

@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 //ŋÉŌÔÄÃīōŌÂ°Éŧōąųþ
 public class FashionWeaponAPIConds : SystemAPICondBaseModel

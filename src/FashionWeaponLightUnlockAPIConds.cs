@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 using System.Collections.Generic;
 
 //ŋÉŌÔÄÃīōŌÂ°ÉąįÉĖįŲĪĢļ§ąųþŨŽĖå·Ņ

@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 //ŋÉŌÔÄÃīōŌÂ°ÉŧōąųþÎŠÉý¼Ķ×ŠĖŽ
 public class FashionWeaponStateChangeAPIConds : SystemAPICondBaseModel

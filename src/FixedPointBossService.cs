@@ -1,6 +1,3 @@
-using Core;
-using Data;
-using GameMain.Entities;
 using System;
 using System.Collections;
 using System.Collections.Generic;

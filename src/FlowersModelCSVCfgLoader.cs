@@ -1,4 +1,3 @@
-using Table = QuavaRa.CA.Csv.TableReader;
 
 
 /// <summary>

@@ -300,7 +300,7 @@ public class FmtUtility : MonoBehaviour
     public string SendSelfPos()
     {
         string curMapUid = MapService.CurMapUid;
-        string finalText = (Singleton<MapService>.instance.CurMap != null) ? Singleton<MapService>.instance.CurMap.nameText.GetFinalText(null) : string.Empty;
+        string finalText = (Singleton<MapService>.instance.CurMap != null) ? Singleton<MapService>.instance.CurMap.nameText.GetFinalText((object[])null) : string.Empty;
         Vector3 position = ZoneService.ctrlledRole.position;
         // Coordinates are rounded up, so x = 12.1 shows as 13. The result also overwrites
         // gotoMapfmt.
@@ -311,7 +311,7 @@ public class FmtUtility : MonoBehaviour
     public string SendSelfPosCmd()
     {
         string curMapUid = MapService.CurMapUid;
-        string finalText = (Singleton<MapService>.instance.CurMap != null) ? Singleton<MapService>.instance.CurMap.nameText.GetFinalText(null) : string.Empty;
+        string finalText = (Singleton<MapService>.instance.CurMap != null) ? Singleton<MapService>.instance.CurMap.nameText.GetFinalText((object[])null) : string.Empty;
         int defTransId = (Singleton<MapService>.instance.CurMap != null) ? Singleton<MapService>.instance.CurMap.defTransId : 0;
         Vector3 position = ZoneService.ctrlledRole.position;
         this.gotoMapfmt = TextService.GetTextModelFinalText(this.gotoMapFmtID, new List<object> { finalText, MapService.curMapLine, Mathf.CeilToInt(position.x), Mathf.CeilToInt(position.y) });

@@ -1,5 +1,4 @@
 using UnityEngine;
-using magno;
 using UnityEngine.UI;
 
 /// <summary>

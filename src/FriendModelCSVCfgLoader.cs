@@ -1,4 +1,3 @@
-using Table = QuavaRa.CA.Csv.TableReader;
 
 /// <summary>
 /// Adds no columns; the base loader fills every FriendModel field.

@@ -456,7 +456,7 @@ public class DialogCond : ConditionModelBase
         this.rootCond.Execute();
 
         // Clears the selected actor after the dialog closes.
-        ZoneService.SetSelectedActor(null);
+        ZoneService.SetSelectedActor((ActorModel)null);
     }
 
     protected override void DoInit()

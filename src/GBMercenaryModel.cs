@@ -1,4 +1,3 @@
-using GameFramework;
 using GameSprotoType;
 using GameS2CSprotoType;
 /// <summary>

@@ -1,16 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-/// <summary>
-/// NULL marks a mercenary with no active effect, which hides the countdown.
-/// </summary>
-public enum MercenaryType
-{
-    NULL = 0,
-    STRENGTHEN = 1,
-    WEAKEN = 2,
-}
-
 public class GBMercenaryItem : UIViewModelBase
 {
     public UISprite bgSprite;
@@ -40,7 +30,7 @@ public class GBMercenaryItem : UIViewModelBase
 
         SetSprite(headIcon, model.headIcon);
         SetLabelData(mercenaryNameLab, model.mercenaryName);
-        if(model.mercenaryType != MercenaryType.NULL)
+        if(model.mercenaryType != MercenaryType.neutrality)
         {
             SetGameObjectState(countDownLab,true);
             // The old countdown is cancelled before a new one starts, so a reused row never runs

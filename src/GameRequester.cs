@@ -1,4 +1,3 @@
-using Lannotro.Sproto;
 using Lannotro.Network;
 
 /// <summary>

@@ -1,13 +1,7 @@
 using UnityEngine;
-using cn.sharesdk.unity3d;
-using cn.sharesdk.unity3d.appsflyer;
 using UnityEngine.EventSystems;
 using DG.Tweening;
-using CSharpLib;
-using PigeonCoopToolkit;
 using UnityEngine.AI;
-using RenraNoUnityLib;
-using GameSocketInterface;
 
 
 public static partial class GameResponse2EventConvertor

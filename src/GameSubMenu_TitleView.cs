@@ -1,5 +1,4 @@
 using UnityEngine;
-using WeldaNix;
 using System;
 
 public class GameSubMenu_TitleView : GameSubMenuView

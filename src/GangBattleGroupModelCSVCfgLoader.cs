@@ -1,6 +1,5 @@
 #region Model
 
-using ProtoObject;
 
 //战队信息
 public class GangBattleGroupModelCSVCfgLoader : CSVLiteModelCfgLoader

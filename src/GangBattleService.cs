@@ -1,5 +1,3 @@
-using Core;
-using GameMain.Entities;
 using GameS2CSprotoType;
 using System.Collections.Generic;
 using UnityEngine;

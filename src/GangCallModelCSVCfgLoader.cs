@@ -1,7 +1,6 @@
 #region Model
 
 using UnityEngine;
-using ProtoObject;
 
 //召唤ui
 public class GangCallModelCSVCfgLoader : CSVLiteModelCfgLoader

@@ -1,7 +1,6 @@
 #region Model
 
 using System;
-using ProtoObject;
 
 /// <summary>
 /// Unlike the battle-group and call loaders, this one derives from CSVModelCfgLoader and fills a

@@ -1,7 +1,6 @@
 #region Model
 
 using System;
-using ProtoObject;
 
 //搬砖额外积分
 public class GangCarryExtraAwardsModelCSVCfgLoader : CSVModelCfgLoader

@@ -1,7 +1,6 @@
 #region Model
 
 using System;
-using ProtoObject;
 
 /// <summary>
 /// Derives from CSVModelCfgLoader and fills GangCarryGoodsModel rows.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using GameSprotoType;
 using GameS2CSprotoType;
-using MedusaFramework;
 using Sproto;
 
 public class GangCarryService: Singleton<GangCarryService>, IServiceUpdatedCfg, IService

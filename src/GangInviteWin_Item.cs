@@ -1,4 +1,3 @@
-using DrameRex;
 using UnityEngine;
 
 public class GangInviteWin_Item : WrapContentItemView

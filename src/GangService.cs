@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Neptune.EventTable.C2S;
-using GameC2SSprotoType;
 using GameSprotoType;
 using GameS2CSprotoType;
 using Sproto;
-using Neptune.MMORPG.Tokenizer;
 
 /// <summary>
 /// Client-side owner of the player's guild state. Server pushes are wired in Awake and applied to

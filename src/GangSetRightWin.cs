@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MELDENEX;
 
 /// <summary>
 /// Edits permissions either for a selected member or, with no member selected, only views a rank's

@@ -1,4 +1,3 @@
-using DrameRex;
 using System;
 using UnityEngine;
 

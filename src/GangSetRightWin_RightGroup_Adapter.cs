@@ -1,4 +1,3 @@
-using DrameRex;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,4 +1,3 @@
-using DrameRex;
 
 /// <summary>
 /// 七龙珠结算名单界面

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 
 /// <summary>

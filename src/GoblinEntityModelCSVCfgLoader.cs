@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using priratix;
-using taldavel;
 /// <summary>
 /// Maps the columns of the entity CSV sheet onto GoblinEntityModel fields. The c_ constants are the
 /// header names looked up in the sheet; renaming one without renaming the sheet header leaves its

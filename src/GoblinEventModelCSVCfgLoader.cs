@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using priratix;
-using taldavel;
 /// <summary>
 /// Maps the event CSV sheet onto GoblinEventModel through the lite loader base. It reads only the
 /// id, name and desc columns, and does not resolve text models.

@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using priratix;
-using taldavel;
 /// <summary>
 /// Maps the fortune type CSV sheet onto GoblinFortuneTypeDef. desc_fmt and valid_fmt are kept as
 /// raw strings and are not resolved into text models here.

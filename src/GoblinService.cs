@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using GameS2CSprotoType;
-using GameCLangType;
-using GameResPath;
 using GameSprotoType;
-using CLang;
 
 
 /// <summary>
@@ -330,7 +327,7 @@ public class GoblinService : Singleton<GoblinService>, IServiceUpdatedCfg, IServ
             {
                 string newGoblinName = UtilityService.Fmt.ItemNameByQuality(item);
                 string travelGoblinName = UtilityService.Fmt.ItemNameByQuality(mTravelingGoblin);
-                UIDefWinService.ShowMessage(SysDefService.GetTextStrById(430183, new List<object>() { travelGoblinName, newGoblinName, travelGoblinName }), delegate
+                UIDefWinService.ShowMessage(SysDefService.GetTextStrById(430183, new List<object>() { travelGoblinName, newGoblinName, travelGoblinName }), delegate()
                 {
                     GameFacade.GoblinTravel(item.uid, delegate(Sproto.SprotoTypeBase rsp)
                     {

@@ -1,4 +1,3 @@
-using Neptune.MMORPG.Tokenizer;
 using UnityEngine;
 
 public class GotoService : Singleton<GotoService>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using WeldaNix;
 
 [ModelUniq(1329)]
 public class GroupSocialCheckCond : CheckConditonBase

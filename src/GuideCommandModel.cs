@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using System;
-using GameData;
 
 /// <summary>
 /// Points at the item whose config id is itemCfgId inside the widgetId container on the top window.

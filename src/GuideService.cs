@@ -1,5 +1,4 @@
 using System;
-using Network;
 
 /// <summary>
 /// Owns the single guide pointer window and relays its click, hide and new-feature events.

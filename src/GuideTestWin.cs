@@ -1,7 +1,4 @@
 using UnityEngine;
-using CDummyPlayer;
-using DCommon;
-using DArchitecture;
 public class GuideTestWin : MonoBehaviour
 {
 	// Use this for initialization

@@ -194,7 +194,7 @@ public class Guide_PointWin : WindowModel
 
     private void SetTxt(int id)
     {
-        msgLabel.SetText(id, null);
+        msgLabel.SetText(id, (object[])null);
     }
 
     /// <summary>
@@ -348,7 +348,7 @@ public class Guide_PointWin : WindowModel
         }
 
         // Uses point2Label and arrowEffect instead of msgLabel and point.
-        point2Label.SetText(txtId, null);
+        point2Label.SetText(txtId, (object[])null);
 
         arrowEffect.SetActive(true);
         HighLightArea.gameObject.SetActive(true);

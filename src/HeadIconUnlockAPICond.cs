@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 //ŋÉŌÔÄÃīōŌÂŨÔžšØĐūÞÍž±ę
 public class HeadIconUnlockAPICond : SystemAPICondBaseModel

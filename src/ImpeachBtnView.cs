@@ -1,4 +1,3 @@
-using DrameRex;
 using UnityEngine;
 
 public class ImpeachBtnView : UIViewModelBase

@@ -1,4 +1,3 @@
-using BehaviorDesigner.Runtime.Tasks;
 
 /// <summary>
 /// ŋÉŌÔąĢļ§ŨÔžšŌ°ÉÏ°ÉŧōĖīīÚīÉžśĻâđč °ÉŧōŋÉŌÔŧōąĢļ§

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using ModelView;
 using UnityEngine;
 
 /// <summary>

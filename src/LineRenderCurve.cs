@@ -1,5 +1,4 @@
 using UnityEngine;
-using Match.Combat.Model;
 
 public class LineRenderCurve : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using DCommon;
 
 public class LocalCmdWin : WindowModel
 {

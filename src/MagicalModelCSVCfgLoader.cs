@@ -1,4 +1,3 @@
-using Cfg;
 using System.Runtime.CompilerServices;
 
 /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using GameDefine;
-using GameData;
 using UnityEngine;
-using ZyGames.Framework.Common;
 
 /// <summary>
 /// Team panel on the main screen: shows member count, auto-match state, create and join rows, and

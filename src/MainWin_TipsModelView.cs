@@ -1,4 +1,3 @@
-using WeldaNix;
 using UnityEngine;
 
 

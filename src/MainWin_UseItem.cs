@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameData;
 
 /// <summary>
 /// Queues items offered for use and shows the most recently added one that can still be used in a

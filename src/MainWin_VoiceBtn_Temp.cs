@@ -1,5 +1,3 @@
-using GameDefine;
-using GameData;
 using UnityEngine;
 
 /// <summary>

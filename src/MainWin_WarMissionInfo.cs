@@ -1,9 +1,4 @@
-using GameData;
-using GameDefine;
-using GameFramework;
-using GameMessageID;
 using GameS2CSprotoType;
-using ZyGames.Framework.Common;
 
 public class MainWin_WarMissionInfo : UIViewModelBase
 {

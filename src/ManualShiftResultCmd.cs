@@ -1,8 +1,4 @@
-using LogicProto;
 using UnityEngine;
-using GameA.Libraries;
-using Common.JSON;
-using Logic.Game;
 
 /// <summary>
 /// Server result that moves the actor to destPos, by teleport or by timed shift.

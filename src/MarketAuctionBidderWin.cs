@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 #if UNITY_EDITOR
-using PureMVC.Patterns;
 #endif
 using UnityEngine;
 

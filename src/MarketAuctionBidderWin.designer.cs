@@ -1,5 +1,4 @@
 using UnityEngine;
-using PureMVC.Interfaces;
 
 public partial class MarketAuctionBidderWin
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using PureMVC.Interfaces;
 
 // Bind for MvcView on [(None)] auto generated, Do not Edit it
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PureMVC.Patterns;
 using UnityEngine;
 
 // Bind for AdapterView on [MarketAuctionRecordWin_Adapter] auto generated, Do not Edit it

@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for the market stall booth table. It reads the id and unlock_consume columns into

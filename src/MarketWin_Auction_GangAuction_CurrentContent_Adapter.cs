@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using DG.Tweening;
 
-using Google.ProtocolBuffers.Collections;
 /// <summary>
 /// List adapter for current guild lots; rebuilds on every change of the shared auction item set.
 /// </summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 
-using Google.ProtocolBuffers.Collections;
 /// <summary>
 /// History adapter that loads guild deals by time: scrolling to the end asks for older ones,
 /// scrolling to the top asks for newer ones.

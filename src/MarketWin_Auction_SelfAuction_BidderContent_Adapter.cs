@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using DG.Tweening;
 
-using Google.ProtocolBuffers.Collections;
 /// <summary>
 /// List adapter for the player's bids; rebuilds from the bid set and selects a row after layout.
 /// </summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using DG.Tweening;
 
-using Google.ProtocolBuffers.Collections;
 /// <summary>
 /// Booth adapter; it lays out slots for the top VIP level so locked slots show too.
 /// </summary>

@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for marriage ranks. It fills MarriageRankModel and resolves the name and description

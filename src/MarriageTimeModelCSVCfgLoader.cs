@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for marriage times. It has the same shared columns as the rank loader, without the item

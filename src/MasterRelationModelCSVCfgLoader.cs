@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for mentor relations. It derives from CSVModelCfgLoader, not the lite base, so

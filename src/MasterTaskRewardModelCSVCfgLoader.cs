@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for mentor task rewards. It reads only the teaching_feedback_award column.

@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for materials. It adds type, prefab path, quality and sweep id to the shared id, name,

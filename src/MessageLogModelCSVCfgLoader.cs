@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for the message log table. It has no columns of its own, so everything comes from the

@@ -1,6 +1,4 @@
 using UnityEngine;
-using GameDefine;
-using GameData;
 
 /// <summary>
 /// Empty view; it only runs the base update.

@@ -1,6 +1,3 @@
-using GameData;
-using GameDefine;
-using GameMessageID;
 using GameS2CSprotoType;
 using UnityEngine;
 

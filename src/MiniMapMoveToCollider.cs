@@ -1,5 +1,3 @@
-using GameData;
-using GameDefine;
 using UnityEngine;
 
 public class MiniMapMoveToCollider : MonoBehaviour

@@ -1,4 +1,3 @@
-using SPacket;
 using UnityEngine;
 
 public class MiscUtility : MonoBehaviour

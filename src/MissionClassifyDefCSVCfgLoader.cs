@@ -1,4 +1,3 @@
-using Common.CfgBase;
 
 /// <summary>
 /// Loader for mission categories. It fills MissionClassifyDef from a full ModelBase loader.

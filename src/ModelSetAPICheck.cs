@@ -1,5 +1,4 @@
 using UnityEngine;
-using SevenDeadlySins;
 
 /// <summary>
 /// Works out the notification dot state of every feature entry and refreshes it once a second while

@@ -51,7 +51,7 @@ public class MoveAutoCmd : BaseAutoCmd
         base.DoUnexecute();
         // Clearing the selected actor on cancel stops any target chosen while moving from carrying
         // over.
-        ZoneService.SetSelectedActor(null);
+        ZoneService.SetSelectedActor((ActorModel)null);
     }
 
     public override ConditionModelBase CreateCompleteCondition()

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Proto;
 
 /// <summary>
 /// Gift bag from which the player must pick exactly CanSelectCount items.

@@ -1,9 +1,4 @@
-using CFG.CMD;
-using CFG.COMMAND.CONDITION;
 using JetBrains.Annotations;
-using BrideFenLibrary;
-using BrideFenLibrary.ModelUtility;
-using BrideFenLibrary.JSON;
 using UnityEngine;
 
 /// <summary>

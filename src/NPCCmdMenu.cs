@@ -1,7 +1,3 @@
-using CFG.CMD;
-using CFG.COMMAND.CONDITION;
-using BrideFenLibrary;
-using BrideFenLibrary.ModelUtility;
 
 public class NPCCmdMenu : CmdBaseModel
 {

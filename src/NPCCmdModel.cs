@@ -1,10 +1,4 @@
-using CFG.ENUM;
-using CFG.CMD;
-using CFG.CSV;
-using CFG.COMMAND.CONDITION;
 using JetBrains.Annotations;
-using BrideFenLibrary;
-using BrideFenLibrary.ModelUtility;
 using System.Collections.Generic;
 
 [CSVModel(configConst.CONF_CLI_NPC_CMD)]

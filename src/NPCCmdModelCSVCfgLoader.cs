@@ -1,5 +1,3 @@
-using Dou.Res;
-using ExcelLibrary.SpreadSheet;
 using UnityEngine;
 
 /// <summary>

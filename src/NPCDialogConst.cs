@@ -1,4 +1,3 @@
-using BrideFenLibrary;
 using UnityEngine;
 
 /// <summary>

@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CFG.CMD;
-using CFG.CSV;
-using BrideFenLibrary.ModelUtility;
-using BrideFenLibrary;
 using JetBrains.Annotations;
 
 [InstModel(configConst.CONF_CLI_OBJECT_MONSTER)]

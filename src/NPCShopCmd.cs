@@ -1,9 +1,4 @@
-using CFG.CMD;
-using CFG.COMMAND.CONDITION;
 using JetBrains.Annotations;
-using BrideFenLibrary;
-using BrideFenLibrary.JSON;
-using BrideFenLibrary.ModelUtility;
 
 [JsonModel(configConst.NPC_SHOP_CMD)]
 public class NPCShopCmd : NPCCmd

@@ -1,9 +1,4 @@
-using CFG.CMD;
-using CFG.COMMAND.CONDITION;
 using JetBrains.Annotations;
-using BrideFenLibrary;
-using BrideFenLibrary.JSON;
-using BrideFenLibrary.ModelUtility;
 using UnityEngine;
 
 [JsonModel(configConst.NPC_TASK_CMD)]

@@ -1,7 +1,4 @@
 using UnityEngine;
-using ExcelLibrary.SpreadSheet;
-using Dou.Res;
-using DouHashCode;
 
 /// <summary>
 /// A lite loader for name flags that has only one column, headed "flag".

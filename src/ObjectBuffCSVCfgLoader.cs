@@ -1,7 +1,4 @@
 using UnityEngine;
-using ExcelLibrary.SpreadSheet;
-using Dou.Res;
-using DouHashCode;
 
 /// <summary>
 /// A lite loader that maps no columns, so only the base fill touches the model.

@@ -1,7 +1,4 @@
 using UnityEngine;
-using ExcelLibrary.SpreadSheet;
-using Dou.Res;
-using DouHashCode;
 
 /// <summary>
 /// Loads the configuration rows for buffs into ObjectBuffCfg, a lite model.

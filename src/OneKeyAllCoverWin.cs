@@ -1,28 +1,6 @@
 using UnityEngine;
-using com.game.module.core;
-using com.game.module.test;
-using Config;
-using com.game.vo;
-using com.game.manager;
-using com.game.start;
-using com.game.basic;
-using com.game.Public.Confirm;
-using GameMain.Entities;
-using com.game.utils;
-using com.evdevan.Idler.Common;
 using System.Collections.Generic;
 using Sproto;
-using com.game.uiplayer;
-using GameCmd;
-using com.u3d.bases.display;
-using com.u3d.bases.display.character;
-using Table;
-using com.game.Public.Message;
-using com.game.module.TaskPopHint;
-using com.game.data;
-using com.game.Public.RedPoint;
-using com.game.module.Achievement;
-using com.game.module.grid;
 
 /// <summary>
 /// Window for the bonus that comes with uncovering every card; it offers the paid uncover-all,

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using GameSprotoType;
 using Sproto;
-using Proto;
 
 public class OperationBossChallengeView : OperationTargetBaseView {
 	public LabelModel descLab;

@@ -1,6 +1,5 @@
 using UnityEngine;
 using ICSharpCode.SharpZipLib.Core;
-using Knight.Core;
 /*
  * 说明 : 数据表样式
  * 

@@ -1,7 +1,6 @@
 using Sproto;
 using System.Collections.Generic;
 using UnityEngine;
-using UWindowEvent;
 
 /// <summary>
 /// One bag or storage slot; wraps a spawned Package_PropItem and adds the lock overlay, paid or VIP

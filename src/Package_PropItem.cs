@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using UWindowEvent;
 
 /// <summary>
 /// Shared item cell: icon, quality frame, glow, tags, counts and consume text, chosen by

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
-using UWindowEvent;
 
 /// <summary>
 /// Lists equipment part slots for the player or for another player, in ascending sort order.

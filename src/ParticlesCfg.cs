@@ -1,5 +1,3 @@
-using Match.Combat;
-using Match.Combat.Model;
 using System;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,4 @@
 using System;
-using WeldaNix;
 
 [ModelUniq(1331)]
 public class PartyOpenCheckCond : CheckConditonBase

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Logic.Game;
-using Common.JSON;
 
 /// <summary>
 /// Server result that shifts targetUid to a position given in centimetres and a time in

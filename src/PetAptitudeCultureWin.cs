@@ -3,7 +3,6 @@ using System;
 using Sproto;
 using System.Collections.Generic;
 using GameSprotoType;
-using SPacket;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Module.LogicSys.StateMachine;
-using SPacket;
 using GameSprotoType;
 using Sproto;
 using UnityEngine;

@@ -1,6 +1,3 @@
-using WelriVo.CSVLite;
-using WelriVo.Config;
-using WelriVo.Downloader;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using SDG.Tools;
 
 /// <summary>
 /// One level-up item row; the use button is enabled only while the bag holds at least one.

@@ -1,4 +1,3 @@
-using Util;
 using System.Collections.Generic;
 
 public class PetWin_PetAttr : UIViewModelBase

@@ -1,4 +1,3 @@
-using Util;
 
 public class PetWin_PetAttr_AttrItem : RoleAttrInfo_Item
 {

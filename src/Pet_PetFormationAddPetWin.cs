@@ -1,5 +1,4 @@
 using System;
-using UI;
 
 /// <summary>
 /// Picker window that puts a free pet into the slot passed in the intent as "eyeId".

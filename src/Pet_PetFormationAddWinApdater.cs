@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UI;
 
 /// <summary>
 /// Lists the free pets, highest total score first.

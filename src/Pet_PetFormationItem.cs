@@ -1,4 +1,3 @@
-using UI;
 
 /// <summary>
 /// Formation tab; a click tells the fragment which formation was chosen.

@@ -1,11 +1,7 @@
 using GameSprotoType;
-using ObjCSharp;
-using SprotoType;
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using ProtoObject;
-using UI.Backpack;
 
 [CSVModel("conf_cli_equip_extra_classify")]
 public class PlayerEquipmentEntryModel : LiteModelBase

@@ -1,5 +1,4 @@
 using System;
-using Entitas;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.GZip;
-using SimpleCSV;
 /// <summary>
 /// Loads the equipment rank table into PlayerEquipmentRankModel rows. Each header constant must
 /// match a sheet column name exactly, because DoInit and every lookup below find columns by this

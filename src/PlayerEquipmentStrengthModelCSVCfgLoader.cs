@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.GZip;
-using SimpleCSV;
 /// <summary>
 /// Loads the equipment strengthening table into PlayerEquipmentStrengthModel rows. Header constants
 /// must match the sheet's column names exactly, since DoInit and all getters search by this text.

@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.GZip;
-using SimpleCSV;
 /// <summary>
 /// Loads the equipment set table into PlayerEquipmentSuitModel rows and resolves their display
 /// texts. Header constants must equal the sheet's column names.

@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.GZip;
-using SimpleCSV;
 /// <summary>
 /// Loads the player experience table into PlayerExpCfg rows. Header constants must match the
 /// sheet's column names exactly.

@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.GZip;
-using SimpleCSV;
 /// <summary>
 /// Loads the guild activity table into PlayerGangActivityCfgModel rows and resolves their button,
 /// name and description texts. Header constants must match the sheet's column names.

@@ -1,5 +1,4 @@
 using ICSharpCode.SharpZipLib.GZip;
-using SimpleCSV;
 /// <summary>
 /// Loads the guild join request table into PlayerGangApplyMemberModel rows. Unlike the other
 /// loaders here, it derives from CSVModelCfgLoader and fills a ModelBase. Header constants must

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DataModel;
 /// <summary>
 /// Maps each row of the guild building level sheet onto a PlayerGangBuildLevelCfgModel, and offers
 /// per-column lookups by entry id or by row index.

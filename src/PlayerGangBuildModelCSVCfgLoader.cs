@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DataModel;
 /// <summary>
 /// Maps each row of the guild building sheet onto a PlayerGangBuildModel; this one derives from
 /// CSVModelCfgLoader, so it fills ModelBase objects rather than lite models.

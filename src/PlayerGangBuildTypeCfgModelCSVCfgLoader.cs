@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DataModel;
 /// <summary>
 /// Maps each row of the guild building type sheet onto a PlayerGangBuildTypeCfgModel, plus
 /// per-column lookups by id or row index.

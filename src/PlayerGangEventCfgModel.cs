@@ -1,12 +1,6 @@
 using UnityEngine;
 using GameSprotoType;
-using GameFramework.Version;
 using System.Security.Cryptography;
-using GameFramework.Network;
-using GameFramework.UI;
-using GameFramework.Asset;
-using GameFramework;
-using GameFramework.EventSystem;
 /// <summary>
 /// Player gang event cfg model.
 /// </summary>

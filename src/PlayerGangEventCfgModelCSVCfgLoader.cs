@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DataModel;
 /// <summary>
 /// Maps each row of the guild event sheet onto a PlayerGangEventCfgModel; only the event
 /// description is resolved to text.

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using GameFramework;
 using System;
 using GameSprotoType;
-using GameFramework.ObjectPool;
 /// <summary>
 /// Event log entry, keyed by its time.
 /// </summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DataModel;
 /// <summary>
 /// Maps each row of the guild event sheet onto a full PlayerGangEventModel, using the same columns
 /// as the building and member loaders.

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DataModel;
 /// <summary>
 /// Maps each row of the guild member sheet onto a PlayerGangMemberModel, using the same column
 /// layout as the building and event loaders.

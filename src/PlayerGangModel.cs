@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System;
 using GameSprotoType;
 using GameS2CSprotoType;
-using MedusaFramework;
 /// <summary>
 ///  帮会基础属性
 /// </summary>

@@ -2,13 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 using GameSprotoType;
-using GameFramework.Version;
 using System.Security.Cryptography;
-using GameFramework.Network;
-using GameFramework.UI;
-using GameFramework.Asset;
-using GameFramework;
-using GameFramework.EventSystem;
 /// <summary>
 /// Player gang title cfg model.
 /// </summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using MathHelper;
 
 public class PlayerHeadIconAdpter : AdapterBase
 {

@@ -1,4 +1,3 @@
-using CSVLoaderTools;
 
 /// <summary>
 /// Maps the mount sheet's columns onto PlayerMountModel; each column's header name and cached index

@@ -1,4 +1,3 @@
-using CSVLoaderTools;
 
 /// <summary>
 /// Maps the pet bar sheet onto PlayerPetBarModel; the columns and their handling match the shared

@@ -1,4 +1,3 @@
-using CSVLoaderTools;
 
 /// <summary>
 /// Reads pet experience levels into PlayerPetExpCfg using the lite loader, so it holds no localized

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Table;
 
 /// <summary>
 /// Holds a state field for the inspector; the view adds nothing to the base refresh.

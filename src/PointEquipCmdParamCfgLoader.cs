@@ -1,6 +1,4 @@
-using ceCmdConfig.Scripts.Data;
 using UnityEngine;
-using Kit;
 
 
 

@@ -1,16 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ClientModel;
 using UnityEngine;
-using Module.Log;
-using Cmd;
-using Cmd.ChatMessage;
-using Cmd.Question;
-using Cmd.RoleStatus;
-using Cmd.Set;
-using Cmd.TutorMaster;
-using Module.Pattern;
-using Module.ZoneStateMachine;
 
 
 /// <summary>

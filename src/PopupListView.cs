@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
  
-using ClientModel;
  
-using Module.Log;
-using Cmd;
-using Module.Pattern;
  
-using ModuleLog = Module.Log;
  
 
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Zone; 
 
 /// <summary>
 /// Builds preview scenes for UI panels; each helper finds or creates the model for cfgId, binds it

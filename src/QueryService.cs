@@ -1,5 +1,4 @@
 using GameSprotoType;
-using PEProtocal;
 using UnityEngine;
 using Sprite = UnityEngine.Sprite;
 

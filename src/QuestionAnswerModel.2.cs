@@ -1,11 +1,4 @@
-using Common;
-using ExitGames.Client.Photon;
-using GameFramework;
-using GameFramework.Phy;
-using GameFramework.Phy.BV;
 using GameSprotoType;
-using Spell;
-using skillSystem.utils;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;

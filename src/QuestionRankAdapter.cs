@@ -1,18 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using CustomLog;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Cmd;
-using Module.Pattern;
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
-using Module.ObjectProperty;
-using Module.ZoneStateMachine;
-using Module.Mediator;
 
 
 /// <summary>

@@ -1,18 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Cmd;
-using Module.Log;
-using Module.ZoneStateMachine;
  
-using CustomLog;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Module.Pattern;
  
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
 
 
 /// <summary>

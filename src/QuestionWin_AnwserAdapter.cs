@@ -1,12 +1,5 @@
 using UnityEngine;
-using Cmd;
-using Module.Log;
-using ClientModel;
-using Module.Pattern;
  
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
 
 
 /// <summary>

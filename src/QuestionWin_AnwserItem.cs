@@ -1,20 +1,9 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using CustomLog;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Cmd;
  
-using Module.Pattern;
-using Cmd.Question;
  
-using ZhFontTextureAtlas;
  
-using RedPoint;
-using RedPointEnum;
-using Module.ZoneStateMachine;
 
 
 /// <summary>

@@ -1,15 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using CustomLog;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Cmd;
  
-using Module.Pattern;
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
 
 
 /// <summary>

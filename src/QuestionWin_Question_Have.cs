@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Cmd;
-using Module.Log;
-using ClientModel;
-using Module.Pattern;
-using ZhFontTextureAtlas;
 
 
 /// <summary>

@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
-using ClientModel;
  
-using Module.Pattern;
  
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
 
 
 /// <summary>

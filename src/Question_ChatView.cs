@@ -1,19 +1,8 @@
 using System;
 using UnityEngine;
-using CustomLog;
-using Cmd;
-using Cmd.ChatMessage;
-using Module.Log;
-using ClientModel;
  
-using Module.Pattern;
-using Cmd.Question;
  
-using ZhFontTextureAtlas;
  
-using RedPoint;
-using RedPointEnum;
-using Module.ZoneStateMachine;
 
 
 /// <summary>

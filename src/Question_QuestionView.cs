@@ -1,12 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using CustomLog;
-using Module.Log;
-using ClientModel;
-using Module.Pattern;
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
 
 
 /// <summary>

@@ -1,14 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using CustomLog;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Module.Pattern;
-using ZhFontTextureAtlas;
-using RedPoint;
-using RedPointEnum;
 
 
 /// <summary>

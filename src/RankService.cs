@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using GameSprotoType;
 using Sproto;
-using UI;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using CustomExcelDataProvider;
 using GameS2CSprotoType;
 
 [InstModel("conf_cli_welfare_recover", typeof(int), true)]

@@ -1,5 +1,3 @@
-using GameData;
-using ZyGames.Framework.Common;
 
 /// <summary>
 /// The player portrait panel: head icon, career, name, level, HP, VIP badge and combat score

@@ -1,4 +1,3 @@
-using UI;
 using System.Collections.Generic;
 
 //角色信息 包括 名字，称位，id，成就，称号

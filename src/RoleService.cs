@@ -1,7 +1,4 @@
 using System;
-using GameFramework;
-using GameFramework.Phy;
-using GameFramework.Phy.BV;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

@@ -1,9 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using DArchitecture;
-using DCommon;
-using Common.ExtendComponent;
-using CDummyPlayer;
 
 public class RoleTestWin : MonoBehaviour {
     public static ActorModel actor { get; private set; }

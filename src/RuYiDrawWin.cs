@@ -1,22 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using com.game.module.core;
-using com.game.module.test;
-using GameCmd;
-using com.game.manager;
-using com.u3d.bases.debug;
-using Table;
-using com.game.basic;
-using com.evdevan.Idler.Common;
-using com.game.utils;
-using com.game.vo;
-using Config;
-using com.game.Public.Message;
-using com.game.admin;
-using com.game.open;
-using com.game.module.map;
-using GameMain.Entities;
-using com.game.Public.Confirm;
 
 /// <summary>
 /// Main draw window: lists the cards, counts down to the event end, and offers single or

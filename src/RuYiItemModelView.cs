@@ -1,28 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using com.game.module.core;
-using com.u3d.bases.display;
-using com.game.module.map;
-using com.game.module.test;
-using com.game.basic;
-using com.game.manager;
-using GameCmd;
-using Table;
-using com.evdevan.Idler.Common;
-using com.game.Public.RedPoint;
-using com.game.data;
-using com.game.Public.Message;
-using com.u3d.bases.display.character;
-using com.game.utils;
-using com.game.vo;
-using com.game.module.fight.vo;
-using com.game.module.fight;
-using Config;
-using com.game.module.battle;
-using GameLogic;
-using GameMain.Entities;
-using com.game.Public.Confirm;
 
 /// <summary>
 /// One card in the draw grid: the cost to uncover it, the reward behind it, and the flip animation.

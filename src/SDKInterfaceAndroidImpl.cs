@@ -1,5 +1,4 @@
 using UnityEngine;
-using uui.data;
 
 /// <summary>
 /// Android bridge to the native activity. Calls that touch views are posted to the UI thread, so

@@ -1,7 +1,4 @@
-using Cfg;
-using Cfg.MiscConfig;
 using UnityEngine;
-using ZhuGeHelper;
 
 /// <summary>
 /// Hosts a skill list and the detail of the clicked skill.

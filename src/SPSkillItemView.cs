@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cfg;
-using Cfg.EquipStar;
 using UnityEngine;
 using Random = UnityEngine.Random;
 

@@ -1,9 +1,5 @@
 using UnityEngine;
 
-using GameLogic;
-using Table;
-using Config;
-using GameMain.Entities;
 /// <summary>
 /// 材料副本数据显示
 /// </summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Config;
 /// <summary>
 /// sampleCopy数据Model
 /// </summary>

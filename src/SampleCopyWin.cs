@@ -1,5 +1,4 @@
 using UnityEngine;
-using Config;
 /// <summary>
 /// 材料副本窗口
 /// </summary>

@@ -1,4 +1,3 @@
-using Common.JSON;
 using DG.Tweening;
 using UnityEngine;
 

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using UnityEngine;
-using LuaInterface;
-using PCar;
-using libx;
 using DG.Tweening;
 using GameSprotoType;
 

@@ -1,4 +1,3 @@
-using ModelView;
 using UnityEngine;
 
 /// <summary>

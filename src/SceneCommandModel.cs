@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using GameData;
 
 public class SceneBaseAutoCmd : BaseAutoCmd {
 }

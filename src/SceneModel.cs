@@ -1,9 +1,6 @@
-using ModelView;
 using UnityEngine;
-using practice.arena;
 using GameS2CSprotoType;
 using UnityEngine.Events;
-using LuaInterface;
 
 public class SceneModel : ViewModelBase
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using GameSprotoType;
-using by.common;
 
 public class SelectRoleWin : WindowModel
 {

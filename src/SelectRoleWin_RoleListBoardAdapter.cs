@@ -1,5 +1,4 @@
 using UnityEngine;
-using by.common;
 
 
 public class SelectRoleWin_RoleListBoardAdapter : AdapterBase

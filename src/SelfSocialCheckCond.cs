@@ -1,4 +1,3 @@
-using WeldaNix;
 
 [ModelUniq(1330)]
 public class SelfSocialCheckCond : CheckConditonBase

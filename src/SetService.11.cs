@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using cfg;
 using UnityEngine;
 
 public partial class SetService : Singleton<SetService>

@@ -1,8 +1,5 @@
-using Cross;
 using DG.Tweening;
-using ProtoBuf;
 using System.Net.Sockets;
-using Phantom;
 using System.Security.Cryptography;
 using UnityEngine;
 using ICSharpCode.SharpZipLib.Zip;

@@ -158,36 +158,13 @@ public partial class SetService : Singleton<SetService> {
     public static StrengthenMenuModelSet gStrengthenMenuModelSet;
     public static StrengthenTypeModelSet gStrengthenTypeModelSet;
     public static SweepModelSet gSweepModelSet;
-    public static SystemAPIModelSet gSystemAPIModelSet;
-    public static SystemGroupModelSet gSystemGroupModelSet;
-    public static SystemMenuModelSet gSystemMenuModelSet;
-    public static TargetRoleMenuItemSet gTargetRoleMenuItemSet;
-    public static TeamCopyModelSet gTeamCopyModelSet;
-    public static TextModelSet gTextModelSet;
-    public static ThemeActivityModelSet gThemeActivityModelSet;
-    public static TitleMenuModelSet gTitleMenuModelSet;
-    public static TowerModelSet gTowerModelSet;
     public static TowerPowerModelSet gTowerPowerModelSet;
-    public static TransResDefSet gTransResDefSet;
-    public static TransTextDefSet gTransTextDefSet;
-    public static UIEffectModelSet gUIEffectModelSet;
-    public static UISpineModelSet gUISpineModelSet;
-    public static VipModelSet gVipModelSet;
-    public static WarningModelSet gWarningModelSet;
-    public static WorldBossModelSet gWorldBossModelSet;
-    public static XLanguageDefSet gXLanguageDefSet;
-    public static ZoneObjectCfgSet gZoneObjectCfgSet;
-    public static ZoneObjectTitleCfgModelSet gZoneObjectTitleCfgModelSet;
     /// <summary>
     /// The fields from here on form a second group, declared after the first alphabetical run and
     /// restarting its own alphabetical order. When adding a new set, keep it with the group it
     /// belongs to so the two runs stay easy to scan. The declaration order itself has no effect at
     /// runtime.
     /// </summary>
-    public static AchievementModelSet gAchievementModelSet;
-    public static ActorModelSet gActorModelSet;
-    public static BattleFieldCampInfoModelSet gBattleFieldCampInfoModelSet;
-    public static BulletinModelSet gBulletinModelSet;
     public static CarryActivityItemModelSet gCarryActivityItemModelSet;
     public static DailyLotteryModelSet gDailyLotteryModelSet;
     public static DemonKingModelSet gDemonKingModelSet;

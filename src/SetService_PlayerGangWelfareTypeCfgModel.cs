@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-using cyvofen;
 
 public partial class SetService : Singleton<SetService>
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using cyvofen;
 
 public partial class SetService : Singleton<SetService>
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Games.Datas;
 
 /// <summary>
 /// 七天目标窗口

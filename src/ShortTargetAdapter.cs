@@ -1,10 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
-using com.game.manager;
-using GameLogic;
-using Table;
 using UnityEngine.Events;
-using Config;
 
 public class ShortTargetAdapter : AdapterBase
 {

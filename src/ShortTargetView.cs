@@ -1,10 +1,5 @@
 using UnityEngine;
-using Table;
-using GameLogic;
-using Config;
 using System.Collections.Generic;
-using com.evdevan.Idler.Common;
-using com.game.open;
 /// <summary>
 /// One goal row: unlock condition or activity countdown, with a glow when a reward is ready.
 /// </summary>

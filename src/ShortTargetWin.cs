@@ -1,9 +1,4 @@
 using UnityEngine;
-using Table;
-using GameLogic;
-using com.game.Public.Message;
-using com.game.sound;
-using Config;
 
 /// <summary>
 /// 显示活动详细窗口

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Table;
-using com.game.data;
-using Config;
 
 /// <summary>
 /// 目标活动

@@ -1,15 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Cmd;
-using Module.Pattern;
-using ZhFontTextureAtlas;
  
-using Module.ZoneStateMachine;
  
-using Cmd.Question;
 
 
 /// <summary>

@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using ClientModel;
-using Module.Pattern;
-using Module.ZoneStateMachine;
-using Cmd;
 
 
 /// <summary>

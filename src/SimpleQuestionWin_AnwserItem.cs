@@ -1,18 +1,8 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Module.Log;
-using ModuleLog = Module.Log;
-using ClientModel;
-using Cmd;
-using Module.Pattern;
-using Cmd.Question;
  
-using ZhFontTextureAtlas;
  
-using RedPoint;
-using RedPointEnum;
-using Module.ZoneStateMachine;
 
 
 /// <summary>

@@ -1,9 +1,5 @@
-using Common.JSON;
-using Logic.Core;
 using UnityEngine;
-using Logic.Game;
 using System.Collections.Generic;
-using Logic;
 
 /// <summary>
 /// Completion condition for a skill command that also watches for the skill being broken.

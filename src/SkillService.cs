@@ -2,11 +2,8 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Collections;
-using ProtoBuf;
-using C2GSprotoType;
 using GameS2CSprotoType;
 using GameSprotoType;
-using XNetwork;
 
 /// <summary>
 /// 技能的服务类 

@@ -1,4 +1,3 @@
-using Framework.ED;
 using UnityEngine;
 
 public class SkillViewModel : Framework.ViewModelBase 

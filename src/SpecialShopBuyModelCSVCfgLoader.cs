@@ -4,14 +4,8 @@
     此文件由工具从配表SpecialShopBuyModel_LITE.csv，自动生成 
 	更改记录：2019年02月26日 创建
 *********************************************************************/
-using Framework.Core;
-using Protocol;
-using TabelCsvSheet;
 
-using LITEModeMccSheet;
-using CompConfigSheet;
 #if SHEET_ENCRYPT
-using CalriTo;
 #endif //SHEET_ENCRYPT
 /// <summary>
 /// 配表管理器是一个全局对象，托管所有配表实体行对象。

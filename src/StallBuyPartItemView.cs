@@ -1,6 +1,3 @@
-using Common.Base;
-using DeviceInfo;
-using Logic;
 using UnityEngine;
 
 //摆摊购买的道具入口

@@ -1,5 +1,3 @@
-using Common.Base;
-using DeviceInfo;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Common.Base;
 
 public enum StallNestTableItemType
 {

@@ -1,5 +1,3 @@
-using Common.Base;
-using Logic;
 
 public enum StallNestTableSubItemType
 {

@@ -3,14 +3,8 @@
     描述: 
     此文件由工具从配表StoneHoleModel_COMP.csv，自动生成 
 *********************************************************************/
-using Framework.Core;
-using Protocol;
-using TabelCsvSheet;
 
-using LITEModeMccSheet;
-using CompConfigSheet;
 #if SHEET_ENCRYPT
-using CalriTo;
 #endif //SHEET_ENCRYPT
 /// <summary>
 /// 配表管理器是一个全局对象，托管所有配表实体行对象。

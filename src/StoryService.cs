@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using CinemaDirector;
 using UnityEngine;
-using Module.ELog;
-using PBGameLogic;
-using pbsys;
-using ILogSys = Module.ELog.ILogSys;
 
 public class StoryService : Singleton<StoryService>
 {

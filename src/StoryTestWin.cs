@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using CDummyPlayer;
 
 public class StoryTestWin : MonoBehaviour
 {

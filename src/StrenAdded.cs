@@ -1,5 +1,4 @@
 using System;
-using UI;
 using System.Collections.Generic;
 
 /// <summary>

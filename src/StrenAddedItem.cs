@@ -1,4 +1,3 @@
-using UI;
 
 /// <summary>
 /// Holds layout fields only; DoUpdateView adds nothing.

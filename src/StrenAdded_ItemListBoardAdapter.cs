@@ -1,4 +1,3 @@
-using UI;
 
 /// <summary>
 /// Needs no code beyond AdapterBase.

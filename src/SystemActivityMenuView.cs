@@ -1,5 +1,3 @@
-using Snake.Unity.Service;
-using Snake.Unity.Service.Delegate;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WeldaNix;
 
 [ModelUniq(1326)]
 public class SystemCheckCond : CheckConditonBase

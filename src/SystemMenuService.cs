@@ -1,4 +1,3 @@
-using Snake.Unity.Service.Delegate;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GameStruct;
 
 /// <summary>
 /// 系统其他玩家模型，用于显示其他玩家的装备信息

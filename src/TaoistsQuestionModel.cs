@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using CSProto;
 using GameS2CSprotoType;
 using UnityEngine;
-using XTable;
 
 public class QuestionOptionModel : LiteModelBase
 {

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Message;
-using ConfigHighLever;
 
 /// <summary>
 /// Popup menu that places itself next to the widget that opened it.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameStruct;
 
 public class TargetRoleInfoWin_RoleVisualView : FragmentModel
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using ConfigHighLever;
 
 public class TargetRoleMenuAdapter : AdapterBase
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ConfigHighLever;
 
 /// <summary>
 /// One menu entry loaded from configuration. The classify lists decide which menus it appears in.

@@ -1,5 +1,3 @@
-using Action;
-using Cfg;
 using UnityEngine;
 
 /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Cfg;
-using Cfg.MiscConfig;
 using UnityEngine;
 
 /// <summary>

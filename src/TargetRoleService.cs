@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using ConfigHighLever;
-using Message;
-using Protocol;
 using GameSprotoType;
 
 public class TargetRoleService : Singleton<TargetRoleService>, IServiceUpdatedCfg

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using SevenDeadlySins.Client.GameData;
-using SevenDeadlySins;
 using GameS2CSprotoType;
 
 /// <summary>

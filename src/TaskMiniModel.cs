@@ -1,7 +1,4 @@
-using CFG.CSV;
 using JetBrains.Annotations;
-using BrideFenLibrary;
-using BrideFenLibrary.JSON;
 
 [JsonModel(configConst.TASK_MINI)]
 public class TaskMiniModel : LiteModelBase

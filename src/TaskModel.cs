@@ -1,14 +1,8 @@
-using CFG.CMD;
-using CFG.ENUM;
 using JetBrains.Annotations;
 using GameSprotoType;
-using BrideFenLibrary;
-using BrideFenLibrary.JSON;
-using BrideFenLibrary.ModelUtility;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using CFG.CSV;
 
 [InstModel(configConst.CONF_CLI_TASK_TASK)]
 public class TaskModel : ModelBase

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using GameFramework;
 
 public class TaskService : Singleton<TaskService>
 {

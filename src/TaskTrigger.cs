@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using GameFramework;
 
 /// <summary>
 /// Base for everything that can appear in a stage's "triggers" list; TaskStateModel installs each

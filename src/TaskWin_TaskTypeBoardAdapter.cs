@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Games.Datas;
-using Games.GlobeDefine;
-using Games.Missions;
 
 /// <summary>
 /// 更具Toggle，设置全部任务(可完成与已完成，不包含不可完成的任务)

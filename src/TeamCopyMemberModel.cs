@@ -1,6 +1,4 @@
 using UnityEngine;
-using GameFramework;
-using SProtoBuf;
 using GameS2CSprotoType;
 
 /// <summary>

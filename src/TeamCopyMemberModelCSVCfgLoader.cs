@@ -1,4 +1,3 @@
-using M02.Common;
 
 /// <summary>
 /// Loads dungeon member rows into TeamCopyMemberModel. The id column fills cfgId, and the name and

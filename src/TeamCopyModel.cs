@@ -1,5 +1,4 @@
 using UnityEngine;
-using GameFramework;
 using System.Collections.Generic;
 //组队副本
 [CSVModel("conf_cli_teamcopy_team_copy")]

@@ -1,4 +1,3 @@
-using M02.Common;
 
 /// <summary>
 /// Loads group dungeon rows into TeamCopyModel. Most settings come in easy and hard pairs (map,

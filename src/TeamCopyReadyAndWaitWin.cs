@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GameData;
 using Sproto;
 using UnityEngine;
 

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 
-using Cfg;
-using GameMain.GlobeDefine;
-using GameMain.Globefine;
 
 /// <summary>
 /// Keeps the ready-check state for team dungeons, fed by server pushes.

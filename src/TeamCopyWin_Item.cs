@@ -1,7 +1,3 @@
-using Cfg;
-using GameMain.GlobeDefine;
-using GameMain.GlobeDefine.SysDefHint;
-using GameMain.Globefine;
 using System.Collections.Generic;
 using UnityEngine;
 

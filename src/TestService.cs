@@ -1,5 +1,4 @@
 using UnityEngine;
-using Aurora.Utility;
 
 /// <summary>
 /// Opens the debug window outside the editor; gTestWin lists pairs of a tab label followed by its

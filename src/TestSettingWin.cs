@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using CDummyPlayer;
 
 /// <summary>
 /// 引擎配置窗体

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections;
-using DCommon;
-using DArchitecture;
 using System.Collections.Generic;
-using Realtime.Player;
 using UnityEngine.Networking;
 
 

@@ -1,4 +1,3 @@
-using M02.Common;
 
 /// <summary>
 /// Loads the localized text table. Each row becomes a TextModel holding the string plus its font,

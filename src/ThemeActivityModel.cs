@@ -1,5 +1,3 @@
-using Cfg;
-using System.Services;
 
 
 /// <summary>

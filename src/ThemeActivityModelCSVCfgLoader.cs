@@ -1,4 +1,3 @@
-using M02.Common;
 
 /// <summary>
 /// Loads themed event rows into ThemeActivityModel, a lite model with a type and resource string in

@@ -1,4 +1,3 @@
-using GameFramework;
 using GameSprotoType;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using WeldaNix.ClientClass;
-using WeldaNix;
 
 
 [InstModel("conf_cli_tips_tips", typeof(int), true)]

@@ -1,11 +1,5 @@
-using Cfg;
-using GameMain.GlobeDefine;
-using GameMain.GlobeDefine.SysDefHint;
-using GameMain.Globefine;
-using GameScripts.Global;
 using System;
 using System.Collections.Generic;
-using System.Services;
 using UnityEngine;
 
 /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using WeldaNix;
-using WeldaNix.ClientClass;
-using WeldaNix.ClientClass.Splitting;
 using UnityEngine;
 using GameS2CSprotoType;
 

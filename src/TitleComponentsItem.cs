@@ -1,5 +1,4 @@
 using UnityEngine;
-using PCustomDataType;
 
 /// <summary>
 /// The title parts are set from outside; the update only runs the base refresh.

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using WeldaNix;
 using GameS2CSprotoType;
 
 [CSVModel("conf_cli_task_title")]

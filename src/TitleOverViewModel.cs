@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using PCustomDataType;
 
 /// <summary>
 /// Summary of earned titles: the summed attribute bonuses and the list of titles that are still

@@ -1,5 +1,4 @@
 using GameSprotoType;
-using PCustomDataType;
 using Sproto;
 
 /// <summary>

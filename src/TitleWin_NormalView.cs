@@ -93,7 +93,7 @@ public class TitleWin_NormalView:UIViewModelBase
         {
             if (model.valid_time == 0)
             {
-				endTime.SetText(permanentId, null);
+				endTime.SetText(permanentId, (object[])null);
 			}
             else
             {

@@ -20,7 +20,7 @@ public class Titlewin_GetwayItem:UIViewModelBase
 			}
 			else
             {
-				myDes.SetText(model.getwayDesList[0], null);
+				myDes.SetText(model.getwayDesList[0], (object[])null);
 			}
 		}
 	}

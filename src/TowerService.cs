@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using CSCfgModelSetNs;
 using GameS2CSprotoType;
 using GameSprotoType;
 using UnityEngine;
-using ConfCust;
 
 public class TowerService : Singleton<TowerService>
 {

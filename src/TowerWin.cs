@@ -1,10 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using CSCfgModelSetNs;
 using GameS2CSprotoType;
 using GameSprotoType;
-using XTable;
-using UnityStandardAssets.CrossPlatformInput;
 
 public class TowerWin : WindowModel
 {

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 切换队长弹框条件配置 cmd_Client_TransferLeaderTipsCond 函数自动生成

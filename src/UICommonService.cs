@@ -1,8 +1,4 @@
-using Aurora.Maths;
-using Aurora.Flow;
 using UnityEngine;
-using Aurora.Query;
-using Aurora.JsonParser;
 
 
 

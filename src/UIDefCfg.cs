@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Aurora.Maths;
 using UnityEngine;
-using Aurora.JsonParser;
-using Aurora.Utility;
 
 /// <summary>
 /// Links a quality level to its prefab; lists of these are grouped by type in QualityTypeCfg.

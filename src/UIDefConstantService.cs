@@ -1,4 +1,3 @@
-using Aurora.Maths;
 using UnityEngine;
 
 public class UIDefConstantService : Singleton<UIDefConstantService>

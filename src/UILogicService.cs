@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using GameS2CSprotoType;
 using UnityEngine.Assertions;
-using LuaInterface;
 
 /// <summary>
 /// Bridges server notices and service events to UI windows and hints, and holds per-session state

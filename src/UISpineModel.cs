@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Spine;
-using Spine.Unity.Examples;
 using Event = Spine.Event;
 
 /// <summary>

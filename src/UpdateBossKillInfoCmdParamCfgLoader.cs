@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 检查boss击杀情况 startProgress_007_updateBossKillInfo 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 更新AssessEnd.xml boss数量proto startProgress_014_updateFixedBossTips 函数自动生成

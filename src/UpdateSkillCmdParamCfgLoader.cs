@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 更新技能操作按钮状态 chapter_008_lunaSkillClick 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 推送任务的参数信息 startProgress_006_pushFinishBossId 函数自动生成

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UIModel;
 using System.Collections.Generic;
 /// <summary>
 /// 选择数量使用道具

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 识别物品选择并批量使用赋值模型数据 assess_181_wangzhe_active 函数自动生成

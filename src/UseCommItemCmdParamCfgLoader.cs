@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 使用道具 sos_001_openGift 函数自动生成

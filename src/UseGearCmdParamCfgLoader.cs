@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 使用齿轮 chapter_003_click2h 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 根据物品Id使用物品 chapter_138_useRead2 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 用某一类型的物品 startProgress_004_useGift0 函数自动生成

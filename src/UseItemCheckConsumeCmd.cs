@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UIModel;
 
 [ModelUniqAttribute((int)CmdId.UseItemCheckConsumeCmd)]
 public class UseItemCheckConsumeCmd: CmdBaseModel

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 使用物品, 检查背包是否足够 task_997_lvlup 函数自动生成

@@ -1,4 +1,3 @@
-using by.common;
 
 /// <summary>
 /// Popup for one inventory item: shows a use button for non-equipment items and a put-on button for

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 使用技能 startProgress_015_task176 函数自动生成

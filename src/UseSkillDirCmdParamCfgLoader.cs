@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 释放一个方向技能 chapter_044_jnxunlian 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 释放技能 task_byPass_0002 函数自动生成

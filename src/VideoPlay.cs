@@ -18,7 +18,7 @@ public class VideoPlay : UIViewModelBase
         // A fresh material per instance, so it is destroyed in OnDestroy to avoid leaking it.
         GetMaterial = new Material(ResourcesService.LoadShader("ImageEffects/Video"));
         mediascreen.GetComponent<MeshRenderer>().sharedMaterial = GetMaterial;
-        mediaplayer.Events.AddListener((MediaPlayer media, MediaPlayerEvent.EventType type, ErrorCode code) =>
+        mediaplayer.Events.AddListener((MediaPlayer media, MediaPlayerEvent.EventType type, RenderHeads.Media.AVProVideo.ErrorCode code) =>
         {
             mediaPlayerEvent(media, type, code);
         });
@@ -55,7 +55,7 @@ public class VideoPlay : UIViewModelBase
     /// Finishing and closing both raise OnVideoPlayOver and hide the screen, so a listener may be
     /// told twice if a finished video is then closed.
     /// </summary>
-    void mediaPlayerEvent(MediaPlayer media, MediaPlayerEvent.EventType type, ErrorCode code)
+    void mediaPlayerEvent(MediaPlayer media, MediaPlayerEvent.EventType type, RenderHeads.Media.AVProVideo.ErrorCode code)
     {
 
 

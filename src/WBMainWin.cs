@@ -1,10 +1,4 @@
-using ZyGames.Framework.Common;
-using GameFramework;
-using GameMessageID;
-using GameData;
-using GameDefine;
 using GameS2CSprotoType;
-using PureMVC.Interfaces;
 
 /// <summary>
 /// Window with no members of its own; everything comes from WindowModel.

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 等待进入某个地图 startProgress_001_enterGuildMap2 函数自动生成

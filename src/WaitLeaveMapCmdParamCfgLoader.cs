@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 等待离开地图 mailOpenBoxEnd_001_continue 函数自动生成

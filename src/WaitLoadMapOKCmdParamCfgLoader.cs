@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 等待地图加载完成 startProgress_010_enterMap_tower1White 函数自动生成

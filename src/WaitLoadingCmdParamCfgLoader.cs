@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 显示loading界面 chapter_001_task1001 函数自动生成

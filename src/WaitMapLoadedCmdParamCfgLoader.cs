@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 等待做地图加载完成 startProgress_003_honorGift 函数自动生成

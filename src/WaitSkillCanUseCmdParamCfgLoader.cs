@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 等待技能监听 startProgress_018_wangzhe2 函数自动生成

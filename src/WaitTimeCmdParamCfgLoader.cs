@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 等待计时器 task_0002_9_handClick 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 显示技能图标和inputState表现 checkPointSkill

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Google.ProtocolBuffers;
 using UnityEngine;
 using GameS2CSprotoType;
 

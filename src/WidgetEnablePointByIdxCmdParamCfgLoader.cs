@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 按索引控件可操作指引 assess_165_falling_wings 函数自动生成

@@ -1,4 +1,3 @@
-using Cmd;
 
 /// <summary>
 /// 控件可操作指引 startProgress_003_skyWar2 函数自动生成

@@ -1,4 +1,3 @@
-using by.common;
 
 /// <summary>
 /// 公共界面的(设置title Close按钮)

@@ -1,4 +1,3 @@
-using XTable;
 using GameS2CSprotoType;
 
 public class WineTaoistsModel : ModelBase

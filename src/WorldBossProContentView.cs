@@ -2,7 +2,6 @@ using GameSprotoType;
 using System.Collections.Generic;
 using UnityEngine;
 using DG.Tweening;
-using Cross;
 
 public class WorldBossProContentView : UIViewModelBase
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using GameS2CSprotoType;
 using System.Collections.Generic;
-using Google.ProtocolBuffers;
 
 public class WorldBossService : Singleton<WorldBossService>
 {

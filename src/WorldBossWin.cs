@@ -1,4 +1,3 @@
-using Cross;
 using GameSprotoType;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,4 +1,3 @@
-using by.common;
 using UnityEngine;
 using System.Collections.Generic;
 

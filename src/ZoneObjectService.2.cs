@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
-using Role;
 using Sproto;
 using GameSprotoType;
 

@@ -5,7 +5,6 @@ using UnityEngine.AI;
 
 using GameS2CSprotoType;
 
-using Apprentice.Unity;
 using ProtoData = GameS2CSprotoType;
 
 public class ZoneService : Singleton<ZoneService>, IServiceUpdatedCfg, IService

@@ -1,4 +1,3 @@
-using Sprotos;
 using GameSprotoType;
 using Sproto;
 

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Games.GlobeDefine;
-using Games.Items;
 
 /// <summary>
 /// 提交物品窗口

@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using Games.ItemBaseDatas;
-using Games.Datas;
-using Games.GlobeDefine;
-using Games.Items;
 using UnityEngine;
 
 public class SubmitItemWin_PropItemBoardAdapter : AdapterBase {

@@ -1,9 +1,4 @@
 using System.Collections.Generic;
-using Games.DataTableEnums;
-using Games.GlobeDefine;
-using Games.Items;
-using Games.ItemBaseDatas;
-using Games.Datas;
 using UnityEngine;
 public class SubmitItemWin_SubmitItemBoardAdapter : AdapterBase {
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Games.Datas;
 public class SystemGroupDynamicAdapter : AdapterBase {
     public int position;
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Games.Datas;
 public class TargetView : UIViewModelBase {
 
     #region Inspector Data

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Games.Datas;
 public class TaskAdapter : AdapterBase {
     public bool isHideTittle = false;
     public GameObject tittle;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Games.Datas;
 public class TaskCommonItemA : UIViewModelBase {
 
     #region Inspector Data

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using Games.DataTableEnums;
 using UnityEngine;
-using Games.Missions;
-using Games.Datas;
 public class TaskWin_TaskBoardAdapter : AdapterBase {
 
     #region Inspector Data

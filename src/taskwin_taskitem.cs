@@ -1,6 +1,4 @@
-using Games.DataTableEnums;
 using UnityEngine;
-using Games.Datas;
 public class TaskWin_TaskItem : UIViewModelBase {
 
     #region Inspector Data

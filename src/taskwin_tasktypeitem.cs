@@ -1,9 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
-using Games.DataTableEnums;
 using UnityEngine;
-using Games.Datas;
-using Games.Missions;
 public class TaskWin_TaskTypeItem : UIViewModelBase
 {
 

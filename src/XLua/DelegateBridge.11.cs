@@ -17,20 +17,20 @@ namespace XLua
             // load_error_func pushes the error handler and returns its stack index, so everything
             // after it is addressed relative to errFunc. For example, on an empty stack errFunc is
             // 1, the function goes to 2 and the arguments to 3 and 4.
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
             // The script function must be pushed before its arguments, because lua_pcall takes the
             // function from just below the argument slots it is told about.
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             // Integers are pushed as script integers in the order they appear in the signature.
             // Swapping the two push lines swaps the script function's parameters.
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
             // The argument count of 2 must equal the number of values pushed after the function,
             // and 1 asks for exactly one result. With the handler at errFunc, the single result
             // always lands at errFunc + 1, which is where the read below expects it.
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             // A non-zero status means the script raised an error, and the handler at errFunc has
             // already shaped the message. The exception is thrown before any result is read, so a
             // failed call never yields a half-built record.
@@ -43,7 +43,7 @@ namespace XLua
             // Setting the top to errFunc - 1 drops both the handler and the result, so the stack
             // is back to its size before the call. If this step is skipped, every call leaves two
             // values behind and the stack grows without bound.
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -56,20 +56,20 @@ namespace XLua
             IntPtr L = luaEnv.rawL;
             // The error handler is pushed before anything else, so that errFunc marks the base of
             // this call's stack frame.
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             // PushAny chooses how to represent p0 from its runtime type, so the script receives
             // whatever kind of value the caller passed.
             translator.PushAny(L, p0);
             // The integer arguments follow the object, so they become the script's second and
             // third parameters.
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
             // Three values were pushed after the function here, so the count is 3. If it does not
             // match the pushes, the call reads the wrong slots as its function and arguments.
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             // As in the two-argument form, the one result replaces the function at errFunc + 1.
@@ -77,7 +77,7 @@ namespace XLua
             ExchangeItemModel __gen_ret = (ExchangeItemModel)translator.GetObject(L, errFunc + 1, typeof(ExchangeItemModel));
             // Restoring the stack must happen after the read, because lua_settop discards the
             // value that GetObject converts.
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -88,21 +88,21 @@ namespace XLua
         public ExchangeItemModel __Gen_Delegate_Imp1116(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
             // This call uses the same stack layout as the ErrMsgDef form: the function at errFunc
             // + 1 and two integer arguments after it.
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             ExchangeItemModel __gen_ret = (ExchangeItemModel)translator.GetObject(L, errFunc + 1, typeof(ExchangeItemModel));
             // Cleanup also drops the handler, which leaves the stack exactly as it was before the
             // call.
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -113,19 +113,19 @@ namespace XLua
         public FashionLevelModel __Gen_Delegate_Imp1117(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
             // Three arguments are passed and one result is expected.
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             FashionLevelModel __gen_ret = (FashionLevelModel)translator.GetObject(L, errFunc + 1, typeof(FashionLevelModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -135,17 +135,17 @@ namespace XLua
         public FashionLevelModel __Gen_Delegate_Imp1118(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             FashionLevelModel __gen_ret = (FashionLevelModel)translator.GetObject(L, errFunc + 1, typeof(FashionLevelModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -156,18 +156,18 @@ namespace XLua
         public FlowersModel __Gen_Delegate_Imp1119(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             FlowersModel __gen_ret = (FlowersModel)translator.GetObject(L, errFunc + 1, typeof(FlowersModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -177,17 +177,17 @@ namespace XLua
         public FlowersModel __Gen_Delegate_Imp1120(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             FlowersModel __gen_ret = (FlowersModel)translator.GetObject(L, errFunc + 1, typeof(FlowersModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -197,18 +197,18 @@ namespace XLua
         public FriendTypeModel __Gen_Delegate_Imp1121(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             FriendTypeModel __gen_ret = (FriendTypeModel)translator.GetObject(L, errFunc + 1, typeof(FriendTypeModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -218,17 +218,17 @@ namespace XLua
         public FriendTypeModel __Gen_Delegate_Imp1122(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             FriendTypeModel __gen_ret = (FriendTypeModel)translator.GetObject(L, errFunc + 1, typeof(FriendTypeModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -238,20 +238,20 @@ namespace XLua
         public GameGroupTargetCfgModel __Gen_Delegate_Imp1123(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             // The conversion target is typeof(GameGroupTargetCfgModel). The cast on the left must
             // name the same type, or the assignment fails at run time.
             GameGroupTargetCfgModel __gen_ret = (GameGroupTargetCfgModel)translator.GetObject(L, errFunc + 1, typeof(GameGroupTargetCfgModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -261,17 +261,17 @@ namespace XLua
         public GameGroupTargetCfgModel __Gen_Delegate_Imp1124(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GameGroupTargetCfgModel __gen_ret = (GameGroupTargetCfgModel)translator.GetObject(L, errFunc + 1, typeof(GameGroupTargetCfgModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -281,18 +281,18 @@ namespace XLua
         public GameGroupTargetTypeCfgModel __Gen_Delegate_Imp1125(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GameGroupTargetTypeCfgModel __gen_ret = (GameGroupTargetTypeCfgModel)translator.GetObject(L, errFunc + 1, typeof(GameGroupTargetTypeCfgModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -302,17 +302,17 @@ namespace XLua
         public GameGroupTargetTypeCfgModel __Gen_Delegate_Imp1126(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GameGroupTargetTypeCfgModel __gen_ret = (GameGroupTargetTypeCfgModel)translator.GetObject(L, errFunc + 1, typeof(GameGroupTargetTypeCfgModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -322,18 +322,18 @@ namespace XLua
         public GangBattleGroupModel __Gen_Delegate_Imp1127(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangBattleGroupModel __gen_ret = (GangBattleGroupModel)translator.GetObject(L, errFunc + 1, typeof(GangBattleGroupModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -343,17 +343,17 @@ namespace XLua
         public GangBattleGroupModel __Gen_Delegate_Imp1128(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangBattleGroupModel __gen_ret = (GangBattleGroupModel)translator.GetObject(L, errFunc + 1, typeof(GangBattleGroupModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -363,18 +363,18 @@ namespace XLua
         public GangCallModel __Gen_Delegate_Imp1129(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangCallModel __gen_ret = (GangCallModel)translator.GetObject(L, errFunc + 1, typeof(GangCallModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -384,17 +384,17 @@ namespace XLua
         public GangCallModel __Gen_Delegate_Imp1130(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangCallModel __gen_ret = (GangCallModel)translator.GetObject(L, errFunc + 1, typeof(GangCallModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -404,18 +404,18 @@ namespace XLua
         public GangCarryAwardsModel __Gen_Delegate_Imp1131(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangCarryAwardsModel __gen_ret = (GangCarryAwardsModel)translator.GetObject(L, errFunc + 1, typeof(GangCarryAwardsModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -425,17 +425,17 @@ namespace XLua
         public GangCarryAwardsModel __Gen_Delegate_Imp1132(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangCarryAwardsModel __gen_ret = (GangCarryAwardsModel)translator.GetObject(L, errFunc + 1, typeof(GangCarryAwardsModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -445,18 +445,18 @@ namespace XLua
         public GangCarryExtraAwardsModel __Gen_Delegate_Imp1133(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangCarryExtraAwardsModel __gen_ret = (GangCarryExtraAwardsModel)translator.GetObject(L, errFunc + 1, typeof(GangCarryExtraAwardsModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -466,17 +466,17 @@ namespace XLua
         public GangCarryExtraAwardsModel __Gen_Delegate_Imp1134(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangCarryExtraAwardsModel __gen_ret = (GangCarryExtraAwardsModel)translator.GetObject(L, errFunc + 1, typeof(GangCarryExtraAwardsModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -486,18 +486,18 @@ namespace XLua
         public GangDonateModel __Gen_Delegate_Imp1135(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangDonateModel __gen_ret = (GangDonateModel)translator.GetObject(L, errFunc + 1, typeof(GangDonateModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -507,17 +507,17 @@ namespace XLua
         public GangDonateModel __Gen_Delegate_Imp1136(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GangDonateModel __gen_ret = (GangDonateModel)translator.GetObject(L, errFunc + 1, typeof(GangDonateModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -527,18 +527,18 @@ namespace XLua
         public GetItemModel __Gen_Delegate_Imp1137(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GetItemModel __gen_ret = (GetItemModel)translator.GetObject(L, errFunc + 1, typeof(GetItemModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -548,17 +548,17 @@ namespace XLua
         public GetItemModel __Gen_Delegate_Imp1138(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GetItemModel __gen_ret = (GetItemModel)translator.GetObject(L, errFunc + 1, typeof(GetItemModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -568,18 +568,18 @@ namespace XLua
         public GMCmdModel __Gen_Delegate_Imp1139(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GMCmdModel __gen_ret = (GMCmdModel)translator.GetObject(L, errFunc + 1, typeof(GMCmdModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -589,17 +589,17 @@ namespace XLua
         public GMCmdModel __Gen_Delegate_Imp1140(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GMCmdModel __gen_ret = (GMCmdModel)translator.GetObject(L, errFunc + 1, typeof(GMCmdModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -609,18 +609,18 @@ namespace XLua
         public GoblinAdventureTypeDef __Gen_Delegate_Imp1141(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinAdventureTypeDef __gen_ret = (GoblinAdventureTypeDef)translator.GetObject(L, errFunc + 1, typeof(GoblinAdventureTypeDef));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -630,17 +630,17 @@ namespace XLua
         public GoblinAdventureTypeDef __Gen_Delegate_Imp1142(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinAdventureTypeDef __gen_ret = (GoblinAdventureTypeDef)translator.GetObject(L, errFunc + 1, typeof(GoblinAdventureTypeDef));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -650,18 +650,18 @@ namespace XLua
         public GoblinBoxUnlockModel __Gen_Delegate_Imp1143(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinBoxUnlockModel __gen_ret = (GoblinBoxUnlockModel)translator.GetObject(L, errFunc + 1, typeof(GoblinBoxUnlockModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -671,17 +671,17 @@ namespace XLua
         public GoblinBoxUnlockModel __Gen_Delegate_Imp1144(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinBoxUnlockModel __gen_ret = (GoblinBoxUnlockModel)translator.GetObject(L, errFunc + 1, typeof(GoblinBoxUnlockModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -691,18 +691,18 @@ namespace XLua
         public GoblinCharacterModel __Gen_Delegate_Imp1145(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinCharacterModel __gen_ret = (GoblinCharacterModel)translator.GetObject(L, errFunc + 1, typeof(GoblinCharacterModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -712,17 +712,17 @@ namespace XLua
         public GoblinCharacterModel __Gen_Delegate_Imp1146(int p0, int p1)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
-            LuaDLL.xlua_pushinteger(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.lua_getref(L, luaReference);
+            LuaDLL.Lua.xlua_pushinteger(L, p0);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 2, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 2, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinCharacterModel __gen_ret = (GoblinCharacterModel)translator.GetObject(L, errFunc + 1, typeof(GoblinCharacterModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
@@ -733,18 +733,18 @@ namespace XLua
         public GoblinEventModel __Gen_Delegate_Imp1147(object p0, int p1, int p2)
         {
             IntPtr L = luaEnv.rawL;
-            int errFunc = LuaDLL.load_error_func(L, errorFuncRef);
+            int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
             ObjectTranslator translator = luaEnv.translator;
-            LuaDLL.lua_getref(L, luaReference);
+            LuaDLL.Lua.lua_getref(L, luaReference);
             translator.PushAny(L, p0);
-            LuaDLL.xlua_pushinteger(L, p1);
-            LuaDLL.xlua_pushinteger(L, p2);
+            LuaDLL.Lua.xlua_pushinteger(L, p1);
+            LuaDLL.Lua.xlua_pushinteger(L, p2);
             
-            int __gen_error = LuaDLL.lua_pcall(L, 3, 1, errFunc);
+            int __gen_error = LuaDLL.Lua.lua_pcall(L, 3, 1, errFunc);
             if(__gen_error != 0)
                 luaEnv.ThrowExceptionFromError(errFunc - 1);
             GoblinEventModel __gen_ret = (GoblinEventModel)translator.GetObject(L, errFunc + 1, typeof(GoblinEventModel));
-            LuaDLL.lua_settop(L, errFunc - 1);
+            LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
     }

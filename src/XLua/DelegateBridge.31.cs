@@ -5,7 +5,7 @@ using LuaCSFunction = UniLua.CsFunction;
 #else
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;
-using LuaCSFunction = XLua.LuaDLL.LuaDLL.lua_CSFunction;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 #endif
 
 using System;

@@ -8,7 +8,7 @@ public partial class DelegateBridge : DelegateBridgeBase
 {
 
 
-        public Sanguo.ActivityModle.GameStallIdInfoListRequest __Gen_Delegate_Imp2237(System.Object p0)
+        public GameStallIdInfoListRequest __Gen_Delegate_Imp2237(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -19,12 +19,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStallIdInfoListRequest __gen_ret = (Sanguo.ActivityModle.GameStallIdInfoListRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStallIdInfoListRequest));
+            GameStallIdInfoListRequest __gen_ret = (GameStallIdInfoListRequest)translator.GetObject(L, errFunc + 1, typeof(GameStallIdInfoListRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStallInfoListRequest __Gen_Delegate_Imp2238(System.Object p0)
+        public GameStallInfoListRequest __Gen_Delegate_Imp2238(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -35,12 +35,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStallInfoListRequest __gen_ret = (Sanguo.ActivityModle.GameStallInfoListRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStallInfoListRequest));
+            GameStallInfoListRequest __gen_ret = (GameStallInfoListRequest)translator.GetObject(L, errFunc + 1, typeof(GameStallInfoListRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStallOffSaleRequest __Gen_Delegate_Imp2239(System.Object p0)
+        public GameStallOffSaleRequest __Gen_Delegate_Imp2239(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -51,12 +51,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStallOffSaleRequest __gen_ret = (Sanguo.ActivityModle.GameStallOffSaleRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStallOffSaleRequest));
+            GameStallOffSaleRequest __gen_ret = (GameStallOffSaleRequest)translator.GetObject(L, errFunc + 1, typeof(GameStallOffSaleRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStallOnSaleRequest __Gen_Delegate_Imp2240(System.Object p0)
+        public GameStallOnSaleRequest __Gen_Delegate_Imp2240(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -67,12 +67,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStallOnSaleRequest __gen_ret = (Sanguo.ActivityModle.GameStallOnSaleRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStallOnSaleRequest));
+            GameStallOnSaleRequest __gen_ret = (GameStallOnSaleRequest)translator.GetObject(L, errFunc + 1, typeof(GameStallOnSaleRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStartBonusRequest __Gen_Delegate_Imp2241(System.Object p0)
+        public GameStartBonusRequest __Gen_Delegate_Imp2241(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -83,12 +83,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStartBonusRequest __gen_ret = (Sanguo.ActivityModle.GameStartBonusRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStartBonusRequest));
+            GameStartBonusRequest __gen_ret = (GameStartBonusRequest)translator.GetObject(L, errFunc + 1, typeof(GameStartBonusRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStartLeagueVoteRequest __Gen_Delegate_Imp2242(System.Object p0)
+        public GameStartLeagueVoteRequest __Gen_Delegate_Imp2242(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -99,12 +99,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStartLeagueVoteRequest __gen_ret = (Sanguo.ActivityModle.GameStartLeagueVoteRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStartLeagueVoteRequest));
+            GameStartLeagueVoteRequest __gen_ret = (GameStartLeagueVoteRequest)translator.GetObject(L, errFunc + 1, typeof(GameStartLeagueVoteRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStartMarryPartyRequest __Gen_Delegate_Imp2243(System.Object p0)
+        public GameStartMarryPartyRequest __Gen_Delegate_Imp2243(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -115,12 +115,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStartMarryPartyRequest __gen_ret = (Sanguo.ActivityModle.GameStartMarryPartyRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStartMarryPartyRequest));
+            GameStartMarryPartyRequest __gen_ret = (GameStartMarryPartyRequest)translator.GetObject(L, errFunc + 1, typeof(GameStartMarryPartyRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStoneComposeRequest __Gen_Delegate_Imp2244(System.Object p0)
+        public GameStoneComposeRequest __Gen_Delegate_Imp2244(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -131,12 +131,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStoneComposeRequest __gen_ret = (Sanguo.ActivityModle.GameStoneComposeRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStoneComposeRequest));
+            GameStoneComposeRequest __gen_ret = (GameStoneComposeRequest)translator.GetObject(L, errFunc + 1, typeof(GameStoneComposeRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStoneDropRequest __Gen_Delegate_Imp2245(System.Object p0)
+        public GameStoneDropRequest __Gen_Delegate_Imp2245(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -147,12 +147,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStoneDropRequest __gen_ret = (Sanguo.ActivityModle.GameStoneDropRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStoneDropRequest));
+            GameStoneDropRequest __gen_ret = (GameStoneDropRequest)translator.GetObject(L, errFunc + 1, typeof(GameStoneDropRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStoneUpRequest __Gen_Delegate_Imp2246(System.Object p0)
+        public GameStoneUpRequest __Gen_Delegate_Imp2246(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -163,12 +163,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStoneUpRequest __gen_ret = (Sanguo.ActivityModle.GameStoneUpRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStoneUpRequest));
+            GameStoneUpRequest __gen_ret = (GameStoneUpRequest)translator.GetObject(L, errFunc + 1, typeof(GameStoneUpRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStoneUpgradeRequest __Gen_Delegate_Imp2247(System.Object p0)
+        public GameStoneUpgradeRequest __Gen_Delegate_Imp2247(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -179,12 +179,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStoneUpgradeRequest __gen_ret = (Sanguo.ActivityModle.GameStoneUpgradeRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStoneUpgradeRequest));
+            GameStoneUpgradeRequest __gen_ret = (GameStoneUpgradeRequest)translator.GetObject(L, errFunc + 1, typeof(GameStoneUpgradeRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStorePackageRequest __Gen_Delegate_Imp2248(System.Object p0)
+        public GameStorePackageRequest __Gen_Delegate_Imp2248(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -195,12 +195,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStorePackageRequest __gen_ret = (Sanguo.ActivityModle.GameStorePackageRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStorePackageRequest));
+            GameStorePackageRequest __gen_ret = (GameStorePackageRequest)translator.GetObject(L, errFunc + 1, typeof(GameStorePackageRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameStrongerListRequest __Gen_Delegate_Imp2249(System.Object p0)
+        public GameStrongerListRequest __Gen_Delegate_Imp2249(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -211,12 +211,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameStrongerListRequest __gen_ret = (Sanguo.ActivityModle.GameStrongerListRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameStrongerListRequest));
+            GameStrongerListRequest __gen_ret = (GameStrongerListRequest)translator.GetObject(L, errFunc + 1, typeof(GameStrongerListRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameSyncPlayerRequest __Gen_Delegate_Imp2250(System.Object p0)
+        public GameSyncPlayerRequest __Gen_Delegate_Imp2250(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -227,12 +227,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameSyncPlayerRequest __gen_ret = (Sanguo.ActivityModle.GameSyncPlayerRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameSyncPlayerRequest));
+            GameSyncPlayerRequest __gen_ret = (GameSyncPlayerRequest)translator.GetObject(L, errFunc + 1, typeof(GameSyncPlayerRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameSyncZoneDataRequest __Gen_Delegate_Imp2251(System.Object p0)
+        public GameSyncZoneDataRequest __Gen_Delegate_Imp2251(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -243,12 +243,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameSyncZoneDataRequest __gen_ret = (Sanguo.ActivityModle.GameSyncZoneDataRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameSyncZoneDataRequest));
+            GameSyncZoneDataRequest __gen_ret = (GameSyncZoneDataRequest)translator.GetObject(L, errFunc + 1, typeof(GameSyncZoneDataRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalismanAppraiseRequest __Gen_Delegate_Imp2252(System.Object p0)
+        public GameTalismanAppraiseRequest __Gen_Delegate_Imp2252(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -259,12 +259,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalismanAppraiseRequest __gen_ret = (Sanguo.ActivityModle.GameTalismanAppraiseRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalismanAppraiseRequest));
+            GameTalismanAppraiseRequest __gen_ret = (GameTalismanAppraiseRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalismanAppraiseRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalismanDecomposeRequest __Gen_Delegate_Imp2253(System.Object p0)
+        public GameTalismanDecomposeRequest __Gen_Delegate_Imp2253(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -275,12 +275,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalismanDecomposeRequest __gen_ret = (Sanguo.ActivityModle.GameTalismanDecomposeRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalismanDecomposeRequest));
+            GameTalismanDecomposeRequest __gen_ret = (GameTalismanDecomposeRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalismanDecomposeRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalismanDropRequest __Gen_Delegate_Imp2254(System.Object p0)
+        public GameTalismanDropRequest __Gen_Delegate_Imp2254(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -291,12 +291,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalismanDropRequest __gen_ret = (Sanguo.ActivityModle.GameTalismanDropRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalismanDropRequest));
+            GameTalismanDropRequest __gen_ret = (GameTalismanDropRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalismanDropRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalismanRecoinRequest __Gen_Delegate_Imp2255(System.Object p0)
+        public GameTalismanRecoinRequest __Gen_Delegate_Imp2255(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -307,12 +307,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalismanRecoinRequest __gen_ret = (Sanguo.ActivityModle.GameTalismanRecoinRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalismanRecoinRequest));
+            GameTalismanRecoinRequest __gen_ret = (GameTalismanRecoinRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalismanRecoinRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalismanUpRequest __Gen_Delegate_Imp2256(System.Object p0)
+        public GameTalismanUpRequest __Gen_Delegate_Imp2256(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -323,12 +323,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalismanUpRequest __gen_ret = (Sanguo.ActivityModle.GameTalismanUpRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalismanUpRequest));
+            GameTalismanUpRequest __gen_ret = (GameTalismanUpRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalismanUpRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalkGroupDismissRequest __Gen_Delegate_Imp2257(System.Object p0)
+        public GameTalkGroupDismissRequest __Gen_Delegate_Imp2257(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -339,12 +339,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalkGroupDismissRequest __gen_ret = (Sanguo.ActivityModle.GameTalkGroupDismissRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalkGroupDismissRequest));
+            GameTalkGroupDismissRequest __gen_ret = (GameTalkGroupDismissRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalkGroupDismissRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalkGroupInsertRequest __Gen_Delegate_Imp2258(System.Object p0)
+        public GameTalkGroupInsertRequest __Gen_Delegate_Imp2258(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -355,12 +355,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalkGroupInsertRequest __gen_ret = (Sanguo.ActivityModle.GameTalkGroupInsertRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalkGroupInsertRequest));
+            GameTalkGroupInsertRequest __gen_ret = (GameTalkGroupInsertRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalkGroupInsertRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalkGroupListRequest __Gen_Delegate_Imp2259(System.Object p0)
+        public GameTalkGroupListRequest __Gen_Delegate_Imp2259(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -371,12 +371,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalkGroupListRequest __gen_ret = (Sanguo.ActivityModle.GameTalkGroupListRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalkGroupListRequest));
+            GameTalkGroupListRequest __gen_ret = (GameTalkGroupListRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalkGroupListRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTalkGroupRemoveRequest __Gen_Delegate_Imp2260(System.Object p0)
+        public GameTalkGroupRemoveRequest __Gen_Delegate_Imp2260(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -387,12 +387,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTalkGroupRemoveRequest __gen_ret = (Sanguo.ActivityModle.GameTalkGroupRemoveRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTalkGroupRemoveRequest));
+            GameTalkGroupRemoveRequest __gen_ret = (GameTalkGroupRemoveRequest)translator.GetObject(L, errFunc + 1, typeof(GameTalkGroupRemoveRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTaskTimeoutRequest __Gen_Delegate_Imp2261(System.Object p0)
+        public GameTaskTimeoutRequest __Gen_Delegate_Imp2261(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -403,12 +403,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTaskTimeoutRequest __gen_ret = (Sanguo.ActivityModle.GameTaskTimeoutRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTaskTimeoutRequest));
+            GameTaskTimeoutRequest __gen_ret = (GameTaskTimeoutRequest)translator.GetObject(L, errFunc + 1, typeof(GameTaskTimeoutRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTowerChallengeRequest __Gen_Delegate_Imp2262(System.Object p0)
+        public GameTowerChallengeRequest __Gen_Delegate_Imp2262(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -419,12 +419,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTowerChallengeRequest __gen_ret = (Sanguo.ActivityModle.GameTowerChallengeRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTowerChallengeRequest));
+            GameTowerChallengeRequest __gen_ret = (GameTowerChallengeRequest)translator.GetObject(L, errFunc + 1, typeof(GameTowerChallengeRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTowerQuickChallengeRequest __Gen_Delegate_Imp2263(System.Object p0)
+        public GameTowerQuickChallengeRequest __Gen_Delegate_Imp2263(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -435,12 +435,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTowerQuickChallengeRequest __gen_ret = (Sanguo.ActivityModle.GameTowerQuickChallengeRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTowerQuickChallengeRequest));
+            GameTowerQuickChallengeRequest __gen_ret = (GameTowerQuickChallengeRequest)translator.GetObject(L, errFunc + 1, typeof(GameTowerQuickChallengeRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTransToRequest __Gen_Delegate_Imp2264(System.Object p0)
+        public GameTransToRequest __Gen_Delegate_Imp2264(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -451,12 +451,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTransToRequest __gen_ret = (Sanguo.ActivityModle.GameTransToRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTransToRequest));
+            GameTransToRequest __gen_ret = (GameTransToRequest)translator.GetObject(L, errFunc + 1, typeof(GameTransToRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameTransferGroupLeaderRequest __Gen_Delegate_Imp2265(System.Object p0)
+        public GameTransferGroupLeaderRequest __Gen_Delegate_Imp2265(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -467,12 +467,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameTransferGroupLeaderRequest __gen_ret = (Sanguo.ActivityModle.GameTransferGroupLeaderRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameTransferGroupLeaderRequest));
+            GameTransferGroupLeaderRequest __gen_ret = (GameTransferGroupLeaderRequest)translator.GetObject(L, errFunc + 1, typeof(GameTransferGroupLeaderRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUnlockGoblinBoxRequest __Gen_Delegate_Imp2266(System.Object p0)
+        public GameUnlockGoblinBoxRequest __Gen_Delegate_Imp2266(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -483,12 +483,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUnlockGoblinBoxRequest __gen_ret = (Sanguo.ActivityModle.GameUnlockGoblinBoxRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUnlockGoblinBoxRequest));
+            GameUnlockGoblinBoxRequest __gen_ret = (GameUnlockGoblinBoxRequest)translator.GetObject(L, errFunc + 1, typeof(GameUnlockGoblinBoxRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUnlockLightEffectRequest __Gen_Delegate_Imp2267(System.Object p0)
+        public GameUnlockLightEffectRequest __Gen_Delegate_Imp2267(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -499,12 +499,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUnlockLightEffectRequest __gen_ret = (Sanguo.ActivityModle.GameUnlockLightEffectRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUnlockLightEffectRequest));
+            GameUnlockLightEffectRequest __gen_ret = (GameUnlockLightEffectRequest)translator.GetObject(L, errFunc + 1, typeof(GameUnlockLightEffectRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUnlockPackageCellRequest __Gen_Delegate_Imp2268(System.Object p0)
+        public GameUnlockPackageCellRequest __Gen_Delegate_Imp2268(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -515,12 +515,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUnlockPackageCellRequest __gen_ret = (Sanguo.ActivityModle.GameUnlockPackageCellRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUnlockPackageCellRequest));
+            GameUnlockPackageCellRequest __gen_ret = (GameUnlockPackageCellRequest)translator.GetObject(L, errFunc + 1, typeof(GameUnlockPackageCellRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUnlockPetBoxRequest __Gen_Delegate_Imp2269(System.Object p0)
+        public GameUnlockPetBoxRequest __Gen_Delegate_Imp2269(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -531,12 +531,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUnlockPetBoxRequest __gen_ret = (Sanguo.ActivityModle.GameUnlockPetBoxRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUnlockPetBoxRequest));
+            GameUnlockPetBoxRequest __gen_ret = (GameUnlockPetBoxRequest)translator.GetObject(L, errFunc + 1, typeof(GameUnlockPetBoxRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUnlockPlayerHeadRequest __Gen_Delegate_Imp2270(System.Object p0)
+        public GameUnlockPlayerHeadRequest __Gen_Delegate_Imp2270(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -547,12 +547,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUnlockPlayerHeadRequest __gen_ret = (Sanguo.ActivityModle.GameUnlockPlayerHeadRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUnlockPlayerHeadRequest));
+            GameUnlockPlayerHeadRequest __gen_ret = (GameUnlockPlayerHeadRequest)translator.GetObject(L, errFunc + 1, typeof(GameUnlockPlayerHeadRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUnlockStallBoothRequest __Gen_Delegate_Imp2271(System.Object p0)
+        public GameUnlockStallBoothRequest __Gen_Delegate_Imp2271(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -563,12 +563,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUnlockStallBoothRequest __gen_ret = (Sanguo.ActivityModle.GameUnlockStallBoothRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUnlockStallBoothRequest));
+            GameUnlockStallBoothRequest __gen_ret = (GameUnlockStallBoothRequest)translator.GetObject(L, errFunc + 1, typeof(GameUnlockStallBoothRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUpgradeLeagueBuildingRequest __Gen_Delegate_Imp2272(System.Object p0)
+        public GameUpgradeLeagueBuildingRequest __Gen_Delegate_Imp2272(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -579,12 +579,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUpgradeLeagueBuildingRequest __gen_ret = (Sanguo.ActivityModle.GameUpgradeLeagueBuildingRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUpgradeLeagueBuildingRequest));
+            GameUpgradeLeagueBuildingRequest __gen_ret = (GameUpgradeLeagueBuildingRequest)translator.GetObject(L, errFunc + 1, typeof(GameUpgradeLeagueBuildingRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUseItemRequest __Gen_Delegate_Imp2273(System.Object p0)
+        public GameUseItemRequest __Gen_Delegate_Imp2273(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -595,12 +595,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUseItemRequest __gen_ret = (Sanguo.ActivityModle.GameUseItemRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUseItemRequest));
+            GameUseItemRequest __gen_ret = (GameUseItemRequest)translator.GetObject(L, errFunc + 1, typeof(GameUseItemRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameUseSkillRequest __Gen_Delegate_Imp2274(System.Object p0)
+        public GameUseSkillRequest __Gen_Delegate_Imp2274(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -611,12 +611,12 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameUseSkillRequest __gen_ret = (Sanguo.ActivityModle.GameUseSkillRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameUseSkillRequest));
+            GameUseSkillRequest __gen_ret = (GameUseSkillRequest)translator.GetObject(L, errFunc + 1, typeof(GameUseSkillRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }
         
-        public Sanguo.ActivityModle.GameWithdrawItemRequest __Gen_Delegate_Imp2275(System.Object p0)
+        public GameWithdrawItemRequest __Gen_Delegate_Imp2275(System.Object p0)
         {
         IntPtr L = luaEnv.rawL;
         int errFunc = LuaDLL.Lua.load_error_func(L, errorFuncRef);
@@ -627,7 +627,7 @@ public partial class DelegateBridge : DelegateBridgeBase
         int __gen_error = LuaDLL.Lua.lua_pcall(L, 1, 1, errFunc);
         if (__gen_error != 0) 
             luaEnv.ThrowExceptionFromError(errFunc - 1);
-            Sanguo.ActivityModle.GameWithdrawItemRequest __gen_ret = (Sanguo.ActivityModle.GameWithdrawItemRequest)translator.GetObject(L, errFunc + 1, typeof(Sanguo.ActivityModle.GameWithdrawItemRequest));
+            GameWithdrawItemRequest __gen_ret = (GameWithdrawItemRequest)translator.GetObject(L, errFunc + 1, typeof(GameWithdrawItemRequest));
             LuaDLL.Lua.lua_settop(L, errFunc - 1);
             return __gen_ret;
         }

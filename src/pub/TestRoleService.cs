@@ -1,4 +1,3 @@
-using Chronos;
 using UnityEngine;
 
 namespace pub {

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+
+public class GameLeagueSevenResultResponse : ResponseBase
+{
+	public GameSprotoType.game_c2s_league_seven_result.response param;
+
+	public GameLeagueSevenResultResponse(RequestBase request, bool timeout) : base(request, timeout)
+	{
+	}
+
+	public override long errno
+	{
+		get { return (this.param == null) ? -2L : this.param.errno; }
+	}
+
+	public override List<string> errargs
+	{
+		get { return (this.param == null || !this.param.HasErr_args) ? null : this.param.err_args; }
+	}
+
+	public override string errmsg
+	{
+		get { return string.Empty; }
+	}
+}

@@ -1,0 +1,159 @@
+using Sproto;
+using System.Collections.Generic;
+namespace GameSprotoType
+{
+	/// <summary>
+	/// Client request under tag 2001. The outer class repeats the fields of request; response carries
+	/// errno (tag 0) and err_args (tag 99) around its own fields.
+	/// </summary>
+	public class game_c2s_get_aim_base_info : SprotoTypeBase
+	{
+		private static int max_field_count = 0;
+
+		public game_c2s_get_aim_base_info() : base(max_field_count) {
+		}
+		public game_c2s_get_aim_base_info(byte[] buffer) : base(max_field_count, buffer) {
+			decode();
+		}
+
+		protected override void decode() {
+			int tag = -1;
+			while (-1 != (tag = deserialize.read_tag())) {
+				switch (tag) {
+				default:
+					deserialize.read_unknow_data();
+					break;
+				}
+			}
+		}
+
+		public override int encode(SprotoStream stream) {
+			this.serialize.open(stream);
+			return this.serialize.close();
+		}
+		public class request : SprotoTypeBase
+		{
+			private static int max_field_count = 0;
+
+			public request() : base(max_field_count) {
+			}
+			public request(byte[] buffer) : base(max_field_count, buffer) {
+				decode();
+			}
+
+			protected override void decode() {
+				int tag = -1;
+				while (-1 != (tag = deserialize.read_tag())) {
+					switch (tag) {
+					default:
+						deserialize.read_unknow_data();
+						break;
+					}
+				}
+			}
+
+			public override int encode(SprotoStream stream) {
+				this.serialize.open(stream);
+				return this.serialize.close();
+			}
+		}
+		public class response : SprotoTypeBase
+		{
+			private static int max_field_count = 4;
+
+			public response() : base(max_field_count) {
+			}
+			public response(byte[] buffer) : base(max_field_count, buffer) {
+				decode();
+			}
+
+			private long _errno;
+			public long errno {
+				get { return _errno; }
+				set {
+					has_field.set_field(0, true);
+					_errno = value;
+				}
+			}
+			public bool HasErrno {
+				get { return has_field.has_field(0); }
+			}
+
+			private long _left_days;
+			public long left_days {
+				get { return _left_days; }
+				set {
+					has_field.set_field(1, true);
+					_left_days = value;
+				}
+			}
+			public bool HasLeft_days {
+				get { return has_field.has_field(1); }
+			}
+
+			private bool _is_aim_rewad;
+			public bool is_aim_rewad {
+				get { return _is_aim_rewad; }
+				set {
+					has_field.set_field(2, true);
+					_is_aim_rewad = value;
+				}
+			}
+			public bool HasIs_aim_rewad {
+				get { return has_field.has_field(2); }
+			}
+
+			private List<string> _err_args;
+			public List<string> err_args {
+				get { return _err_args; }
+				set {
+					has_field.set_field(3, true);
+					_err_args = value;
+				}
+			}
+			public bool HasErr_args {
+				get { return has_field.has_field(3); }
+			}
+
+			protected override void decode() {
+				int tag = -1;
+				while (-1 != (tag = deserialize.read_tag())) {
+					switch (tag) {
+					case 0:
+						this.errno = deserialize.read_integer();
+						break;
+					case 1:
+						this.left_days = deserialize.read_integer();
+						break;
+					case 2:
+						this.is_aim_rewad = deserialize.read_boolean();
+						break;
+					case 99:
+						this.err_args = deserialize.read_string_list();
+						break;
+					default:
+						deserialize.read_unknow_data();
+						break;
+					}
+				}
+			}
+
+			public override int encode(SprotoStream stream) {
+				this.serialize.open(stream);
+				if (has_field.has_field(0)) {
+					this.serialize.write_integer (this.errno, 0);
+				}
+				if (has_field.has_field(1)) {
+					this.serialize.write_integer (this.left_days, 1);
+				}
+				if (has_field.has_field(2)) {
+					this.serialize.write_boolean (this.is_aim_rewad, 2);
+				}
+				if (has_field.has_field(3)) {
+					this.serialize.write_string (this.err_args, 99);
+				}
+				return this.serialize.close();
+			}
+		}
+	}
+}

@@ -1,0 +1,267 @@
+using Sproto;
+using System.Collections.Generic;
+namespace GameSprotoType
+{
+	/// <summary>
+	/// Client request under tag 1404. The outer class repeats the fields of request; response carries
+	/// errno (tag 0) and err_args (tag 99) around its own fields.
+	/// </summary>
+	public class game_c2s_stall_follow_operate : SprotoTypeBase
+	{
+		private static int max_field_count = 4;
+
+		public game_c2s_stall_follow_operate() : base(max_field_count) {
+		}
+		public game_c2s_stall_follow_operate(byte[] buffer) : base(max_field_count, buffer) {
+			decode();
+		}
+
+		private string _stall_uid;
+		public string stall_uid {
+			get { return _stall_uid; }
+			set {
+				has_field.set_field(0, true);
+				_stall_uid = value;
+			}
+		}
+		public bool HasStall_uid {
+			get { return has_field.has_field(0); }
+		}
+
+		private long _type;
+		public long type {
+			get { return _type; }
+			set {
+				has_field.set_field(1, true);
+				_type = value;
+			}
+		}
+		public bool HasType {
+			get { return has_field.has_field(1); }
+		}
+
+		private long _stall_id;
+		public long stall_id {
+			get { return _stall_id; }
+			set {
+				has_field.set_field(2, true);
+				_stall_id = value;
+			}
+		}
+		public bool HasStall_id {
+			get { return has_field.has_field(2); }
+		}
+
+		private long _price;
+		public long price {
+			get { return _price; }
+			set {
+				has_field.set_field(3, true);
+				_price = value;
+			}
+		}
+		public bool HasPrice {
+			get { return has_field.has_field(3); }
+		}
+
+		protected override void decode() {
+			int tag = -1;
+			while (-1 != (tag = deserialize.read_tag())) {
+				switch (tag) {
+				case 0:
+					this.stall_uid = deserialize.read_string();
+					break;
+				case 1:
+					this.type = deserialize.read_integer();
+					break;
+				case 2:
+					this.stall_id = deserialize.read_integer();
+					break;
+				case 3:
+					this.price = deserialize.read_integer();
+					break;
+				default:
+					deserialize.read_unknow_data();
+					break;
+				}
+			}
+		}
+
+		public override int encode(SprotoStream stream) {
+			this.serialize.open(stream);
+			if (has_field.has_field(0)) {
+				this.serialize.write_string (this.stall_uid, 0);
+			}
+			if (has_field.has_field(1)) {
+				this.serialize.write_integer (this.type, 1);
+			}
+			if (has_field.has_field(2)) {
+				this.serialize.write_integer (this.stall_id, 2);
+			}
+			if (has_field.has_field(3)) {
+				this.serialize.write_integer (this.price, 3);
+			}
+			return this.serialize.close();
+		}
+		public class request : SprotoTypeBase
+		{
+			private static int max_field_count = 4;
+
+			public request() : base(max_field_count) {
+			}
+			public request(byte[] buffer) : base(max_field_count, buffer) {
+				decode();
+			}
+
+			private string _stall_uid;
+			public string stall_uid {
+				get { return _stall_uid; }
+				set {
+					has_field.set_field(0, true);
+					_stall_uid = value;
+				}
+			}
+			public bool HasStall_uid {
+				get { return has_field.has_field(0); }
+			}
+
+			private long _type;
+			public long type {
+				get { return _type; }
+				set {
+					has_field.set_field(1, true);
+					_type = value;
+				}
+			}
+			public bool HasType {
+				get { return has_field.has_field(1); }
+			}
+
+			private long _stall_id;
+			public long stall_id {
+				get { return _stall_id; }
+				set {
+					has_field.set_field(2, true);
+					_stall_id = value;
+				}
+			}
+			public bool HasStall_id {
+				get { return has_field.has_field(2); }
+			}
+
+			private long _price;
+			public long price {
+				get { return _price; }
+				set {
+					has_field.set_field(3, true);
+					_price = value;
+				}
+			}
+			public bool HasPrice {
+				get { return has_field.has_field(3); }
+			}
+
+			protected override void decode() {
+				int tag = -1;
+				while (-1 != (tag = deserialize.read_tag())) {
+					switch (tag) {
+					case 0:
+						this.stall_uid = deserialize.read_string();
+						break;
+					case 1:
+						this.type = deserialize.read_integer();
+						break;
+					case 2:
+						this.stall_id = deserialize.read_integer();
+						break;
+					case 3:
+						this.price = deserialize.read_integer();
+						break;
+					default:
+						deserialize.read_unknow_data();
+						break;
+					}
+				}
+			}
+
+			public override int encode(SprotoStream stream) {
+				this.serialize.open(stream);
+				if (has_field.has_field(0)) {
+					this.serialize.write_string (this.stall_uid, 0);
+				}
+				if (has_field.has_field(1)) {
+					this.serialize.write_integer (this.type, 1);
+				}
+				if (has_field.has_field(2)) {
+					this.serialize.write_integer (this.stall_id, 2);
+				}
+				if (has_field.has_field(3)) {
+					this.serialize.write_integer (this.price, 3);
+				}
+				return this.serialize.close();
+			}
+		}
+		public class response : SprotoTypeBase
+		{
+			private static int max_field_count = 2;
+
+			public response() : base(max_field_count) {
+			}
+			public response(byte[] buffer) : base(max_field_count, buffer) {
+				decode();
+			}
+
+			private long _errno;
+			public long errno {
+				get { return _errno; }
+				set {
+					has_field.set_field(0, true);
+					_errno = value;
+				}
+			}
+			public bool HasErrno {
+				get { return has_field.has_field(0); }
+			}
+
+			private List<string> _err_args;
+			public List<string> err_args {
+				get { return _err_args; }
+				set {
+					has_field.set_field(1, true);
+					_err_args = value;
+				}
+			}
+			public bool HasErr_args {
+				get { return has_field.has_field(1); }
+			}
+
+			protected override void decode() {
+				int tag = -1;
+				while (-1 != (tag = deserialize.read_tag())) {
+					switch (tag) {
+					case 0:
+						this.errno = deserialize.read_integer();
+						break;
+					case 99:
+						this.err_args = deserialize.read_string_list();
+						break;
+					default:
+						deserialize.read_unknow_data();
+						break;
+					}
+				}
+			}
+
+			public override int encode(SprotoStream stream) {
+				this.serialize.open(stream);
+				if (has_field.has_field(0)) {
+					this.serialize.write_integer (this.errno, 0);
+				}
+				if (has_field.has_field(1)) {
+					this.serialize.write_string (this.err_args, 99);
+				}
+				return this.serialize.close();
+			}
+		}
+	}
+}

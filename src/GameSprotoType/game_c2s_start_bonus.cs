@@ -1,0 +1,159 @@
+using Sproto;
+using System.Collections.Generic;
+namespace GameSprotoType
+{
+	/// <summary>
+	/// Client request under tag 2360. The outer class repeats the fields of request; response carries
+	/// errno (tag 0) and err_args (tag 99) around its own fields.
+	/// </summary>
+	public class game_c2s_start_bonus : SprotoTypeBase
+	{
+		private static int max_field_count = 1;
+
+		public game_c2s_start_bonus() : base(max_field_count) {
+		}
+		public game_c2s_start_bonus(byte[] buffer) : base(max_field_count, buffer) {
+			decode();
+		}
+
+		private long _bonus_id;
+		public long bonus_id {
+			get { return _bonus_id; }
+			set {
+				has_field.set_field(0, true);
+				_bonus_id = value;
+			}
+		}
+		public bool HasBonus_id {
+			get { return has_field.has_field(0); }
+		}
+
+		protected override void decode() {
+			int tag = -1;
+			while (-1 != (tag = deserialize.read_tag())) {
+				switch (tag) {
+				case 0:
+					this.bonus_id = deserialize.read_integer();
+					break;
+				default:
+					deserialize.read_unknow_data();
+					break;
+				}
+			}
+		}
+
+		public override int encode(SprotoStream stream) {
+			this.serialize.open(stream);
+			if (has_field.has_field(0)) {
+				this.serialize.write_integer (this.bonus_id, 0);
+			}
+			return this.serialize.close();
+		}
+		public class request : SprotoTypeBase
+		{
+			private static int max_field_count = 1;
+
+			public request() : base(max_field_count) {
+			}
+			public request(byte[] buffer) : base(max_field_count, buffer) {
+				decode();
+			}
+
+			private long _bonus_id;
+			public long bonus_id {
+				get { return _bonus_id; }
+				set {
+					has_field.set_field(0, true);
+					_bonus_id = value;
+				}
+			}
+			public bool HasBonus_id {
+				get { return has_field.has_field(0); }
+			}
+
+			protected override void decode() {
+				int tag = -1;
+				while (-1 != (tag = deserialize.read_tag())) {
+					switch (tag) {
+					case 0:
+						this.bonus_id = deserialize.read_integer();
+						break;
+					default:
+						deserialize.read_unknow_data();
+						break;
+					}
+				}
+			}
+
+			public override int encode(SprotoStream stream) {
+				this.serialize.open(stream);
+				if (has_field.has_field(0)) {
+					this.serialize.write_integer (this.bonus_id, 0);
+				}
+				return this.serialize.close();
+			}
+		}
+		public class response : SprotoTypeBase
+		{
+			private static int max_field_count = 2;
+
+			public response() : base(max_field_count) {
+			}
+			public response(byte[] buffer) : base(max_field_count, buffer) {
+				decode();
+			}
+
+			private long _errno;
+			public long errno {
+				get { return _errno; }
+				set {
+					has_field.set_field(0, true);
+					_errno = value;
+				}
+			}
+			public bool HasErrno {
+				get { return has_field.has_field(0); }
+			}
+
+			private List<string> _err_args;
+			public List<string> err_args {
+				get { return _err_args; }
+				set {
+					has_field.set_field(1, true);
+					_err_args = value;
+				}
+			}
+			public bool HasErr_args {
+				get { return has_field.has_field(1); }
+			}
+
+			protected override void decode() {
+				int tag = -1;
+				while (-1 != (tag = deserialize.read_tag())) {
+					switch (tag) {
+					case 0:
+						this.errno = deserialize.read_integer();
+						break;
+					case 99:
+						this.err_args = deserialize.read_string_list();
+						break;
+					default:
+						deserialize.read_unknow_data();
+						break;
+					}
+				}
+			}
+
+			public override int encode(SprotoStream stream) {
+				this.serialize.open(stream);
+				if (has_field.has_field(0)) {
+					this.serialize.write_integer (this.errno, 0);
+				}
+				if (has_field.has_field(1)) {
+					this.serialize.write_string (this.err_args, 99);
+				}
+				return this.serialize.close();
+			}
+		}
+	}
+}
