@@ -368,14 +368,14 @@ public class ActorAIModel : BaseAI
         if (focusedCfgId > 0)
             ManualThinkOneTime();
     }
-    public void SetFocusedRole(RoleModel value, bool attack)
+    public void SetFocusedRole(RoleModel value, bool attack = false)
     {
         focusedRole = value;
         if (attack && focusedRole != null)
             ManualThinkOneTime();
     }
 
-    public void SetFocusedSkill(SkillModel value)
+    public void SetFocusedSkill(SkillModel value = null)
     {
         focusedSkill = value;
         if (focusedSkill != null)

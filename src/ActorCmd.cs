@@ -8,7 +8,7 @@ public class ActorCmd : ActionCmdModel
     public ActorModel actor { get { return (ActorModel)parent; } }
     public ActorNetC2S netC2S { get; private set; }
 
-    [Modeling.ModelField("cfgId")]
+    [ModelField("cfgId")]
     public int cfgId;
 
     public bool needBody = false;

@@ -49,7 +49,7 @@ public class ActorNetC2S : ViewModelBase
     {
         sendCmd = value;
     }
-    public void SyncPosition(float time)
+    public void SyncPosition(float time = 0)
     {
         if (!valid) 
         {

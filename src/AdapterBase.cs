@@ -36,16 +36,34 @@ public class AdapterBase : UIViewModelBase
     bool mScrollHooked;
 
     #region 数据
+    /// <summary>
+    /// Entries of the list; only one of data and liteData is used at a time, so setting one
+    /// clears the other.
+    /// </summary>
     public List<ModelBase> data
     {
         get { return mData; }
-        set { mData = value; }
+        set
+        {
+            mData = value;
+            if (value != null)
+            {
+                mLiteData = null;
+            }
+        }
     }
 
     public List<LiteModelBase> liteData
     {
         get { return mLiteData; }
-        set { mLiteData = value; }
+        set
+        {
+            mLiteData = value;
+            if (value != null)
+            {
+                mData = null;
+            }
+        }
     }
 
     public bool haveData

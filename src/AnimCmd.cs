@@ -6,7 +6,7 @@ public class AnimCmd : ActionCmdModel
     public BodyViewModel body { get { return (BodyViewModel)parent; } }
 }
 
-[Modeling.JsonModel("hit_cmd")]
+[JsonModel("hit_cmd")]
 public class HitCmd : AnimCmd
 {
     protected override void DoExecute()
@@ -15,13 +15,13 @@ public class HitCmd : AnimCmd
     }
 }
 
-[Modeling.JsonModel("sound_cmd")]
+[JsonModel("sound_cmd")]
 public class SoundCmd : AnimCmd
 {
-    [Modeling.ModelField("path")]
+    [ModelField("path")]
     public string path;
 
-    [Modeling.ModelField("volume")]
+    [ModelField("volume")]
     public float volume;
     ResPool mPool;
     /// <summary>
@@ -60,9 +60,9 @@ public class SoundCmd : AnimCmd
 
 public class SetItemVisibleCmd : AnimCmd
 {
-    [Modeling.ModelField("visible")]
+    [ModelField("visible")]
     public bool visible;
-    [Modeling.ModelField("itemName")]
+    [ModelField("itemName")]
     public string itemName;
     public UnityEngine.GameObject obj;
 
@@ -72,7 +72,7 @@ public class SetItemVisibleCmd : AnimCmd
     }
 }
 
-[Modeling.JsonModel("show_item_cmd")]
+[JsonModel("show_item_cmd")]
 public class ShowItemCmd : SetItemVisibleCmd
 {
     protected override void DoInit()
@@ -82,7 +82,7 @@ public class ShowItemCmd : SetItemVisibleCmd
     }
 }
 
-[Modeling.JsonModel("hide_item_cmd")]
+[JsonModel("hide_item_cmd")]
 public class HideItemCmd : SetItemVisibleCmd
 {
     protected override void DoInit()
@@ -92,16 +92,16 @@ public class HideItemCmd : SetItemVisibleCmd
     }
 }
 
-[Modeling.JsonModel("dissolve_cmd")]
+[JsonModel("dissolve_cmd")]
 public class DissolveCmd : AnimCmd
 {
-    [Modeling.ModelField("mat_path")]
+    [ModelField("mat_path")]
     public string matPath;
 
-    [Modeling.ModelField("back")]
+    [ModelField("back")]
     public bool back;
 
-    [Modeling.ModelField("dissolve_time")]
+    [ModelField("dissolve_time")]
     public float dissolveTime;
 
     protected override void DoExecute()

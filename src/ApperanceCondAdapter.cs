@@ -8,10 +8,10 @@ public class ApperanceCondAdapter : ApperanceBaseAdapter
         {
             return;
         }
-        // An item that is only permanently locked always lists the model_4 consume set, whatever
+        // An item that is only permanently locked always lists the model_3 (permanent) consume set, whatever
         // condCmdId says.
         var isPermanent = superMountInfo.nowUnclockState == NowUnclockState.PermanentClockOnly;
-        var condCmd = (ApperanceUnlockConsume.UnlockModel)(isPermanent ? ApperanceUnlockConsume.UnlockModel.model_4 : condCmdId);
+        var condCmd = (ApperanceUnlockConsume.UnlockModel)(isPermanent ? ApperanceUnlockConsume.UnlockModel.model_3 : condCmdId);
         var curCondCmd = superMountInfo.GetConsumeFromCondCmd(condCmd);
         // With no consume set or an empty list, liteData keeps whatever value it had before.
         if (curCondCmd == null || curCondCmd.consumeList == null)

@@ -38,7 +38,7 @@ public class ApperanceItem : UIViewModelBase
 			UIService.SetIcon (iconSprite, v.icon);
 			SetSprite (qualitySprite, v.qualityIcon);
 			// Locked and permanent-lock-only states both show the lock and mask.
-			var isLock = v.nowUnclockState == NowUnclockState.Lock || v.nowUnclockState == NowUnclockState.PermanentClockOnly;
+			var isLock = v.nowUnclockState == NowUnclockState.TimeLimitClock || v.nowUnclockState == NowUnclockState.PermanentClockOnly;
 			lockSprite.gameObject.SetActive (isLock);
             mask.gameObject.SetActive(isLock);
 			// Marks the item if it is the cloth or equipment currently worn on the server.

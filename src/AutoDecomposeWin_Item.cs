@@ -82,7 +82,7 @@ public class AutoDecomposeWin_Item : ListItemView
             {
                 mFrame = new QualityFrame() { quaIcon = quaSprite };
             }
-            mFrame.UpdateQuality(gQualityType, model.quality);
+            mFrame.UpdateQuality((int)gQualityType, model.quality);
         }
     }
 

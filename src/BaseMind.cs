@@ -84,7 +84,7 @@ public class BaseMind : LiteModelBase
     /// DoFinal runs only after Init, so repeated Final calls do nothing. nextMind is the mind
     /// taking over, or null.
     /// </summary>
-    public void Final(BaseMind nextMind)
+    public void Final(BaseMind nextMind = null)
     {
         if (mInited)
         {

@@ -324,9 +324,9 @@ public class BattleFieldService : Singleton<BattleFieldService>,IServiceUpdatedC
 
     void On20v20IsEnter(game_s2c_20v20_is_enter.request request)
     {
-        List<UIDefWinService.ConfirmWinBtn> btnLst = new List<UIDefWinService.ConfirmWinBtn>();
-        btnLst.Add(new UIDefWinService.ConfirmWinBtn(UIDefWinService.ConfirmWinBtn.BtnType.BTN_TYPE_LEFT, 270510, WindowModel.ModalResult.mrNo, request.is_enter ? UIDefWinService.ConfirmWinBtn.RemainTimeType.NULL : UIDefWinService.ConfirmWinBtn.RemainTimeType.WAIT_TIME, 270509));
-        btnLst.Add(new UIDefWinService.ConfirmWinBtn(UIDefWinService.ConfirmWinBtn.BtnType.BTN_TYPE_RIGHT, 270508, WindowModel.ModalResult.mrOK, request.is_enter ? UIDefWinService.ConfirmWinBtn.RemainTimeType.WAIT_TIME : UIDefWinService.ConfirmWinBtn.RemainTimeType.NULL, 270507));
+        List<ConfirmWinBtn> btnLst = new List<ConfirmWinBtn>();
+        btnLst.Add(new ConfirmWinBtn(ConfirmWinBtn.BtnType.BTN_TYPE_LEFT, 270510, WindowModel.ModalResult.mrNo, request.is_enter ? ConfirmWinBtn.RemainTimeType.Nil : ConfirmWinBtn.RemainTimeType.RemainTimeType_Execute_Btn, 270509));
+        btnLst.Add(new ConfirmWinBtn(ConfirmWinBtn.BtnType.BTN_TYPE_RIGHT, 270508, WindowModel.ModalResult.mrOK, request.is_enter ? ConfirmWinBtn.RemainTimeType.RemainTimeType_Execute_Btn : ConfirmWinBtn.RemainTimeType.Nil, 270507));
 
         string title = string.Empty;
         TextModel textModel = SysDefService.GetTMById(270506);

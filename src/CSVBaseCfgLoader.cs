@@ -51,6 +51,11 @@ public class CSVBaseCfgLoader
         return sheet.GetStringEntryItem(entryIndex, headerIndex, def);
     }
 
+    protected string GetStringEntryItemByIndex(int entryIndex, int headerIndex, string def = null)
+    {
+        return GetStringEntryItemByIndex<string>(entryIndex, headerIndex, def);
+    }
+
     protected T GetNumberEntryItemByIndex<T>(int entryIndex, int headerIndex, T def = default(T))
     {
         return sheet.GetNumberEntryItem<T>(entryIndex, headerIndex, def);

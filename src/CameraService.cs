@@ -585,7 +585,7 @@ public class CameraService : Singleton<CameraService>
     /// </summary>
     public static void UnlockCamera(float time)
     {
-        if (mainCamera.updateType == CameraModel.LookTargetType.Null)
+        if (mainCamera.followTarget == null)
         {
             return;
         }

@@ -284,7 +284,7 @@ public class CharacterAccountModel : LiteModelBase
     /// <summary>
     /// 登录游戏服务器
     /// </summary>
-    public void GameServLogin(Action<bool> cb)
+    public void GameServLogin(Action<bool> cb = null)
     {
         if (CurPlayServ == null)
         {
@@ -317,7 +317,7 @@ public class CharacterAccountModel : LiteModelBase
         }
     }
 
-    public void SelectRole(string guid, Action<int> cb)
+    public void SelectRole(string guid, Action<int> cb = null)
     {
         // Ignores repeat selections while entering the game is already in progress.
         if (GameStateService.isGameEntering)

@@ -494,7 +494,7 @@ public class ChatInputFrag : FragmentModel {
   /// A channel id of 0 or below disables input (nil mode), and a positive id restores the last
   /// usable mode.
   /// </summary>
-  public void SetChatChannel(int cc,string guid)
+  public void SetChatChannel(int cc,string guid = null)
   {
     chatChannelId =  cc;
         groupUid = guid;

@@ -166,7 +166,7 @@ public class ChatService : Singleton<ChatService>, IServiceUpdatedCfg, IService
 			voiceCfg.userId = userId;
 			vsdk.Login(voiceCfg, delegate(VoiceErrCode ec)
 			{
-				if (ec == VoiceErrCode.ERR_SUCC)
+				if (ec == VoiceErrCode.succ)
 				{
 					// mVoice is set only after a successful login, so voice calls do nothing until
 					// then.
@@ -395,7 +395,7 @@ public class ChatService : Singleton<ChatService>, IServiceUpdatedCfg, IService
 		BGMService.Resume(false);
 		AudioService.SetSceneAudioMute(false);
 	}
-	public static void SendMessageToServ(string msg, int channel, string groupUid, int msgType, Action<int, List<string>> cb)
+	public static void SendMessageToServ(string msg, int channel, string groupUid, int msgType = 0, Action<int, List<string>> cb = null)
 	{
 		GameFacade.QuestSendMessage(msg, channel, groupUid, msgType, cb, null, 0);
 	}

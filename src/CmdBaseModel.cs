@@ -30,11 +30,22 @@ public class CmdBaseModel : LiteModelBase
     public int ctrlMask;
 
     /// <summary>
+    /// Set when the window showing the command closes before the command runs.
+    /// </summary>
+    public bool closeWin;
+
+    /// <summary>
     /// Set when the command failed and the chain must stop.
     /// </summary>
     public bool failedToBreak { get; private set; }
 
     protected bool mInited;
+
+    /// <summary>
+    /// Set from Execute until the command is undone or finalised; a callback arriving later can
+    /// tell by it that the command is no longer in effect.
+    /// </summary>
+    public bool executed { get; private set; }
 
     public bool inited { get { return mInited; } }
 
@@ -50,16 +61,19 @@ public class CmdBaseModel : LiteModelBase
 
     public virtual void Execute()
     {
+        executed = true;
         DoExecute();
     }
 
     public virtual void Unexecute()
     {
+        executed = false;
         DoUnexecute();
     }
 
     public void Final()
     {
+        executed = false;
         DoFinal();
         mInited = false;
     }

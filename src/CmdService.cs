@@ -117,7 +117,7 @@ public class CmdService : Singleton<CmdService>
     /// Each call gets its own container, so several lists can run at once, but the same list
     /// instance cannot run twice.
     /// </summary>
-    public static BaseCmdExecutor ExecuteParallelCmds(List<CmdBaseModel> cmds, Action<BaseCmdExecutor> onCompletedEvt, Action<BaseCmdExecutor> onFailedEvt = null)
+    public static BaseCmdExecutor ExecuteParallelCmds(List<CmdBaseModel> cmds, Action<BaseCmdExecutor> onCompletedEvt = null, Action<BaseCmdExecutor> onFailedEvt = null)
     {
         if (!CheckCmdCanUse(cmds))
         {

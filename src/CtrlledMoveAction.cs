@@ -145,7 +145,7 @@ public class CtrlledMoveAction : CtrlledActionModel
     /// When movement is blocked this falls back to turning toward the destination, as MoveDir does,
     /// and returns false.
     /// </summary>
-    public bool MovePath(Vector3 pos, float stoppingDis, bool ignoreMount)
+    public bool MovePath(Vector3 pos, float stoppingDis, bool ignoreMount = false)
     {
         if (!canMove)
         {

@@ -68,7 +68,7 @@ public class CurrTowerView : FragmentModel
                 float rate =
                     model.nextTower.recommandPower /
                     (float) ZoneObjectService.selfTotalScoreWithPet*100.0f;
-                this.SetViewColor(lblRecommendPower, TowerService.GetPowerColor(rate));
+                this.SetLabelColor(lblRecommendPower, TowerService.GetPowerColor(rate));
             }
         }
         else

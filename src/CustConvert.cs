@@ -45,7 +45,7 @@ public static class CustConvert
     /// Reference types are only cast, never converted, so a long asked for as string falls back to
     /// defValue. Value types use ChangeType, so 2.5 becomes int 2 and 3.5 becomes 4.
     /// </summary>
-    public static T CastTo<T>(this object value, T defValue)
+    public static T CastTo<T>(this object value, T defValue = default(T))
     {
 
         if (null == value)

@@ -1,4 +1,5 @@
 using UnityEngine;
+using GameSprotoType;
 using System.Collections.Generic;
 using GameS2CSprotoType;
 

@@ -19,7 +19,7 @@ public class DeathScheme : BaseScheme
             bool isDeath = ZoneService.ctrlledRole != null && ZoneService.ctrlledRole.isDeaded;
             if (isDeath)
             {
-                GameFacade.QuestRelive(QReliveType.QR_ReliveType_Omnipotent);
+                GameFacade.QuestRelive(RESURGENCE_TYPE.OMNIPOTENT);
             }
         }
     }

@@ -8,7 +8,7 @@ public static class DelegateHelper
     /// Drops instance handlers whose target is null or a destroyed Unity object (Equals(null) is
     /// true). Static handlers are kept. The result is null when nothing is left.
     /// </summary>
-    public static Delegate ClearNullTarget(this Delegate evts)
+    public static T ClearNullTarget<T>(this T evts) where T : Delegate
     {
         if (evts == null)
             return null;
@@ -20,7 +20,7 @@ public static class DelegateHelper
             {
                 if (del.Target == null || del.Target.Equals(null))
                 {
-                    evts = Delegate.Remove(evts, del);
+                    evts = (T)Delegate.Remove(evts, del);
                 }
             }
         }

@@ -7,4 +7,8 @@ public enum DialogCtrllerType
     ctUser,
     ctAuto,
     ctTimeline,
+    /// <summary>
+    /// Driven by a flow chart of the story.
+    /// </summary>
+    ctFlowChart,
 }

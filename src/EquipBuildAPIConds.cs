@@ -37,7 +37,7 @@ public class EquipBuildAPIConds : SystemAPICondBaseModel
             else if (partInfo.CheckCanStren().success && partInfo.isCanStren)
             {
                 //Ôé“Ŋ·ŋŋÉŌÔžÁ·ŋÒ»ļöÖŪŧᤴÖÃ69##
-                if (SystemService.GetGroup((int)SystemValue.Equip).GetAPIModelByBit(1).apiValid)
+                if (SystemService.GetGroup((int)enSystemIdDefine.Equipment).GetAPIModelByBit(1).apiValid)
                 {
                     return false;
                 }

@@ -183,7 +183,7 @@ public class EffectNode
 /// <summary>
 /// 等级武器管理。
 /// </summary>
-public class EquipEffectLv : Framework.ViewModelBase
+public class EquipEffectLv : ViewModelBase
 {
 	public Renderer body;		// 附加特效的组件。
 	public bool autoEquip;	// 是否自动附加特效1级。

@@ -40,6 +40,8 @@ public class EquipPartsSortDef : ModelBase
 	public int strenTimes;
 
 	public List<StoneHoleModel> holeList=new List<StoneHoleModel>();
+	// Wash attributes of the part; the first one's value marks a wash result.
+	public List<GenerralData> bottomAttrList;
 
 	//总 评分 
 	public int PartEquipTotalScore { get; private set ;}

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class EquipParticlesViewModel : Framework.ViewModelBase 
+public class EquipParticlesViewModel : ViewModelBase 
 {
 	public string parentBone;
 

@@ -613,6 +613,11 @@ public static class ErrorCode
     }
 
     /// <summary>
+    /// The errno of a reply that succeeded; fixed, not read from the sheet.
+    /// </summary>
+    public const int errorcode_success = 0;
+
+    /// <summary>
     /// These are mutable static fields, not constants, so that LoadFromCfg can overwrite them. Code
     /// that reads them before loading sees the built-in numbers. Because they are not constants,
     /// they cannot be used as switch case labels. After loading, two codes can hold the same number

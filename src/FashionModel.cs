@@ -4,6 +4,12 @@ using System.Collections.Generic;
 [InstModel("conf_cli_fashion_fashion", typeof(int), true)]
 public class FashionModel : ApperanceBaseModel
 {
+    /// <summary>
+    /// Equipment positions of the two kinds of fashion.
+    /// </summary>
+    public const int WEAPON = (int)EEquipPosDef.E_EQUIP_TYPE_Weapon;
+    public const int CLOTH = (int)EEquipPosDef.E_EQUIP_TYPE_Cloth;
+
     [ModelField("attribute")]
     public string attribute;
     [ModelField("light_effects")]

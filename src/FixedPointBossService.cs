@@ -75,7 +75,7 @@ public class FixedPointBossService : Singleton<FixedPointBossService>
             GameSprotoType.game_c2s_activity_boss_list.response response = (GameSprotoType.game_c2s_activity_boss_list.response)rps;
             if (null != response)
             {
-                if (response.errno == Data.Formula.FMA_ERROR_CODE_SUCCESS && response.HasList)
+                if (response.errno == Formula.FMA_ERROR_CODE_SUCCESS && response.HasList)
                 {
                     // Models left with no bosses and no monsters, and every model of this
                     // activity, are removed before the response is applied. Maps missing from the

@@ -949,4 +949,7 @@ public static partial class Formula
 	public static int FMA_GOBLIN_COUNT_EFFECT_ID = 12;						// 倒计时结束冒泡
 	public static int FMA_GOBLIN_FINISH_EFFECT_ID = 13;						// 探险完成冒泡
 	public static int FMA_STAR_BOSS_LANUAGE2 = 490063;						// 真的要离开准备区
+	public const int FMA_NUM_2 = 2;											// 师徒组队人数
+	public const int SECONDS_PER_HOUR = 3600;
+	public const int SECONDS_PER_DAY = 86400;
 }

@@ -38,7 +38,7 @@ public class FriendSendGiftWin_SendItem : Package_PropItem
     public void SetDegreeOfFriend(ItemModelBase im)
     {
         // Text is set only for gift items, but the label's visibility follows the flag alone.
-        if (isShowDegreeOfFriend && im.giftType != ItemGiftType.NONE)
+        if (isShowDegreeOfFriend && im.giftType != ItemGiftType.noSend)
         {
             friendLabel.SetText(200017, im.FriendCount); 
         }

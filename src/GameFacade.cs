@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using GameSprotoType;
 
 
 public static partial class GameFacade
@@ -1037,7 +1038,7 @@ public static partial class GameFacade
     /// </summary>
     /// <param name="cmd"></param>
     /// <param name="args"></param>
-    public static void QuestGMCommand(string cmd, string args)
+    public static void QuestGMCommand(string cmd, string args = "")
     {
         ExecuteAction(delegate()
         {
@@ -5287,7 +5288,7 @@ public static partial class GameFacade
 
     #endregion
     #region 日志上报
-    public static void LogReport(int arg1, int arg2, int arg3, int arg4, int arg5)
+    public static void LogReport(int arg1, int arg2, int arg3, int arg4 = 0, int arg5 = 0)
     {
         ExecuteAction(delegate()
         {

@@ -49,7 +49,20 @@ public class GameMainMenuAdapter : AdapterBase
     public bool isCalucWidgetSize = false;
     public bool selectFirst = true;
     public bool awalysSelectFirst = true;
+    /// <summary>
+    /// Whether the menu fills itself on Start; off when its data adapter has filled it already.
+    /// </summary>
+    public bool isStartRefresh = true;
     private bool dirty;
+
+    protected override void Start()
+    {
+        base.Start();
+        if (isStartRefresh)
+        {
+            Refresh();
+        }
+    }
 
     private void InitToggleGroup()
     {

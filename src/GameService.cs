@@ -122,10 +122,12 @@ public class GameService : Singleton<GameService>
         {
             loginPM = SetService.gPlayingMethodModelSet.FindModel(x => x.funcId == (int)PlayingMethodModel.PlayingMethodType.login);
         }
-        if (loginPM != null || PlayingMethodService.gPlayingMethod != null)
+        if (PlayingMethodService.gPlayingMethod != loginPM)
         {
+            PlayingMethodService.Exit();
             PlayingMethodService.SetPlayingMethod(loginPM);
             PlayingMethodService.Exited();
+            PlayingMethodService.Enter();
         }
     }
 
@@ -144,7 +146,7 @@ public class GameService : Singleton<GameService>
         gGotoMapCo = instance.StartCoroutine(GotoMapCo(map));
     }
 
-    static void Invoke(Action evts, string name)
+    static void RaiseEvts(Action evts, string name)
     {
         if (evts == null)
             return;
@@ -168,15 +170,15 @@ public class GameService : Singleton<GameService>
         loadingState = LoadingState.leavingMap;
         if (hadMap)
         {
-            Invoke(onLeaveMapEvts, "onLeaveMapEvts");
-            PlayingMethodService.Exit();
+            RaiseEvts(onLeaveMapEvts, "onLeaveMapEvts");
         }
+        PlayingMethodService.Exit();
 
         LoadingService.BeginLoading();
         UIDefWinService.OpenMapTransWin(map, ZoneObjectService.selfLevel);
         yield return null;
 
-        Invoke(onLeaveMapAfterLoadingEvets, "onLeaveMapAfterLoadingEvets");
+        RaiseEvts(onLeaveMapAfterLoadingEvets, "onLeaveMapAfterLoadingEvets");
 
         // 加载新地图
         loadingState = LoadingState.loadingMap;
@@ -197,7 +199,7 @@ public class GameService : Singleton<GameService>
 
         loadingState = LoadingState.mapLoaded;
         App.BroadcastMapLoaded();
-        Invoke(onMapLoadedEvts, "onMapLoadedEvts");
+        RaiseEvts(onMapLoadedEvts, "onMapLoadedEvts");
 
         // A scene script may hold the entry until it has played.
         while (gPauseLoading)
@@ -217,15 +219,15 @@ public class GameService : Singleton<GameService>
             gFirstEnter = false;
             isEnterGame = true;
             App.BroadcastEnterGame(false);
-            Invoke(onEnterGameEvts, "onEnterGameEvts");
+            RaiseEvts(onEnterGameEvts, "onEnterGameEvts");
         }
 
         PlayingMethodService.Enter();
-        Invoke(onEnterMapEvts, "onEnterMapEvts");
+        RaiseEvts(onEnterMapEvts, "onEnterMapEvts");
 
         Action broad = onBroadLevelEvts;
         onBroadLevelEvts = null;
-        Invoke(broad, "onBroadLevelEvts");
+        RaiseEvts(broad, "onBroadLevelEvts");
 
         UIDefWinService.CloseMapTransWin();
         gGotoMapCo = null;

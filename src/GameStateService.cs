@@ -702,7 +702,7 @@ public class GameStateService : Singleton<GameStateService>
         gFSM.PerformTransition(Trans_LoginSuccess);
     }
 
-    public static void SelectRoleAuto(Action cb)
+    public static void SelectRoleAuto(Action cb = null)
     {
         account.QueryRoleList(() =>
         {

@@ -49,7 +49,7 @@ public class GangCallItem : UIViewModelBase
             }
             else
             {
-                if (activityModel.GetModelNotOpenState == Formula.NotOpenState.BEGIN_TIME_NOT_EQUAL_END)
+                if (activityModel.GetModelNotOpenState == OpenState.Ready)
                 {
                     LeagueCallInner(mModel.cfgId, mModel.bubbleIdList != null && mModel.bubbleIdList.Count > 0 ? mModel.bubbleIdList[0] : 0);
                 }

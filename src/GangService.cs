@@ -213,7 +213,7 @@ public class GangService : Singleton<GangService>, IServiceUpdatedCfg, IService
                 }
                 break;
         }
-        UIService.CloseWindow((int)UIWindowModelID.GangMain);
+        UIService.CloseWindow(UIDefConstantService.DefWinId.gDefWinId_GangMainWin);
     }
 
     void OnUpdateLeagueMember(game_s2c_update_league_member.request request)

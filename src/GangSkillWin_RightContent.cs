@@ -127,7 +127,7 @@ public class GangSkillWin_RightContent : UIViewModelBase
         {
             if (curModel.needPlayerLv > ZoneObjectService.selfLevel)
             {
-                UIDefWinService.ShowPopHintByTextId(290813, curModel.needPlayerLv);
+                UIDefWinService.ShowPopHintByTextId(290813, new List<object> { curModel.needPlayerLv });
                 return;
             }
             var curSkillExp = skillModel != null ? skillModel.skillExp : 0;
@@ -199,7 +199,7 @@ public class GangSkillWin_RightContent : UIViewModelBase
         {
             if (curModel.needPlayerLv > ZoneObjectService.selfLevel)
             {
-                UIDefWinService.ShowPopHintByTextId(290813, curModel.needPlayerLv);
+                UIDefWinService.ShowPopHintByTextId(290813, new List<object> { curModel.needPlayerLv });
                 return;
             }
             OperationResult consumeResult = PackageService.CheckOperationMeetCost(curModel.consumeList);

@@ -16,7 +16,7 @@ public class GemComposeWin_SourceItem : ListItemView {
 		if (infoModel != null) {
 			List<object> args = new List<object>();
 			args.Add(infoModel.ownerCount.ToString());
-			mTextLab.SetTextArgs(args);
+			mTextLab.SetTextByParam(args);
 		}
 	}
 }

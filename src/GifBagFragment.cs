@@ -95,7 +95,7 @@ public class GifBagFragment : FragmentModel
         {
             if (mScenePreviewModel == null)
             {
-                mScenePreviewModel = PreviewNewService.CreatePreviewScene((int)PreviewType.PREVIEW_VIP_GIFT, mPreviewTarget, mPreviewParent);
+                mScenePreviewModel = PreviewNewService.CreatePreviewScene(PreviewConfig.VipGift, mPreviewTarget, mPreviewParent);
             }
             if (mScenePreviewModel != null && !string.IsNullOrEmpty(vip.show_model))
             {

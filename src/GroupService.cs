@@ -230,7 +230,7 @@ public class GroupService : Singleton<GroupService>, IServiceUpdatedCfg, IServic
 
         // Player input and TEAM_FOLLOW command requests are masked while following; CloseFollow
         // must clear the same masks.
-        ZoneInputService.ChangeInputMask(ZoneInputMask.TEAM_FOLLOW, true);
+        ZoneInputService.ChangeInputMask(ZoneInputService.cTeamfollowInput, true);
         CmdService.SetCmdForbidenMask((int)CMD_REQUEST_MASK.TEAM_FOLLOW, true);
         UILogicService.SetAutoFightState(true);
 
@@ -249,7 +249,7 @@ public class GroupService : Singleton<GroupService>, IServiceUpdatedCfg, IServic
 
         mTeamFollow = false;
         mTeamFollowWait = false;
-        ZoneInputService.ChangeInputMask(ZoneInputMask.TEAM_FOLLOW, false);
+        ZoneInputService.ChangeInputMask(ZoneInputService.cTeamfollowInput, false);
         CmdService.SetCmdForbidenMask((int)CMD_REQUEST_MASK.TEAM_FOLLOW, false);
 
         // When someone other than the player ends the follow, automatic control is turned back on.

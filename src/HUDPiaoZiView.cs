@@ -39,6 +39,7 @@ public class HUDPiaoZiView : UIViewModelBase
     private float mTweenPosFromY;
     private float mTweenPosToX;
     private float mTweenPosToY;
+    private SpeedString mString = new SpeedString(16);
 
     protected override void Awake()
     {

@@ -9,9 +9,9 @@ using Object = UnityEngine.Object;
 /// <summary>
 /// The resource loader the game runs with. An asset is looked for in its asset bundle first: the
 /// bundle named after the asset path (lower case), read from the hot update folder when an updated
-/// copy is there and from the shipped bundles otherwise. What no bundle holds comes from the
-/// built-in resources. Config and script texts are read the same way: an updated raw file first,
-/// then the built-in text asset.
+/// copy is there and from the shipped bundles otherwise, with the bundles it depends on (from the
+/// manifest). What no bundle holds comes from the built-in resources. Config and script texts are
+/// read the same way: an updated raw file first, then the built-in text asset.
 /// </summary>
 public class HotUpdateResLoader : MonoBehaviour, IResLoader
 {
@@ -70,7 +70,8 @@ public class HotUpdateResLoader : MonoBehaviour, IResLoader
     }
 
     /// <summary>
-    /// Opens (once) the bundle name; null when there is no such bundle.
+    /// Opens (once) the bundle name and the bundles it depends on; null when there is no such
+    /// bundle.
     /// </summary>
     static AssetBundleInfo OpenBundle(string name)
     {
@@ -86,9 +87,22 @@ public class HotUpdateResLoader : MonoBehaviour, IResLoader
         if (bundle == null)
             return null;
 
+        List<AssetBundleInfo> deps = new List<AssetBundleInfo>();
+        AssetBundleManifest manifest = HotUpdateService.manifest;
+        if (manifest != null)
+        {
+            string[] depNames = manifest.GetAllDependencies(name);
+            for (int i = 0; i < depNames.Length; ++i)
+            {
+                AssetBundleInfo dep = OpenBundle(depNames[i]);
+                if (dep != null)
+                    deps.Add(dep);
+            }
+        }
+
         if (abi == null)
             abi = AssetBundleService.AddBundle(name);
-        abi._SetBundle(bundle, file, null);
+        abi._SetBundle(bundle, file, deps);
         return abi;
     }
 
@@ -129,9 +143,10 @@ public class HotUpdateResLoader : MonoBehaviour, IResLoader
         if (string.IsNullOrEmpty(path))
             return null;
 
+        // Without a list from the caller nobody gives the bundle back, so it stays loaded with the
+        // asset taken from it.
         T asset = null;
-        List<AssetBundleInfo> used = abis ?? new List<AssetBundleInfo>();
-        AssetBundleInfo abi = LoadAB(path, used, strict);
+        AssetBundleInfo abi = LoadAB(path, abis, strict);
         if (abi != null)
         {
             asset = abi.LoadAsset<T>(Path.GetFileName(path));
@@ -139,11 +154,6 @@ public class HotUpdateResLoader : MonoBehaviour, IResLoader
         if (asset == null)
         {
             asset = Resources.Load<T>(path);
-        }
-        // Without a list to hold it, the bundle is only needed for this read.
-        if (abis == null)
-        {
-            AssetBundleService.DecAssetBundles(used, 0f);
         }
         return asset;
     }
@@ -158,8 +168,7 @@ public class HotUpdateResLoader : MonoBehaviour, IResLoader
         }
 
         T asset = null;
-        List<AssetBundleInfo> used = abis ?? new List<AssetBundleInfo>();
-        AssetBundleInfo abi = LoadAB(path, used, strict);
+        AssetBundleInfo abi = LoadAB(path, abis, strict);
         if (abi != null && abi.assetBundle != null)
         {
             AssetBundleRequest abr = abi.assetBundle.LoadAssetAsync<T>(Path.GetFileName(path));
@@ -171,10 +180,6 @@ public class HotUpdateResLoader : MonoBehaviour, IResLoader
             ResourceRequest rr = Resources.LoadAsync<T>(path);
             yield return rr;
             asset = rr.asset as T;
-        }
-        if (abis == null)
-        {
-            AssetBundleService.DecAssetBundles(used, 0f);
         }
         if (request != null)
             request.SetAsset(asset);

@@ -19,6 +19,6 @@ public interface IParticlesAdapter
     /// <param name="pbm">技能特效</param>
     /// <param name="hitType">哪种命中</param>
     /// <param name="hitDelay">命中延迟</param>
-    void Hited(PerformanceBaseModel pbm, int hitType, float hitDelay);
+    void Hited(PerformanceBaseModel pbm, int hitType, float hitDelay = 0f);
 
 }

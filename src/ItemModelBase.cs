@@ -470,7 +470,7 @@ public class ItemModelBase : ModelBase
                             {
                                 if (this == null)
                                 {
-                                    UIService.CloseWindow(WindowID.WindowID_ItemTips);
+                                    UIService.CloseWindow(UIDefConstantService.DefWinId.gDefWinId_Tips);
                                 }
                                 // After-commands start half a second after the server replies,
                                 // unless the server asked to skip them.
@@ -510,7 +510,7 @@ public class ItemModelBase : ModelBase
         switch(type)
         {
             //小精灵蛋类物品提示消耗
-            case (int)eItemType.PET_EGG:
+            case (int)PackageClassify.ePackage_Goblin:
 
                 GoblinItemModel goblinItem = this as GoblinItemModel;
                 if (null != goblinItem)

@@ -1,7 +1,7 @@
 /// <summary>
 /// Pairs an item with the index of the layer it is registered on.
 /// </summary>
-public class ItemModelLayerStruct
+public struct ItemModelLayerStruct
 {
     public ItemModelBase ptr;
     public int layerIndex;

@@ -417,7 +417,7 @@ public class ItemService : Singleton<ItemService>, IServiceUpdatedCfg, IService
     /// An item is typed by its config row: 1 special, 4 gem, 8 goblin, anything else a plain player
     /// item. Returns null when the item id has no config row.
     /// </summary>
-    public static ItemModelBase FindElseCreateItemByXItem(GameSprotoType.xitem xitem, int layer)
+    public static ItemModelBase FindElseCreateItemByXItem(GameSprotoType.xitem xitem, int layer = 0)
     {
         if (xitem == null)
             return null;
@@ -505,7 +505,7 @@ public class ItemService : Singleton<ItemService>, IServiceUpdatedCfg, IService
         return item;
     }
 
-    public static PlayerEquipmentModel FindElseCreateEquipmentItem(GameSprotoType.equipt_item datum, int layer)
+    public static PlayerEquipmentModel FindElseCreateEquipmentItem(GameSprotoType.equipt_item datum, int layer = 0)
     {
         var item = CreateEquipmentItem(datum.guid, (int)datum.itemid);
         if (item != null)
@@ -577,7 +577,7 @@ public class ItemService : Singleton<ItemService>, IServiceUpdatedCfg, IService
     /// Config templates are never removed here. A player item is dropped from every set only after
     /// its last ref is released.
     /// </summary>
-    public static void RemoveItem(ItemModelBase item, int layer)
+    public static void RemoveItem(ItemModelBase item, int layer = 0)
     {
         if (item == null || item.isCfg)
             return;

@@ -163,7 +163,7 @@ public class LabelModel : UIViewModelBase
         }
     }
 
-    public void SetText(int txtId, object[] param)
+    public void SetText(int txtId, params object[] param)
     {
         SetTextInner(txtId, param);
     }

@@ -353,7 +353,7 @@ public class ListViewModelBase : UIViewModelBase
         }
     }
 
-    public void MoveToPos(ScrollViewPos pos, int selIdx)
+    public void MoveToPos(ScrollViewPos pos, int selIdx = -1)
     {
         ContainerReposition();
         if (mScrollView != null)

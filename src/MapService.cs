@@ -430,7 +430,7 @@ public class MapService : Singleton<MapService>, IServiceUpdatedCfg, IService
     public static Action OnUpdateMapInfo;     // 地图切换时，地图信息响应
     #endregion
 
-    public static void PlayMapSwitchEffect(MapModelBase map)
+    public static void PlayMapSwitchEffect(MapModelBase map = null)
     {
         string path = ConstantService.zoneObjectCfg.defDreamlandPrefab;
         if (map != null)

@@ -92,7 +92,7 @@ public class MapTransferModel : LiteModelBase
     /// <param name="imm"></param>
     /// <param name="mapGuid"></param>
     /// <param name="doCheck">是否需要进行其他判定</param>
-    public void Trans(bool imm, string mapGuid = null,bool doCheck = true)
+    public void Trans(bool imm = false, string mapGuid = null,bool doCheck = true)
     {
         if (destMapId <= 0)
         {

@@ -307,7 +307,7 @@ public class MarketOnOffSaleWin_Right_Auction_OnSale : FragmentModel
             maxPricePercent = itemBase.auctionCfg.maxPrice;
         }
         // With no item, maxCount falls back to 1 so the count input still has a valid range.
-        maxCount = itemBase != null ? itemBase.count : 1;
+        maxCount = itemBase != null ? (int)itemBase.count : 1;
 
         GameFacade.QuestAuctionAveragePrice(new List<int>() { auctionId }, delegate(Sproto.SprotoTypeBase rsp)
         {

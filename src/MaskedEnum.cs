@@ -40,4 +40,8 @@ public enum MaskedEnum : int
     Flag28 = 1 << 28,
     Flag29 = 1 << 29,
     Flag30 = 1 << 30,
+    /// <summary>
+    /// Every bit: all APIs of the group are checked.
+    /// </summary>
+    ky = -1,
 }

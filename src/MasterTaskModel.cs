@@ -18,7 +18,7 @@ public class MasterTaskModel : LiteModelBase
     /// task is not set here; it must be assigned before this call, because it is used straight
     /// away.
     /// </summary>
-    public void SetByNetParam(GameSprotoType.task data, masterTaskType mType, MasterRelationModel mrm)
+    public void SetByNetParam(GameSprotoType.task data, masterTaskType mType, MasterRelationModel mrm = null)
     {
         int taskUid = (int)data.id;
 

@@ -90,7 +90,7 @@ public class MathHelper
         return Convert.ToSingle(s);
     }
 
-    public static List<string> ParseStringList(string str, char split)
+    public static List<string> ParseStringList(string str, char split = ',')
     {
         List<string> list = new List<string>();
         if (!string.IsNullOrEmpty(str))
@@ -118,7 +118,7 @@ public class MathHelper
         return list;
     }
 
-    public static List<object> ParseObjectList(string str, char split)
+    public static List<object> ParseObjectList(string str, char split = ',')
     {
         List<object> list = new List<object>();
         if (!string.IsNullOrEmpty(str))
@@ -132,7 +132,7 @@ public class MathHelper
         return list;
     }
 
-    public static List<int> ParseNumList(string str, char split)
+    public static List<int> ParseNumList(string str, char split = ',')
     {
         List<int> numlist = new List<int>();
         if (!string.IsNullOrEmpty(str))

@@ -118,4 +118,13 @@ public class InstModelAttribute : ModelAttribute
         this.global = global;
         this.loadTime = loadTime;
     }
+    public InstModelAttribute(string fileName, Type keyType, bool global = false, bool isOnce = false)
+    {
+        this.fileName = fileName;
+        this.keyType = keyType;
+        this.global = global;
+        this.loadTime = LoadTime.updated;
+        this.isOnce = isOnce;
+    }
+    public bool isOnce { get; private set; }
 }

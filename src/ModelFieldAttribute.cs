@@ -10,5 +10,12 @@ public class ModelFieldAttribute : System.Attribute
         this.fieldName = fieldName;
     }
 
+    /// <summary>
+    /// Form used by the lite chat and colour models; only the column name is read by the loaders.
+    /// </summary>
+    public ModelFieldAttribute(string fieldName, bool isCfgField, int index) : this(fieldName)
+    {
+    }
+
     public string fieldName { private set; get; }
 }

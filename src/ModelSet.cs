@@ -359,7 +359,7 @@ public class ModelSet<TK, TV> : ModelSetBase where TV : ModelBase
     /// <param name="key"></param>
     /// <param name="cfgId"></param>
     /// <returns></returns>
-    public TV FindElseCreateModel(TK key, int cfgId)
+    public TV FindElseCreateModel(TK key, int cfgId = 0)
     {
         ModelBase model = null;
         if (mModels.TryGetValue(key, out model))
@@ -379,7 +379,7 @@ public class ModelSet<TK, TV> : ModelSetBase where TV : ModelBase
     /// <param name="key"></param>
     /// <param name="cfgId"></param>
     /// <returns></returns>
-    public TV CreateModel(TK key, int cfgId)
+    public TV CreateModel(TK key, int cfgId = 0)
     {
         // The set is marked dirty even when the key already exists and nothing is created.
         SetDirty();

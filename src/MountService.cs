@@ -18,7 +18,7 @@ public class MountAttrInfoModel : LiteModelBase
         private set;
     }
 
-	public void SetAttr( AttrInfo curr,AttrInfo next)
+	public void SetAttr( AttrInfo curr,AttrInfo next = null)
     {
         currAttr = curr;
         nextAttr = next;

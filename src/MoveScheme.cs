@@ -9,6 +9,10 @@ public class MoveScheme : RoleBaseScheme
     {
         dir,
         path,
+        /// <summary>
+        /// Towards a role.
+        /// </summary>
+        toRole,
     }
 
     public MoveType moveType { get; private set; }

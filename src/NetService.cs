@@ -189,7 +189,7 @@ public class NetService : Singleton<NetService>
 		// and shows a message.
 		switch (GameStateService.currState)
 		{
-			case GameState.GAME_STATE_INGAME:
+			case GameStateService.State_InGame:
 				OnInGame_RPC_StateChanged(state);
 				break;
 			default:

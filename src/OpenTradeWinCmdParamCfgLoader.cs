@@ -15,7 +15,7 @@ public class OpenTradeWinCmdParamCfgLoader : ParamBaseCfgLoader
         OpenTradeWinCmd Param = new OpenTradeWinCmd();
 		Param.windId = ListTo<int>(ps,0,Param.windId);
 		Param.classify = ListTo<int>(ps,1,Param.classify);
-		Param.itemUid = ListTo<string>(ps,1,Param.itemUid);
+		Param.itemUid = ListTo<string>(ps,2,Param.itemUid);
         return Param;
     }
 }

@@ -29,7 +29,7 @@ public class OpenWinExecutor : ATBaseExecutor
     void OnWinOpened(WindowModel win)
     {
         // Only normal-layer windows are tracked for closing.
-        if (win != null && win.winLayer == UIWindowLayer.UIWindowNormal)
+        if (win != null && win.winLayer == WindowModel.WindowLayer.wlNormal)
         {
             mOpenedWinIds.Add(win.cfgId);
         }

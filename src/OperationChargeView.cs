@@ -128,7 +128,7 @@ public class OperationChargeView : OperationTargetBaseView
 
         // The not-started hint only blocks buying when checkOperationStateStart is set; otherwise
         // a closed operation still proceeds to purchase.
-        if (mOperationModel.state == OperationModel.State.Close && checkOperationStateStart)
+        if (mOperationModel.state == OperationState.unStart && checkOperationStateStart)
         {
             UIDefWinService.ShowPopHintByTextId(unStartHintTxtId);
             return;

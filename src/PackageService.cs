@@ -349,7 +349,7 @@ public class PackageService : Singleton<PackageService>, IServiceUpdatedCfg, ISe
     internal static void UpdateEquipmentScore(int partId = -1)
     {
         List<PackageItemModel> equipmentList = mPackageItemModelSet.FindAllModel(x =>
-            x.item != null && x.item.type.Equals((int)ItemModelType_Type.ItemModelType_Type_Equipment));
+            x.item != null && x.item.type.Equals((int)PackageClassify.ePackage_Equipment));
 
         for (int i = 0; i < equipmentList.Count; i++)
         {
@@ -483,7 +483,7 @@ public class PackageService : Singleton<PackageService>, IServiceUpdatedCfg, ISe
     ///</summary>
     public static List<PlayerEquipmentModel> GetEquipInPackage(itemBindType bType = itemBindType.all)
     {
-        List<ItemModelBase> items = GetAllNormalItemModel().FindAll(x => x.type.Equals((int)ItemModelType_Type.ItemModelType_Type_Equipment));
+        List<ItemModelBase> items = GetAllNormalItemModel().FindAll(x => x.type.Equals((int)PackageClassify.ePackage_Equipment));
 
         if (bType != itemBindType.all)
         {
@@ -657,7 +657,7 @@ public class PackageService : Singleton<PackageService>, IServiceUpdatedCfg, ISe
     }
 
 
-    public List<ItemModelBase> GetItemsByCfgId(int bindType, int itemCfgId, int packageType)
+    public List<ItemModelBase> GetItemsByCfgId(int bindType, int itemCfgId, int packageType = 0)
     {
         List<ItemModelBase> items = new List<ItemModelBase>();
         switch (packageType)
@@ -862,7 +862,7 @@ public class PackageService : Singleton<PackageService>, IServiceUpdatedCfg, ISe
     {
         PlayerEquipmentModel resultItem = null;
         List<ItemModelBase> items =
-            GetAllNormalItemModel().FindAll(x => x.type.Equals((int)ItemModelType_Type.ItemModelType_Type_Equipment));
+            GetAllNormalItemModel().FindAll(x => x.type.Equals((int)PackageClassify.ePackage_Equipment));
         if (items != null && items.Count > 0)
         {
             // Every item of equipment type is cast directly. Any that is not a

@@ -212,11 +212,11 @@ public class Package_PropItem : UIViewModelBase
             bool isZhen = false;
             switch (mItem.type)
             {
-                case itemType.ITEM_TYPE_EQUIP:
+                case ItemType.EQUIPMENT:
                     SetEquipItem(ref isEquiped, ref isZhen);
                     break;
 
-                case itemType.ITEM_TYPE_PET:
+                case ItemType.PET:
                     SetPetItem(ref isZhen);
                     CheckQuaParticles(2, mItem.quality);
                     break;
@@ -316,7 +316,7 @@ public class Package_PropItem : UIViewModelBase
                 SetGameObjectState(mMask, true);
                 SetGameObjectState(mNeedRepair, true);
             }
-            else if (eq.CheckCanPutOn().result != CanPutOnRusetType.CAN_PUTON && !eq.equipped) // 装备不能穿戴，并且没有装备在身上，则加阻挡
+            else if (eq.CheckCanPutOn().result != OperationResultEnum.success && !eq.equipped) // 装备不能穿戴，并且没有装备在身上，则加阻挡
             {
                 SetGameObjectState(mMask, true);
             }
@@ -428,7 +428,7 @@ public class Package_PropItem : UIViewModelBase
     /// <summary>
     /// colorId picks the colour of the owned count and defaults to text colour 14.
     /// </summary>
-    public void SetConsume(long consumeNum, long replaceCount, itemBindType eType, int colorId = 14)
+    public void SetConsume(long consumeNum, long replaceCount, itemBindType eType = itemBindType.all, int colorId = 14)
     {
         needConsumeNum = consumeNum;
 

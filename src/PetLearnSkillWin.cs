@@ -105,9 +105,9 @@ public class PetLearnSkillWin : WindowModel
         // Only the toggle that is on drives the list; the off toggle's event is ignored so one
         // switch refreshes once.
         if (mActiveToggle.value)
-            mPetLearnSkillListAdapterBoard.SetParam(this.datumAs<PlayerPetModel>(), (int)skillType.active);
+            mPetLearnSkillListAdapterBoard.SetParam(this.datumAs<PlayerPetModel>(), (int)ProtoTable.SkillTable.eActType.SKILL_ATTACK_OR_STATUS);
         else if (mPassiveToggle.value)
-            mPetLearnSkillListAdapterBoard.SetParam(this.datumAs<PlayerPetModel>(), (int)skillType.passive);
+            mPetLearnSkillListAdapterBoard.SetParam(this.datumAs<PlayerPetModel>(), (int)ProtoTable.SkillTable.eActType.SKILL_SELF);
     }
     void OnClickPetSkillItem(ModelBase data)
     {

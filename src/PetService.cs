@@ -123,7 +123,7 @@ public class PetService : Singleton<PetService>, IServiceUpdatedCfg
 
         PlayerSkillModelCSVCfgLoader skillCfgLoader = CfgService.gPlayerSkillModelCSVCfgLoader;
         rowIdList.Clear();
-        rowIdList = skillCfgLoader.FindAllItemByHeaderIndex<int>(skillCfgLoader.m_skill_type_Idx, (int)SkillType.SkillType_Pet);
+        rowIdList = skillCfgLoader.FindAllItemByHeaderIndex<int>(skillCfgLoader.m_skill_type_Idx, (int)ProtoTable.SkillTable.eSkillType.SKILL_PET);
         for (int i = 0; i < rowIdList.Count; i++)
         {
             string learnStr = skillCfgLoader.GetlearnConsumeStrByIndex(rowIdList[i]);

@@ -21,7 +21,7 @@ public class PetSummonWin_Item_Adapter : AdapterBase
     protected override void OnOrganizeData()
     {
         base.OnOrganizeData();
-        var pets = Singleton<PackageService>.instance.GetItemsByType(ItemService.ItemType.PET);
+        var pets = Singleton<PackageService>.instance.GetItemsByType(ItemType.PET);
 		// Sorted by quality id in descending order; every item must have a QuaDef or the comparer
 		// throws.
 		pets.Sort((x, y) => y.QuaDef.id.CompareTo(x.QuaDef.id));

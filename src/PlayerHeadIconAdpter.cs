@@ -12,8 +12,8 @@ public class PlayerHeadIconAdpter : AdapterBase
         // Keeps icons allowed for the player's career that match the selected classify;
         // selClassify is one-based, so bit selClassify - 1 is tested.
         heads = SetService.gPlayerHeadIconModelSet.FindAllModel(
-            x => MathHelper.MathHelper.ContainCareer(x.careerMask,ZoneObjectService.selfCareer) 
-            && MathHelper.MathHelper.CalcuMask(x.classifyMask,selClassify - 1));
+            x => MathHelper.ContainCareer(x.careerMask,ZoneObjectService.selfCareer) 
+            && MathHelper.CalcuMask(x.classifyMask,selClassify - 1));
 
         if (heads == null || heads.Count <= 0)
         {

@@ -332,7 +332,7 @@ public class PreviewNewModel : ModelBase
 
 		mOriginPrefab = prefab;
 
-		mOriginInst = PoolService.RequestPrefab(prefab);
+		mOriginInst = PoolService.RequestPrefab(prefab, this);
 
 		UpdateOrigin();
 	}

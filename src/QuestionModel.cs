@@ -36,6 +36,16 @@ public class QuestionCfgModel : LiteModelBase
 /// </summary>
 public class QuestionModel : LiteModelBase
 {
+    /// <summary>
+    /// Rounds of the exam contest (question_type): county, then guild, then country.
+    /// </summary>
+    public enum QuestType
+    {
+        XIANGSHI = 1,
+        guildBangdan = 2,
+        countryBangdan = 3,
+    }
+
     public int questionType;
 
     public int idx;

@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Values match showTipType on the row model and pick what a name click does.
 /// </summary>
-enum ShowTipType{
+public enum ShowTipType{
 	Null = 0,
 	Player ,
 	Gang,
@@ -51,7 +51,7 @@ public class RankDetailItemName : UIViewModelBase
 
 	void ShowApplyGangBtn ()
 	{
-		GangInfoModel gangModel = Singleton<GangService>.instance.GetSelfGangModel ();
+		PlayerGangModel gangModel = Singleton<GangService>.instance.GetSelfGangModel ();
 		// The join tip opens only for players with no guild.
 		if(gangModel == null ){
 			Intent intent = new Intent(null,UI.n9410006_dynamicGangRankApplyTip);

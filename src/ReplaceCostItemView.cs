@@ -121,7 +121,7 @@ public class ReplaceCostItemView : UIViewModelBase
     /// </summary>
     /// <param name="list"></param>
     /// <param name="sendEvt">替换操作之后刷新界面的事件需要知道道具的替换数量</param>
-    public void SetCostValue(List<ItemInfoModel> list, BeforeCheck check, System.Action<System.Action> sendEvt, System.Action<System.Action> beginEt = null)
+    public void SetCostValue(List<ItemInfoModel> list, BeforeCheck check, System.Action<System.Action> sendEvt = null, System.Action<System.Action> beginEt = null)
     {
         // A missing list or callback leaves replace mode, when active, and keeps the previous
         // cost.

@@ -29,6 +29,26 @@ public class ResPool : MonoBehaviour
     public ResInstance prefab { get; private set; }
 
     public bool isLoaded { get; private set; }
+
+    /// <summary>
+    /// Users holding the asset itself (IncRef/DecRef); the pool is not cleaned up while any do.
+    /// </summary>
+    public int refCount { get; private set; }
+
+    public void IncRef()
+    {
+        ++refCount;
+        mLastUseTime = Time.time;
+    }
+
+    public void DecRef()
+    {
+        if (refCount > 0)
+        {
+            --refCount;
+        }
+        mLastUseTime = Time.time;
+    }
     public bool isLoading { get { return !isLoaded; } }
 
     /// <summary>
@@ -204,7 +224,7 @@ public class ResPool : MonoBehaviour
         }
         mFreeInsts.Clear();
 
-        if (isPreloaderRes || mUsingInsts.Count > 0 || mRequesters.Count > 0)
+        if (isPreloaderRes || refCount > 0 || mUsingInsts.Count > 0 || mRequesters.Count > 0)
             return;
         _DestroyPool();
     }

@@ -167,7 +167,7 @@ public class ResourcesService : Singleton<ResourcesService>
     /// <summary>
     /// 和Resources.Load的区别,native assets global unique,so,do not need to set asset cache
     /// </summary>
-    public static Object Load(string path, List<AssetBundleInfo> abis, bool strict = false)
+    public static Object Load(string path, List<AssetBundleInfo> abis = null, bool strict = false)
     {
         if (string.IsNullOrEmpty(path))
             return null;
@@ -179,7 +179,7 @@ public class ResourcesService : Singleton<ResourcesService>
         return gLoader.Load(path, abis, strict);
     }
 
-    public static T Load<T>(string path, List<AssetBundleInfo> abis, bool strict = false) where T : Object
+    public static T Load<T>(string path, List<AssetBundleInfo> abis = null, bool strict = false) where T : Object
     {
         if (string.IsNullOrEmpty(path))
             return null;
@@ -189,7 +189,7 @@ public class ResourcesService : Singleton<ResourcesService>
         return gLoader.Load<T>(path, abis, strict);
     }
 
-    public static IEnumerator LoadAsync<T>(string path, CustAssetBundleRequestInner request, List<AssetBundleInfo> abis, bool strict = false) where T : Object
+    public static IEnumerator LoadAsync<T>(string path, CustAssetBundleRequestInner request, List<AssetBundleInfo> abis = null, bool strict = false) where T : Object
     {
         if (string.IsNullOrEmpty(path)) yield break;
         T asset = GetPreloadFromCache<T>(path);
@@ -291,7 +291,7 @@ public class ResourcesService : Singleton<ResourcesService>
         return asset;
     }
     /// <param name="abs">一般情况可以不用填此参数， prefabCache自动管理， byAB资源不要填</param>
-    public static GameObject LoadAndInstance(string path, Transform parent, List<AssetBundleInfo> abs = null)
+    public static GameObject LoadAndInstance(string path, Transform parent = null, List<AssetBundleInfo> abs = null)
     {
 
         var asset = LoadPrefab<Object>(path, abs);

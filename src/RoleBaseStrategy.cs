@@ -5,6 +5,10 @@ public class RoleBaseStrategy : BaseStrategy
         manual = 1,
         auto = 2,
         follow = 4,
+        /// <summary>
+        /// Fighting, whether the player fights by hand or auto fight is on.
+        /// </summary>
+        attack = manual | auto,
     }
     public StrategyType strategyType;
 

@@ -726,12 +726,12 @@ public class RoleModel : ModelBase
         AdjustAndUpdateEquips(imm);
     }
 
-    public void ChangeFashion(int cfgId, int effectId, bool imm = false)
+    public void ChangeFashion(int cfgId, int effectId = 0, bool imm = false)
     {
         ChangeFashion(SetService.FindElseCreateFashionModel(cfgId, cfgId), effectId, imm);
     }
 
-    public void ChangeFashion(FashionModel value, int effectId, bool imm = false)
+    public void ChangeFashion(FashionModel value, int effectId = 0, bool imm = false)
     {
         if (value == null)
             return;
@@ -924,7 +924,7 @@ public class RoleModel : ModelBase
     {
         BaseMoveCmd.MoveType mt = (BaseMoveCmd.MoveType)moveType;
         // An untyped move between two different points is treated as a "to" move.
-        if (mt == BaseMoveCmd.MoveType.nil && src != dest)
+        if (mt == BaseMoveCmd.MoveType.stand && src != dest)
         {
             mt = BaseMoveCmd.MoveType.to;
         }

@@ -41,7 +41,7 @@ public class RoleService : Singleton<RoleService>, IServiceUpdatedCfg, IService
         gTeams.Clear();
     }
 
-    public static RoleModel CreateRole(string uid, int cfgId)
+    public static RoleModel CreateRole(string uid, int cfgId = 0)
     {
         RoleModel rm = SetService.FindElseCreateRoleModel(uid, cfgId);
         return rm;

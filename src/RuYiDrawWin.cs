@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using Sproto;
 
 /// <summary>
 /// Main draw window: lists the cards, counts down to the event end, and offers single or

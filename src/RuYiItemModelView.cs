@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Sproto;
 
 /// <summary>
 /// One card in the draw grid: the cost to uncover it, the reward behind it, and the flip animation.

@@ -249,7 +249,7 @@ public class QuestWaitBaseCmd : BaseAutoCmd
     /// Any non-zero errno counts as failure, and completed is always set so the waiting condition
     /// stops either way.
     /// </summary>
-    protected void GsCallBack(int errno, List<string> args)
+    protected void GsCallBack(int errno, List<string> args = null)
     {
         if (errno != 0)
         {
@@ -673,7 +673,7 @@ public class CheckCloseTips : ItemCmdBase
         base.DoExecute();
         // The use-item window closes only when there is no item to act on.
         if (item == null)
-            UIService.CloseWindow((int)UIWindowType.UseItem);
+            UIService.CloseWindow(UIDefConstantService.DefWinId.gDefWinId_UseItemWin);
     }
 }
 /// <summary>
@@ -1174,7 +1174,7 @@ public class CloseInputCmd : CmdBaseModel
         base.DoExecute();
 
         // Inverted: value true sets the mask argument to false, so true closes input.
-        ZoneInputService.ChangeInputMask(EnumInputMask.Default, !value);
+        ZoneInputService.ChangeInputMask(ZoneInputService.cCmdInput, !value);
     }
 }
 

@@ -532,7 +532,7 @@ public partial class SetService : Singleton<SetService>
     /// CreateModel gets only the key. An existing model is never refilled, even when a different
     /// cfgId is asked for.
     /// </summary>
-    public static FriendMeetLiteModel FindElseCreateFriendMeetLiteModel(FriendMeetLiteModelSet set, string key, int cfgId)
+    public static FriendMeetLiteModel FindElseCreateFriendMeetLiteModel(FriendMeetLiteModelSet set, string key, int cfgId = 0)
     {
         FriendMeetLiteModel model = set.GetModel(key);
         if (null == model)
@@ -542,7 +542,7 @@ public partial class SetService : Singleton<SetService>
         }
         return model;
     }
-    public static FriendMeetLiteModel FindElseCreateFriendMeetLiteModel(string key, int cfgId)
+    public static FriendMeetLiteModel FindElseCreateFriendMeetLiteModel(string key, int cfgId = 0)
     {
         return FindElseCreateFriendMeetLiteModel(gFriendMeetLiteModelSet, key, cfgId);
     }
@@ -579,7 +579,7 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// An existing friend model is returned as is. cfgId is only used when a new model is created.
     /// </summary>
-    public static FriendModel FindElseCreateFriendModel(FriendModelSet set, string key, int cfgId)
+    public static FriendModel FindElseCreateFriendModel(FriendModelSet set, string key, int cfgId = 0)
     {
         FriendModel model = set.GetModel(key);
         if (null == model)
@@ -589,7 +589,7 @@ public partial class SetService : Singleton<SetService>
         }
         return model;
     }
-    public static FriendModel FindElseCreateFriendModel(string key, int cfgId)
+    public static FriendModel FindElseCreateFriendModel(string key, int cfgId = 0)
     {
         return FindElseCreateFriendModel(gFriendModelSet, key, cfgId);
     }
@@ -601,7 +601,7 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// Unlike FindElseCreateFriendModel, this version records cfgId and refills when it changes.
     /// </summary>
-    public static FriendModelByBase FindElseCreateFriendModelByBase(FriendModelByBaseSet set, string key, int cfgId)
+    public static FriendModelByBase FindElseCreateFriendModelByBase(FriendModelByBaseSet set, string key, int cfgId = 0)
     {
         FriendModelByBase model = set.GetModel(key);
         if (null == model)
@@ -615,7 +615,7 @@ public partial class SetService : Singleton<SetService>
         }
         return model;
     }
-    public static FriendModelByBase FindElseCreateFriendModelByBase(string key, int cfgId)
+    public static FriendModelByBase FindElseCreateFriendModelByBase(string key, int cfgId = 0)
     {
         return FindElseCreateFriendModelByBase(gFriendModelByBaseSet, key, cfgId);
     }
@@ -771,7 +771,7 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// String-keyed find or create with refill when cfgId changes.
     /// </summary>
-    public static GangBattle2DataModel FindElseCreateGangBattle2DataModel(GangBattle2DataModelSet set, string key, int cfgId)
+    public static GangBattle2DataModel FindElseCreateGangBattle2DataModel(GangBattle2DataModelSet set, string key, int cfgId = 0)
     {
         GangBattle2DataModel model = set.GetModel(key);
         if (null == model)
@@ -785,7 +785,7 @@ public partial class SetService : Singleton<SetService>
         }
         return model;
     }
-    public static GangBattle2DataModel FindElseCreateGangBattle2DataModel(string key, int cfgId)
+    public static GangBattle2DataModel FindElseCreateGangBattle2DataModel(string key, int cfgId = 0)
     {
         return FindElseCreateGangBattle2DataModel(gGangBattle2DataModelSet, key, cfgId);
     }

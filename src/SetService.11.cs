@@ -152,7 +152,7 @@ public partial class SetService : Singleton<SetService>
     }
     
     //MarketAuctionBidderItemModel
-    public static MarketAuctionBidderItemModel FindElseCreateMarketAuctionBidderItemModel(MarketAuctionBidderItemModelSet set,string key,int cfgId)
+    public static MarketAuctionBidderItemModel FindElseCreateMarketAuctionBidderItemModel(MarketAuctionBidderItemModelSet set,string key,int cfgId = 0)
     {
         MarketAuctionBidderItemModel ret = set.GetModel(key);
         if(ret == null)
@@ -167,13 +167,13 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// This overload works on the shared gMarketAuctionBidderItemModelSet.
     /// </summary>
-    public static MarketAuctionBidderItemModel FindElseCreateMarketAuctionBidderItemModel(string key,int cfgId)
+    public static MarketAuctionBidderItemModel FindElseCreateMarketAuctionBidderItemModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketAuctionBidderItemModel(gMarketAuctionBidderItemModelSet,key,cfgId);
     }
     
     //MarketAuctionDealInfoModel
-    public static MarketAuctionDealInfoModel FindElseCreateMarketAuctionDealInfoModel(MarketAuctionDealInfoModelSet set,string key,int cfgId)
+    public static MarketAuctionDealInfoModel FindElseCreateMarketAuctionDealInfoModel(MarketAuctionDealInfoModelSet set,string key,int cfgId = 0)
     {
         MarketAuctionDealInfoModel ret = set.GetModel(key);
         if(ret == null)
@@ -188,13 +188,13 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// This overload works on the shared gMarketAuctionDealInfoModelSet.
     /// </summary>
-    public static MarketAuctionDealInfoModel FindElseCreateMarketAuctionDealInfoModel(string key,int cfgId)
+    public static MarketAuctionDealInfoModel FindElseCreateMarketAuctionDealInfoModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketAuctionDealInfoModel(gMarketAuctionDealInfoModelSet,key,cfgId);
     }
     
     //MarketAuctionItemModel
-    public static MarketAuctionItemModel FindElseCreateMarketAuctionItemModel(MarketAuctionItemModelSet set,string key,int cfgId)
+    public static MarketAuctionItemModel FindElseCreateMarketAuctionItemModel(MarketAuctionItemModelSet set,string key,int cfgId = 0)
     {
         MarketAuctionItemModel ret = set.GetModel(key);
         if(ret == null)
@@ -209,7 +209,7 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// This overload works on the shared gMarketAuctionItemModelSet.
     /// </summary>
-    public static MarketAuctionItemModel FindElseCreateMarketAuctionItemModel(string key,int cfgId)
+    public static MarketAuctionItemModel FindElseCreateMarketAuctionItemModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketAuctionItemModel(gMarketAuctionItemModelSet,key,cfgId);
     }
@@ -253,7 +253,7 @@ public partial class SetService : Singleton<SetService>
     }
     
     //MarketGangAuctionDealInfoModel
-    public static MarketGangAuctionDealInfoModel FindElseCreateMarketGangAuctionDealInfoModel(MarketGangAuctionDealInfoModelSet set,string key,int cfgId)
+    public static MarketGangAuctionDealInfoModel FindElseCreateMarketGangAuctionDealInfoModel(MarketGangAuctionDealInfoModelSet set,string key,int cfgId = 0)
     {
         MarketGangAuctionDealInfoModel ret = set.GetModel(key);
         if(ret == null)
@@ -265,7 +265,7 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static MarketGangAuctionDealInfoModel FindElseCreateMarketGangAuctionDealInfoModel(string key,int cfgId)
+    public static MarketGangAuctionDealInfoModel FindElseCreateMarketGangAuctionDealInfoModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketGangAuctionDealInfoModel(gMarketGangAuctionDealInfoModelSet,key,cfgId);
     }
@@ -326,7 +326,7 @@ public partial class SetService : Singleton<SetService>
     }
     
     //MarketSellAuctionItemModel
-    public static MarketSellAuctionItemModel FindElseCreateMarketSellAuctionItemModel(MarketSellAuctionItemModelSet set,string key,int cfgId)
+    public static MarketSellAuctionItemModel FindElseCreateMarketSellAuctionItemModel(MarketSellAuctionItemModelSet set,string key,int cfgId = 0)
     {
         MarketSellAuctionItemModel ret = set.GetModel(key);
         if(ret == null)
@@ -338,13 +338,13 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static MarketSellAuctionItemModel FindElseCreateMarketSellAuctionItemModel(string key,int cfgId)
+    public static MarketSellAuctionItemModel FindElseCreateMarketSellAuctionItemModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketSellAuctionItemModel(gMarketSellAuctionItemModelSet,key,cfgId);
     }
     
     //MarketStallDealInfoModel
-    public static MarketStallDealInfoModel FindElseCreateMarketStallDealInfoModel(MarketStallDealInfoModelSet set,string key,int cfgId)
+    public static MarketStallDealInfoModel FindElseCreateMarketStallDealInfoModel(MarketStallDealInfoModelSet set,string key,int cfgId = 0)
     {
         MarketStallDealInfoModel ret = set.GetModel(key);
         if(ret == null)
@@ -356,13 +356,13 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static MarketStallDealInfoModel FindElseCreateMarketStallDealInfoModel(string key,int cfgId)
+    public static MarketStallDealInfoModel FindElseCreateMarketStallDealInfoModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketStallDealInfoModel(gMarketStallDealInfoModelSet,key,cfgId);
     }
     
     //MarketStallItemModel
-    public static MarketStallItemModel FindElseCreateMarketStallItemModel(MarketStallItemModelSet set,string key,int cfgId)
+    public static MarketStallItemModel FindElseCreateMarketStallItemModel(MarketStallItemModelSet set,string key,int cfgId = 0)
     {
         MarketStallItemModel ret = set.GetModel(key);
         if(ret == null)
@@ -374,7 +374,7 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static MarketStallItemModel FindElseCreateMarketStallItemModel(string key,int cfgId)
+    public static MarketStallItemModel FindElseCreateMarketStallItemModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketStallItemModel(gMarketStallItemModelSet,key,cfgId);
     }
@@ -415,7 +415,7 @@ public partial class SetService : Singleton<SetService>
     }
     
     //MarketStallSellItemModel
-    public static MarketStallSellItemModel FindElseCreateMarketStallSellItemModel(MarketStallSellItemModelSet set,string key,int cfgId)
+    public static MarketStallSellItemModel FindElseCreateMarketStallSellItemModel(MarketStallSellItemModelSet set,string key,int cfgId = 0)
     {
         MarketStallSellItemModel ret = set.GetModel(key);
         if(ret == null)
@@ -427,7 +427,7 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static MarketStallSellItemModel FindElseCreateMarketStallSellItemModel(string key,int cfgId)
+    public static MarketStallSellItemModel FindElseCreateMarketStallSellItemModel(string key,int cfgId = 0)
     {
         return FindElseCreateMarketStallSellItemModel(gMarketStallSellItemModelSet,key,cfgId);
     }
@@ -639,7 +639,7 @@ public partial class SetService : Singleton<SetService>
     /// <summary>
     /// This is create-only. An existing model is returned unchanged even when cfgId differs.
     /// </summary>
-    public static ObjectLiteInfoModel FindElseCreateObjectLiteInfoModel(ObjectLiteInfoModelSet set,string key,int cfgId)
+    public static ObjectLiteInfoModel FindElseCreateObjectLiteInfoModel(ObjectLiteInfoModelSet set,string key,int cfgId = 0)
     {
         ObjectLiteInfoModel ret = set.GetModel(key);
         if(ret == null)
@@ -649,7 +649,7 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static ObjectLiteInfoModel FindElseCreateObjectLiteInfoModel(string key,int cfgId)
+    public static ObjectLiteInfoModel FindElseCreateObjectLiteInfoModel(string key,int cfgId = 0)
     {
         return FindElseCreateObjectLiteInfoModel(gObjectLiteInfoModelSet,key,cfgId);
     }
@@ -763,7 +763,7 @@ public partial class SetService : Singleton<SetService>
     }
     
     //PackageItemModel
-    public static PackageItemModel FindElseCreatePackageItemModel(PackageItemModelSet set,string key,int cfgId)
+    public static PackageItemModel FindElseCreatePackageItemModel(PackageItemModelSet set,string key,int cfgId = 0)
     {
         PackageItemModel ret = set.GetModel(key);
         if(ret == null)
@@ -775,7 +775,7 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static PackageItemModel FindElseCreatePackageItemModel(string key,int cfgId)
+    public static PackageItemModel FindElseCreatePackageItemModel(string key,int cfgId = 0)
     {
         return FindElseCreatePackageItemModel(gPackageItemModelSet,key,cfgId);
     }
@@ -904,7 +904,7 @@ public partial class SetService : Singleton<SetService>
     }
     
     //PlayerBattleFieldInfoModel
-    public static PlayerBattleFieldInfoModel FindElseCreatePlayerBattleFieldInfoModel(PlayerBattleFieldInfoModelSet set,string key,int cfgId)
+    public static PlayerBattleFieldInfoModel FindElseCreatePlayerBattleFieldInfoModel(PlayerBattleFieldInfoModelSet set,string key,int cfgId = 0)
     {
         PlayerBattleFieldInfoModel ret = set.GetModel(key);
         if(ret == null)
@@ -916,7 +916,7 @@ public partial class SetService : Singleton<SetService>
         }
         return ret;
     }
-    public static PlayerBattleFieldInfoModel FindElseCreatePlayerBattleFieldInfoModel(string key,int cfgId)
+    public static PlayerBattleFieldInfoModel FindElseCreatePlayerBattleFieldInfoModel(string key,int cfgId = 0)
     {
         return FindElseCreatePlayerBattleFieldInfoModel(gPlayerBattleFieldInfoModelSet,key,cfgId);
     }

@@ -150,7 +150,7 @@ public partial class SetService : Singleton<SetService> {
 	}
 
 	//PlayerGangApplyMemberModelSet的方法
-	public static PlayerGangApplyMemberModel FindElseCreatePlayerGangApplyMemberModel(PlayerGangApplyMemberModelSet set, string key, int cfgId)
+	public static PlayerGangApplyMemberModel FindElseCreatePlayerGangApplyMemberModel(PlayerGangApplyMemberModelSet set, string key, int cfgId = 0)
 	{
 		// Guild applicant models use string keys and have no bulk fill. Each record appears only
 		// through this lookup.
@@ -164,7 +164,7 @@ public partial class SetService : Singleton<SetService> {
 		}
 		return model;
 	}
-	public static PlayerGangApplyMemberModel FindElseCreatePlayerGangApplyMemberModel(string key, int cfgId)
+	public static PlayerGangApplyMemberModel FindElseCreatePlayerGangApplyMemberModel(string key, int cfgId = 0)
 	{
 		return FindElseCreatePlayerGangApplyMemberModel(gPlayerGangApplyMemberModelSet,key,cfgId);
 	}
@@ -205,7 +205,7 @@ public partial class SetService : Singleton<SetService> {
 	}
 
 	//PlayerGangEventModelSet的方法
-	public static PlayerGangEventModel FindElseCreatePlayerGangEventModel(PlayerGangEventModelSet set, string key, int cfgId)
+	public static PlayerGangEventModel FindElseCreatePlayerGangEventModel(PlayerGangEventModelSet set, string key, int cfgId = 0)
 	{
 		PlayerGangEventModel model = set.GetModel(key);
 		if(model == null) {
@@ -217,13 +217,13 @@ public partial class SetService : Singleton<SetService> {
 		}
 		return model;
 	}
-	public static PlayerGangEventModel FindElseCreatePlayerGangEventModel(string key, int cfgId)
+	public static PlayerGangEventModel FindElseCreatePlayerGangEventModel(string key, int cfgId = 0)
 	{
 		return FindElseCreatePlayerGangEventModel(gPlayerGangEventModelSet,key,cfgId);
 	}
 
 	//PlayerGangMemberModelSet的方法
-	public static PlayerGangMemberModel FindElseCreatePlayerGangMemberModel(PlayerGangMemberModelSet set, string key, int cfgId)
+	public static PlayerGangMemberModel FindElseCreatePlayerGangMemberModel(PlayerGangMemberModelSet set, string key, int cfgId = 0)
 	{
 		PlayerGangMemberModel model = set.GetModel(key);
 		if(model == null) {
@@ -235,13 +235,13 @@ public partial class SetService : Singleton<SetService> {
 		}
 		return model;
 	}
-	public static PlayerGangMemberModel FindElseCreatePlayerGangMemberModel(string key, int cfgId)
+	public static PlayerGangMemberModel FindElseCreatePlayerGangMemberModel(string key, int cfgId = 0)
 	{
 		return FindElseCreatePlayerGangMemberModel(gPlayerGangMemberModelSet,key,cfgId);
 	}
 
 	//PlayerGangModelSet的方法
-	public static PlayerGangModel FindElseCreatePlayerGangModel(PlayerGangModelSet set, string key, int cfgId)
+	public static PlayerGangModel FindElseCreatePlayerGangModel(PlayerGangModelSet set, string key, int cfgId = 0)
 	{
 		// The same key with a new cfgId refills the guild model in place rather than creating a
 		// second model.
@@ -255,7 +255,7 @@ public partial class SetService : Singleton<SetService> {
 		}
 		return model;
 	}
-	public static PlayerGangModel FindElseCreatePlayerGangModel(string key, int cfgId)
+	public static PlayerGangModel FindElseCreatePlayerGangModel(string key, int cfgId = 0)
 	{
 		return FindElseCreatePlayerGangModel(gPlayerGangModelSet,key,cfgId);
 	}
@@ -784,7 +784,7 @@ public partial class SetService : Singleton<SetService> {
 			cfgloader.FillModelByEntryIndex(model,i);
 		}
 	}
-	public static Pvp1v1HistroyModel FindElseCreatePvp1v1HistroyModel(Pvp1v1HistroyModelSet set, long key ,int cfgId)
+	public static Pvp1v1HistroyModel FindElseCreatePvp1v1HistroyModel(Pvp1v1HistroyModelSet set, long key ,int cfgId = 0)
 	{
 		// History models use a long key. An existing one is returned without any cfgId comparison
 		// or refill.
@@ -796,13 +796,13 @@ public partial class SetService : Singleton<SetService> {
 		}
 		return model;
 	}
-	public static Pvp1v1HistroyModel FindElseCreatePvp1v1HistroyModel(long key ,int cfgId)
+	public static Pvp1v1HistroyModel FindElseCreatePvp1v1HistroyModel(long key ,int cfgId = 0)
 	{
 		return FindElseCreatePvp1v1HistroyModel(gPvp1v1HistroyModelSet,key,cfgId);
 	}
 
 	//Pvp1v1PlayerInfoModelSet的方法
-	public static Pvp1v1PlayerInfoModel FindElseCreatePvp1v1PlayerInfoModel(Pvp1v1PlayerInfoModelSet set, string key, int cfgId)
+	public static Pvp1v1PlayerInfoModel FindElseCreatePvp1v1PlayerInfoModel(Pvp1v1PlayerInfoModelSet set, string key, int cfgId = 0)
 	{
 		// A player info model is created on first lookup. When it already exists, it is refilled
 		// only if cfgId differs.
@@ -816,7 +816,7 @@ public partial class SetService : Singleton<SetService> {
 		}
 		return model;
 	}
-	public static Pvp1v1PlayerInfoModel FindElseCreatePvp1v1PlayerInfoModel(string key, int cfgId)
+	public static Pvp1v1PlayerInfoModel FindElseCreatePvp1v1PlayerInfoModel(string key, int cfgId = 0)
 	{
 		return FindElseCreatePvp1v1PlayerInfoModel(gPvp1v1PlayerInfoModelSet,key,cfgId);
 	}

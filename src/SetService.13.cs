@@ -56,7 +56,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有)。
 	/// 
-	public static PvpPlayerInfoModel FindElseCreatePvpPlayerInfoModel(PvpPlayerInfoModelSet set, string key, int cfgId)
+	public static PvpPlayerInfoModel FindElseCreatePvpPlayerInfoModel(PvpPlayerInfoModelSet set, string key, int cfgId = 0)
 	{
 		// Lookup is by string key only. An existing entry is returned as it is, even when the
 		// cfgId passed in differs from the row it was first filled from.
@@ -74,7 +74,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有)。
 	/// 
-	public static PvpPlayerInfoModel FindElseCreatePvpPlayerInfoModel(string key, int cfgId)
+	public static PvpPlayerInfoModel FindElseCreatePvpPlayerInfoModel(string key, int cfgId = 0)
 	{
 		// This uses the shared gPvpPlayerInfoModelSet. Use the set-taking overload to work on a
 		// separate collection.
@@ -115,7 +115,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有)。
 	/// 
-	public static PvpPlayerResultModel FindElseCreatePvpPlayerResultModel(PvpPlayerResultModelSet set, string key, int cfgId)
+	public static PvpPlayerResultModel FindElseCreatePvpPlayerResultModel(PvpPlayerResultModelSet set, string key, int cfgId = 0)
 	{
 		// This uses the same find-or-create rule as the other methods here. The cfgId is only used
 		// when the entry is new, and later calls with another cfgId do not change it.
@@ -131,7 +131,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有)。
 	/// 
-	public static PvpPlayerResultModel FindElseCreatePvpPlayerResultModel(string key, int cfgId)
+	public static PvpPlayerResultModel FindElseCreatePvpPlayerResultModel(string key, int cfgId = 0)
 	{
 		return SetService.FindElseCreatePvpPlayerResultModel(gPvpPlayerResultModelSet, key, cfgId);
 	}
@@ -525,7 +525,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有, 如果有判断cfgId是否一致)。
 	/// 
-	public static ShortTargetModel FindElseCreateShortTargetModel(ShortTargetModelSet set, string key, int cfgId)
+	public static ShortTargetModel FindElseCreateShortTargetModel(ShortTargetModelSet set, string key, int cfgId = 0)
 	{
 		// String keys let one config row back several entries, each kept under its own key with
 		// its own cfgId.
@@ -545,7 +545,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有, 如果有判断cfgId是否一致)。
 	/// 
-	public static ShortTargetModel FindElseCreateShortTargetModel(string key, int cfgId)
+	public static ShortTargetModel FindElseCreateShortTargetModel(string key, int cfgId = 0)
 	{
 		return SetService.FindElseCreateShortTargetModel(gShortTargetModelSet, key, cfgId);
 	}
@@ -659,7 +659,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有, 如果有判断cfgId是否一致)。
 	/// 
-	public static StoneHoleModel FindElseCreateStoneHoleModel(StoneHoleModelSet set, int key, int cfgId)
+	public static StoneHoleModel FindElseCreateStoneHoleModel(StoneHoleModelSet set, int key, int cfgId = 0)
 	{
 		StoneHoleModel model = set.GetModel(key);
 		if (model == null) {
@@ -677,7 +677,7 @@ public partial class SetService : Singleton<SetService>
 	///
 	/// 添加Model(如果没有, 如果有判断cfgId是否一致)。
 	/// 
-	public static StoneHoleModel FindElseCreateStoneHoleModel(int key, int cfgId)
+	public static StoneHoleModel FindElseCreateStoneHoleModel(int key, int cfgId = 0)
 	{
 		return SetService.FindElseCreateStoneHoleModel(gStoneHoleModelSet, key, cfgId);
 	}

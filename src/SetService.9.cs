@@ -1036,7 +1036,7 @@ battleFieldCampInfoModelCSVCfgLoader.FillModelByEntryIndex(model, i);
 }
 }
 
-public static BattleFieldCampInfoModel FindElseCreateBattleFieldCampInfoModel(BattleFieldCampInfoModelSet set, int key, int cfgId)
+public static BattleFieldCampInfoModel FindElseCreateBattleFieldCampInfoModel(BattleFieldCampInfoModelSet set, int key, int cfgId = 0)
 {
 BattleFieldCampInfoModel battleFieldCampInfoModel = set.GetModel(key);
 if (battleFieldCampInfoModel == null)
@@ -1051,7 +1051,7 @@ CfgService.FillBattleFieldCampInfoModel(battleFieldCampInfoModel, cfgId);
 return battleFieldCampInfoModel;
 }
 
-public static BattleFieldCampInfoModel FindElseCreateBattleFieldCampInfoModel(int key, int cfgId)
+public static BattleFieldCampInfoModel FindElseCreateBattleFieldCampInfoModel(int key, int cfgId = 0)
 {
 return FindElseCreateBattleFieldCampInfoModel(gBattleFieldCampInfoModelSet, key, cfgId);
 }

@@ -690,6 +690,22 @@ public class SheetModel
     }
 
     /// <summary>
+    /// Without a value to match, every row index is returned, in ascending order, when the column
+    /// exists; the list is empty otherwise.
+    /// </summary>
+    public List<int> FindAllItemByHeaderIndex<T>(int headIdx)
+    {
+        List<int> result = new List<int>();
+        if (headIdx < 0)
+            return result;
+        for (int i = 0; i < entryCount; i++)
+        {
+            result.Add(i);
+        }
+        return result;
+    }
+
+    /// <summary>
     /// 查找所有对应列满足Item的ID
     /// </summary>
     /// <param name="value"></param>

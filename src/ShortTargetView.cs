@@ -62,7 +62,7 @@ public class ShortTargetView : UIViewModelBase
 				// Activities about to open get a live countdown, and the old timer is removed
 				// first so only one remains.
 				TimerService.RemoveRealtimer(WaitCompletedEvt);
-				TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtime(m.openTime), WaitCompletedEvt);
+				TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtime(m.openTime), null, WaitCompletedEvt);
             }
             else
             {

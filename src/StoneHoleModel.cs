@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using GameSprotoType;
 
 /// <summary>
 /// One gem socket on an equipment slot; the allowed gem types come from a per-career config string.
@@ -185,7 +186,7 @@ public class StoneHoleModel : ModelBase
     List<PlayerGemStoneModel> GetCanInlayList()
     {
         canInlayList.Clear();
-        List<ItemModelBase> items = Singleton<PackageService>.instance.GetItemsByType((int)ItemTypeEnum.gemStone);
+        List<ItemModelBase> items = Singleton<PackageService>.instance.GetItemsByType((int)PackageClassify.ePackage_Stone);
         if (items != null && items.Count > 0)
         {
             // The cast throws if an item of the gem type is not a PlayerGemStoneModel.

@@ -127,7 +127,7 @@ public class SystemPlayerService : Singleton<SystemPlayerService>, IServiceUpdat
 /// Config row whose task ids come from a semicolon-separated string.
 /// </summary>
 [CSVModel("conf_cli_target_magical")]
-public class MagicalModel : Cfg.ModelBase
+public class MagicalModel : ModelBase
 {
 	[ModelField("sprite")]
 	public string sprite;
@@ -157,7 +157,7 @@ public class MagicalModel : Cfg.ModelBase
 }
 
 [CSVModel("conf_cli_task_aim")]
-public class SevenAimModel : Cfg.ModelBase
+public class SevenAimModel : ModelBase
 {
 	[ModelField("reward_drop")]
 	public string rewardDrop;
@@ -225,7 +225,7 @@ public class SevenAimModel : Cfg.ModelBase
 }
 
 [CSVModel("conf_cli_task_aim_type", typeof(int), true)]
-public class SevenAimTypeModel : Cfg.ModelBase
+public class SevenAimTypeModel : ModelBase
 {
 	[ModelField("day")]
 	public int day;
@@ -235,7 +235,7 @@ public class SevenAimTypeModel : Cfg.ModelBase
 }
 
 [InstModel("conf_cli_target_sevenday", typeof(int), true)]
-public class SevenTargetModel : Cfg.ModelBase
+public class SevenTargetModel : ModelBase
 {	//七日标题结构
 
 	[ModelField("day_sprite")]

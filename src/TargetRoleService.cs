@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UnityEngine;
 using GameSprotoType;
 
 public class TargetRoleService : Singleton<TargetRoleService>, IServiceUpdatedCfg

@@ -105,7 +105,7 @@ public class TaskService : Singleton<TaskService>
                 // A retained id is created if absent and forced into the destroy state right away,
                 // so it shows even before the server sends it.
                 TaskModel task = SetService.FindElseCreateTaskModel(list[i], list[i]);
-                task.ChangeState(TaskStateModel.TaskState.destroy);
+                task.ChangeState(TaskStateModel.TaskState.destroyed);
             }
         }
     }
@@ -143,7 +143,7 @@ public class TaskService : Singleton<TaskService>
             SetTaskData(req.task_box);
         }
     }
-    public static void SetCutToState(bool value)
+    public static void SetCutToState(bool value = true)
     {
         cutToTaskWin = value;
     }
@@ -165,7 +165,7 @@ public class TaskService : Singleton<TaskService>
                 // Retained tasks are put back in the destroy state before the server list is
                 // applied, so a task the server still sends overrides that state.
                 TaskModel task = SetService.FindElseCreateTaskModel(mDontDestroyTaskList[i], mDontDestroyTaskList[i]);
-                task.ChangeState(TaskStateModel.TaskState.destroy);
+                task.ChangeState(TaskStateModel.TaskState.destroyed);
             }
         }
         // A null taskBox throws here; SetTaskDataByNet only calls this when the request has a task
@@ -216,7 +216,7 @@ public class TaskService : Singleton<TaskService>
         else if(mDontDestroyTaskList.Contains((int)data.taskid))
         {
             TaskModel task = SetService.FindElseCreateTaskModel((int)data.taskid, (int)data.taskid);
-            task.ChangeState(TaskStateModel.TaskState.destroy);
+            task.ChangeState(TaskStateModel.TaskState.destroyed);
             SetService.gTaskModelSet.NotifyDataChange();
             if (onTaskDataChangeEvt != null)
             {

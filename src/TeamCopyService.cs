@@ -78,7 +78,7 @@ public class TeamCopyService : Singleton<TeamCopyService>, IServiceUpdatedCfg, I
         {
             for (int i = 0; i < request.agree_list.Count; i++)
             {
-                TeamCopyMemberModel model = gTeamCopyMemberSet.FindElseCreateModel((ulong)request.agree_list[i].role_uid, 0);
+                TeamCopyMemberModel model = gTeamCopyMemberSet.FindElseCreateModel(request.agree_list[i].role_uid, 0);
 
                 if (model != null)
                 {

@@ -78,7 +78,7 @@ public class TextModel : LiteModelBase
         return GetFinalText(argsArr);
     }
 
-    public string GetFinalText(object[] args)
+    public string GetFinalText(params object[] args)
     {
         var str = mFinalText;
         // Without arguments, or with empty text, the stored text is returned unformatted, so

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -63,13 +64,13 @@ public class TextService : Singleton<TextService>
     }
 
     /// <summary>
-    /// The final text of id, or an empty string when there is none.
+    /// The final text of id, formatted with args when given, or an empty string when there is none.
     /// </summary>
-    public static string GetTextModelFinalText(int id)
+    public static string GetTextModelFinalText(int id, List<object> args = null)
     {
         TextModel model = GetTextModel(id);
         if (model == null)
             return string.Empty;
-        return model.finalText ?? string.Empty;
+        return model.GetFinalText(args) ?? string.Empty;
     }
 }

@@ -64,7 +64,7 @@ public class TimerService : Singleton<TimerService>
     /// TransferServTimeToGameStart and recomputes the offset, e.g. server 1000500 against local
     /// 1000000 gives 500.
     /// </summary>
-    public static void SyncServerTime(long serverTime, long diff)
+    public static void SyncServerTime(long serverTime, long diff = 0)
     {
         gLocalTimeWhenSync = Time.realtimeSinceStartup;
         gServerTimeWhenSync = serverTime;
@@ -228,7 +228,7 @@ public class TimerService : Singleton<TimerService>
     private const int c_smallHourWordID = 250084;
 
     //msvalidTime 单位毫秒
-    public static string FormatValidTimeMs( long msValidTime, int length, bool shortfmt = false, bool useSmallHour = false)
+    public static string FormatValidTimeMs( long msValidTime, int length = 3, bool shortfmt = false, bool useSmallHour = false)
     {
         return FormatValidTime(msValidTime / 1000L, length, shortfmt, String.Empty, useSmallHour);
     }
@@ -236,7 +236,7 @@ public class TimerService : Singleton<TimerService>
     /// <summary>
     /// validTime is a Unix-seconds deadline; formats the time left, or defaultValue once past.
     /// </summary>
-    public static string FormatValidTime(long validTime, int length, bool shortfmt = false, string defaultValue = "", bool useSmallHour = false)
+    public static string FormatValidTime(long validTime, int length = 3, bool shortfmt = false, string defaultValue = "", bool useSmallHour = false)
     {
         long remainTime = GetRemaintimeByValidtime(validTime);
         return FormatIntervalTime(remainTime, length, shortfmt, defaultValue, false, useSmallHour);
@@ -245,7 +245,7 @@ public class TimerService : Singleton<TimerService>
     /// <summary>
     /// Formats time elapsed since startTime, Unix seconds.
     /// </summary>
-    public static string FormatLastTime(long startTime, int length, bool shortfmt = false, string defaultValue = "")
+    public static string FormatLastTime(long startTime, int length = 3, bool shortfmt = false, string defaultValue = "")
     {
         long remainTime = GetLeaveTimeByValidTime(startTime);
         return FormatIntervalTime(remainTime, length, shortfmt, defaultValue);
@@ -258,7 +258,7 @@ public class TimerService : Singleton<TimerService>
     /// 3725 s, length 2: hours and minutes "01:02" in short form; the minute ":" is dropped when it
     /// is the last unit.
     /// </summary>
-    public static string FormatIntervalTime(long seconds, int length, bool shortfmt = false, 
+    public static string FormatIntervalTime(long seconds, int length = 3, bool shortfmt = false, 
         string defaultValue = "", bool shortTime = false, bool isUseSmallHour = false)
     {
         string strText = string.Empty;

@@ -123,7 +123,7 @@ public class TipsService : Singleton<TipsService>
         }
     }
 
-    public static void AddTips(LiteModelBase parent, int cfg)
+    public static void AddTips(LiteModelBase parent, int cfg = 0)
     {
 
         // A fresh model is created for each call, so several invites can queue in group 1 at once.

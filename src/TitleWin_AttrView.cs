@@ -12,7 +12,7 @@ public class TitleWin_AttrView : UIViewModelBase
     protected override void DoUpdateView()
     {
         base.DoUpdateView();
-        var attr = liteDatum as PCustomDataType.AttrInfo;
+        var attr = liteDatum as AttrInfo;
         if(attr == null)
         {
             return;

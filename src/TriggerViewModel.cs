@@ -53,7 +53,7 @@ public class TriggerViewModel : ViewModelBase
                 bc.size = cmd.size;
                 break;
 
-            case TriggerCmd.TriggerMode.circle:
+            case TriggerCmd.TriggerMode.sphere:
             default:
                 SphereCollider sp = gameObject.AddComponent<SphereCollider>();
                 sp.isTrigger = true;

@@ -16,6 +16,14 @@ public class UICustPlaySound : MonoBehaviour
         {
             return;
         }
+        // Same rule as the default click sound: buttons and toggles that do not drag a scroll
+        // view, and views that are not windows.
+        bool sound = (GetComponent<UIButton>() != null || GetComponent<UIToggle>() != null) && GetComponent<UIDragScrollView>() == null
+            || (GetComponent<UIViewModelBase>() != null && GetComponent<WindowModel>() == null);
+        if (!sound)
+        {
+            return;
+        }
         UISoundCfg cfg = UIService.GetUISound(soundId);
         if (cfg != null && cfg.clip != null)
         {

@@ -54,7 +54,7 @@ public class UIDefWinService : Singleton<UIDefWinService>
     /// </summary>
     /// <param name="tips"></param>
     /// <param name="delay"></param>
-    public static void ShowWait(string tips, float delay = 0.3f, bool colliderState = false)
+    public static void ShowWait(string tips = "", float delay = 0.3f, bool colliderState = false)
     {
         OpenWaitWin();
         if (null != gDefWaitWin)
@@ -429,7 +429,7 @@ public class UIDefWinService : Singleton<UIDefWinService>
             retime);
     }
 
-    public static void ShowMessage(int textId, List<object> param, int retime, Action<WindowModel> evt, List<ConfirmWinBtn> btnList, bool changeBtnSprite = false, bool isTimeToClose = false)
+    public static void ShowMessage(int textId, List<object> param, int retime, Action<WindowModel> evt, List<ConfirmWinBtn> btnList = null, bool changeBtnSprite = false, bool isTimeToClose = false)
     {
         TextModel textModel = SysDefService.GetTMById(textId);
         ShowMessage(textModel != null ? textModel.GetFinalText(param) : string.Empty, evt, retime, btnList, changeBtnSprite, isTimeToClose);
@@ -1010,7 +1010,7 @@ public class UIDefWinService : Singleton<UIDefWinService>
     /// <summary>
     /// 打开等级前N名排行榜窗口
     /// </summary>
-    public static void OpenServeLineUpWin(int pos, long time)
+    public static void OpenServeLineUpWin(int pos = 0, long time = 0)
     {
         Intent intent = new Intent(null, Singleton<UIDefCfg>.instance.serveLineUpWinID);
         intent.SetValue("posId", pos);
@@ -1349,7 +1349,7 @@ public class UIDefWinService : Singleton<UIDefWinService>
     /// <param name="width"></param>
     /// <param name="senderObj"></param>
     /// <param name="showPos"></param>
-    public static WindowModel ShowRuleDescPop(int textId, int width, GameObject senderObj, RuleDescPopWin.ShowPos showPos = RuleDescPopWin.ShowPos.nil, int offsetZ = 0)
+    public static WindowModel ShowRuleDescPop(int textId, int width, GameObject senderObj = null, RuleDescPopWin.ShowPos showPos = RuleDescPopWin.ShowPos.nil, int offsetZ = 0)
     {
         return ShowRuleDescPop(textId, null, width, senderObj, showPos, offsetZ);
     }

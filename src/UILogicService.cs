@@ -614,7 +614,7 @@ public class UILogicService : Singleton<UILogicService>, IServiceUpdatedCfg, ISe
     #endregion
 
     #region 自动打怪
-    public static void SetAutoFightState(bool state,bool isShowTips)
+    public static void SetAutoFightState(bool state,bool isShowTips = false)
     {
         // Only turning auto-fight on is blocked on maps that forbid it; turning it off always
         // passes through.

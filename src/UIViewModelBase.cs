@@ -5,7 +5,7 @@ using UnityEngine;
 
 /// <summary>
 /// Base of every NGUI view: binds a datum, refreshes its widgets in DoUpdateView and offers the
-/// helpers the windows, items and adapters use to fill labels, sprites and buttons.
+/// methods the windows, items and adapters use to fill labels, sprites and buttons.
 /// </summary>
 public class UIViewModelBase : ViewModelBase
 {

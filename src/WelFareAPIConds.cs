@@ -135,7 +135,7 @@ public class WelfareAPIConds_PhoneBindAPI : SystemAPICondBaseModel
         {
             // Only the phone-bind activity with at least one task is checked; any finished task
             // lights the hint.
-            if (model.belongActivity.Equals((int)ePhoneBindType.PhoneBind) && model.taskList != null && model.taskList.Count > 0)
+            if (model.belongActivity.Equals((int)OperationType.PhoneBind) && model.taskList != null && model.taskList.Count > 0)
             {
                 for (int i = 0; i < model.taskList.Count; i++)
                 {
@@ -165,7 +165,7 @@ public class WelfareAPIConds_DownLoadAPI : SystemAPICondBaseModel
         {
             // Only the download activity with at least one task is checked; any finished task
             // lights the hint.
-            if (model.belongActivity.Equals((int)ePhoneBindType.DownLoad) && model.taskList != null && model.taskList.Count > 0)
+            if (model.belongActivity.Equals((int)OperationType.DownLoad) && model.taskList != null && model.taskList.Count > 0)
             {
                 for (int i = 0; i < model.taskList.Count; i++)
                 {

@@ -53,7 +53,7 @@ public class WineAndTaoistsService : Singleton<WineAndTaoistsService>
 		if (gCurrQuestion == null) {
 			return;
 		}
-		if (gCurrQuestion.state != TaoistsQuestionModel.QuestionState.WaitSelect) {
+		if (gCurrQuestion.state != TaoistsQuestionModel.State.idle) {
 			return;
 		}
 		gCurrQuestion.Select(option);

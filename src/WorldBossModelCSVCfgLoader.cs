@@ -68,7 +68,7 @@ public class WorldBossModelCSVCfgLoader : CSVModelCfgLoader {
         m_gotoId_Idx  = sheet.GetHeaderIndex(c_gotoId);
     }
 
-    protected override void DoFillModel(ModelDef.ModelBase mb, int index) {
+    protected override void DoFillModel(ModelBase mb, int index) {
         // The base fill runs before the typed fields are set, so any value it writes to these
         // fields becomes the fallback passed in below.
         base.DoFillModel(mb, index);

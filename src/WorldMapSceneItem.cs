@@ -114,7 +114,7 @@ public class WorldMapSceneItem : UIViewModelBase
                 if (GameService.currMapCfgId == modelBase.cfgId)
                 {
                     title = SysDefService.GetTextStrById(230212);
-                    UIDefWinService.ShowPopHint(title);
+                    UIDefWinService.ShowPopHint(title, Color.white);
                     if (gameObject.activeInHierarchy)
                     {
                         StartCoroutine(DelayClick(mySelfCollider, 1f));
@@ -158,7 +158,7 @@ public class WorldMapSceneItem : UIViewModelBase
         else
         {
             title = SysDefService.GetTextStrById(230211);
-            UIDefWinService.ShowPopHint(title);
+            UIDefWinService.ShowPopHint(title, Color.white);
             if (gameObject.activeInHierarchy)
             {
                 StartCoroutine(DelayClick(mySelfCollider, 1f));

@@ -214,7 +214,7 @@ public class WrapContentListView : UIViewModelBase
         SetData(list);
     }
 
-    public void SetDataAndBackTop(List<ModelBase> list, bool isBackToTop, int count = -1)
+    public void SetDataAndBackTop(List<ModelBase> list, bool isBackToTop = true, int count = -1)
     {
         if (count == -1)
         {

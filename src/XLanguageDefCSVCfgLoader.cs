@@ -32,7 +32,7 @@ public class XLanguageDefCSVCfgLoader : CSVLiteModelCfgLoader {
         m_object_type_Idx  = sheet.GetHeaderIndex(c_object_type);
     }
 
-    protected override void DoFillModel(LiteModelDef.LiteModelBase mb, int index) {
+    protected override void DoFillModel(LiteModelBase mb, int index) {
         base.DoFillModel(mb, index);
         // This cast throws unless the lite model given is an XLanguageDef.
         XLanguageDef item = (XLanguageDef)mb;

@@ -35,7 +35,7 @@ public class ZoneObjectCSVCfgLoader : CSVModelCfgLoader {
         m_gotoId_Idx  = sheet.GetHeaderIndex(c_gotoId);
     }
 
-    protected override void DoFillModel(ModelDef.ModelBase mb, int index) {
+    protected override void DoFillModel(ModelBase mb, int index) {
         // The base fill runs first, and each field's existing value becomes its fallback when the
         // cell is missing.
         base.DoFillModel(mb, index);

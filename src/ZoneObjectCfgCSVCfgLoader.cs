@@ -71,7 +71,7 @@ public class ZoneObjectCfgCSVCfgLoader : CSVLiteModelCfgLoader {
         m_bubble_Idx  = sheet.GetHeaderIndex(c_bubble);
     }
 
-    protected override void DoFillModel(LiteModelDef.LiteModelBase mb, int index) {
+    protected override void DoFillModel(LiteModelBase mb, int index) {
         base.DoFillModel(mb, index);
         // This cast throws unless the record given is a ZoneObjectCfg.
         ZoneObjectCfg item = (ZoneObjectCfg)mb;

@@ -380,7 +380,7 @@ public int objType;
     /// The dead buff marks the object dead and raises the death event; RemoveBuff undoes both when
     /// that buff goes.
     /// </summary>
-    public void UpdateBuff(ObjectBuff buff, ZoneObject adder)
+    public void UpdateBuff(ObjectBuff buff, ZoneObject adder = null)
     {
         float time = TimerService.TransferServTimeToGameStart(buff.createTime);
         if (this.Role != null)

@@ -352,7 +352,7 @@ public class ZoneService : Singleton<ZoneService>, IServiceUpdatedCfg, IService
         return SetService.gRoleModelSet.FindAllModel((RoleModel x) => { return x.roleType == rt && x.cfgId == cfgId; });
     }
 
-    public static ActorModel CreateActor(string uid, int cfgId, bool subActor = false)
+    public static ActorModel CreateActor(string uid, int cfgId = 0, bool subActor = false)
     {
         RoleModel role = RoleService.CreateRole(uid, cfgId);
         // The config id is set again on both role and actor after creation, whatever the create
@@ -1124,7 +1124,7 @@ public class ZoneService : Singleton<ZoneService>, IServiceUpdatedCfg, IService
 
     public static long gServerTimeWhenSync { get; private set; }
     public static float gLocalTimeWhenSync { get; private set; }
-    public static void SyncSceneServerTime(long serverTime, long diff)
+    public static void SyncSceneServerTime(long serverTime, long diff = 0)
     {
         gServerTimeWhenSync = serverTime;
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// Ids of the game's system groups (bag, equipment, skill, ...). A model set is tagged with the id of
-/// the group it belongs to, and the id is also the group's row in the system group sheet, so the
-/// order follows that sheet.
+/// the group it belongs to, and the id is also the group's row in the system group sheet. The
+/// welfare group is 20 (WelfareConst's welfare menu group).
 /// </summary>
 public enum enSystemIdDefine
 {
@@ -15,7 +15,6 @@ public enum enSystemIdDefine
     HuoDonge,
     GLModel,
     Social,
-    FuLi,
     Task,
     SevenTarget,
     ChengWei,
@@ -24,4 +23,5 @@ public enum enSystemIdDefine
     YunYing,
     Fashion,
     GoblinMerchant,
+    FuLi = 20,
 }

@@ -53,5 +53,4 @@ public class ByteReader
         }
         return dict;
     }
-
 }

@@ -244,5 +244,4 @@ public static class NGUIText
         c.a = a / 255f;
         return c;
     }
-
 }

@@ -175,5 +175,4 @@ public static class NGUITools
         foreach (UICamera cam in UICamera.list) if (cam != null && cam.cachedCamera != null) return cam.cachedCamera;
         return Camera.main;
     }
-
 }

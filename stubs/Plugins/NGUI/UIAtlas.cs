@@ -18,7 +18,6 @@ public class UISpriteData
     public int paddingRight = 0;
     public int paddingTop = 0;
     public int paddingBottom = 0;
-
 }
 
 public class UIAtlas : MonoBehaviour

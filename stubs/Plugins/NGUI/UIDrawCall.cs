@@ -1,6 +1,5 @@
-// Stand-in for the NGUI plug-in: UIDrawCall and UIGeometry. Nothing is drawn; a draw call keeps its
-// render queue and clipping kind, the geometry its buffers.
-using System.Collections.Generic;
+// Stand-in for the NGUI plug-in: UIDrawCall. Nothing is drawn; a draw call keeps its render queue
+// and clipping kind.
 using UnityEngine;
 
 public class UIDrawCall : MonoBehaviour
@@ -46,21 +45,4 @@ public class UIDrawCall : MonoBehaviour
 
     // Drops cached materials whose source material was destroyed.
     public static void RemoveDynamicMatCacheNullKey() { }
-
-}
-
-public class UIGeometry
-{
-    public BetterList<Vector3> verts = new BetterList<Vector3>();
-    public BetterList<Vector2> uvs = new BetterList<Vector2>();
-    public BetterList<Color32> cols = new BetterList<Color32>();
-
-    public bool hasVertices { get { return verts.size > 0; } }
-
-    public void Clear()
-    {
-        verts.Clear();
-        uvs.Clear();
-        cols.Clear();
-    }
 }

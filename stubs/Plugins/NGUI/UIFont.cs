@@ -15,7 +15,6 @@ public class BMGlyph
     public int offsetY;
     public int advance;
     public int channel;
-
 }
 
 [System.Serializable]

@@ -273,6 +273,15 @@ namespace UnityEngine.Networking
         }
 
     }
+
+    // The multiplayer network manager: it keeps the address it is given; no client connects here.
+    public class NetworkManager : MonoBehaviour
+    {
+        public string networkAddress = "localhost";
+
+        public void StartClient() { }
+        public void StopClient() { }
+    }
 }
 
 namespace UnityEngine

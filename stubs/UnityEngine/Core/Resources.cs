@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine: Resources, assets loaded by path from the project's Resources/ folder.
-// A text or data file there loads as a TextAsset; a prefab or art asset that isn't there loads as a blank
-// placeholder (a GameObject, or an empty object of the asked type), the same one for the same path.
+// A text or data file there loads as a TextAsset; a prefab kept as <path>.prefab.json loads as that prefab
+// (see PrefabText); a prefab or art asset that isn't there loads as a blank placeholder (a GameObject, or
+// an empty object of the asked type), the same one for the same path.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,16 +26,7 @@ namespace UnityEngine
                 foreach (string ext in s_TextExtensions)
                     if (File.Exists(full + ext)) return full + ext;
             }
-            // Asset paths don't depend on case: look again ignoring it.
-            dir = root;
-            string[] parts = path.Replace('\\', '/').Trim('/').Split('/');
-            for (int i = 0; i < parts.Length - 1 && dir != null; i++)
-            {
-                string next = null;
-                foreach (string d in Directory.EnumerateDirectories(dir))
-                    if (string.Equals(Path.GetFileName(d), parts[i], StringComparison.OrdinalIgnoreCase)) { next = d; break; }
-                dir = next;
-            }
+            dir = FindDirIgnoringCase(root, path);
             if (dir == null) return null;
             string found = null;
             foreach (string f in Directory.EnumerateFiles(dir))
@@ -44,6 +36,35 @@ namespace UnityEngine
                 if (found == null) found = f;
             }
             return found;
+        }
+
+        // Asset paths don't depend on case: the folder of the path, looked up ignoring it.
+        static string FindDirIgnoringCase(string root, string path)
+        {
+            string dir = root;
+            string[] parts = path.Replace('\\', '/').Trim('/').Split('/');
+            for (int i = 0; i < parts.Length - 1 && dir != null; i++)
+            {
+                string next = null;
+                foreach (string d in Directory.EnumerateDirectories(dir))
+                    if (string.Equals(Path.GetFileName(d), parts[i], StringComparison.OrdinalIgnoreCase)) { next = d; break; }
+                dir = next;
+            }
+            return dir;
+        }
+
+        static string FindPrefabFile(string path)
+        {
+            string root = EngineLoop.ResourcesPath;
+            if (string.IsNullOrEmpty(path) || root == null || !Directory.Exists(root)) return null;
+            string full = Path.Combine(root, path.Replace('\\', '/').TrimStart('/')) + PrefabText.Extension;
+            if (File.Exists(full)) return full;
+            string dir = FindDirIgnoringCase(root, path);
+            if (dir == null) return null;
+            string wanted = Path.GetFileName(full);
+            foreach (string f in Directory.EnumerateFiles(dir, "*" + PrefabText.Extension))
+                if (string.Equals(Path.GetFileName(f), wanted, StringComparison.OrdinalIgnoreCase)) return f;
+            return null;
         }
 
         static bool IsText(string file)
@@ -82,6 +103,10 @@ namespace UnityEngine
             if (type == typeof(TextAsset)) return null;
             if (type == typeof(Object) || type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
             {
+                string prefabFile = FindPrefabFile(path);
+                GameObject prefab = prefabFile != null ? PrefabText.Load(prefabFile) : null;
+                if (prefab != null)
+                    return typeof(Component).IsAssignableFrom(type) ? prefab.GetComponent(type) : prefab;
                 GameObject go = new GameObject(name, true);
                 if (typeof(Component).IsAssignableFrom(type) && type != typeof(Component) && !type.IsAbstract)
                     return go.AddComponent(type);

@@ -23,6 +23,8 @@ namespace UnityEngine
         public static AssetBundle LoadFromFile(string path, uint crc) { return Open(path); }
         public static AssetBundle LoadFromFile(string path, uint crc, ulong offset) { return Open(path); }
 
+        public static AssetBundle LoadFromMemory(byte[] binary) { return binary != null && binary.Length > 0 ? new AssetBundle() : null; }
+
         public bool Contains(string name) { return false; }
 
         public Object LoadAsset(string name) { return null; }
@@ -53,6 +55,16 @@ namespace UnityEngine
 
     public class AssetBundleManifest : Object
     {
+        public string[] GetAllAssetBundles() { return new string[0]; }
         public string[] GetAllDependencies(string assetBundleName) { return new string[0]; }
+        public Hash128 GetAssetBundleHash(string assetBundleName) { return new Hash128(); }
+    }
+
+    // A 128-bit hash, written as 32 hex digits.
+    public struct Hash128
+    {
+        uint m_u32_0, m_u32_1, m_u32_2, m_u32_3;
+
+        public override string ToString() { return string.Format("{0:x8}{1:x8}{2:x8}{3:x8}", m_u32_0, m_u32_1, m_u32_2, m_u32_3); }
     }
 }

@@ -475,26 +475,12 @@ namespace UnityEngine
     public sealed class Projector : Behaviour
     {
         public Material material { get; set; }
-        public float nearClipPlane { get; set; }
-        public float farClipPlane { get; set; }
-        public float fieldOfView { get; set; }
-        public float aspectRatio { get; set; }
-        public bool orthographic { get; set; }
-        public float orthographicSize { get; set; }
     }
 
     public sealed class TextMesh : Component
     {
         public string text { get; set; }
-        public Font font { get; set; }
-        public int fontSize { get; set; }
-        public FontStyle fontStyle { get; set; }
-        public TextAnchor anchor { get; set; }
-        public TextAlignment alignment { get; set; }
-        public Color color { get; set; }
     }
-
-    public enum TextAlignment { Left = 0, Center = 1, Right = 2 }
 
     public sealed class Light : Behaviour
     {

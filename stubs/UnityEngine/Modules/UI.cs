@@ -23,7 +23,6 @@ namespace UnityEngine
         public Vector3 position;
         public Vector3 normal;
         public Color32 color;
-        public Vector2 uv0;
     }
 }
 
@@ -73,8 +72,6 @@ namespace UnityEngine.EventSystems
         protected override void OnDisable() { s_Systems.Remove(this); }
 
         public GameObject currentSelectedGameObject { get; private set; }
-
-        public void SetSelectedGameObject(GameObject selected) { currentSelectedGameObject = selected; }
 
         // No pointer is over any object, as no pointer exists.
         public bool IsPointerOverGameObject() { return false; }

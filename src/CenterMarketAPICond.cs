@@ -1,0 +1,28 @@
+/// <summary>
+/// Operation entry of the center market: flags an award ready to claim.
+/// </summary>
+public class CenterMarketAPICond : SystemAPICondBaseModel
+{
+    OperationModel model;
+
+    protected override bool DoExecute()
+    {
+        model = datum as OperationModel;
+        if (model != null && model.windowId.Equals(UIDefConstantService.DefWinId.gDefWinId_CenterMarketWinID))
+        {
+            // A finished task means an award is waiting to be claimed.
+            if (model.taskList != null)
+            {
+                for (int i = 0; i < model.taskList.Count; i++)
+                {
+                    OperationTaskModel smallTask = model.taskList[i];
+                    if (smallTask != null && smallTask.state.Equals(OperationTaskModel.OperationTaskState.finish))
+                    {
+                        return true;
+                    }
+                }
+            }
+        }
+        return false;
+    }
+}

@@ -1,0 +1,348 @@
+// Stand-in for the game's server: one client connection. Decodes each request with the client's
+// own protocol table (GameProtocol), answers it with its response type, and pushes what the
+// client waits for with the server-to-client table (GameS2CProtocol). Only login, roles and
+// entering the world do anything; other requests get an empty response of their type.
+using System;
+using System.Collections.Generic;
+using System.Net.Sockets;
+using GameSprotoType;
+using Sproto;
+
+namespace GameServer
+{
+	public sealed class GameSession
+	{
+		private readonly TcpClient mClient;
+		private readonly NetworkStream mStream;
+		private readonly string mName;
+		private readonly List<KeyValuePair<int, SprotoTypeBase>> mPushes = new List<KeyValuePair<int, SprotoTypeBase>>();
+		private Account mAccount;
+		private Role mRole;
+		private string mMapUid;
+		/// <summary>
+		/// The client only hands a push on when its header has a session, so pushes get their own.
+		/// </summary>
+		private long mPushSession = 1;
+
+		public GameSession(TcpClient client)
+		{
+			mClient = client;
+			mStream = client.GetStream();
+			mName = client.Client.RemoteEndPoint.ToString();
+		}
+
+		private static long UnixMs
+		{
+			get { return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
+		}
+
+		public void Run()
+		{
+			Console.WriteLine("{0} connected", mName);
+			try
+			{
+				byte[] body;
+				while ((body = Packet.Read(mStream)) != null)
+				{
+					OnPacket(body);
+				}
+			}
+			catch (Exception e)
+			{
+				Console.WriteLine("{0} error: {1}", mName, e.Message);
+			}
+			mClient.Close();
+			Console.WriteLine("{0} closed", mName);
+		}
+
+		private void OnPacket(byte[] body)
+		{
+			byte[] plain = SprotoPack.unpack(body);
+			PacketHeader header = new PacketHeader(plain);
+			if (!header.HasType)
+			{
+				Console.WriteLine("{0} sent a response (session {1}); ignored", mName, header.session);
+				return;
+			}
+			int tag = (int)header.type;
+			ProtocolFunctionDictionary c2s = GameProtocol.Instance.Protocol;
+			SprotoTypeBase request;
+			try
+			{
+				request = c2s.GenRequest(tag, plain, header.Size, plain.Length - header.Size);
+			}
+			catch (KeyNotFoundException)
+			{
+				Console.WriteLine("{0} unknown request tag {1}; ignored", mName, tag);
+				return;
+			}
+			SprotoTypeBase response = c2s.HasResponse(tag) ? c2s.GenResponse(tag, Array.Empty<byte>(), 0, 0) : null;
+			string name = request != null ? (request.GetType().DeclaringType ?? request.GetType()).Name : tag.ToString();
+			lock (Accounts.Sync)
+			{
+				Handle(tag, request, response);
+			}
+			// Pings (every 2 s) and heartbeats (every 10 s) would drown the log.
+			if (tag != GameProtocol.game_c2s_ping_game.Tag && tag != GameProtocol.game_c2s_heart_beat.Tag)
+			{
+				Console.WriteLine("{0} {1} ({2}){3}", mName, name, tag, response == null ? ", no response" : string.Empty);
+			}
+			if (response != null && header.HasSession)
+			{
+				PacketHeader reply = new PacketHeader();
+				reply.session = header.session;
+				Packet.Write(mStream, Packet.Pack(reply, response));
+			}
+			foreach (KeyValuePair<int, SprotoTypeBase> push in mPushes)
+			{
+				PacketHeader pushHeader = new PacketHeader();
+				pushHeader.type = push.Key;
+				pushHeader.session = mPushSession++;
+				Packet.Write(mStream, Packet.Pack(pushHeader, push.Value));
+				Console.WriteLine("{0} push {1} ({2})", mName, (push.Value.GetType().DeclaringType ?? push.Value.GetType()).Name, push.Key);
+			}
+			mPushes.Clear();
+		}
+
+		private void Push(int tag, SprotoTypeBase message)
+		{
+			mPushes.Add(new KeyValuePair<int, SprotoTypeBase>(tag, message));
+		}
+
+		private void Handle(int tag, SprotoTypeBase request, SprotoTypeBase response)
+		{
+			switch (tag)
+			{
+			case GameProtocol.game_c2s_per_login.Tag:
+				((game_c2s_per_login.response)response).errno = 0;
+				break;
+			case GameProtocol.game_c2s_login.Tag:
+				Login((game_c2s_login.request)request, (game_c2s_login.response)response);
+				break;
+			case GameProtocol.game_c2s_role_list.Tag:
+				RoleList((game_c2s_role_list.response)response);
+				break;
+			case GameProtocol.game_c2s_create_role.Tag:
+				CreateRole((game_c2s_create_role.request)request, (game_c2s_create_role.response)response);
+				break;
+			case GameProtocol.game_c2s_select_role.Tag:
+				SelectRole((game_c2s_select_role.request)request, (game_c2s_select_role.response)response);
+				break;
+			case GameProtocol.game_c2s_enter_gameworld.Tag:
+				((game_c2s_enter_gameworld.response)response).errno = mRole != null ? 0 : 1;
+				PushLoadZone();
+				break;
+			case GameProtocol.game_c2s_enter_map.Tag:
+				EnterMap((game_c2s_enter_map.request)request, (game_c2s_enter_map.response)response);
+				break;
+			case GameProtocol.game_c2s_heart_beat.Tag:
+				((game_c2s_heart_beat.response)response).tick = UnixMs;
+				break;
+			case GameProtocol.game_c2s_ping_game.Tag:
+				game_c2s_ping_game.request ping = (game_c2s_ping_game.request)request;
+				if (ping.HasUserdata)
+				{
+					((game_c2s_ping_game.response)response).userdata = ping.userdata;
+				}
+				break;
+			case GameProtocol.game_c2s_get_reconnect_token.Tag:
+				GetReconnectToken((game_c2s_get_reconnect_token.response)response);
+				break;
+			case GameProtocol.game_c2s_reconnect.Tag:
+				Reconnect((game_c2s_reconnect.request)request, (game_c2s_reconnect.response)response);
+				break;
+			case GameProtocol.game_c2s_logout.Tag:
+				if (mAccount != null)
+				{
+					mAccount.currentRole = null;
+				}
+				mRole = null;
+				mMapUid = null;
+				break;
+			}
+		}
+
+		/// <summary>
+		/// The uid and token are the ones the HTTP auth handed out.
+		/// </summary>
+		private void Login(game_c2s_login.request req, game_c2s_login.response rsp)
+		{
+			Account account = Accounts.FindByUid(req.user_uid);
+			if (account == null || account.authToken == null || account.authToken != req.token)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			mAccount = account;
+			rsp.errno = 0;
+			rsp.time = UnixMs;
+			rsp.is_enter_rank = false;
+		}
+
+		private void RoleList(game_c2s_role_list.response rsp)
+		{
+			if (mAccount == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			List<player_role_info> list = new List<player_role_info>();
+			foreach (Role role in mAccount.roles)
+			{
+				player_role_info info = new player_role_info();
+				info.role_uid = role.uid;
+				info.player_name = role.name;
+				info.player_career = role.career;
+				info.player_sex = role.sex;
+				info.player_fight = 0;
+				info.level = role.level;
+				info.is_first_enter = false;
+				info.equipment = new equipment_visual();
+				list.Add(info);
+			}
+			rsp.errno = 0;
+			rsp.role_list = list;
+		}
+
+		private void CreateRole(game_c2s_create_role.request req, game_c2s_create_role.response rsp)
+		{
+			if (mAccount == null || string.IsNullOrEmpty(req.player_name))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			Role role = Accounts.CreateRole(mAccount, req.player_name, (int)req.player_career, (int)req.player_sex);
+			Console.WriteLine("{0} role {1} '{2}' created", mName, role.uid, role.name);
+			rsp.errno = 0;
+			rsp.role_uid = role.uid;
+			rsp.is_first_enter = false;
+		}
+
+		private void SelectRole(game_c2s_select_role.request req, game_c2s_select_role.response rsp)
+		{
+			Role role = mAccount != null ? mAccount.roles.Find(x => x.uid == req.role_uid) : null;
+			if (role == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			mRole = role;
+			mAccount.currentRole = role;
+			mMapUid = null;
+			rsp.errno = 0;
+			rsp.player = MakePlayer(role);
+			rsp.show_map_id = role.mapId;
+		}
+
+		/// <summary>
+		/// The chosen role as the client fills its own player from it; the parts the client reads
+		/// without checking are sent empty.
+		/// </summary>
+		private static player MakePlayer(Role role)
+		{
+			basicply basic = new basicply();
+			basic.player_name = role.name;
+			basic.player_career = role.career;
+			basic.player_sex = role.sex;
+			basic.level = role.level;
+			basic.hp = 100;
+			basic.vip_level = 0;
+			basic.head_icon = string.Empty;
+			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+
+			player p = new player();
+			p.role_uid = role.uid;
+			p.basic = basic;
+			p.extra = new extraply();
+			p.special_package = new package_data();
+			p.mission_package = new package_data();
+			p.equip = new equip_data();
+			p.equipment = new equipment_visual();
+			return p;
+		}
+
+		private void EnterMap(game_c2s_enter_map.request req, game_c2s_enter_map.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (req.map_id != mRole.mapId)
+			{
+				mMapUid = null;
+			}
+			mRole.mapId = (int)req.map_id;
+			if (req.HasPos_x)
+			{
+				mRole.posX = (int)req.pos_x;
+				mRole.posY = (int)req.pos_y;
+				mRole.posZ = (int)req.pos_z;
+			}
+			mRole.direct = (int)req.direct;
+			rsp.errno = 0;
+			PushLoadZone();
+		}
+
+		/// <summary>
+		/// Puts the role on its map: the client loads the map named here and then shows the world.
+		/// The map uid ends in the two-digit line number.
+		/// </summary>
+		private void PushLoadZone()
+		{
+			if (mRole == null)
+			{
+				return;
+			}
+			if (mMapUid == null)
+			{
+				mMapUid = mRole.mapId + "01";
+			}
+			GameS2CSprotoType.game_s2c_load_zone.request zone = new GameS2CSprotoType.game_s2c_load_zone.request();
+			zone.map_id = mRole.mapId;
+			zone.pos_x = mRole.posX;
+			zone.pos_y = mRole.posY;
+			zone.pos_z = mRole.posZ;
+			zone.direct = mRole.direct;
+			zone.div_no = 1;
+			zone.camp = 0;
+			zone.map_uid = mMapUid;
+			zone.map_name = string.Empty;
+			Push(GameS2CProtocol.game_s2c_load_zone.Tag, zone);
+		}
+
+		private void GetReconnectToken(game_c2s_get_reconnect_token.response rsp)
+		{
+			if (mAccount == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			rsp.errno = 0;
+			rsp.token = Accounts.IssueReconnectToken(mAccount);
+			rsp.valid_time = 3600;
+		}
+
+		/// <summary>
+		/// A new connection takes over the account of the one that fetched the token, and the role
+		/// last selected on it.
+		/// </summary>
+		private void Reconnect(game_c2s_reconnect.request req, game_c2s_reconnect.response rsp)
+		{
+			Account account = Accounts.UseReconnectToken(req.token);
+			if (account == null || account.uid != req.user_uid)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			mAccount = account;
+			mRole = account.currentRole;
+			mMapUid = null;
+			rsp.errno = 0;
+			if (mRole != null)
+			{
+				rsp.role_uid = mRole.uid;
+			}
+		}
+	}
+}

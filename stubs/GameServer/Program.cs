@@ -1,0 +1,67 @@
+// Stand-in for the game's server: starts the game port (sproto over TCP) and the HTTP port for
+// register, auth and the server list, both on 127.0.0.1.
+//
+//   GameServer PORT [HTTP_PORT] [START_MAP_ID]
+//
+// HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
+// 11006 (Formula.FMA_MAINCITY_MAPID).
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+
+namespace GameServer
+{
+	public static class Program
+	{
+		public static int Main(string[] args)
+		{
+			int port;
+			if (args.Length < 1 || !int.TryParse(args[0], out port))
+			{
+				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID]");
+				return 2;
+			}
+			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
+			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
+			Accounts.GameHost = "127.0.0.1:" + port;
+			Accounts.AuthHost = "127.0.0.1:" + httpPort;
+
+			HttpListener http = new HttpListener();
+			http.Prefixes.Add("http://127.0.0.1:" + httpPort + "/");
+			http.Start();
+			new Thread(() => ServeHttp(http)) { IsBackground = true }.Start();
+
+			TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+			listener.Start();
+			string url = "http://127.0.0.1:" + httpPort;
+			Console.WriteLine("game server on {0}, start map {1}", Accounts.GameHost, Accounts.StartMapId);
+			Console.WriteLine("regUrl {0}/reg  authUrl {0}/login_cs_auth  serverListUrl {0}/server_list", url);
+			Console.WriteLine("updateInfoUrl {0}/update_info  loginannounce {0}/announce", url);
+			while (true)
+			{
+				TcpClient client = listener.AcceptTcpClient();
+				client.NoDelay = true;
+				GameSession session = new GameSession(client);
+				new Thread(session.Run) { IsBackground = true }.Start();
+			}
+		}
+
+		private static void ServeHttp(HttpListener http)
+		{
+			while (true)
+			{
+				HttpListenerContext context = http.GetContext();
+				try
+				{
+					Accounts.Serve(context);
+				}
+				catch (Exception e)
+				{
+					Console.WriteLine("http error: {0}", e.Message);
+					context.Response.Abort();
+				}
+			}
+		}
+	}
+}
