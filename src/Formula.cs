@@ -53,12 +53,12 @@ public static partial class Formula
 	private static int FindIndexByCode(string code)
 	{
 		int value = -1;
-		// TryGetValue sets value to 0 when the code is absent, so a miss returns 0, not -1;
-		// callers cannot tell a missing code from index 0.
+		// TryGetValue sets value to 0 when the code is absent, so a miss returns -1 explicitly:
+		// a missing code keeps its built-in value instead of reading the first row.
 		if (gCodeIdx.TryGetValue(code, out value))
 		{
 			return value;
 		}
-		return value;
+		return -1;
 	}
 }

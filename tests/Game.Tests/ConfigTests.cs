@@ -27,7 +27,8 @@ public class ConfigTests
         EngineLoop.PersistentDataPath = data;
         new GameObject("FrameProj").AddComponent<ResourcesService>();
 
-        string updated = Path.Combine(data, "AssetsResources", AppSetting.csvPath);
+        // The sandbox folder is fixed by the first test that reads a config, as Unity fixes it per process.
+        string updated = Path.Combine(AssetBundlePath._Instance.sandPath, AppSetting.csvPath);
         Directory.CreateDirectory(updated);
         File.WriteAllText(Path.Combine(updated, "conf_cli_define_ErrorCode.csv"),
             "id,Code,Value,mgs_id\nnumber,string,number,number\n3\nERR_PASSWORD_FAILD\n3\n30113\n");
