@@ -2,6 +2,7 @@
 // frame (fixed steps, Start, Update, Invoke, coroutines, LateUpdate, end of frame, destroys). The host
 // also sets the folders the engine answers with, and reads QuitRequested to end its loop.
 using System;
+using System.Collections.Generic;
 using System.IO;
 
 namespace UnityEngine
@@ -37,10 +38,13 @@ namespace UnityEngine
             Runtime.RunFrame(deltaTime);
         }
 
-        // Ends the game: OnApplicationQuit to every script, then PlayerPrefs saved.
+        // Ends the game: OnApplicationQuit to every script, every object destroyed, the newest first
+        // (OnDisable, OnDestroy), then PlayerPrefs saved.
         public static void Quit()
         {
             Runtime.SendQuit();
+            List<GameObject> roots = Runtime.RootGameObjects();
+            for (int i = roots.Count - 1; i >= 0; i--) Runtime.DestroyNow(roots[i]);
             PlayerPrefs.Save();
         }
 

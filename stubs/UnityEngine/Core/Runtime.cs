@@ -424,6 +424,12 @@ namespace UnityEngine
 
         static void DestroyComponent(Component c, bool detach)
         {
+            SendDestroy(c);
+            FreeComponent(c, detach);
+        }
+
+        static void SendDestroy(Component c)
+        {
             MonoBehaviour b = c as MonoBehaviour;
             GameObject go = c.m_GameObject;
             if (b != null && go != null && Live(go))
@@ -433,6 +439,12 @@ namespace UnityEngine
                 StopAllCoroutines(b);
                 CancelInvoke(b, null);
             }
+        }
+
+        static void FreeComponent(Component c, bool detach)
+        {
+            MonoBehaviour b = c as MonoBehaviour;
+            GameObject go = c.m_GameObject;
             c.m_Destroyed = true;
             c.OnObjectDestroyed();
             if (b != null) s_Behaviours.Remove(b);
@@ -456,12 +468,29 @@ namespace UnityEngine
             t.m_Parent = null;
         }
 
+        // Every script of the tree gets OnDestroy, parents first, while the whole tree is still alive
+        // (a script may still reach its sibling components and children); then the tree is freed.
         static void DestroyTree(GameObject go)
         {
             if (go.m_Destroyed) return;
-            foreach (Transform child in go.m_Transform.m_Children.ToArray()) DestroyTree(child.m_GameObject);
+            SendDestroyInTree(go);
+            FreeTree(go);
+        }
+
+        static void SendDestroyInTree(GameObject go)
+        {
+            if (go.m_Destroyed) return;
             foreach (Component c in go.m_Components.ToArray())
-                if (c != null && !c.m_Destroyed) DestroyComponent(c, false);
+                if (c != null && !c.m_Destroyed) SendDestroy(c);
+            foreach (Transform child in go.m_Transform.m_Children.ToArray()) SendDestroyInTree(child.m_GameObject);
+        }
+
+        static void FreeTree(GameObject go)
+        {
+            if (go.m_Destroyed) return;
+            foreach (Component c in go.m_Components.ToArray())
+                if (c != null && !c.m_Destroyed) FreeComponent(c, false);
+            foreach (Transform child in go.m_Transform.m_Children.ToArray()) FreeTree(child.m_GameObject);
             go.m_Destroyed = true;
             go.OnObjectDestroyed();
             s_GameObjects.Remove(go);

@@ -1,14 +1,15 @@
 namespace Lannotro.Network.Client
 {
 	/// <summary>
-	/// State of the socket of a TCP client. Nil is 0, the state of a client that has not connected yet.
+	/// State of the socket of a TCP client. Closed is 0: a new client starts closed, and the first send
+	/// reopens it (SprotoRpc.Send). Nil is a reopened client whose threads have not begun to connect.
 	/// </summary>
 	public enum ClientState
 	{
-		Nil = 0,
+		Closed = 0,
+		Nil,
 		Connecting,
 		Connected,
 		Closing,
-		Closed,
 	}
 }
