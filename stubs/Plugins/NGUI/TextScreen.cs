@@ -1,7 +1,7 @@
 // Stand-in for the player's screen and touch input: nothing is drawn or ray-cast, so the host shows
 // the active NGUI widgets as text and acts on them by their path in the hierarchy
-// ("UIRoot/LoginWin/Btn_Login"). A window is an active child of a UIRoot, or an active root object
-// that holds widgets itself.
+// ("UIRoot/Normal/LoginView/LoginBtn"). A window is an active child of a UIRoot, or of a UIRoot's
+// child that holds no widget itself (a group of windows), or an active root object with widgets.
 using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
@@ -20,9 +20,20 @@ public static class TextScreen
             }
             for (int i = 0; i < root.childCount; ++i)
             {
-                Transform win = root.GetChild(i);
-                if (win.gameObject.activeInHierarchy)
-                    DescribeWindow(win, sb);
+                Transform child = root.GetChild(i);
+                if (!child.gameObject.activeInHierarchy)
+                    continue;
+                // A child that holds no widget of its own but has children groups windows.
+                if (child.GetComponent<UIWidget>() == null && child.childCount > 0)
+                {
+                    for (int j = 0; j < child.childCount; ++j)
+                    {
+                        if (child.GetChild(j).gameObject.activeInHierarchy)
+                            DescribeWindow(child.GetChild(j), sb);
+                    }
+                }
+                else
+                    DescribeWindow(child, sb);
             }
         }
         return sb.ToString();
