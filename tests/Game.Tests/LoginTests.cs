@@ -14,7 +14,7 @@ public class LoginTests
     const string Login = "UIRoot/Normal/LoginView(Clone)/";
 
     [Fact]
-    public void AnEmptyAccountIsRefusedAndALoginReachesTheRoleScreen()
+    public void AnEmptyAccountIsRefusedAndANewAccountCreatesARoleAndEntersTheWorld()
     {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
@@ -35,6 +35,11 @@ public class LoginTests
             client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
             client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
             Assert.Contains("CreateRoleWin(Clone)/CreateBtn", client.Screen(s => s.Contains("CreateRoleWin(Clone)")));
+
+            // The new role enters the world: the role screen closes and the main city's window opens.
+            client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Bobby");
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            Assert.DoesNotContain("CreateRoleWin", client.Screen(s => s.Contains("MainWin(Clone)")));
             client.Send("quit");
         }
     }
