@@ -151,6 +151,9 @@ namespace GameServer
 			case GameProtocol.game_c2s_reconnect.Tag:
 				Reconnect((game_c2s_reconnect.request)request, (game_c2s_reconnect.response)response);
 				break;
+			case GameProtocol.game_c2s_load_map_ok.Tag:
+				PushVisualEquipment();
+				break;
 			case GameProtocol.game_c2s_get_pet_formation_data.Tag:
 				PetFormation((game_c2s_get_pet_formation_data.response)response);
 				break;
@@ -342,6 +345,22 @@ namespace GameServer
 			zone.map_uid = mMapUid;
 			zone.map_name = string.Empty;
 			Push(GameS2CProtocol.game_s2c_load_zone.Tag, zone);
+		}
+
+		/// <summary>
+		/// Once its map is loaded the client is told how its role looks: no equipment shown, so the
+		/// career's default pieces make the body.
+		/// </summary>
+		private void PushVisualEquipment()
+		{
+			if (mRole == null)
+			{
+				return;
+			}
+			GameS2CSprotoType.game_s2c_update_visual_equipment.request visual = new GameS2CSprotoType.game_s2c_update_visual_equipment.request();
+			visual.role_uid = mRole.uid;
+			visual.equipment = new equipment_visual();
+			Push(GameS2CProtocol.game_s2c_update_visual_equipment.Tag, visual);
 		}
 
 		private void GetReconnectToken(game_c2s_get_reconnect_token.response rsp)
