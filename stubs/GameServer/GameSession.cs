@@ -16,6 +16,8 @@ namespace GameServer
 		private readonly NetworkStream mStream;
 		private readonly string mName;
 		private readonly List<KeyValuePair<int, SprotoTypeBase>> mPushes = new List<KeyValuePair<int, SprotoTypeBase>>();
+		// Decodes the client's requests with the same protocol table the client encodes them with.
+		private readonly SprotoRpc mRpc = new SprotoRpc(null, GameProtocol.Instance);
 		private Account mAccount;
 		private Role mRole;
 		private string mMapUid;
@@ -57,25 +59,24 @@ namespace GameServer
 
 		private void OnPacket(byte[] body)
 		{
-			byte[] plain = SprotoPack.unpack(body);
-			PacketHeader header = new PacketHeader(plain);
-			if (!header.HasType)
-			{
-				Console.WriteLine("{0} sent a response (session {1}); ignored", mName, header.session);
-				return;
-			}
-			int tag = (int)header.type;
-			ProtocolFunctionDictionary c2s = GameProtocol.Instance.Protocol;
-			SprotoTypeBase request;
+			SprotoRpc.RpcInfo info;
 			try
 			{
-				request = c2s.GenRequest(tag, plain, header.Size, plain.Length - header.Size);
+				info = mRpc.Dispatch(body);
 			}
-			catch (KeyNotFoundException)
+			catch (KeyNotFoundException e)
 			{
-				Console.WriteLine("{0} unknown request tag {1}; ignored", mName, tag);
+				Console.WriteLine("{0} {1}; ignored", mName, e.Message);
 				return;
 			}
+			if (info.type != SprotoRpc.RpcType.REQUEST)
+			{
+				Console.WriteLine("{0} sent a response (session {1}); ignored", mName, info.session);
+				return;
+			}
+			int tag = info.tag.Value;
+			SprotoTypeBase request = info.requestObj;
+			ProtocolFunctionDictionary c2s = GameProtocol.Instance.Protocol;
 			SprotoTypeBase response = c2s.HasResponse(tag) ? c2s.GenResponse(tag, Array.Empty<byte>(), 0, 0) : null;
 			string name = request != null ? (request.GetType().DeclaringType ?? request.GetType()).Name : tag.ToString();
 			lock (Accounts.Sync)
@@ -87,18 +88,18 @@ namespace GameServer
 			{
 				Console.WriteLine("{0} {1} ({2}){3}", mName, name, tag, response == null ? ", no response" : string.Empty);
 			}
-			if (response != null && header.HasSession)
+			if (response != null && info.session.HasValue)
 			{
-				PacketHeader reply = new PacketHeader();
-				reply.session = header.session;
-				Packet.Write(mStream, Packet.Pack(reply, response));
+				SprotoRpc.PackageHeader reply = new SprotoRpc.PackageHeader();
+				reply.session = info.session.Value;
+				Packet.Write(mStream, SprotoRpc.Pack(reply, response));
 			}
 			foreach (KeyValuePair<int, SprotoTypeBase> push in mPushes)
 			{
-				PacketHeader pushHeader = new PacketHeader();
+				SprotoRpc.PackageHeader pushHeader = new SprotoRpc.PackageHeader();
 				pushHeader.type = push.Key;
 				pushHeader.session = mPushSession++;
-				Packet.Write(mStream, Packet.Pack(pushHeader, push.Value));
+				Packet.Write(mStream, SprotoRpc.Pack(pushHeader, push.Value));
 				Console.WriteLine("{0} push {1} ({2})", mName, (push.Value.GetType().DeclaringType ?? push.Value.GetType()).Name, push.Key);
 			}
 			mPushes.Clear();

@@ -26,12 +26,7 @@ public class NetworkTests
     /// <summary>A response packet as the server writes it: header {session}, then the body, 0-packed.</summary>
     static byte[] ResponsePacket(long session, Sproto.SprotoTypeBase body)
     {
-        var stream = new Sproto.SprotoStream();
-        stream.WriteUInt16(2);
-        stream.WriteUInt16(1);
-        stream.WriteUInt16((int)(session + 1) * 2);
-        body.encode(stream);
-        return Sproto.SprotoPack.pack(stream.ToArray());
+        return Sproto.SprotoRpc.Pack(new Sproto.SprotoRpc.PackageHeader { session = session }, body);
     }
 
     [Fact]

@@ -65,7 +65,7 @@ namespace Sproto
 					header.session = session.Value;
 					rpc.expect_response(session.Value, protocol.Protocol, tag);
 				}
-				return rpc.pack(header, request);
+				return Pack(header, request);
 			}
 		}
 
@@ -106,7 +106,11 @@ namespace Sproto
 			pending[session] = new PendingResponse { protocol = protocol, tag = tag };
 		}
 
-		private byte[] pack(PackageHeader header, SprotoTypeBase body)
+		/// <summary>
+		/// A packet: the header, then the body (none when null), zero-packed. A reply carries only the
+		/// session in its header.
+		/// </summary>
+		public static byte[] Pack(PackageHeader header, SprotoTypeBase body)
 		{
 			SprotoStream stream = new SprotoStream();
 			header.encode(stream);
@@ -157,7 +161,7 @@ namespace Sproto
 		/// Packet header: type (tag 0) is the protocol tag of a request, session (tag 1) pairs a
 		/// request with its reply.
 		/// </summary>
-		private sealed class PackageHeader : SprotoTypeBase
+		public sealed class PackageHeader : SprotoTypeBase
 		{
 			private const int max_field_count = 2;
 
