@@ -12,7 +12,10 @@ using System.Web;
 
 namespace GameServer
 {
-	public sealed class Role
+	/// <summary>
+	/// A role and what it has; each job area adds its part in a partial file of its own.
+	/// </summary>
+	public sealed partial class Role
 	{
 		public string uid;
 		public string name;

@@ -1,17 +1,24 @@
 // Stand-in for the game's server: one client connection. Decodes each request with the client's
 // own protocol table (GameProtocol), answers it with its response type, and pushes what the
-// client waits for with the server-to-client table (GameS2CProtocol). Only login, roles and
-// entering the world do anything; other requests get an empty response of their type.
+// client waits for with the server-to-client table (GameS2CProtocol). Login, roles and entering
+// the world are answered here; each job area answers its requests in a partial file of its own,
+// with methods marked [Answers]. Other requests get an empty response of their type.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Sockets;
+using System.Reflection;
 using GameSprotoType;
 using Sproto;
 
 namespace GameServer
 {
-	public sealed class GameSession
+	public sealed partial class GameSession
 	{
+		/// <summary>The sessions whose connection is open, for pushes to another role.</summary>
+		private static readonly List<GameSession> gSessions = new List<GameSession>();
+		/// <summary>The [Answers] methods of all partial files, by request tag.</summary>
+		private static readonly Dictionary<int, MethodInfo> gAnswers = FindAnswers();
 		private readonly TcpClient mClient;
 		private readonly NetworkStream mStream;
 		private readonly string mName;
@@ -41,6 +48,10 @@ namespace GameServer
 		public void Run()
 		{
 			Console.WriteLine("{0} connected", mName);
+			lock (gSessions)
+			{
+				gSessions.Add(this);
+			}
 			try
 			{
 				byte[] body;
@@ -52,6 +63,10 @@ namespace GameServer
 			catch (Exception e)
 			{
 				Console.WriteLine("{0} error: {1}", mName, e.Message);
+			}
+			lock (gSessions)
+			{
+				gSessions.Remove(this);
 			}
 			mClient.Close();
 			Console.WriteLine("{0} closed", mName);
@@ -92,22 +107,88 @@ namespace GameServer
 			{
 				SprotoRpc.PackageHeader reply = new SprotoRpc.PackageHeader();
 				reply.session = info.session.Value;
-				Packet.Write(mStream, SprotoRpc.Pack(reply, response));
+				lock (mStream)
+				{
+					Packet.Write(mStream, SprotoRpc.Pack(reply, response));
+				}
 			}
 			foreach (KeyValuePair<int, SprotoTypeBase> push in mPushes)
 			{
-				SprotoRpc.PackageHeader pushHeader = new SprotoRpc.PackageHeader();
-				pushHeader.type = push.Key;
-				pushHeader.session = mPushSession++;
-				Packet.Write(mStream, SprotoRpc.Pack(pushHeader, push.Value));
-				Console.WriteLine("{0} push {1} ({2})", mName, (push.Value.GetType().DeclaringType ?? push.Value.GetType()).Name, push.Key);
+				Deliver(push.Key, push.Value);
 			}
 			mPushes.Clear();
 		}
 
+		/// <summary>Pushes a message to this client after the response to its current request.</summary>
 		private void Push(int tag, SprotoTypeBase message)
 		{
 			mPushes.Add(new KeyValuePair<int, SprotoTypeBase>(tag, message));
+		}
+
+		/// <summary>Sends a push to this client at once.</summary>
+		private void Deliver(int tag, SprotoTypeBase message)
+		{
+			SprotoRpc.PackageHeader pushHeader = new SprotoRpc.PackageHeader();
+			pushHeader.type = tag;
+			lock (mStream)
+			{
+				pushHeader.session = mPushSession++;
+				Packet.Write(mStream, SprotoRpc.Pack(pushHeader, message));
+			}
+			Console.WriteLine("{0} push {1} ({2})", mName, (message.GetType().DeclaringType ?? message.GetType()).Name, tag);
+		}
+
+		/// <summary>
+		/// Pushes a message to the client that plays the given role now; false when none does.
+		/// </summary>
+		private static bool PushToRole(string roleUid, int tag, SprotoTypeBase message)
+		{
+			GameSession session;
+			lock (gSessions)
+			{
+				session = gSessions.Find(x => x.mRole != null && x.mRole.uid == roleUid);
+			}
+			if (session == null)
+			{
+				return false;
+			}
+			session.Deliver(tag, message);
+			return true;
+		}
+
+		/// <summary>The roles that are in the world now, one per client.</summary>
+		private static List<Role> OnlineRoles()
+		{
+			lock (gSessions)
+			{
+				return gSessions.Where(x => x.mRole != null).Select(x => x.mRole).ToList();
+			}
+		}
+
+		/// <summary>Marks a method of a partial file as the answer to one request.</summary>
+		[AttributeUsage(AttributeTargets.Method)]
+		private sealed class AnswersAttribute : Attribute
+		{
+			public readonly int tag;
+
+			public AnswersAttribute(int tag)
+			{
+				this.tag = tag;
+			}
+		}
+
+		private static Dictionary<int, MethodInfo> FindAnswers()
+		{
+			Dictionary<int, MethodInfo> answers = new Dictionary<int, MethodInfo>();
+			foreach (MethodInfo method in typeof(GameSession).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+			{
+				AnswersAttribute answer = method.GetCustomAttribute<AnswersAttribute>();
+				if (answer != null)
+				{
+					answers.Add(answer.tag, method);
+				}
+			}
+			return answers;
 		}
 
 		private void Handle(int tag, SprotoTypeBase request, SprotoTypeBase response)
@@ -168,6 +249,22 @@ namespace GameServer
 				}
 				mRole = null;
 				mMapUid = null;
+				break;
+			default:
+				// An [Answers] method takes the request and the response (when the request has one).
+				MethodInfo method;
+				if (gAnswers.TryGetValue(tag, out method))
+				{
+					object[] args = method.GetParameters().Length == 2 ? new object[] { request, response } : new object[] { request ?? response };
+					try
+					{
+						method.Invoke(this, args);
+					}
+					catch (TargetInvocationException e)
+					{
+						Console.WriteLine("{0} {1} failed: {2}", mName, method.Name, e.InnerException);
+					}
+				}
 				break;
 			}
 		}

@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+/// <summary>
+/// A server stand-in on the test's own ports and a client logged in with an account of its own,
+/// in the main city. An issue's test class shares one through IClassFixture; each job's test starts
+/// from the main window and goes back to it.
+/// </summary>
+public abstract class World : IDisposable
+{
+    public const string Main = "UIRoot/Normal/MainWin(Clone)/";
+
+    public readonly Program Server;
+    public readonly Program Client;
+    readonly int mPort;
+    readonly List<Program> mClients = new List<Program>();
+
+    /// <summary>port: the game port; the HTTP port is the next one.</summary>
+    protected World(int port, string account)
+    {
+        mPort = port;
+        Server = new Program("stubs/GameServer", "GameServer.dll", port + " " + (port + 1));
+        Client = Join(account);
+    }
+
+    /// <summary>
+    /// A client of its own on this server, logged in with a new account whose role takes the
+    /// account's name, in the main city.
+    /// </summary>
+    public Program Join(string account)
+    {
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (mPort + 1) + "/"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        mClients.Add(client);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+        return client;
+    }
+
+    /// <summary>The English text of a text id, from the shipped text sheet (one cell per line).</summary>
+    public static string TextOf(int id)
+    {
+        string[] lines = File.ReadAllLines(Path.Combine(TestPaths.Root, "Resources", "Config", "CsvCfg", "conf_cli_language_txt_en.csv"));
+        return lines[Array.IndexOf(lines, id.ToString()) + 1];
+    }
+
+    public void Dispose()
+    {
+        foreach (Program client in mClients)
+        {
+            client.Send("quit");
+            client.Dispose();
+        }
+        Server.Dispose();
+    }
+}
