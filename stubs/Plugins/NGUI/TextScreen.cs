@@ -2,6 +2,8 @@
 // the active NGUI widgets as text and acts on them by their path in the hierarchy
 // ("UIRoot/Normal/LoginView/LoginBtn"). A window is an active child of a UIRoot, or of a UIRoot's
 // child that holds no widget itself (a group of windows), or an active root object with widgets.
+// Siblings of one name, such as the items of a list, are told apart by their order: the second
+// "Item(Clone)" is "Item(Clone)#2", the third "Item(Clone)#3".
 using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
@@ -50,7 +52,11 @@ public static class TextScreen
             else if (mb is UIToggle)
                 lines.Add("  toggle " + path + ": " + (((UIToggle)mb).value ? "on" : "off"));
             else if (mb is UIButton)
-                lines.Add("  button " + path + (((UIButton)mb).isEnabled ? "" : " (disabled)"));
+            {
+                // A button shows its sprite, as a person tells the icons of a list apart.
+                UIButton button = (UIButton)mb;
+                lines.Add("  button " + path + (button.isEnabled ? "" : " (disabled)") + (string.IsNullOrEmpty(button.normalSprite) ? "" : " [" + button.normalSprite + "]"));
+            }
             else if (mb is UILabel && mb.enabled && !string.IsNullOrEmpty(((UILabel)mb).text))
                 lines.Add("  label  " + path + ": " + ((UILabel)mb).text.Replace("\n", " / "));
         }
@@ -69,7 +75,9 @@ public static class TextScreen
         {
             if (root.name != names[0])
                 continue;
-            Transform t = names.Length == 1 ? root : root.Find(path.Substring(names[0].Length + 1));
+            Transform t = root;
+            for (int i = 1; i < names.Length && t != null; ++i)
+                t = Child(t, names[i]);
             if (t != null && t.gameObject.activeInHierarchy)
                 return t.gameObject;
         }
@@ -119,8 +127,32 @@ public static class TextScreen
         return roots;
     }
 
+    /// <summary>The child of that name, "#n" at its end picking the n-th child of the name.</summary>
+    static Transform Child(Transform parent, string name)
+    {
+        int n = 1;
+        int mark = name.LastIndexOf('#');
+        if (mark > 0 && int.TryParse(name.Substring(mark + 1), out n))
+            name = name.Substring(0, mark);
+        for (int i = 0; i < parent.childCount; ++i)
+        {
+            Transform child = parent.GetChild(i);
+            if (child.name == name && --n == 0)
+                return child;
+        }
+        return null;
+    }
+
     static string PathOf(Transform t)
     {
-        return t.parent == null ? t.name : PathOf(t.parent) + "/" + t.name;
+        if (t.parent == null)
+            return t.name;
+        int n = 1;
+        for (int i = 0; i < t.GetSiblingIndex(); ++i)
+        {
+            if (t.parent.GetChild(i).name == t.name)
+                ++n;
+        }
+        return PathOf(t.parent) + "/" + t.name + (n > 1 ? "#" + n : "");
     }
 }
