@@ -50,6 +50,32 @@ public abstract class World : IDisposable
         return client;
     }
 
+    /// <summary>
+    /// Opens a system from the main window as a person does: the extend button shows the list of
+    /// systems, and the item whose button shows the system's icon is clicked.
+    /// </summary>
+    public static void OpenSystem(Program client, string icon)
+    {
+        string item = SystemItem(client.Screen(s => s.Contains(Main + "ExtendBtn")), icon);
+        if (item == null)
+        {
+            client.Send("click " + Main + "ExtendBtn");
+            item = SystemItem(client.Screen(s => SystemItem(s, icon) != null), icon);
+        }
+        client.Send("click " + item);
+    }
+
+    static string SystemItem(string screen, string icon)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("button " + Main) && row.Contains("/SystemItem(Clone)") && row.EndsWith(" [" + icon + "]"))
+                return row.Substring("button ".Length, row.IndexOf(' ', "button ".Length) - "button ".Length);
+        }
+        return null;
+    }
+
     /// <summary>The English text of a text id, from the shipped text sheet (one cell per line).</summary>
     public static string TextOf(int id)
     {
