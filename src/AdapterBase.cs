@@ -170,10 +170,14 @@ public class AdapterBase : UIViewModelBase
         }
     }
 
+    /// <summary>
+    /// The list is built once when it starts; later changes come through Refresh.
+    /// </summary>
     protected override void Start()
     {
         base.Start();
         HookScroll();
+        Refresh();
     }
 
     protected override void OnDestroy()
