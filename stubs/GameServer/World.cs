@@ -41,12 +41,10 @@ namespace GameServer
 				rsp.errno = ErrMapLevel;
 				return;
 			}
+			// The line the role goes to: the one asked for, else the map's first line.
 			rsp.errno = 0;
 			rsp.map_id = req.map_id;
-			if (req.HasMap_uid)
-			{
-				rsp.map_uid = req.map_uid;
-			}
+			rsp.map_uid = req.HasMap_uid ? req.map_uid : req.map_id + "01";
 		}
 
 		/// <summary>

@@ -41,9 +41,10 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains(World.TextOf(230211), client.Screen(s => s.Contains("DefPopHintWin")));
 
         // The field: the map window closes, the field loads with its play mode and the main window
-        // shows again; the map window now shows the field and its own transfer point.
+        // shows again, without the riding button the city has; the map window now shows the field
+        // and its own transfer point.
         client.Send("click " + Scenes + "Scene#2");
-        client.Screen(s => !s.Contains("MapWin(Clone)") && !s.Contains("DefLoadingWin") && s.Contains(World.Main + "ExtendBtn"));
+        client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         World.OpenSystem(client, "MapWin");
         screen = client.Screen(s => s.Contains(Map + "Board/Title"));
         Assert.Contains(Map + "Board/Title: " + World.TextOf(1100701), screen);
@@ -53,7 +54,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Map + "WorldBtn");
         client.Screen(s => s.Contains(Scenes + "Scene/Name"));
         client.Send("click " + Scenes + "Scene");
-        client.Screen(s => !s.Contains("MapWin(Clone)") && !s.Contains("DefLoadingWin") && s.Contains(World.Main + "ExtendBtn"));
+        client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
         World.OpenSystem(client, "MapWin");
         Assert.Contains(Map + "Board/Title: " + World.TextOf(1100601), client.Screen(s => s.Contains(Map + "Board/Title")));
         client.Send("click " + Map + "Board/CloseBtn");
