@@ -1,0 +1,20 @@
+// Stand-in for the game's server: the tasks a role has, by task id, with their state and the time
+// they were accepted.
+using System.Collections.Generic;
+
+namespace GameServer
+{
+	public sealed class RoleTask
+	{
+		public int id;
+		/// <summary>The client's task states: 0 unacceptable, 1 acceptable, 2 accepted, 3 finished.</summary>
+		public int status;
+		public long time;
+	}
+
+	public sealed partial class Role
+	{
+		/// <summary>Null until the role first asks for its tasks; then its first tasks.</summary>
+		public Dictionary<int, RoleTask> tasks;
+	}
+}

@@ -1,0 +1,193 @@
+// Stand-in for the game's server: tasks. A new role gets its first tasks; accepting checks the
+// task's level, committing an accepted task gives its reward (a level) and the next task of the
+// chain, giving up drops a task that may be given up. Each change is pushed to the client as the
+// game's server does: the task's new state, or its removal.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GameSprotoType;
+
+namespace GameServer
+{
+	/// <summary>The tasks the server knows: what each needs, gives and leads to.</summary>
+	public static class TaskTable
+	{
+		public sealed class Def
+		{
+			public int minLevel;
+			public bool canGiveUp;
+			/// <summary>Levels the role gains on committing it.</summary>
+			public int rewardLevels;
+			/// <summary>The task accepted for the role when it is committed; 0 for none.</summary>
+			public int next;
+		}
+
+		public static readonly Dictionary<int, Def> Defs = new Dictionary<int, Def>
+		{
+			{ 14001, new Def { minLevel = 1, rewardLevels = 1, next = 14002 } },
+			{ 14002, new Def { minLevel = 1 } },
+			{ 14003, new Def { minLevel = 1, canGiveUp = true } },
+			{ 14004, new Def { minLevel = 2, canGiveUp = true } },
+		};
+
+		/// <summary>A new role's tasks and their states.</summary>
+		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 } };
+	}
+
+	public sealed partial class GameSession
+	{
+		private const int TaskAcceptable = 1;
+		private const int TaskAccepted = 2;
+		/// <summary>The error codes (conf_cli_define_ErrorCode) of the task answers.</summary>
+		private const int ErrTaskLevel = 14003;
+		private const int ErrTaskState = 14004;
+
+		private static long UnixSeconds
+		{
+			get { return DateTimeOffset.UtcNow.ToUnixTimeSeconds(); }
+		}
+
+		private Dictionary<int, RoleTask> Tasks()
+		{
+			if (mRole.tasks == null)
+			{
+				mRole.tasks = new Dictionary<int, RoleTask>();
+				for (int i = 0; i < TaskTable.First.GetLength(0); i++)
+				{
+					AddTask(TaskTable.First[i, 0], TaskTable.First[i, 1]);
+				}
+			}
+			return mRole.tasks;
+		}
+
+		private RoleTask AddTask(int id, int status)
+		{
+			RoleTask task = new RoleTask();
+			task.id = id;
+			task.status = status;
+			task.time = UnixSeconds;
+			mRole.tasks[id] = task;
+			return task;
+		}
+
+		private static task ToTask(RoleTask t)
+		{
+			task data = new task();
+			data.id = t.id;
+			data.status = t.status;
+			data.time = t.time;
+			data.process_min = 0;
+			data.process_max = 0;
+			data.process_min2 = 0;
+			data.process_max2 = 0;
+			data.finish_time = 0;
+			return data;
+		}
+
+		private void PushTask(RoleTask t)
+		{
+			GameS2CSprotoType.game_s2c_update_task_info.request info = new GameS2CSprotoType.game_s2c_update_task_info.request();
+			info.task_info = ToTask(t);
+			info.server_time = UnixSeconds;
+			Push(GameS2CProtocol.game_s2c_update_task_info.Tag, info);
+		}
+
+		private void PushTaskGone(int id)
+		{
+			GameS2CSprotoType.game_s2c_del_task.request del = new GameS2CSprotoType.game_s2c_del_task.request();
+			del.taskid = id;
+			Push(GameS2CProtocol.game_s2c_del_task.Tag, del);
+		}
+
+		/// <summary>
+		/// The client asks for its reach data once it is in the world; the server answers it (no
+		/// reaches yet) and syncs the role's tasks with it.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_get_reach_data.Tag)]
+		private void GetReachData(game_c2s_get_reach_data.request req, game_c2s_get_reach_data.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			rsp.errno = 0;
+			rsp.reach_box = new List<reach_info>();
+			rsp.reach_finish_list = new List<long>();
+			GameS2CSprotoType.game_s2c_update_task.request sync = new GameS2CSprotoType.game_s2c_update_task.request();
+			sync.task_box = Tasks().Values.Select(ToTask).ToList();
+			sync.server_time = 0;
+			Push(GameS2CProtocol.game_s2c_update_task.Tag, sync);
+		}
+
+		[Answers(GameProtocol.game_c2s_accept_task.Tag)]
+		private void AcceptTask(game_c2s_accept_task.request req, game_c2s_accept_task.response rsp)
+		{
+			RoleTask t;
+			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != TaskAcceptable)
+			{
+				rsp.errno = ErrTaskState;
+				return;
+			}
+			if (mRole.level < TaskTable.Defs[t.id].minLevel)
+			{
+				rsp.errno = ErrTaskLevel;
+				return;
+			}
+			rsp.errno = 0;
+			t.status = TaskAccepted;
+			t.time = UnixSeconds;
+			PushTask(t);
+		}
+
+		/// <summary>
+		/// An accepted task is done: it leaves the role, its reward levels the role up (the client
+		/// hears its new level), and the next task of the chain is accepted for it.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_commit_task.Tag)]
+		private void CommitTask(game_c2s_commit_task.request req, game_c2s_commit_task.response rsp)
+		{
+			RoleTask t;
+			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != TaskAccepted)
+			{
+				rsp.errno = ErrTaskState;
+				return;
+			}
+			rsp.errno = 0;
+			TaskTable.Def def = TaskTable.Defs[t.id];
+			mRole.tasks.Remove(t.id);
+			PushTaskGone(t.id);
+			GameS2CSprotoType.game_s2c_finish_task.request finish = new GameS2CSprotoType.game_s2c_finish_task.request();
+			finish.taskid = t.id;
+			Push(GameS2CProtocol.game_s2c_finish_task.Tag, finish);
+			if (def.rewardLevels > 0)
+			{
+				mRole.level += def.rewardLevels;
+				GameS2CSprotoType.game_s2c_update_basic.request basic = new GameS2CSprotoType.game_s2c_update_basic.request();
+				basic.basic = MakePlayer(mRole).basic;
+				Push(GameS2CProtocol.game_s2c_update_basic.Tag, basic);
+				GameS2CSprotoType.game_s2c_object_levelup.request levelup = new GameS2CSprotoType.game_s2c_object_levelup.request();
+				levelup.role_uid = mRole.uid;
+				Push(GameS2CProtocol.game_s2c_object_levelup.Tag, levelup);
+			}
+			if (def.next != 0)
+			{
+				PushTask(AddTask(def.next, TaskAccepted));
+			}
+		}
+
+		[Answers(GameProtocol.game_c2s_give_up_task.Tag)]
+		private void GiveUpTask(game_c2s_give_up_task.request req, game_c2s_give_up_task.response rsp)
+		{
+			RoleTask t;
+			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || !TaskTable.Defs[t.id].canGiveUp)
+			{
+				rsp.errno = ErrTaskState;
+				return;
+			}
+			rsp.errno = 0;
+			mRole.tasks.Remove(t.id);
+			PushTaskGone(t.id);
+		}
+	}
+}
