@@ -7,12 +7,15 @@ public class WorldJobsWorld : World
 
 /// <summary>
 /// The jobs past the main city, as a user does them from the main window: the map and moving
-/// between maps.
+/// between maps, tasks and their story.
 /// </summary>
 public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
     const string Map = "UIRoot/Normal/MapWin(Clone)/";
     const string Scenes = Map + "WorldMap/Scenes/";
+    const string Tasks = "UIRoot/Normal/TaskWin(Clone)/";
+    const string Track = World.Main + "TaskTrack/Table/TaskTrackItem(Clone)";
+    const string Story = "UIRoot/Story/StoryWin(Clone)";
 
     readonly WorldJobsWorld mWorld;
 
@@ -59,5 +62,58 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains(Map + "Board/Title: " + World.TextOf(1100601), client.Screen(s => s.Contains(Map + "Board/Title")));
         client.Send("click " + Map + "Board/CloseBtn");
         client.Screen(s => !s.Contains("MapWin(Clone)"));
+    }
+
+    [Fact]
+    public void ANewRolesTasksAreGivenUpAcceptedFollowedThroughTheirStoryAndCommitted()
+    {
+        Program client = mWorld.Client;
+        // The new role's side task is under way: the task window shows it with its target.
+        World.OpenSystem(client, "TaskWin");
+        string screen = client.Screen(s => s.Contains(Tasks + "GiveUpBtn"));
+        Assert.Contains("TypeItem(Clone)#2/Tasks/Grid/TaskItem(Clone)/Name: " + World.TextOf(1400113), screen);
+        Assert.Contains(Tasks + "Target: " + World.TextOf(1400124), screen);
+
+        // Given up after the game's question, it leaves the window and the main window's track.
+        client.Send("click " + Tasks + "GiveUpBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(World.TextOf(10056)));
+        Assert.DoesNotContain(World.TextOf(1400113), screen);
+
+        // The tasks to take: the main story's first task is accepted and shows on the track.
+        client.Send("toggle " + Tasks + "CanReceiveTab");
+        client.Screen(s => s.Contains("TypeItem(Clone)/Tasks/Grid/TaskItem(Clone)/Name: " + World.TextOf(1400111)) && s.Contains(Tasks + "GoOnBtn"));
+        client.Send("click " + Tasks + "GoOnBtn");
+        client.Screen(s => s.Contains(Track + "/Target: " + World.TextOf(1400122)) && !s.Contains("TaskWin(Clone)"));
+
+        // A side task above the role's level is refused with the game's message.
+        World.OpenSystem(client, "TaskWin");
+        client.Screen(s => s.Contains(Tasks + "Types/Table/TypeItem(Clone)#2"));
+        client.Send("toggle " + Tasks + "CanReceiveTab");
+        client.Send("click " + Tasks + "Types/Table/TypeItem(Clone)#2");
+        client.Screen(s => s.Contains("TaskItem(Clone)/Name: " + World.TextOf(1400114)) && s.Contains(Tasks + "GoOnBtn"));
+        client.Send("click " + Tasks + "GoOnBtn");
+        client.Screen(s => s.Contains(World.TextOf(1400003)));
+
+        // The tracked task runs its story: the elder's two lines, then the task is committed; its
+        // reward levels the role up and the chain's next task shows on the track.
+        client.Send("click " + Track);
+        Assert.Contains(Story + "/Content: " + World.TextOf(1400141), client.Screen(s => s.Contains(Story + "/Content")));
+        Assert.Contains(Story + "/Name: " + World.TextOf(1400131), client.Screen(s => s.Contains(Story + "/Name")));
+        client.Send("click " + Story);
+        client.Screen(s => s.Contains(Story + "/Content: " + World.TextOf(1400142)));
+        client.Send("click " + Story);
+        screen = client.Screen(s => !s.Contains("StoryWin") && s.Contains(Track + "/Name: " + World.TextOf(1400112)));
+        Assert.DoesNotContain(World.TextOf(1400111), screen);
+
+        // At its new level the role takes the side task it was refused.
+        World.OpenSystem(client, "TaskWin");
+        client.Screen(s => s.Contains(Tasks + "Types/Table/TypeItem(Clone)#2"));
+        client.Send("toggle " + Tasks + "CanReceiveTab");
+        client.Send("click " + Tasks + "Types/Table/TypeItem(Clone)#2");
+        client.Screen(s => s.Contains("TaskItem(Clone)/Name: " + World.TextOf(1400114)) && s.Contains(Tasks + "GoOnBtn"));
+        client.Send("click " + Tasks + "GoOnBtn");
+        client.Screen(s => s.Contains(Track + "#2/Name: " + World.TextOf(1400114)) || s.Contains(Track + "/Name: " + World.TextOf(1400114)));
     }
 }
