@@ -28,10 +28,12 @@ namespace GameServer
 			{ 14002, new Def { minLevel = 1 } },
 			{ 14003, new Def { minLevel = 1, canGiveUp = true } },
 			{ 14004, new Def { minLevel = 2, canGiveUp = true } },
+			// The guide's first steps, committed by the client once they are done.
+			{ 14010, new Def { minLevel = 1 } },
 		};
 
 		/// <summary>A new role's tasks and their states.</summary>
-		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 } };
+		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 }, { 14010, 2 } };
 	}
 
 	public sealed partial class GameSession

@@ -7,7 +7,7 @@ public class WorldJobsWorld : World
 
 /// <summary>
 /// The jobs past the main city, as a user does them from the main window: the map and moving
-/// between maps, tasks and their story.
+/// between maps, tasks and their story, the guide.
 /// </summary>
 public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
@@ -16,6 +16,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     const string Tasks = "UIRoot/Normal/TaskWin(Clone)/";
     const string Track = World.Main + "TaskTrack/Table/TaskTrackItem(Clone)";
     const string Story = "UIRoot/Story/StoryWin(Clone)";
+    const string Guide = "UIRoot/Normal/Guide_PointWin(Clone)/";
 
     readonly WorldJobsWorld mWorld;
 
@@ -115,5 +116,22 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Screen(s => s.Contains("TaskItem(Clone)/Name: " + World.TextOf(1400114)) && s.Contains(Tasks + "GoOnBtn"));
         client.Send("click " + Tasks + "GoOnBtn");
         client.Screen(s => s.Contains(Track + "#2/Name: " + World.TextOf(1400114)) || s.Contains(Track + "/Name: " + World.TextOf(1400114)));
+    }
+
+    [Fact]
+    public void ANewRolesGuidePointsAtTheListOfFunctionsThenAtItsTasks()
+    {
+        // A role of its own, whose guide has not been followed yet.
+        Program client = mWorld.Join("pathfinder");
+        string screen = client.Screen(s => s.Contains(Guide + "Point/MsgBoard/Text"));
+        Assert.Contains(Guide + "Point/MsgBoard/Text: " + World.TextOf(1400151), screen);
+        Assert.Contains(Guide + "HighLight", screen);
+
+        // Clicking where it points opens the list, and the next step points at the tasks' button.
+        client.Send("click " + Guide + "HighLight");
+        screen = client.Screen(s => s.Contains(Guide + "Point/MsgBoard/Text: " + World.TextOf(1400152)));
+        Assert.Contains("/Btn [TaskWin]", screen);
+        client.Send("click " + Guide + "HighLight");
+        client.Screen(s => s.Contains("TaskWin(Clone)/ReceivedTab") && !s.Contains("Guide_PointWin"));
     }
 }
