@@ -119,6 +119,11 @@ namespace GameServer
 			return token;
 		}
 
+		public static void ForgetReconnectTokens()
+		{
+			reconnectTokens.Clear();
+		}
+
 		public static Account UseReconnectToken(string token)
 		{
 			Account account;

@@ -119,6 +119,21 @@ namespace GameServer
 			mPushes.Clear();
 		}
 
+		/// <summary>Closes every client connection; returns how many there were.</summary>
+		public static int DropAll()
+		{
+			List<GameSession> sessions;
+			lock (gSessions)
+			{
+				sessions = new List<GameSession>(gSessions);
+			}
+			foreach (GameSession session in sessions)
+			{
+				session.mClient.Close();
+			}
+			return sessions.Count;
+		}
+
 		/// <summary>Pushes a message to this client after the response to its current request.</summary>
 		private void Push(int tag, SprotoTypeBase message)
 		{

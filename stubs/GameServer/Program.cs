@@ -3,6 +3,8 @@
 //
 //   GameServer PORT [HTTP_PORT] [START_MAP_ID]
 //
+// Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens.
+//
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
 // 11006 (Formula.FMA_MAINCITY_MAPID).
 using System;
@@ -31,6 +33,7 @@ namespace GameServer
 			http.Prefixes.Add("http://127.0.0.1:" + httpPort + "/");
 			http.Start();
 			new Thread(() => ServeHttp(http)) { IsBackground = true }.Start();
+			new Thread(ReadCommands) { IsBackground = true }.Start();
 
 			TcpListener listener = new TcpListener(IPAddress.Loopback, port);
 			listener.Start();
@@ -44,6 +47,30 @@ namespace GameServer
 				client.NoDelay = true;
 				GameSession session = new GameSession(client);
 				new Thread(session.Run) { IsBackground = true }.Start();
+			}
+		}
+
+		/// <summary>
+		/// Commands typed on stdin: "drop" closes every client connection, as a lost network does;
+		/// "drop tokens" also forgets the reconnect tokens handed out, as a restarted server would.
+		/// </summary>
+		private static void ReadCommands()
+		{
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+				if (words.Length > 0 && words[0] == "drop")
+				{
+					if (words.Length > 1 && words[1] == "tokens")
+					{
+						lock (Accounts.Sync)
+						{
+							Accounts.ForgetReconnectTokens();
+						}
+					}
+					Console.WriteLine("dropped {0} connections", GameSession.DropAll());
+				}
 			}
 		}
 
