@@ -51,6 +51,8 @@ namespace GameServer
 		public static string GameHost;
 		public static string AuthHost;
 		public static int StartMapId;
+		/// <summary>Places in the line a game login queues behind; 0: the server is not full.</summary>
+		public static int QueueLength;
 
 		private static readonly Dictionary<string, Account> byName = new Dictionary<string, Account>();
 		private static readonly Dictionary<string, Account> byUid = new Dictionary<string, Account>();

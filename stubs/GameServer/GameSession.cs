@@ -298,7 +298,7 @@ namespace GameServer
 			mAccount = account;
 			rsp.errno = 0;
 			rsp.time = UnixMs;
-			rsp.is_enter_rank = false;
+			rsp.is_enter_rank = Accounts.QueueLength > 0;
 		}
 
 		private void RoleList(game_c2s_role_list.response rsp)

@@ -1,12 +1,13 @@
 // Stand-in for the game's server: starts the game port (sproto over TCP) and the HTTP port for
 // register, auth and the server list, both on 127.0.0.1.
 //
-//   GameServer PORT [HTTP_PORT] [START_MAP_ID]
+//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE]
 //
 // Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
-// 11006 (Formula.FMA_MAINCITY_MAPID).
+// 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
+// many places back (LineUp.cs).
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -21,11 +22,12 @@ namespace GameServer
 			int port;
 			if (args.Length < 1 || !int.TryParse(args[0], out port))
 			{
-				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID]");
+				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE]");
 				return 2;
 			}
 			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
 			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
+			Accounts.QueueLength = args.Length > 3 ? int.Parse(args[3]) : 0;
 			Accounts.GameHost = "127.0.0.1:" + port;
 			Accounts.AuthHost = "127.0.0.1:" + httpPort;
 
