@@ -51,6 +51,8 @@ namespace GameServer
 		public static string GameHost;
 		public static string AuthHost;
 		public static int StartMapId;
+		/// <summary>Places in the line a game login queues behind; 0: the server is not full.</summary>
+		public static int QueueLength;
 
 		private static readonly Dictionary<string, Account> byName = new Dictionary<string, Account>();
 		private static readonly Dictionary<string, Account> byUid = new Dictionary<string, Account>();
@@ -117,6 +119,11 @@ namespace GameServer
 			string token = NewToken();
 			reconnectTokens[token] = account;
 			return token;
+		}
+
+		public static void ForgetReconnectTokens()
+		{
+			reconnectTokens.Clear();
 		}
 
 		public static Account UseReconnectToken(string token)
