@@ -106,6 +106,7 @@ namespace GameServer
 			role.mapId = StartMapId;
 			account.roles.Add(role);
 			rolesByUid[role.uid] = role;
+			GameSession.GiveStartItems(role);
 			return role;
 		}
 

@@ -97,6 +97,7 @@ namespace GameServer
 			lock (Accounts.Sync)
 			{
 				Handle(tag, request, response);
+				PushBagChanges();
 			}
 			// Pings (every 2 s) and heartbeats (every 10 s) would drown the log.
 			if (tag != GameProtocol.game_c2s_ping_game.Tag && tag != GameProtocol.game_c2s_heart_beat.Tag)
@@ -361,7 +362,7 @@ namespace GameServer
 			p.role_uid = role.uid;
 			p.basic = basic;
 			p.extra = new extraply();
-			p.special_package = new package_data();
+			p.special_package = MakeSpecialPackage(role);
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();

@@ -1,0 +1,321 @@
+// Stand-in for the game's server: the bag. Answers the bag's requests (its pages, use, recycle,
+// bind, sell, move, sort, deposit, withdraw, unlocking cells) from the role's bags in memory
+// (Role.Package.cs), and pushes what changed (game_s2c_update_item) after each answer. Its own
+// small tables say what the items of the item sheets do on the server's side.
+using System.Collections.Generic;
+using System.Linq;
+using GameSprotoType;
+using Sproto;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>What a new role finds in its bag: item id and count (equipment counts 1 each).</summary>
+		private static readonly int[][] gStartItems =
+		{
+			new[] { 20001, 1000 }, // silver coin
+			new[] { 30001, 3 },    // silver pouch
+			new[] { 30002, 2 },    // elixir of might (level 30)
+			new[] { 30003, 20 },   // iron ore
+			new[] { 30004, 10 },   // jade shard
+		};
+
+		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>
+		private static readonly Dictionary<int, int> gUseLevel = new Dictionary<int, int>
+		{
+			{ 30002, 30 },
+		};
+
+		/// <summary>What using one of an item gives: item id and count.</summary>
+		private static readonly Dictionary<int, int[]> gUseGives = new Dictionary<int, int[]>
+		{
+			{ 30001, new[] { 20001, 100 } },
+			{ 30002, new[] { 20001, 500 } },
+		};
+
+		/// <summary>What recycling a stack gives per piece (the recycle sheet's return).</summary>
+		private static readonly Dictionary<int, int[]> gRecycleGives = new Dictionary<int, int[]>
+		{
+			{ 30003, new[] { 20001, 2 } },
+			{ 30004, new[] { 20001, 5 } },
+		};
+
+		/// <summary>Cells one unlock opens at most, and what each costs in silver.</summary>
+		private const int UnlockCellPrice = 10;
+		private const int MaxBagCells = 60;
+
+		/// <summary>A new role's bag; what it holds at start is no gain to show.</summary>
+		public static void GiveStartItems(Role role)
+		{
+			foreach (int[] item in gStartItems)
+			{
+				role.AddItem(item[0], item[1]);
+			}
+			role.changedItems.Clear();
+			role.removedItems.Clear();
+		}
+
+		/// <summary>An item as the client reads it; equipment carries its piece's attributes.</summary>
+		private static xitem MakeXItem(Role role, BagItem bagItem)
+		{
+			xitem x = new xitem();
+			item it = new item();
+			it.guid = bagItem.guid;
+			it.itemid = bagItem.cfgId;
+			it.count = bagItem.count;
+			it.bind = bagItem.bind ? 1 : 0;
+			it.src = 0;
+			x.item = it;
+			return x;
+		}
+
+		/// <summary>The special bag (currencies) as the chosen role's player carries it.</summary>
+		private static package_data MakeSpecialPackage(Role role)
+		{
+			package_data data = new package_data();
+			data.item_list = role.ItemsIn(Role.SpecialPackage).Select(x => MakeXItem(role, x)).ToList();
+			data.count = role.ItemsIn(Role.SpecialPackage).Count;
+			return data;
+		}
+
+		/// <summary>
+		/// Pushes a role's changed and removed items to its client. Runs after every answer for this
+		/// client's role; call it for another role whose bag a request changed.
+		/// </summary>
+		private void PushBagChanges()
+		{
+			if (mRole != null)
+			{
+				GameS2CSprotoType.game_s2c_update_item.request update = BagUpdate(mRole);
+				if (update != null)
+				{
+					Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
+				}
+			}
+		}
+
+		private static void PushBag(Role role)
+		{
+			GameS2CSprotoType.game_s2c_update_item.request update = BagUpdate(role);
+			if (update != null)
+			{
+				PushToRole(role.uid, GameS2CProtocol.game_s2c_update_item.Tag, update);
+			}
+		}
+
+		private static GameS2CSprotoType.game_s2c_update_item.request BagUpdate(Role role)
+		{
+			if (role.changedItems.Count == 0 && role.removedItems.Count == 0)
+			{
+				return null;
+			}
+			GameS2CSprotoType.game_s2c_update_item.request update = new GameS2CSprotoType.game_s2c_update_item.request();
+			update.delete_list = role.removedItems.Select(x =>
+			{
+				GameS2CSprotoType.delete_item del = new GameS2CSprotoType.delete_item();
+				del.package_type = x.packageType;
+				del.item_guid = x.guid;
+				return del;
+			}).ToList();
+			update.update_list = role.changedItems.Select(x =>
+			{
+				GameS2CSprotoType.item_info info = new GameS2CSprotoType.item_info();
+				info.package_type = x.packageType;
+				info.pos = x.pos;
+				info.xitem = MakeXItem(role, x);
+				info.is_moved = x.moved;
+				x.moved = false;
+				return info;
+			}).ToList();
+			role.changedItems.Clear();
+			role.removedItems.Clear();
+			return update;
+		}
+
+		/// <summary>One page holds the whole bag: the client asks for the next page only while cur_page is below total_page.</summary>
+		[Answers(GameProtocol.game_c2s_package_data.Tag)]
+		private void PackageData(game_c2s_package_data.request req, game_c2s_package_data.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = ErrorCode.ERR_UNKOWN;
+				return;
+			}
+			int type = (int)req.package_type;
+			package_data2 data = new package_data2();
+			data.item_list = mRole.ItemsIn(type).Select(x =>
+			{
+				item2 cell = new item2();
+				cell.pos = x.pos;
+				cell.item = MakeXItem(mRole, x);
+				return cell;
+			}).ToList();
+			data.count = type == Role.DepotPackage ? mRole.depotCells : mRole.bagCells;
+			rsp.errno = 0;
+			rsp.package_type = type;
+			rsp.package = data;
+			rsp.cur_page = 1;
+			rsp.total_page = 1;
+		}
+
+		/// <summary>Uses args[0] (one by default) of a stack: the role's level must reach the item's.</summary>
+		[Answers(GameProtocol.game_c2s_use_item.Tag)]
+		private void UseItem(game_c2s_use_item.request req, game_c2s_use_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			long count = req.HasArgs && req.args.Count > 0 ? long.Parse(req.args[0]) : 1;
+			int level;
+			int[] gives;
+			if (item == null || item.packageType != Role.BagPackage || count < 1 || item.count < count)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+			}
+			else if (gUseLevel.TryGetValue(item.cfgId, out level) && mRole.level < level)
+			{
+				rsp.errno = ErrorCode.ERR_LEVEL_IS_NOT_ENOUGH;
+			}
+			else if (!gUseGives.TryGetValue(item.cfgId, out gives))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+			}
+			else
+			{
+				mRole.TakeFrom(item, count);
+				mRole.AddItem(gives[0], gives[1] * count);
+				rsp.errno = 0;
+				rsp.is_skip_cmd = false;
+			}
+		}
+
+		/// <summary>Recycling a stack gives back what the recycle table says for each piece.</summary>
+		[Answers(GameProtocol.game_c2s_recycle_item.Tag)]
+		private void RecycleItem(game_c2s_recycle_item.request req, game_c2s_recycle_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			int[] gives;
+			if (item == null || !gRecycleGives.TryGetValue(item.cfgId, out gives))
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			mRole.RemoveItem(item);
+			mRole.AddItem(gives[0], gives[1] * item.count);
+			rsp.errno = 0;
+		}
+
+		[Answers(GameProtocol.game_c2s_destroy_item.Tag)]
+		private void DestroyItem(game_c2s_destroy_item.request req, game_c2s_destroy_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			if (item == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			mRole.RemoveItem(item);
+			rsp.errno = 0;
+		}
+
+		[Answers(GameProtocol.game_c2s_bind_item.Tag)]
+		private void BindItem(game_c2s_bind_item.request req, game_c2s_bind_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			if (item == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (item.bind)
+			{
+				rsp.errno = ErrorCode.ERR_ALREADY_BIND;
+				return;
+			}
+			item.bind = true;
+			mRole.Changed(item);
+			rsp.errno = 0;
+		}
+
+		/// <summary>Swaps the items of two cells of one bag (or moves one into an empty cell).</summary>
+		[Answers(GameProtocol.game_c2s_move_item.Tag)]
+		private void MoveItem(game_c2s_move_item.request req, game_c2s_move_item.response rsp)
+		{
+			int type = (int)req.package_type;
+			int cells = type == Role.DepotPackage ? mRole.depotCells : mRole.bagCells;
+			BagItem from = mRole.ItemsIn(type).Find(x => x.pos == req.pos_src);
+			if (from == null || req.pos_dst < 1 || req.pos_dst > cells)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			BagItem to = mRole.ItemsIn(type).Find(x => x.pos == req.pos_dst);
+			if (to != null)
+			{
+				to.pos = from.pos;
+				to.moved = true;
+				mRole.Changed(to);
+			}
+			from.pos = (int)req.pos_dst;
+			from.moved = true;
+			mRole.Changed(from);
+			rsp.errno = 0;
+		}
+
+		/// <summary>Sorts a bag by item id and answers the new order; the cells follow it.</summary>
+		[Answers(GameProtocol.game_c2s_sort_packge.Tag)]
+		private void SortPackage(game_c2s_sort_packge.request req, game_c2s_sort_packge.response rsp)
+		{
+			List<BagItem> sorted = mRole.ItemsIn((int)req.package_type).OrderBy(x => x.isEquip ? 0 : 1).ThenBy(x => x.cfgId).ThenBy(x => x.guid).ToList();
+			for (int i = 0; i < sorted.Count; i++)
+			{
+				sorted[i].pos = i + 1;
+			}
+			rsp.errno = 0;
+			rsp.item_guid_list = sorted.Select(x => x.guid).ToList();
+		}
+
+		[Answers(GameProtocol.game_c2s_deposit_item.Tag)]
+		private void DepositItem(game_c2s_deposit_item.request req, game_c2s_deposit_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			if (item == null || item.packageType != Role.BagPackage)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			rsp.errno = mRole.MoveItem(item, Role.DepotPackage) ? 0 : ErrorCode.ERR_PACKAGE_IS_FULL;
+		}
+
+		[Answers(GameProtocol.game_c2s_withdraw_item.Tag)]
+		private void WithdrawItem(game_c2s_withdraw_item.request req, game_c2s_withdraw_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			if (item == null || item.packageType != Role.DepotPackage)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			rsp.errno = mRole.MoveItem(item, Role.BagPackage) ? 0 : ErrorCode.ERR_PACKAGE_IS_FULL;
+		}
+
+		/// <summary>Opens cell_count more cells of the bag for silver; answers the bag's new size.</summary>
+		[Answers(GameProtocol.game_c2s_unlock_package_cell.Tag)]
+		private void UnlockPackageCell(game_c2s_unlock_package_cell.request req, game_c2s_unlock_package_cell.response rsp)
+		{
+			int cells = (int)req.cell_count;
+			if (mRole == null || cells < 1 || mRole.bagCells + cells > MaxBagCells)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			if (!mRole.TakeItem(Role.SilverCoin, cells * UnlockCellPrice))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_MONEY;
+				return;
+			}
+			mRole.bagCells += cells;
+			rsp.errno = 0;
+			rsp.unlock_package_count = mRole.bagCells;
+		}
+	}
+}
