@@ -273,6 +273,7 @@ public class PackageService : Singleton<PackageService>, IServiceUpdatedCfg, ISe
                     {
                         itemInfo = new ItemInfoModel(updateItem.item);
                         itemInfo.itemId = cfgId;
+                        itemInfo.itemCount = 0;
                         itemList.Add(itemInfo);
                     }
 

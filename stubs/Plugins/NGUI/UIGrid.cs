@@ -129,7 +129,12 @@ public class UIGrid : UIWidgetContainer
 
     void OnValidate() { if (!Application.isPlaying && NGUITools.GetActive(this)) Reposition(); }
 
-    public static int SortByName(Transform a, Transform b) { return string.CompareOrdinal(a.name, b.name); }
+    // Children of one name keep their order in the hierarchy (a list's clones lie where they were added).
+    public static int SortByName(Transform a, Transform b)
+    {
+        int c = string.CompareOrdinal(a.name, b.name);
+        return c != 0 || a.parent != b.parent ? c : a.GetSiblingIndex().CompareTo(b.GetSiblingIndex());
+    }
     public static int SortHorizontal(Transform a, Transform b) { return a.localPosition.x.CompareTo(b.localPosition.x); }
     public static int SortVertical(Transform a, Transform b) { return b.localPosition.y.CompareTo(a.localPosition.y); }
 
