@@ -166,6 +166,7 @@ public class MainWin : WindowModel
             UIDefWinService.ShowPopHint(txt, Color.white);
             return;
         }
+        MountService.TakeOnLastToSer();
     }
 
     private IEnumerator DelayClick(Collider col, float t = 1f)

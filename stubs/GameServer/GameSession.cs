@@ -239,9 +239,6 @@ namespace GameServer
 			case GameProtocol.game_c2s_get_pet_formation_data.Tag:
 				PetFormation((game_c2s_get_pet_formation_data.response)response);
 				break;
-			case GameProtocol.game_c2s_get_mount_data.Tag:
-				MountData((game_c2s_get_mount_data.response)response);
-				break;
 			case GameProtocol.game_c2s_logout.Tag:
 				if (mAccount != null)
 				{
@@ -377,22 +374,6 @@ namespace GameServer
 			rsp.formation_score = 0;
 			rsp.formation_attr_list = new List<attribute>();
 			rsp.formation_eye_list = new List<formation_eye>();
-		}
-
-		/// <summary>
-		/// A role has no mounts yet: rank 0 with no progress, no attributes, no mounts, no fates.
-		/// </summary>
-		private void MountData(game_c2s_get_mount_data.response rsp)
-		{
-			rsp.errno = mRole != null ? 0 : 1;
-			mount_data data = new mount_data();
-			data.rank = 0;
-			data.rank_val = 0;
-			data.total_score = 0;
-			data.attr_list = new List<attribute>();
-			data.mount_box = new List<mountply>();
-			data.fate_box = new List<fateply>();
-			rsp.mount_data = data;
 		}
 
 		private void EnterMap(game_c2s_enter_map.request req, game_c2s_enter_map.response rsp)
