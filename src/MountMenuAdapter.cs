@@ -12,8 +12,6 @@ public class MountMenuAdapter : AdapterBase
         base.Awake();
         // Rebuilds whenever the player mount set changes; the handler is removed on destroy.
         SetService.gPlayerMountModelSet.onDataChangeEvts += Refresh;
-        // The mounts may have come before the window was made.
-        Refresh();
     }
     protected override void DoOnDestroy()
     {
