@@ -1,0 +1,63 @@
+// Stand-in for the game's server: chat. A line said on a channel reaches every role in the world;
+// a private line (channel 4, the group uid naming the other role) reaches only its two roles.
+using System.Collections.Generic;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		private const int PrivateChannel = 4;
+
+		[Answers(GameProtocol.game_c2s_send_message.Tag)]
+		private void SendMessage(game_c2s_send_message.request req, game_c2s_send_message.response rsp)
+		{
+			if (mRole == null || string.IsNullOrEmpty(req.message))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			List<Role> to = new List<Role>();
+			if (req.channel == PrivateChannel)
+			{
+				Role other = Accounts.FindRole(req.group_uid);
+				if (other == null)
+				{
+					rsp.errno = 1;
+					return;
+				}
+				to.Add(mRole);
+				to.Add(other);
+			}
+			else
+			{
+				to = OnlineRoles();
+			}
+			rsp.errno = 0;
+			rsp.err_args = new List<string>();
+			GameS2CSprotoType.game_s2c_send_message.request line = new GameS2CSprotoType.game_s2c_send_message.request();
+			line.sender_role_uid = mRole.uid;
+			line.sender_player_name = mRole.name;
+			line.sender_player_career = mRole.career;
+			line.sender_player_level = mRole.level;
+			line.sender_player_sex = mRole.sex;
+			line.sender_player_vip_level = 0;
+			line.channel = req.channel;
+			line.group_uid = req.group_uid ?? string.Empty;
+			line.message = req.message;
+			line.message_type = req.message_type;
+			line.sender_player_head_icon = string.Empty;
+			foreach (Role role in to)
+			{
+				if (role == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_send_message.Tag, line);
+				}
+				else
+				{
+					PushToRole(role.uid, GameS2CProtocol.game_s2c_send_message.Tag, line);
+				}
+			}
+		}
+	}
+}
