@@ -148,7 +148,7 @@ namespace GameServer
 					reply = ServerList(form);
 					break;
 				case "/announce":
-					reply = new List<object>();
+					reply = Bulletins.Announce();
 					break;
 				case "/update_info":
 					reply = new Dictionary<string, object> { { "code", 0 }, { "size", 0 }, { "down_host", "" } };

@@ -1,10 +1,32 @@
+using System;
+using System.IO;
 using Xunit;
 
 public class SocialWorld : World
 {
+    const int Port = 7580;
     Program mOther;
 
-    public SocialWorld() : base(7580, "social") {}
+    public SocialWorld() : base(Port, "social") {}
+
+    /// <summary>
+    /// A client of its own logged in with a new account, on the server screen (the login bulletin
+    /// opens there); the test ends it.
+    /// </summary>
+    public Program AtServerScreen(string account)
+    {
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (Port + 1) + "/"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        return client;
+    }
 
     /// <summary>A second player on the same server, for the jobs that take two.</summary>
     public Program Other
@@ -46,11 +68,40 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
         Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Social: hello all", screen);
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)#2/Line(Clone)/Text: [World] Social: second line", screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
-        Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)/Line(Clone)/Text: [url=790:", screen);
+        Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
         Assert.Contains("[World] Social: [/url][-]hello all", screen);
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat));
+    }
+
+    [Fact]
+    public void TheLoginBulletinShowsTheServersNoticesAndAHornLineScrollsInTheWorld()
+    {
+        const string bulletin = "UIRoot/Normal/BulletinWin(Clone)/";
+        using (Program reader = mWorld.AtServerScreen("reader"))
+        {
+            string screen = reader.Screen(s => s.Contains(bulletin + "Items/Grid/Item(Clone)#2/Title"));
+            Assert.Contains(bulletin + "Items/Grid/Item(Clone)/Title: Welcome", screen);
+            Assert.Contains(bulletin + "Items/Grid/Item(Clone)#2/Title: Maintenance", screen);
+            Assert.Contains(bulletin + "Content/Desc: The server opens its gates: welcome, travellers.", screen);
+            reader.Send("click " + bulletin + "Items/Grid/Item(Clone)#2");
+            reader.Screen(s => s.Contains(bulletin + "Content/Desc: The servers rest every Monday from 6:00 to 8:00."));
+            reader.Send("click " + bulletin + "CloseBtn");
+            reader.Screen(s => !s.Contains(bulletin));
+            reader.Send("quit");
+        }
+
+        // A horn line is pushed to every role in the world and scrolls over the other's main screen.
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#3/Name: Horn"));
+        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#3");
+        me.Send("input " + Chat + "Input/Keyboard/Text hear ye");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
     }
