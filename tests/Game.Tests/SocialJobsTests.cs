@@ -105,4 +105,44 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
     }
+
+    [Fact]
+    public void ANewRolesTwoMailsAreReadDeletedAndTheAttachmentTaken()
+    {
+        const string mail = "UIRoot/Normal/FriendNewWin(Clone)/Mail/";
+        Program me = mWorld.Client;
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Mail") != null), "Mail"));
+        string screen = me.Screen(s => s.Contains(mail + "List/Grid/Item(Clone)#2/Title"));
+        Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
+        Assert.Contains(mail + "List/Grid/Item(Clone)#2/Title: The city's rules", screen);
+        // The first mail shows with its attachment to take.
+        Assert.Contains(mail + "Content/Text: Welcome to the main city, Social. Take this purse for the road.", screen);
+        Assert.Contains(mail + "Content/GetBtn", screen);
+
+        // Read, the second mail can be deleted.
+        me.Send("click " + mail + "List/Grid/Item(Clone)#2");
+        me.Screen(s => s.Contains(mail + "Content/Text: Be kind to other travellers.") && s.Contains(mail + "Content/DelBtn"));
+        me.Send("click " + mail + "Content/DelBtn");
+        screen = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
+        Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
+
+        // Take all takes the attachment: the mail is left to delete.
+        me.Send("click " + mail + "GetAllBtn");
+        me.Screen(s => s.Contains(mail + "Content/DelBtn") && !s.Contains(mail + "Content/GetBtn"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
+    /// <summary>The button of the friend window's page of the given name.</summary>
+    static string MenuItem(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/FriendNewWin(Clone)/Menu/Grid/MenuItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
+    }
 }
