@@ -1,0 +1,79 @@
+using Xunit;
+
+public class GroupJobsWorld : World
+{
+    public GroupJobsWorld() : base(7600, "leader") { }
+}
+
+/// <summary>
+/// The group jobs with a second role on the same server: each its own client and account.
+/// </summary>
+public class GroupJobsTests : IClassFixture<GroupJobsWorld>
+{
+    const string Platform = "UIRoot/Normal/GroupPlatformWin(Clone)/";
+    const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
+    const string Target = "UIRoot/Normal/GroupTargetWin(Clone)/";
+    const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+    const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+
+    readonly GroupJobsWorld mWorld;
+
+    public GroupJobsTests(GroupJobsWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void ATeamIsCreatedWithATargetTakesTheOtherRoleInAndBreaksUp()
+    {
+        Program leader = mWorld.Client;
+        Program member = mWorld.Join("member");
+
+        // The leader creates a team from the team list and sets its target.
+        World.OpenSystem(leader, "GroupPlatformWin");
+        leader.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+        leader.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name")));
+        leader.Send("click " + MyGroup + "MyGroup/SetTargetBtn");
+        leader.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
+        leader.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
+        leader.Screen(s => s.Contains(Target + "GroupTargets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
+        leader.Send("click " + Target + "GroupTargets/Grid/TargetItem(Clone)");
+        leader.Send("click " + Target + "OkBtn");
+        string team = leader.Screen(s => s.Contains(MyGroup + "MyGroup/TargetLab: " + World.TextOf(9110202)) && !s.Contains("GroupTargetWin"));
+        Assert.Contains(MyGroup + "MyGroup/TargetLvLab: Lv.1-60", team);
+
+        // The other role finds the team by its target in the list and applies.
+        World.OpenSystem(member, "GroupPlatformWin");
+        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
+        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        member.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+
+        // The leader takes the applicant in from the apply list; both see the two members.
+        leader.Send("click " + MyGroup + "ApplyTab");
+        leader.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Member"));
+        leader.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+        leader.Send("click " + MyGroup + "MyGroupTab");
+        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        string joined = member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", joined);
+        Assert.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn", joined);
+
+        // A role in a team that applies to a team is told it is in one already.
+        member.Send("click " + MyGroup + "CloseBtn");
+        World.OpenSystem(member, "GroupPlatformWin");
+        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        member.Screen(s => s.Contains(Hint + World.TextOf(10085)));
+        member.Send("click " + Platform + "CloseBtn");
+
+        // The leader breaks the team up: both are out of it.
+        leader.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+        leader.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+        leader.Send("click " + Confirm + "RightBtn");
+        leader.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
+        World.OpenSystem(member, "GroupPlatformWin");
+        member.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
+        member.Send("click " + Platform + "CloseBtn");
+    }
+}
