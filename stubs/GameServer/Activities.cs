@@ -74,7 +74,7 @@ namespace GameServer
 		}
 
 		[Answers(GameProtocol.game_c2s_activity_list.Tag)]
-		private void ActivityList(game_c2s_activity_list.response rsp)
+		private void ActivityList(game_c2s_activity_list.request req, game_c2s_activity_list.response rsp)
 		{
 			rsp.errno = 0;
 			rsp.activity_list = mRole == null ? new List<activity_info>() : gActivities.Select(ActivityInfo).ToList();
