@@ -1,0 +1,59 @@
+using Xunit;
+
+public class RewardWorld : World
+{
+    public RewardWorld() : base(7640, "reward") { }
+}
+
+/// <summary>
+/// The reward jobs from the main window: the day's activities, welfare, achievements and the ranking
+/// lists, each answered by the server stand-in for the test's own role.
+/// </summary>
+public class RewardJobsTests : IClassFixture<RewardWorld>
+{
+    const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
+    readonly RewardWorld mWorld;
+
+    public RewardJobsTests(RewardWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void ActivitiesShowTheDayAndTheWeekAndJoiningOneEarnsAPointReward()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "ActivityWin");
+        string screen = client.Screen(s => s.Contains(Activity + "List/Grid/ActivityItem(Clone)/Count"));
+        Assert.Contains(Activity + "List/Grid/ActivityItem(Clone)/Name: " + World.TextOf(260111), screen);
+        Assert.Contains(Activity + "List/Grid/ActivityItem(Clone)/Count: 0/3", screen);
+        Assert.Contains(Activity + "Points/Count: Activity points: 0", screen);
+
+        // An activity's info, then the week's calendar.
+        client.Send("click " + Activity + "List/Grid/ActivityItem(Clone)");
+        Assert.Contains("ActivityInfoWin(Clone)/Desc: " + World.TextOf(260112), client.Screen(s => s.Contains("ActivityInfoWin(Clone)/Desc")));
+        client.Send("click UIRoot/Normal/ActivityInfoWin(Clone)/CloseBtn");
+        client.Send("click " + Activity + "WeekBtn");
+        Assert.Contains("Diary(Clone)#2/Name: " + World.TextOf(260121), client.Screen(s => s.Contains("WeekWin(Clone)/CloseBtn")));
+        client.Send("click UIRoot/Normal/WeekWin(Clone)/CloseBtn");
+
+        // Entering the trial leads to its window; a challenge counts once and earns its points.
+        client.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        client.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        client.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        screen = client.Screen(s => s.Contains(Activity + "Points/Count: Activity points: 20"));
+        Assert.Contains(Activity + "List/Grid/ActivityItem(Clone)/Count: 1/3", screen);
+        Assert.DoesNotContain("SchoolBreakthroughWin", screen);
+
+        // The first point reward is reached: it is taken.
+        client.Send("click " + Activity + "Points/Rewards/Grid/PointItem(Clone)");
+        screen = client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(260011)));
+        Assert.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label", screen);
+        Assert.DoesNotContain("PointItem(Clone)#2/Got", screen);
+
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("ActivityWin(Clone)"));
+    }
+}
