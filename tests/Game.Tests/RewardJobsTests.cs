@@ -12,6 +12,7 @@ public class RewardWorld : World
 public class RewardJobsTests : IClassFixture<RewardWorld>
 {
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
+    const string Rank = "UIRoot/Normal/RankWin(Clone)/";
     readonly RewardWorld mWorld;
 
     public RewardJobsTests(RewardWorld world)
@@ -55,5 +56,35 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 
         client.Send("click " + Activity + "CloseBtn");
         client.Screen(s => !s.Contains("ActivityWin(Clone)"));
+    }
+
+    [Fact]
+    public void RankingListsOrderTheRolesOfTheServerByTheListsValue()
+    {
+        // A second role joins the school trial twice: 40 activity points, more than this role's.
+        Program rival = mWorld.Join("rival");
+        World.OpenSystem(rival, "ActivityWin");
+        for (int i = 1; i <= 2; i++)
+        {
+            rival.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+            rival.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+            rival.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+            rival.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+            rival.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+            rival.Screen(s => s.Contains(Activity + "Points/Count: Activity points: " + 20 * i));
+        }
+
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "RankWin");
+        client.Screen(s => s.Contains(Rank + "Right/List/Grid/Row(Clone)/Name"));
+        client.Send("click " + Rank + "Menu/Grid/MainMenuItem(Clone)/Subs/Grid/SubItem(Clone)#2");
+        string screen = client.Screen(s => s.Contains(Rank + "Right/List/Grid/Row(Clone)/Value: 40"));
+        Assert.Contains(Rank + "Right/Header/H5: " + World.TextOf(370126), screen);
+        Assert.Contains(Rank + "Right/List/Grid/Row(Clone)/Name: Rival", screen);
+        Assert.Contains(Rank + "Right/List/Grid/Row(Clone)#2/Name: Reward", screen);
+        Assert.Contains(Rank + "Right/Mine/Name: Reward", screen);
+
+        client.Send("click " + Rank + "CloseBtn");
+        client.Screen(s => !s.Contains("RankWin(Clone)"));
     }
 }

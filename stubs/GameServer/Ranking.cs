@@ -1,0 +1,67 @@
+// Stand-in for the game's server: the ranking lists. A list ranks the roles in the world by its
+// value, highest first (ties by name); the asking role's own row comes with the page.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>Rows in one page of a list.</summary>
+		private const int RankPage = 9;
+
+		/// <summary>The value a list ranks by, by list type; an unknown type has no list.</summary>
+		private static long RankValue(long type, Role role)
+		{
+			switch (type)
+			{
+			case 1:
+				return role.level;
+			case 2:
+				return role.activePoint;
+			case 3:
+				return role.achieveScore;
+			default:
+				return -1;
+			}
+		}
+
+		private static rank_row RankRow(long type, Role role, int rank)
+		{
+			rank_row row = new rank_row();
+			row.uid = role.uid;
+			row.rank = rank;
+			row.col_2 = role.name;
+			row.col_3 = role.career.ToString();
+			row.col_4 = role.level.ToString();
+			row.col_5 = RankValue(type, role);
+			row.col_6 = string.Empty;
+			return row;
+		}
+
+		[Answers(GameProtocol.game_c2s_rank_list.Tag)]
+		private void RankList(game_c2s_rank_list.request req, game_c2s_rank_list.response rsp)
+		{
+			rsp.type = req.type;
+			rsp.sub_type = req.sub_type;
+			if (mRole == null || RankValue(req.type, mRole) < 0)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			List<Role> ranked = OnlineRoles()
+				.Where(x => req.sub_type == 0 || x.career == req.sub_type)
+				.OrderByDescending(x => RankValue(req.type, x)).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
+			rsp.errno = 0;
+			rsp.list = new List<rank_row>();
+			for (int i = (int)Math.Max(0, req.begin_id); i < ranked.Count && rsp.list.Count < RankPage; i++)
+			{
+				rsp.list.Add(RankRow(req.type, ranked[i], i + 1));
+			}
+			int self = ranked.IndexOf(mRole);
+			rsp.self_info = RankRow(req.type, mRole, self + 1);
+		}
+	}
+}
