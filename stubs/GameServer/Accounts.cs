@@ -51,6 +51,8 @@ namespace GameServer
 		public static string GameHost;
 		public static string AuthHost;
 		public static int StartMapId;
+		/// <summary>Places in the line a game login queues behind; 0: the server is not full.</summary>
+		public static int QueueLength;
 
 		private static readonly Dictionary<string, Account> byName = new Dictionary<string, Account>();
 		private static readonly Dictionary<string, Account> byUid = new Dictionary<string, Account>();
@@ -106,6 +108,7 @@ namespace GameServer
 			role.mapId = StartMapId;
 			account.roles.Add(role);
 			rolesByUid[role.uid] = role;
+			GameSession.GiveStartItems(role);
 			return role;
 		}
 
@@ -117,6 +120,11 @@ namespace GameServer
 			string token = NewToken();
 			reconnectTokens[token] = account;
 			return token;
+		}
+
+		public static void ForgetReconnectTokens()
+		{
+			reconnectTokens.Clear();
 		}
 
 		public static Account UseReconnectToken(string token)
@@ -148,7 +156,7 @@ namespace GameServer
 					reply = ServerList(form);
 					break;
 				case "/announce":
-					reply = new List<object>();
+					reply = Bulletins.Announce();
 					break;
 				case "/update_info":
 					reply = new Dictionary<string, object> { { "code", 0 }, { "size", 0 }, { "down_host", "" } };

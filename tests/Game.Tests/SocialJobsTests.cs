@@ -1,0 +1,148 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class SocialWorld : World
+{
+    const int Port = 7580;
+    Program mOther;
+
+    public SocialWorld() : base(Port, "social") {}
+
+    /// <summary>
+    /// A client of its own logged in with a new account, on the server screen (the login bulletin
+    /// opens there); the test ends it.
+    /// </summary>
+    public Program AtServerScreen(string account)
+    {
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (Port + 1) + "/"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        return client;
+    }
+
+    /// <summary>A second player on the same server, for the jobs that take two.</summary>
+    public Program Other
+    {
+        get { return mOther ?? (mOther = Join("mate")); }
+    }
+}
+
+/// <summary>
+/// The social jobs from the main window: chat, mail, friends, bulletins, marriage and sworn
+/// brothers, with a second client where a job takes two players.
+/// </summary>
+public class SocialJobsTests : IClassFixture<SocialWorld>
+{
+    const string FullChat = "UIRoot/Normal/FullChatWin(Clone)/";
+    const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+    readonly SocialWorld mWorld;
+
+    public SocialJobsTests(SocialWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void WorldLinesShowInBothClientsAndALineTooSoonShowsTheGamesMessage()
+    {
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
+        me.Send("input " + Chat + "Input/Keyboard/Text hello all");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        me.Screen(s => s.Contains(": [World] Social: hello all"));
+        // The world channel's cooldown refuses a second line at once.
+        me.Send("input " + Chat + "Input/Keyboard/Text second line");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        Assert.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(220026).Replace("{0}", "1"), me.Screen(s => s.Contains("DefPopHintWin")));
+        me.Send("wait 1");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Social: hello all", screen);
+        // The other player reads both lines in the main window's chat panel, the sender's name a link.
+        screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
+        Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
+        Assert.Contains("[World] Social: [/url][-]hello all", screen);
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat));
+    }
+
+    [Fact]
+    public void TheLoginBulletinShowsTheServersNoticesAndAHornLineScrollsInTheWorld()
+    {
+        const string bulletin = "UIRoot/Normal/BulletinWin(Clone)/";
+        using (Program reader = mWorld.AtServerScreen("reader"))
+        {
+            string screen = reader.Screen(s => s.Contains(bulletin + "Items/Grid/Item(Clone)#2/Title"));
+            Assert.Contains(bulletin + "Items/Grid/Item(Clone)/Title: Welcome", screen);
+            Assert.Contains(bulletin + "Items/Grid/Item(Clone)#2/Title: Maintenance", screen);
+            Assert.Contains(bulletin + "Content/Desc: The server opens its gates: welcome, travellers.", screen);
+            reader.Send("click " + bulletin + "Items/Grid/Item(Clone)#2");
+            reader.Screen(s => s.Contains(bulletin + "Content/Desc: The servers rest every Monday from 6:00 to 8:00."));
+            reader.Send("click " + bulletin + "CloseBtn");
+            reader.Screen(s => !s.Contains(bulletin));
+            reader.Send("quit");
+        }
+
+        // A horn line is pushed to every role in the world and scrolls over the other's main screen.
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#3/Name: Horn"));
+        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#3");
+        me.Send("input " + Chat + "Input/Keyboard/Text hear ye");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat));
+    }
+
+    [Fact]
+    public void ANewRolesTwoMailsAreReadDeletedAndTheAttachmentTaken()
+    {
+        const string mail = "UIRoot/Normal/FriendNewWin(Clone)/Mail/";
+        Program me = mWorld.Client;
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Mail") != null), "Mail"));
+        string screen = me.Screen(s => s.Contains(mail + "List/Grid/Item(Clone)#2/Title"));
+        Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
+        Assert.Contains(mail + "List/Grid/Item(Clone)#2/Title: The city's rules", screen);
+        // The first mail shows with its attachment to take.
+        Assert.Contains(mail + "Content/Text: Welcome to the main city, Social. Take this purse for the road.", screen);
+        Assert.Contains(mail + "Content/GetBtn", screen);
+
+        // Read, the second mail can be deleted.
+        me.Send("click " + mail + "List/Grid/Item(Clone)#2");
+        me.Screen(s => s.Contains(mail + "Content/Text: Be kind to other travellers.") && s.Contains(mail + "Content/DelBtn"));
+        me.Send("click " + mail + "Content/DelBtn");
+        screen = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
+        Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
+
+        // Take all takes the attachment: the mail is left to delete.
+        me.Send("click " + mail + "GetAllBtn");
+        me.Screen(s => s.Contains(mail + "Content/DelBtn") && !s.Contains(mail + "Content/GetBtn"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
+    /// <summary>The button of the friend window's page of the given name.</summary>
+    static string MenuItem(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/FriendNewWin(Clone)/Menu/Grid/MenuItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
+    }
+}
