@@ -7,7 +7,7 @@ public class WorldJobsWorld : World
 
 /// <summary>
 /// The jobs past the main city, as a user does them from the main window: the map and moving
-/// between maps, tasks and their story, the guide.
+/// between maps, tasks and their story, the guide, another role's info.
 /// </summary>
 public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
@@ -133,5 +133,47 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains("/Btn [TaskWin]", screen);
         client.Send("click " + Guide + "HighLight");
         client.Screen(s => s.Contains("TaskWin(Clone)/ReceivedTab") && !s.Contains("Guide_PointWin"));
+    }
+
+    [Fact]
+    public void AnotherRoleIsLookedUpFromItsTeamAndItsInfoShowsOverItsMenu()
+    {
+        const string Platform = "UIRoot/Normal/GroupPlatformWin(Clone)/";
+        const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
+        const string GroupTarget = "UIRoot/Normal/GroupTargetWin(Clone)/";
+        const string Menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/";
+        Program captain = mWorld.Join("captain");
+        Program mate = mWorld.Join("mate");
+
+        // The other role, created first, is in the captain's team.
+        World.OpenSystem(captain, "GroupPlatformWin");
+        captain.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+        captain.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+        captain.Screen(s => s.Contains(MyGroup + "MyGroup/SetTargetBtn"));
+        captain.Send("click " + MyGroup + "MyGroup/SetTargetBtn");
+        captain.Screen(s => s.Contains(GroupTarget + "Types/Grid/TypeItem(Clone)#2"));
+        captain.Send("click " + GroupTarget + "Types/Grid/TypeItem(Clone)#2");
+        captain.Screen(s => s.Contains(GroupTarget + "GroupTargets/Grid/TargetItem(Clone)/Name"));
+        captain.Send("click " + GroupTarget + "GroupTargets/Grid/TargetItem(Clone)");
+        captain.Send("click " + GroupTarget + "OkBtn");
+        captain.Screen(s => s.Contains(MyGroup + "MyGroup/TargetLab") && !s.Contains("GroupTargetWin"));
+        World.OpenSystem(mate, "GroupPlatformWin");
+        mate.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        mate.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        captain.Send("click " + MyGroup + "ApplyTab");
+        captain.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn"));
+        captain.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+        captain.Send("click " + MyGroup + "MyGroupTab");
+        captain.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Mate"));
+
+        // Clicking the member asks the server for the role: its name and level show over the menu
+        // of what may be done with it.
+        captain.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        string screen = captain.Screen(s => s.Contains(Menu + "Bg/Top/Info/Name"));
+        Assert.Contains(Menu + "Bg/Top/Info/Name: Mate", screen);
+        Assert.Contains(Menu + "Bg/Top/Info/Level: 1", screen);
+        Assert.Contains(Menu + "Bg/Menus/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
+        captain.Send("click " + Menu + "CloseBtn");
+        captain.Screen(s => !s.Contains("TargetRoleLiteInfoAndMenuWin"));
     }
 }

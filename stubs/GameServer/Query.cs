@@ -1,0 +1,52 @@
+// Stand-in for the game's server: what one role may see of another. The query names the other role
+// by its uid; the answer is that role as the server holds it: its brief info (name, level, career,
+// its team) or the whole player, the same way a role's own player is sent at login.
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>The client's query types (Formula FMA_QUERY_INFO_PLAYER_LITE / _INFO).</summary>
+		private const int QueryPlayerLite = 2;
+		private const int QueryPlayerInfo = 3;
+		/// <summary>The error code (conf_cli_define_ErrorCode) of a role the server doesn't know.</summary>
+		private const int ErrNoPlayer = 14005;
+
+		[Answers(GameProtocol.game_c2s_query_info.Tag)]
+		private void QueryInfo(game_c2s_query_info.request req, game_c2s_query_info.response rsp)
+		{
+			Role other = Accounts.FindRole(req.arg_1);
+			if (mRole == null || other == null || (req.query_type != QueryPlayerLite && req.query_type != QueryPlayerInfo))
+			{
+				rsp.errno = ErrNoPlayer;
+				return;
+			}
+			rsp.errno = 0;
+			if (req.query_type == QueryPlayerLite)
+			{
+				player_base_info lite = new player_base_info();
+				lite.role_uid = other.uid;
+				lite.player_name = other.name;
+				lite.level = other.level;
+				lite.player_career = other.career;
+				lite.player_sex = other.sex;
+				lite.player_fight = 0;
+				lite.player_id = 0;
+				lite.head_icon = string.Empty;
+				lite.league_uid = string.Empty;
+				lite.league_name = string.Empty;
+				lite.league_title = 0;
+				lite.group_uid = string.Empty;
+				lite.group_member_count = 0;
+				lite.vip_level = 0;
+				lite.is_online = OnlineRoles().Contains(other);
+				rsp.player_lite = lite;
+			}
+			else
+			{
+				rsp.player_info = MakePlayer(other);
+			}
+		}
+	}
+}
