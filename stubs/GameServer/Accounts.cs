@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the accounts, roles and server list it keeps in memory, and the
 // small HTTP front the client's login screens talk to (register, auth, server list, notices,
-// update info). Nothing is stored beyond the life of the process.
+// update info, the resource packages of the update host). Nothing is stored beyond the life of the
+// process.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -53,6 +54,8 @@ namespace GameServer
 		public static int StartMapId;
 		/// <summary>Places in the line a game login queues behind; 0: the server is not full.</summary>
 		public static int QueueLength;
+		/// <summary>The folder of the resource packages the update host serves; null: none.</summary>
+		public static string PackageDir;
 
 		private static readonly Dictionary<string, Account> byName = new Dictionary<string, Account>();
 		private static readonly Dictionary<string, Account> byUid = new Dictionary<string, Account>();
@@ -139,6 +142,11 @@ namespace GameServer
 		{
 			Dictionary<string, string> form = ReadForm(context.Request);
 			string path = context.Request.Url.AbsolutePath.TrimEnd('/');
+			if (path.StartsWith(PackagePath))
+			{
+				ServePackage(context.Response, path.Substring(PackagePath.Length));
+				return;
+			}
 			object reply;
 			lock (Sync)
 			{
@@ -158,7 +166,7 @@ namespace GameServer
 					reply = new List<object>();
 					break;
 				case "/update_info":
-					reply = new Dictionary<string, object> { { "code", 0 }, { "size", 0 }, { "down_host", "" } };
+					reply = UpdateInfo(form);
 					break;
 				default:
 					reply = null;
@@ -175,6 +183,74 @@ namespace GameServer
 			}
 			byte[] body = Encoding.UTF8.GetBytes(JsonSerializer.Serialize(reply));
 			response.ContentType = "application/json; charset=utf-8";
+			response.ContentLength64 = body.Length;
+			response.OutputStream.Write(body, 0, body.Length);
+			response.Close();
+		}
+
+		private const string PackagePath = "/res/";
+
+		/// <summary>
+		/// The package file of that name in the package folder; null when there is none.
+		/// </summary>
+		private static string FindPackage(string name)
+		{
+			if (PackageDir == null || name.Length == 0 || name != Path.GetFileName(name))
+			{
+				return null;
+			}
+			string file = Path.Combine(PackageDir, name);
+			return File.Exists(file) ? file : null;
+		}
+
+		/// <summary>
+		/// The update host: the form's data names the files the client wants ("remain": the packages
+		/// it has not unpacked yet); the answer gives the bytes of those the server holds and where
+		/// to download them.
+		/// </summary>
+		private static object UpdateInfo(Dictionary<string, string> form)
+		{
+			long size = 0;
+			Dictionary<string, JsonElement> data = null;
+			try
+			{
+				data = JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(Field(form, "data"));
+			}
+			catch (JsonException)
+			{
+			}
+			JsonElement files;
+			if (Field(form, "downType") == "remain" && data != null && data.TryGetValue("files", out files) && files.ValueKind == JsonValueKind.Array)
+			{
+				foreach (JsonElement file in files.EnumerateArray())
+				{
+					string package = FindPackage(file.ToString());
+					if (package != null)
+					{
+						size += new FileInfo(package).Length;
+					}
+				}
+			}
+			return new Dictionary<string, object>
+			{
+				{ "code", 0 },
+				{ "size", size },
+				{ "down_host", PackageDir != null ? "http://" + AuthHost + PackagePath : "" },
+			};
+		}
+
+		private static void ServePackage(HttpListenerResponse response, string name)
+		{
+			string file = FindPackage(name);
+			Console.WriteLine("http {0}{1} -> {2}", PackagePath, name, file == null ? "404" : "200");
+			if (file == null)
+			{
+				response.StatusCode = 404;
+				response.Close();
+				return;
+			}
+			byte[] body = File.ReadAllBytes(file);
+			response.ContentType = "application/zip";
 			response.ContentLength64 = body.Length;
 			response.OutputStream.Write(body, 0, body.Length);
 			response.Close();

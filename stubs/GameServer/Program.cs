@@ -1,13 +1,14 @@
 // Stand-in for the game's server: starts the game port (sproto over TCP) and the HTTP port for
 // register, auth and the server list, both on 127.0.0.1.
 //
-//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE]
+//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR]
 //
 // Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
 // 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
-// many places back (LineUp.cs).
+// many places back (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host
+// serves under /res/.
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -22,12 +23,13 @@ namespace GameServer
 			int port;
 			if (args.Length < 1 || !int.TryParse(args[0], out port))
 			{
-				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE]");
+				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR]");
 				return 2;
 			}
 			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
 			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
 			Accounts.QueueLength = args.Length > 3 ? int.Parse(args[3]) : 0;
+			Accounts.PackageDir = args.Length > 4 ? System.IO.Path.GetFullPath(args[4]) : null;
 			Accounts.GameHost = "127.0.0.1:" + port;
 			Accounts.AuthHost = "127.0.0.1:" + httpPort;
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using Xunit;
 
 public class MainWindowJobsWorld : World
@@ -125,6 +126,49 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
             Assert.Contains("LoginLineUpWin(Clone)/Desc: " + World.TextOf(100040).Replace("{0}", "2"), client.Screen(s => s.Contains("LoginLineUpWin(Clone)/Desc")));
             client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn") && !s.Contains("LoginLineUpWin"));
             client.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void ANewResourcePackageIsDownloadedUnpackedAndReadOnceAndNotAgain()
+    {
+        // The update host holds a package with the text sheet whose row 10018 (the account
+        // placeholder of the login screen) is changed.
+        string packages = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(packages);
+        string sheet = Path.Combine(TestPaths.Root, "Resources", "Config", "CsvCfg", "conf_cli_language_txt_en.csv");
+        string[] lines = File.ReadAllLines(sheet);
+        lines[Array.IndexOf(lines, "10018") + 1] = "Your account name, please.";
+        using (ZipArchive zip = ZipFile.Open(Path.Combine(packages, "remain_1.zip"), ZipArchiveMode.Create))
+        using (StreamWriter writer = new StreamWriter(zip.CreateEntry("Config/CsvCfg/conf_cli_language_txt_en.csv").Open()))
+            writer.Write(string.Join("\n", lines) + "\n");
+
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7505/").Replace("\"downRemianHead\": false", "\"downRemianHead\": true"));
+        string unpacked = Path.Combine(data, "AssetsResources", "Config", "CsvCfg", "conf_cli_language_txt_en.csv");
+        string done = Path.Combine(data, "AssetsResources", "remainFileList.json");
+
+        using (var server = new Program("stubs/GameServer", "GameServer.dll", "7504 7505 11006 0 " + packages))
+        {
+            using (var client = new Program("host", "Game.dll", data, 10000))
+            {
+                client.Screen(s => s.Contains(Login + "Account/Label: Your account name, please."));
+                client.Send("quit");
+            }
+            Assert.True(File.Exists(unpacked));
+            DateTime written = File.GetLastWriteTimeUtc(unpacked);
+            Assert.Equal(new[] { "remain_1.zip" }, File.ReadAllLines(done));
+
+            // The next start has the package already: no download, the unpacked text still shows.
+            using (var client = new Program("host", "Game.dll", data, 10000))
+            {
+                client.Screen(s => s.Contains(Login + "Account/Label: Your account name, please."));
+                client.Send("quit");
+            }
+            Assert.Equal(written, File.GetLastWriteTimeUtc(unpacked));
+            Assert.Equal(new[] { "remain_1.zip" }, File.ReadAllLines(done));
         }
     }
 }
