@@ -111,6 +111,7 @@ namespace GameServer
 			role.mapId = StartMapId;
 			account.roles.Add(role);
 			rolesByUid[role.uid] = role;
+			GameSession.GiveStartItems(role);
 			return role;
 		}
 
@@ -163,7 +164,7 @@ namespace GameServer
 					reply = ServerList(form);
 					break;
 				case "/announce":
-					reply = new List<object>();
+					reply = Bulletins.Announce();
 					break;
 				case "/update_info":
 					reply = UpdateInfo(form);
