@@ -46,12 +46,18 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
     }
 
     /// <summary>A client of its own on the login screen, pointed at the given HTTP port.</summary>
-    static Program NewClient(int httpPort)
+    static Program NewClient(int httpPort, bool debugMode = false)
     {
-        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        string data;
+        return NewClient(httpPort, debugMode, out data);
+    }
+
+    static Program NewClient(int httpPort, bool debugMode, out string data)
+    {
+        data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
         string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
-        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + httpPort + "/"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + httpPort + "/").Replace("\"debugMode\": false", "\"debugMode\": " + (debugMode ? "true" : "false")));
         var client = new Program("host", "Game.dll", data, 10000);
         client.Screen(s => s.Contains(Login + "LoginBtn"));
         return client;
@@ -169,6 +175,66 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
             }
             Assert.Equal(written, File.GetLastWriteTimeUtc(unpacked));
             Assert.Equal(new[] { "remain_1.zip" }, File.ReadAllLines(done));
+        }
+    }
+
+    [Fact]
+    public void TheTestWindowSendsGMCommandsAndRunsLuaLines()
+    {
+        // In debug mode the game opens its test window once the configs are loaded.
+        string data;
+        using (Program client = NewClient(7501, true, out data))
+        {
+            client.Send("input " + Login + "Account pia");
+            client.Send("input " + Login + "Password pw");
+            client.Send("click " + Login + "LoginBtn");
+            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Send("click " + Server + "LoginGameBtn");
+            client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Pia");
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+
+            const string test = "UIRoot/Normal/TestView(Clone)/";
+            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+            client.Send("click " + test + "OpenBtn");
+            client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#3/Label: addmoney"));
+
+            // Money and items: the server's bag push shows the gain.
+            client.Send("click " + gm + "Cmds/CmdBtn(Clone)#3");
+            client.Send("input " + gm + "Param 500");
+            client.Send("click " + gm + "SendBtn");
+            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +500"));
+            client.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+            Assert.Contains(gm + "Param/Label: 30003 5", client.Screen(s => s.Contains(gm + "Param/Label: 30003 5")));
+            client.Send("click " + gm + "SendBtn");
+            client.Screen(s => s.Contains("Iron Ore[-][/url][-] x5"));
+
+            // A level that is no number: the server refuses it with the game's message.
+            client.Send("click " + gm + "Cmds/CmdBtn(Clone)");
+            client.Send("input " + gm + "Param ten");
+            client.Send("click " + gm + "SendBtn");
+            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+
+            // The Lua console runs a line through the game's Lua state; a broken line shows the error.
+            const string lua = test + "Content/Panel/LocalCmdWin(Clone)/";
+            client.Send("click " + test + "Content/Tabs/TabBtn(Clone)#2");
+            client.Screen(s => s.Contains(lua + "ExecuteLuaBtn"));
+            client.Send("input " + lua + "LuaCmd print(6*7)");
+            client.Send("click " + lua + "ExecuteLuaBtn");
+            client.Screen(s => s.Contains("LUA: 42"));
+            // The error goes to the game's log (in debug mode also its file in the data folder).
+            client.Send("input " + lua + "LuaCmd print(6*");
+            client.Send("click " + lua + "ExecuteLuaBtn");
+            client.Send("input " + lua + "LuaCmd print(7*7)");
+            client.Send("click " + lua + "ExecuteLuaBtn");
+            client.Screen(s => s.Contains("LUA: 49"));
+            string log = Directory.GetFiles(Path.Combine(data, "log"))[0];
+            using (var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                Assert.Contains("LuaException: [string \"chunk\"]:1: unexpected symbol near <eof>", reader.ReadToEnd());
+            client.Send("click " + test + "OpenBtn");
+            client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains(test + "Content"));
+            client.Send("quit");
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for xLua's LuaEnv: one Lua 5.4 state (through KeraLua) with its standard libraries,
 // the translator that moves values between C# and Lua, and the registry error handler the
-// generated bridges use.
+// generated bridges use. Lua's print writes to the engine's log, as xLua's does.
 using System;
 using System.Collections.Concurrent;
 using System.Text;
@@ -24,6 +24,7 @@ namespace XLua
         internal int errorFuncRef;
         readonly ConcurrentQueue<int> pendingUnrefs = new ConcurrentQueue<int>();
         LuaTable global;
+        static readonly KeraLua.LuaFunction gPrint = Print;
 
         public LuaEnv()
         {
@@ -36,6 +37,23 @@ namespace XLua
             state.LoadString("return function(e) return debug.traceback(tostring(e), 2) end", "errorfunc");
             state.Call(0, 1);
             errorFuncRef = state.Ref(KeraLua.LuaRegistry.Index);
+            state.Register("print", gPrint);
+        }
+
+        /// <summary>Logs its arguments, each turned into text, separated by tabs, after "LUA: ".</summary>
+        static int Print(IntPtr L)
+        {
+            KLua lua = KLua.FromIntPtr(L);
+            StringBuilder text = new StringBuilder();
+            for (int i = 1, n = lua.GetTop(); i <= n; i++)
+            {
+                if (i > 1)
+                    text.Append('\t');
+                text.Append(lua.ToString(i, true));
+                lua.Pop(1);
+            }
+            UnityEngine.Debug.Log("LUA: " + text);
+            return 0;
         }
 
         /// <summary>The table of Lua globals (_G).</summary>
