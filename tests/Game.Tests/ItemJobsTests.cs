@@ -1,0 +1,89 @@
+using Xunit;
+
+public class ItemJobsWorld : World
+{
+    public ItemJobsWorld() : base(7540, "itemer") { }
+}
+
+/// <summary>
+/// The item jobs from the main window: the bag, equipment, compose and decompose, the strengthen
+/// guide. The new role's bag holds what the server stand-in gives a new role.
+/// </summary>
+public class ItemJobsTests : IClassFixture<ItemJobsWorld>
+{
+    const string Win = "UIRoot/Normal/PackageWin(Clone)/";
+    const string Bag = Win + "Package/Bag/Cells/Wrap/";
+    const string Tips = "UIRoot/Normal/TipsWin(Clone)/";
+    const string Menu = Tips + "Table/Menu/Btns/Grid/";
+    const string Hint = "DefPopHintWin(Clone)/Hints/";
+
+    readonly ItemJobsWorld mWorld;
+
+    public ItemJobsTests(ItemJobsWorld world)
+    {
+        mWorld = world;
+    }
+
+    /// <summary>Clicks a cell and a button of its tips once the tips show the item's name.</summary>
+    static void UseMenu(Program client, string cell, string name, string button)
+    {
+        client.Send("click " + cell);
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: " + name));
+        client.Send("click " + Menu + button);
+    }
+
+    [Fact]
+    public void TheBagUsesRecyclesSortsUnlocksAndStoresItemsAndRefusesAnItemAboveTheLevel()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "PackageWin");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Num: 3"));
+
+        // A silver pouch opened: one fewer, and its silver shows as gained.
+        UseMenu(client, Bag + "Cell(Clone)", "Silver Pouch", "Btn(Clone)");
+        string screen = client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Num: 2"));
+        Assert.Contains(Hint + "Template(Clone): Silver Coin +100", screen);
+
+        // The elixir needs level 30: the server refuses it with the game's message.
+        UseMenu(client, Bag + "Cell(Clone)#2", "Elixir of Might", "Btn(Clone)");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
+
+        // Twenty iron ore recycled for two silver each, after the game's question.
+        UseMenu(client, Bag + "Cell(Clone)#3", "Iron Ore", "Btn(Clone)#2");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
+        Assert.DoesNotContain(Bag + "Cell(Clone)#3/PropItem", screen);
+
+        // Sorting closes the gap: the jade moves up into the third cell.
+        client.Send("click " + Win + "Package/Bag/SortBtn");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#4/PropItem"));
+
+        // The first locked cell offers five more for silver.
+        Assert.Contains(Bag + "Cell(Clone)#31/Lock/Label: Locked", client.Screen(s => true));
+        client.Send("click " + Bag + "Cell(Clone)#31");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Desc: Spend 50"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(130095)));
+        Assert.DoesNotContain(Bag + "Cell(Clone)#35/Lock", screen);
+        Assert.Contains(Bag + "Cell(Clone)#36/Lock/Label: Locked", screen);
+
+        // The elixirs go to the depot and come back.
+        const string Depot = Win + "Depot/";
+        client.Send("click " + Win + "DepotTab");
+        client.Screen(s => s.Contains(Depot + "BagNum: 3/35") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#2");
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
+        client.Send("click " + Menu + "Btn(Clone)");
+        screen = client.Screen(s => s.Contains(Depot + "DepotCells/Wrap/DepotCell(Clone)/PropItem(Clone)/Num: 2"));
+        Assert.Contains(Depot + "DepotNum: 1/20", screen);
+        client.Send("click " + Depot + "DepotCells/Wrap/DepotCell(Clone)");
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
+        client.Send("click " + Menu + "Btn(Clone)");
+        screen = client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#2/PropItem(Clone)/Num: 2"));
+        Assert.Contains(Depot + "DepotNum: 0/20", screen);
+
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+    }
+}
