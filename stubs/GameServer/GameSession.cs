@@ -360,6 +360,7 @@ namespace GameServer
 			p.basic = basic;
 			p.extra = new extraply();
 			p.special_package = MakeSpecialPackage(role);
+			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();

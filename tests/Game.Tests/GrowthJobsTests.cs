@@ -6,16 +6,45 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: mounts.
+/// The growth jobs from the main window: skills and mounts.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
     const string Mount = "UIRoot/Normal/MountWin(Clone)/";
+    const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
     {
         mClient = world.Client;
+    }
+
+    [Fact]
+    public void SkillsUpgradeTwoMeridianSkillsForSilverUntilItRunsShort()
+    {
+        World.OpenSystem(mClient, "SkillWin");
+        // The first slot is chosen: its level, this level's and the next one's effect, the cost and the silver held.
+        string screen = mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 1000"));
+        Assert.Contains(Meridian + "Skills/Skill1/Level: Lv.1", screen);
+        Assert.Contains(Meridian + "NextDesc: " + World.TextOf(1600112), screen);
+        Assert.Contains(Meridian + "Costs/Consume1/Num: 200", screen);
+
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains(Meridian + "Skills/Skill1/Level: Lv.2") && s.Contains(Meridian + "Costs/Have1/Num: 800") && s.Contains(Meridian + "Costs/Consume1/Num: 500"));
+        mClient.Send("click " + Meridian + "Skills/Skill2");
+        mClient.Screen(s => s.Contains(Meridian + "Name: " + World.TextOf(1600102)));
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.2") && s.Contains(Meridian + "Costs/Have1/Num: 600"));
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.3") && s.Contains(Meridian + "NextDesc: " + World.TextOf(180014)));
+
+        // The first skill's next level costs 500 silver, and 100 are left.
+        mClient.Send("click " + Meridian + "Skills/Skill1");
+        mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 100") && s.Contains(Meridian + "Costs/Consume1/Num: 500"));
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
+        mClient.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        mClient.Screen(s => !s.Contains(Meridian));
     }
 
     [Fact]

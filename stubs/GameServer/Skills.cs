@@ -1,0 +1,85 @@
+// Stand-in for the game's server: the skill requests. A role's passive (meridian) skills go up a
+// level at a time for the silver the level costs; the new list is pushed as the role's skill box.
+// The levels and their costs are the server's own table of the skills the client's sheet names.
+using System.Collections.Generic;
+using System.Linq;
+using GameS2CSprotoType;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>Each passive skill level: the next level's id and the silver it costs to get there.</summary>
+		private static readonly Dictionary<int, int[]> gPassiveNext = new Dictionary<int, int[]>
+		{
+			{ 1601001, new[] { 1601002, 200 } },
+			{ 1601002, new[] { 1601003, 500 } },
+			{ 1602001, new[] { 1602002, 200 } },
+			{ 1602002, new[] { 1602003, 500 } },
+		};
+		private const long ErrNotEnoughMoney = 20153;
+
+		/// <summary>The role's passive skills as the client reads them.</summary>
+		private static List<skillply> PassiveSkillBox(Role role)
+		{
+			return role.passiveSkills.Values.Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = 0 }).ToList();
+		}
+
+		[Answers(GameProtocol.game_c2s_skill_upgrade.Tag)]
+		private void SkillUpgrade(game_c2s_skill_upgrade.request req, game_c2s_skill_upgrade.response rsp)
+		{
+			int slot = mRole == null ? 0 : mRole.passiveSkills.FirstOrDefault(x => x.Value == req.skillid).Key;
+			int[] next;
+			if (slot == 0 || !gPassiveNext.TryGetValue((int)req.skillid, out next))
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			if (mRole.money < next[1])
+			{
+				rsp.errno = ErrNotEnoughMoney;
+				return;
+			}
+			mRole.money -= next[1];
+			mRole.passiveSkills[slot] = next[0];
+			rsp.errno = 0;
+			PushPassiveSkills();
+		}
+
+		/// <summary>Every passive skill goes up as long as the silver lasts, the cheapest first.</summary>
+		[Answers(GameProtocol.game_c2s_onekey_upgrade_passive_skill.Tag)]
+		private void OnekeyUpgradePassiveSkill(game_c2s_onekey_upgrade_passive_skill.request req, game_c2s_onekey_upgrade_passive_skill.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			bool upgraded = false;
+			while (true)
+			{
+				KeyValuePair<int, int> slot = mRole.passiveSkills.Where(x => gPassiveNext.ContainsKey(x.Value)).OrderBy(x => gPassiveNext[x.Value][1]).FirstOrDefault();
+				if (slot.Key == 0 || mRole.money < gPassiveNext[slot.Value][1])
+				{
+					break;
+				}
+				mRole.money -= gPassiveNext[slot.Value][1];
+				mRole.passiveSkills[slot.Key] = gPassiveNext[slot.Value][0];
+				upgraded = true;
+			}
+			rsp.errno = upgraded ? 0 : ErrNotEnoughMoney;
+			if (upgraded)
+			{
+				PushPassiveSkills();
+			}
+		}
+
+		private void PushPassiveSkills()
+		{
+			game_s2c_update_skill_box.request push = new game_s2c_update_skill_box.request();
+			push.passive_skill_box = PassiveSkillBox(mRole);
+			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
+		}
+	}
+}
