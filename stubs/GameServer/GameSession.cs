@@ -351,7 +351,7 @@ namespace GameServer
 			basic.player_sex = role.sex;
 			basic.level = role.level;
 			basic.hp = 100;
-			basic.vip_level = 0;
+			basic.vip_level = VipLevel(role);
 			basic.head_icon = string.Empty;
 			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 

@@ -6,12 +6,13 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: skills and mounts.
+/// The growth jobs from the main window: skills, mounts and VIP.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
     const string Mount = "UIRoot/Normal/MountWin(Clone)/";
     const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
+    const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
@@ -76,5 +77,26 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 
         mClient.Send("click " + Mount + "CloseBtn");
         mClient.Screen(s => !s.Contains(Mount));
+    }
+
+    [Fact]
+    public void VipShowsTheLevelsGiftsAndAwardsThatTheRolesLevelDoesNotReach()
+    {
+        World.OpenSystem(mClient, "VipWin");
+        // A role without top-ups is at VIP 0: the window opens on VIP 1, whose gift and award it can't take.
+        string screen = mClient.Screen(s => s.Contains(Vip + "GiftBag/Title: VIP 1 gift bag"));
+        Assert.Contains(Vip + "Title/Need: VIP exp to VIP 1: 100 more", screen);
+        Assert.Contains(Vip + "GiftBag/CurPrice: 30", screen);
+        Assert.Contains(Vip + "GiftBag/Items/Grid/Award(Clone)/Name: " + World.TextOf(1500003), screen);
+        Assert.Contains(Vip + "GiftBag/BuyBtn (disabled)", screen);
+        Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600221), screen);
+        Assert.Contains(Vip + "Privilege/GetBtn (disabled)", screen);
+
+        mClient.Send("click " + Vip + "GiftBag/RightBtn");
+        screen = mClient.Screen(s => s.Contains(Vip + "GiftBag/Title: VIP 2 gift bag"));
+        Assert.Contains(Vip + "GiftBag/CurPrice: 60", screen);
+        Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600222), screen);
+        mClient.Send("click " + Vip + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Vip));
     }
 }
