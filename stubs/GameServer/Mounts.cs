@@ -1,6 +1,6 @@
 // Stand-in for the game's server: the mount requests. A role unlocks mounts, chooses the one it
 // rides, mounts and gets off (the change is pushed as the role's riding mount), and raises its
-// mount rank with rank materials. The mounts and ranks are the server's own table of the ones
+// mount rank with rank materials from its bag. The mounts and ranks are the server's own table of the ones
 // the client's sheets name.
 using System.Collections.Generic;
 using GameS2CSprotoType;
@@ -14,7 +14,8 @@ namespace GameServer
 		private static readonly Dictionary<long, long> gMountScores = new Dictionary<long, long> { { 16001, 100 }, { 16002, 150 } };
 		/// <summary>The rank value each rank needs to reach the next; the last rank is the top.</summary>
 		private static readonly long[] gRankVals = { 0, 20, 30, 0 };
-		/// <summary>What one rank material adds to the rank value.</summary>
+		/// <summary>The rank material (the jade shard of the bag) and what one adds to the rank value.</summary>
+		private const int RankMaterial = 30004;
 		private const long RankValPerMaterial = 10;
 		private const long ErrNotEnoughMaterial = 20137;
 		private const long ErrUnknown = 1;
@@ -121,7 +122,7 @@ namespace GameServer
 				rsp.errno = ErrUnknown;
 				return;
 			}
-			if (mRole.mountMaterials <= 0)
+			if (mRole.CountOf(RankMaterial) <= 0)
 			{
 				rsp.errno = ErrNotEnoughMaterial;
 				return;
@@ -129,7 +130,7 @@ namespace GameServer
 			long rank = mRole.mountRank;
 			do
 			{
-				mRole.mountMaterials--;
+				mRole.TakeItem(RankMaterial, 1);
 				mRole.mountRankVal += RankValPerMaterial;
 				if (mRole.mountRankVal >= gRankVals[mRole.mountRank])
 				{
@@ -137,7 +138,7 @@ namespace GameServer
 					mRole.mountRank++;
 				}
 			}
-			while (req.is_onekey && mRole.mountRank == rank && mRole.mountMaterials > 0);
+			while (req.is_onekey && mRole.mountRank == rank && mRole.CountOf(RankMaterial) > 0);
 			rsp.errno = 0;
 			rsp.rank = mRole.mountRank;
 			rsp.rank_val = mRole.mountRankVal;

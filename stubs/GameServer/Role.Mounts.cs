@@ -12,7 +12,5 @@ namespace GameServer
 		public bool riding;
 		public long mountRank = 1;
 		public long mountRankVal;
-		/// <summary>Rank materials the role holds.</summary>
-		public long mountMaterials = 3;
 	}
 }

@@ -69,11 +69,14 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Mount + "Level/Right/Cmds/TakeOnBtn");
         mClient.Screen(s => s.Contains(Mount + "Level/Right/Cmds/TakeOffBtn"));
 
-        // Two rank materials fill rank 1's value of 20.
+        // Each jade shard of the bag adds 10 to the rank value: two fill rank 1's 20, one-key spends three more to the top.
+        Assert.Contains(Mount + "Rank/Upgrade/Prop/Name: " + World.TextOf(1500004), mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/Prop/Name")));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/UpBtn");
         mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/UpgradeVal: 10"));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/UpBtn");
         Assert.Contains(Mount + "Rank/Speed: Speed +15%", mClient.Screen(s => s.Contains(Mount + "Rank/CurrRank: Rank 2")));
+        mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/OneKeyUpBtn");
+        Assert.Contains(Mount + "Rank/Upgrade/MaxRank", mClient.Screen(s => s.Contains(Mount + "Rank/CurrRank: Rank 3")));
 
         mClient.Send("click " + Mount + "CloseBtn");
         mClient.Screen(s => !s.Contains(Mount));
