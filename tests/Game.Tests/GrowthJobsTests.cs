@@ -6,16 +6,46 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: mounts.
+/// The growth jobs from the main window: skills, mounts and VIP.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
     const string Mount = "UIRoot/Normal/MountWin(Clone)/";
+    const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
+    const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
     {
         mClient = world.Client;
+    }
+
+    [Fact]
+    public void SkillsUpgradeTwoMeridianSkillsForSilverUntilItRunsShort()
+    {
+        World.OpenSystem(mClient, "SkillWin");
+        // The first slot is chosen: its level, this level's and the next one's effect, the cost and the silver held.
+        string screen = mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 1000"));
+        Assert.Contains(Meridian + "Skills/Skill1/Level: Lv.1", screen);
+        Assert.Contains(Meridian + "NextDesc: " + World.TextOf(1600112), screen);
+        Assert.Contains(Meridian + "Costs/Consume1/Num: 200", screen);
+
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains(Meridian + "Skills/Skill1/Level: Lv.2") && s.Contains(Meridian + "Costs/Have1/Num: 800") && s.Contains(Meridian + "Costs/Consume1/Num: 500"));
+        mClient.Send("click " + Meridian + "Skills/Skill2");
+        mClient.Screen(s => s.Contains(Meridian + "Name: " + World.TextOf(1600102)));
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.2") && s.Contains(Meridian + "Costs/Have1/Num: 600"));
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.3") && s.Contains(Meridian + "NextDesc: " + World.TextOf(180014)));
+
+        // The first skill's next level costs 500 silver, and 100 are left.
+        mClient.Send("click " + Meridian + "Skills/Skill1");
+        mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 100") && s.Contains(Meridian + "Costs/Consume1/Num: 500"));
+        mClient.Send("click " + Meridian + "Costs/UpLvBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
+        mClient.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        mClient.Screen(s => !s.Contains(Meridian));
     }
 
     [Fact]
@@ -39,13 +69,37 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Mount + "Level/Right/Cmds/TakeOnBtn");
         mClient.Screen(s => s.Contains(Mount + "Level/Right/Cmds/TakeOffBtn"));
 
-        // Two rank materials fill rank 1's value of 20.
+        // Each jade shard of the bag adds 10 to the rank value: two fill rank 1's 20, one-key spends three more to the top.
+        Assert.Contains(Mount + "Rank/Upgrade/Prop/Name: " + World.TextOf(1500004), mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/Prop/Name")));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/UpBtn");
         mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/UpgradeVal: 10"));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/UpBtn");
         Assert.Contains(Mount + "Rank/Speed: Speed +15%", mClient.Screen(s => s.Contains(Mount + "Rank/CurrRank: Rank 2")));
+        mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/OneKeyUpBtn");
+        Assert.Contains(Mount + "Rank/Upgrade/MaxRank", mClient.Screen(s => s.Contains(Mount + "Rank/CurrRank: Rank 3")));
 
         mClient.Send("click " + Mount + "CloseBtn");
         mClient.Screen(s => !s.Contains(Mount));
+    }
+
+    [Fact]
+    public void VipShowsTheLevelsGiftsAndAwardsThatTheRolesLevelDoesNotReach()
+    {
+        World.OpenSystem(mClient, "VipWin");
+        // A role without top-ups is at VIP 0: the window opens on VIP 1, whose gift and award it can't take.
+        string screen = mClient.Screen(s => s.Contains(Vip + "GiftBag/Title: VIP 1 gift bag"));
+        Assert.Contains(Vip + "Title/Need: VIP exp to VIP 1: 100 more", screen);
+        Assert.Contains(Vip + "GiftBag/CurPrice: 30", screen);
+        Assert.Contains(Vip + "GiftBag/Items/Grid/Award(Clone)/Name: " + World.TextOf(1500003), screen);
+        Assert.Contains(Vip + "GiftBag/BuyBtn (disabled)", screen);
+        Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600221), screen);
+        Assert.Contains(Vip + "Privilege/GetBtn (disabled)", screen);
+
+        mClient.Send("click " + Vip + "GiftBag/RightBtn");
+        screen = mClient.Screen(s => s.Contains(Vip + "GiftBag/Title: VIP 2 gift bag"));
+        Assert.Contains(Vip + "GiftBag/CurPrice: 60", screen);
+        Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600222), screen);
+        mClient.Send("click " + Vip + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Vip));
     }
 }
