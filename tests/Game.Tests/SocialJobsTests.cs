@@ -43,6 +43,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
 {
     const string FullChat = "UIRoot/Normal/FullChatWin(Clone)/";
     const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+    const string EmoLink = "UIRoot/Normal/ChatEmoLinkWin(Clone)/";
     readonly SocialWorld mWorld;
 
     public SocialJobsTests(SocialWorld world)
@@ -57,9 +58,16 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Program other = mWorld.Other;
         me.Send("click " + FullChat + "ChatBtn");
         me.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
+        // The first line ends with an emoticon picked from the emoticon window: its key, which the
+        // emoticon font draws.
         me.Send("input " + Chat + "Input/Keyboard/Text hello all");
+        me.Send("click " + Chat + "Input/Keyboard/EmoBtn");
+        me.Screen(s => s.Contains(EmoLink + "Emo/Grid/EmoItem(Clone)#2 [emo_laugh]"));
+        me.Send("click " + EmoLink + "Emo/Grid/EmoItem(Clone)#2");
+        me.Send("click " + EmoLink + "CloseBtn");
+        me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02") && !s.Contains(EmoLink));
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        me.Screen(s => s.Contains(": [World] Social: hello all"));
+        me.Screen(s => s.Contains(": [World] Social: hello all#02"));
         // The world channel's cooldown refuses a second line at once.
         me.Send("input " + Chat + "Input/Keyboard/Text second line");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
@@ -67,11 +75,11 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("wait 1");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Social: hello all", screen);
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Social: hello all#02", screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
         Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
-        Assert.Contains("[World] Social: [/url][-]hello all", screen);
+        Assert.Contains("[World] Social: [/url][-]hello all#02", screen);
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
     }
