@@ -105,8 +105,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Program me = mWorld.Client;
         Program other = mWorld.Other;
         me.Send("click " + FullChat + "ChatBtn");
-        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#3/Name: Horn"));
-        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#3");
+        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#2/Name: Horn"));
+        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#2");
         me.Send("input " + Chat + "Input/Keyboard/Text hear ye");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
@@ -140,6 +140,42 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => s.Contains(mail + "Content/DelBtn") && !s.Contains(mail + "Content/GetBtn"));
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
+    [Fact]
+    public void AnotherRoleIsFoundByNameAndTalkedToPrivatelyAndAnEmptyNameShowsTheGamesMessage()
+    {
+        const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null), "Find"));
+        me.Screen(s => s.Contains(meet + "SearchBtn"));
+        me.Send("click " + meet + "SearchBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200028)));
+
+        me.Send("input " + meet + "Input ma");
+        me.Send("click " + meet + "SearchBtn");
+        me.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Mate"));
+        me.Send("click " + meet + "List/Grid/Item(Clone)");
+        me.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Mate"));
+        me.Send("input " + meet + "Chat/Input/Keyboard/Text psst");
+        me.Send("click " + meet + "Chat/Input/Keyboard/SendBtn");
+        me.Screen(s => s.Contains("/Line(Clone)/Text: [Private] Social: psst") && s.Contains(meet + "Chat/Messages/List/Table/Item(Clone)#2"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+
+        // The other player finds the sender the same way and reads the private line in their talk.
+        World.OpenSystem(other, "FriendNewWin");
+        other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Find") != null), "Find"));
+        other.Send("input " + meet + "Input soc");
+        other.Send("click " + meet + "SearchBtn");
+        other.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Social"));
+        other.Send("click " + meet + "List/Grid/Item(Clone)");
+        other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Line(Clone)/Text: [url=790:"));
+        Assert.Contains("[Private] Social: [/url][-]psst", other.Screen(s => s.Contains("psst")));
+        other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        other.Screen(s => !s.Contains("FriendNewWin(Clone)"));
     }
 
     /// <summary>The button of the friend window's page of the given name.</summary>

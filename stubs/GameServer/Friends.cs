@@ -1,0 +1,154 @@
+// Stand-in for the game's server: friends. A role searches another by name, keeps it as a friend
+// (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
+// once.
+using System;
+using System.Collections.Generic;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>How one role shows in another's lists, with the social type the other keeps for it.</summary>
+		private static social_info SocialInfo(Role role, int type)
+		{
+			social_info info = new social_info();
+			info.role_uid = role.uid;
+			info.social_type = type;
+			info.is_online = OnlineRoles().Contains(role) ? 1 : 0;
+			info.degree = 0;
+			info.player_name = role.name;
+			info.player_career = role.career;
+			info.level = role.level;
+			info.autograph = string.Empty;
+			info.player_sex = role.sex;
+			info.league_uid = string.Empty;
+			info.league_name = string.Empty;
+			info.vip_level = 0;
+			info.head_icon = string.Empty;
+			info.extra_type = 0;
+			info.is_foe = type == Role.Foe;
+			info.map_id = role.mapId;
+			info.foe_end_time = 0;
+			info.extra_time = 0;
+			return info;
+		}
+
+		/// <summary>Tells the other role's client how it now knows this one.</summary>
+		private void PushSocialTo(Role other)
+		{
+			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
+			social.social = SocialInfo(mRole, other.RelationTo(mRole.uid));
+			PushToRole(other.uid, GameS2CProtocol.game_s2c_update_social.Tag, social);
+		}
+
+		[Answers(GameProtocol.game_c2s_player_social.Tag)]
+		private void PlayerSocial(game_c2s_player_social.request req, game_c2s_player_social.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			social_data data = new social_data();
+			data.social_list = new List<social_info>();
+			foreach (KeyValuePair<string, int> relation in mRole.relations)
+			{
+				Role other = Accounts.FindRole(relation.Key);
+				if (other != null)
+				{
+					data.social_list.Add(SocialInfo(other, relation.Value));
+				}
+			}
+			data.send_item_count = 0;
+			rsp.errno = 0;
+			rsp.social = data;
+		}
+
+		[Answers(GameProtocol.game_c2s_get_player_social_info.Tag)]
+		private void PlayerSocialInfo(game_c2s_get_player_social_info.request req, game_c2s_get_player_social_info.response rsp)
+		{
+			rsp.ret_list = new List<social_info>();
+			if (mRole == null || req.role_list == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			foreach (string uid in req.role_list)
+			{
+				Role other = Accounts.FindRole(uid);
+				if (other != null)
+				{
+					rsp.ret_list.Add(SocialInfo(other, mRole.RelationTo(uid)));
+				}
+			}
+			rsp.errno = 0;
+		}
+
+		/// <summary>
+		/// The roles in the world whose name holds the searched text, or whose uid ends in the
+		/// searched id; an automatic search (the page opening) recommends all of them.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_search_player_list.Tag)]
+		private void SearchPlayerList(game_c2s_search_player_list.request req, game_c2s_search_player_list.response rsp)
+		{
+			rsp.ret_list = new List<social_info>();
+			if (mRole == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			string name = req.player_name ?? string.Empty;
+			foreach (Role other in OnlineRoles())
+			{
+				bool found = req.is_auto != 0
+					|| (name.Length > 0 && other.name.IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0)
+					|| (req.player_id > 0 && other.uid.EndsWith(req.player_id.ToString()));
+				if (other != mRole && found)
+				{
+					rsp.ret_list.Add(SocialInfo(other, mRole.RelationTo(other.uid)));
+				}
+			}
+			rsp.errno = 0;
+		}
+
+		/// <summary>A friendship holds on both sides; a stranger or a foe is this role's own.</summary>
+		[Answers(GameProtocol.game_c2s_add_socail_relate.Tag)]
+		private void AddSocialRelate(game_c2s_add_socail_relate.request req, game_c2s_add_socail_relate.response rsp)
+		{
+			Role other = mRole != null ? Accounts.FindRole(req.role_uid) : null;
+			if (other == null || other == mRole)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			int type = (int)req.social_type;
+			mRole.relations[other.uid] = type;
+			if (type == Role.Friend)
+			{
+				other.relations[mRole.uid] = Role.Friend;
+				PushSocialTo(other);
+			}
+			rsp.errno = 0;
+			rsp.role_uid = other.uid;
+		}
+
+		[Answers(GameProtocol.game_c2s_del_social_relate.Tag)]
+		private void DelSocialRelate(game_c2s_del_social_relate.request req, game_c2s_del_social_relate.response rsp)
+		{
+			Role other = mRole != null ? Accounts.FindRole(req.role_uid) : null;
+			if (other == null || !mRole.relations.Remove(other.uid))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (other.RelationTo(mRole.uid) == Role.Friend)
+			{
+				other.relations.Remove(mRole.uid);
+				PushSocialTo(other);
+			}
+			rsp.errno = 0;
+			rsp.role_uid = other.uid;
+		}
+	}
+}
