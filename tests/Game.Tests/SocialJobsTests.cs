@@ -75,7 +75,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("wait 1");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Social: hello all#02", screen);
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: hello all#02", screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
         Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
@@ -143,7 +144,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     }
 
     [Fact]
-    public void AnotherRoleIsFoundByNameAndTalkedToPrivatelyAndAnEmptyNameShowsTheGamesMessage()
+    public void AnotherRoleIsFoundByNameTalkedToPrivatelyAndAddedAsAFriendAndAnEmptyNameShowsTheGamesMessage()
     {
         const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
         Program me = mWorld.Client;
@@ -176,6 +177,48 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Assert.Contains("[Private] Social: [/url][-]psst", other.Screen(s => s.Contains("psst")));
         other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         other.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+
+        // A head in the chat opens the player's menu: adding the other as a friend makes each the
+        // other's friend, so both menus now offer to delete the friend.
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        other.Send("click " + FullChat + "ChatBtn");
+        other.Send("wait 1");
+        other.Send("input " + Chat + "Input/Keyboard/Text anyone here?");
+        other.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        string head = HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate");
+        me.Send("click " + head);
+        me.Screen(s => s.Contains(menu + "Top/Name: Mate") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
+        me.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)));
+        me.Send("click " + head);
+        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
+        me.Send("click " + menu + "CloseBtn");
+        me.Send("wait 1");
+        me.Send("input " + Chat + "Input/Keyboard/Text here");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        head = HeadOf(other.Screen(s => HeadOf(s, "Social") != null), "Social");
+        other.Send("click " + head);
+        other.Screen(s => s.Contains(menu + "Top/Name: Social") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
+        other.Send("click " + menu + "CloseBtn");
+        foreach (Program client in new[] { me, other })
+        {
+            client.Send("click " + Chat + "CloseBtn");
+            client.Screen(s => !s.Contains(Chat) && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
+        }
+    }
+
+    /// <summary>The head button of the last chat line the named player said.</summary>
+    static string HeadOf(string screen, string name)
+    {
+        string head = null;
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + Chat) && row.EndsWith("/Player(Clone)/Head/Name: " + name))
+                head = row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return head;
     }
 
     /// <summary>The button of the friend window's page of the given name.</summary>
