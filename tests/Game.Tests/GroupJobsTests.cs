@@ -13,6 +13,8 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     const string Platform = "UIRoot/Normal/GroupPlatformWin(Clone)/";
     const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
     const string Target = "UIRoot/Normal/GroupTargetWin(Clone)/";
+    const string Invite = "UIRoot/Normal/GroupInviteWin(Clone)/";
+    const string Invited = "UIRoot/Normal/GroupBeInvitedWin(Clone)/";
     const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
     const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
 
@@ -24,7 +26,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void ATeamIsCreatedWithATargetTakesTheOtherRoleInAndBreaksUp()
+    public void ATeamIsCreatedWithATargetInvitesTheOtherRoleTakesItsApplicationAndBreaksUp()
     {
         Program leader = mWorld.Client;
         Program member = mWorld.Join("member");
@@ -43,21 +45,45 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         string team = leader.Screen(s => s.Contains(MyGroup + "MyGroup/TargetLab: " + World.TextOf(9110202)) && !s.Contains("GroupTargetWin"));
         Assert.Contains(MyGroup + "MyGroup/TargetLvLab: Lv.1-60", team);
 
-        // The other role finds the team by its target in the list and applies.
+        // The leader invites the other role from the nearby list of an empty member slot; the
+        // invitation shows on the other role's main window, and it joins.
+        leader.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        leader.Screen(s => s.Contains(Invite + "NearTab"));
+        leader.Send("click " + Invite + "NearTab");
+        leader.Screen(s => s.Contains(Invite + "Players/Grid/PlayerItem(Clone)/Info/Name: Member"));
+        leader.Send("click " + Invite + "Players/Grid/PlayerItem(Clone)/InviteBtn");
+        leader.Screen(s => s.Contains(Hint + World.TextOf(10098)));
+        leader.Send("click " + Invite + "CloseBtn");
+        member.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
+        member.Send("click " + World.Main + "TipsView/TeamInvite/Child/Btn");
+        string invitation = member.Screen(s => s.Contains(Invited + "SureBtn"));
+        Assert.Contains(Invited + "LeaderLab: Leader", invitation);
+        Assert.Contains(Invited + "TargetLab: " + World.TextOf(9110202), invitation);
+        member.Send("click " + Invited + "SureBtn");
+        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        string joined = member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", joined);
+        Assert.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn", joined);
+
+        // The member leaves; the leader's team is down to one.
+        member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
+        member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
+        member.Send("click " + Confirm + "RightBtn");
+        member.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
+        leader.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+
+        // Back through the team list: it finds the team by its target and applies; the leader
+        // takes it in from the apply list.
         World.OpenSystem(member, "GroupPlatformWin");
         member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
         member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
         member.Screen(s => s.Contains(Hint + World.TextOf(10101)));
-
-        // The leader takes the applicant in from the apply list; both see the two members.
         leader.Send("click " + MyGroup + "ApplyTab");
         leader.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Member"));
         leader.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
         leader.Send("click " + MyGroup + "MyGroupTab");
         leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
-        string joined = member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
-        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", joined);
-        Assert.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn", joined);
+        member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
 
         // A role in a team that applies to a team is told it is in one already.
         member.Send("click " + MyGroup + "CloseBtn");
