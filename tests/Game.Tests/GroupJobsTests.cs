@@ -16,6 +16,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     const string Invite = "UIRoot/Normal/GroupInviteWin(Clone)/";
     const string Invited = "UIRoot/Normal/GroupBeInvitedWin(Clone)/";
     const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+    const string Guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
     const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
 
     readonly GroupJobsWorld mWorld;
@@ -101,5 +102,19 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         World.OpenSystem(member, "GroupPlatformWin");
         member.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
         member.Send("click " + Platform + "CloseBtn");
+    }
+
+    [Fact]
+    public void AGuildWithAnEmptyNameIsRefused()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "GangPlatformWin");
+        client.Screen(s => s.Contains(Guilds + "AddGangTab: on"));
+        client.Send("click " + Guilds + "CreateGangTab");
+        client.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+        client.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+        client.Screen(s => s.Contains(Hint + World.TextOf(290030)));
+        client.Send("click " + Guilds + "CloseBtn");
+        client.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
     }
 }
