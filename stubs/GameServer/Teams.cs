@@ -98,6 +98,8 @@ namespace GameServer
 			member.player_career = role.career;
 			member.player_sex = role.sex;
 			member.map_id = role.mapId;
+			// The line the stand-in puts every role on: the map id and line 01.
+			member.map_uid = role.mapId + "01";
 			member.pos_x = role.posX;
 			member.pos_y = role.posY;
 			member.pos_z = role.posZ;

@@ -66,6 +66,14 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", joined);
         Assert.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn", joined);
 
+        // The member follows the leader and stops: the main window's team part shows it on both.
+        member.Send("click " + MyGroup + "MyGroup/RightBottomGrid/FollowBtn");
+        member.Screen(s => s.Contains(World.Main + "TeamView/BtnGrid/CancelFollowBtn"));
+        leader.Screen(s => s.Contains(World.Main + "TeamView/Members/Grid/MemberItem(Clone)/Follow/Label"));
+        member.Send("click " + World.Main + "TeamView/BtnGrid/CancelFollowBtn");
+        member.Screen(s => s.Contains(World.Main + "TeamView/BtnGrid/FollowBtn"));
+        leader.Screen(s => !s.Contains(World.Main + "TeamView/Members/Grid/MemberItem(Clone)/Follow/Label"));
+
         // The member leaves; the leader's team is down to one.
         member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
         member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
