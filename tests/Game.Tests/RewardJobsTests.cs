@@ -13,6 +13,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 {
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Rank = "UIRoot/Normal/RankWin(Clone)/";
+    const string Welfare = "UIRoot/Normal/WelfareWin(Clone)/";
     readonly RewardWorld mWorld;
 
     public RewardJobsTests(RewardWorld world)
@@ -86,5 +87,28 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 
         client.Send("click " + Rank + "CloseBtn");
         client.Screen(s => !s.Contains("RankWin(Clone)"));
+    }
+
+    [Fact]
+    public void WelfareGivesTheFirstDaysGiftOnce()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "WelfareWin");
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)");
+        string screen = client.Screen(s => s.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day"));
+        // The role entered the world on one day: the first day's gift can be taken, the second's not yet.
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 1", screen);
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/GetBtn\n", screen.Replace("\r", ""));
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#2/GetBtn (disabled)", screen);
+
+        client.Send("click " + Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/GetBtn");
+        screen = client.Screen(s => s.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Taken"));
+        // The taken gift goes to the end of the list and offers no button again.
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day: Day 1", screen);
+        Assert.DoesNotContain(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/GetBtn", screen);
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 2", screen);
+
+        client.Send("click " + Welfare + "CloseBtn");
+        client.Screen(s => !s.Contains("WelfareWin(Clone)"));
     }
 }

@@ -1,0 +1,16 @@
+// Stand-in for the game's server: what a role has of the welfare gifts.
+using System;
+using System.Collections.Generic;
+
+namespace GameServer
+{
+	public sealed partial class Role
+	{
+		/// <summary>The days (local dates) the role entered the world on.</summary>
+		public readonly SortedSet<DateTime> loginDates = new SortedSet<DateTime>();
+		/// <summary>When the role last entered the world; MinValue before the first time.</summary>
+		public DateTime lastEnter = DateTime.MinValue;
+		/// <summary>The seven-day gifts (by day) taken.</summary>
+		public readonly HashSet<int> sevenDayTaken = new HashSet<int>();
+	}
+}
