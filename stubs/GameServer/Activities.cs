@@ -122,6 +122,7 @@ namespace GameServer
 			GameS2CSprotoType.game_s2c_update_activity.request update = new GameS2CSprotoType.game_s2c_update_activity.request();
 			update.activity = ActivityInfo(def);
 			Push(GameS2CProtocol.game_s2c_update_activity.Tag, update);
+			UpdateAchieves();
 		}
 
 		/// <summary>Takes a reward of the day's activity points once the points reach it.</summary>

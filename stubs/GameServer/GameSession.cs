@@ -365,6 +365,7 @@ namespace GameServer
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();
+			p.achieve = AchieveInfo(role);
 			return p;
 		}
 

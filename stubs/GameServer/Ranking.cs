@@ -23,6 +23,11 @@ namespace GameServer
 				return role.activePoint;
 			case 3:
 				return role.achieveScore;
+			case 12:
+				// The school trial's list: the trials the role joined.
+				int trials;
+				role.activityUsed.TryGetValue(1, out trials);
+				return trials;
 			default:
 				return -1;
 			}
