@@ -14,6 +14,8 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Rank = "UIRoot/Normal/RankWin(Clone)/";
     const string Welfare = "UIRoot/Normal/WelfareWin(Clone)/";
+    const string Package = "UIRoot/Normal/PackageWin(Clone)/";
+    const string Achieve = Package + "Achievement/Type/List/Grid/";
     readonly RewardWorld mWorld;
 
     public RewardJobsTests(RewardWorld world)
@@ -110,5 +112,40 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
+    }
+
+    [Fact]
+    public void AnAchievementTheRoleReachedGivesItsAwardOnce()
+    {
+        // A new role of its own: nothing reached yet, so no award can be taken.
+        Program hero = mWorld.Join("hero");
+        World.OpenSystem(hero, "PackageWin");
+        string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
+        Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(240132), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Progress/Slider/Progress: 0/1", screen);
+        Assert.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress: 1/10", screen);
+        Assert.DoesNotContain("AwardBtn", screen);
+        hero.Send("click " + Package + "CloseBtn");
+
+        // Joining an activity reaches the first one: it is told, and its award is taken once.
+        World.OpenSystem(hero, "ActivityWin");
+        hero.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        hero.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        hero.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        hero.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        hero.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(240101), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
+        hero.Send("click " + Activity + "CloseBtn");
+        World.OpenSystem(hero, "PackageWin");
+        screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/AwardBtn"));
+        Assert.Contains(Package + "Achievement/Total/Slider/Progress: 10/60", screen);
+        Assert.Contains(Achieve + "Item(Clone)#2/Progress/Slider/Progress: 20/60", screen);
+        hero.Send("click " + Achieve + "Item(Clone)/AwardBtn");
+        screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/Taken"));
+        Assert.DoesNotContain(Achieve + "Item(Clone)/AwardBtn", screen);
+
+        hero.Send("click " + Package + "CloseBtn");
+        hero.Screen(s => !s.Contains("PackageWin(Clone)"));
     }
 }
