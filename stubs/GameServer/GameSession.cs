@@ -68,6 +68,7 @@ namespace GameServer
 			{
 				gSessions.Remove(this);
 			}
+			LeaveWorld();
 			mClient.Close();
 			Console.WriteLine("{0} closed", mName);
 		}

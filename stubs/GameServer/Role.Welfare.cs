@@ -8,8 +8,10 @@ namespace GameServer
 	{
 		/// <summary>The days (local dates) the role entered the world on.</summary>
 		public readonly SortedSet<DateTime> loginDates = new SortedSet<DateTime>();
-		/// <summary>When the role last entered the world; MinValue before the first time.</summary>
-		public DateTime lastEnter = DateTime.MinValue;
+		/// <summary>When the role last left the world; MinValue while it is in it or never left.</summary>
+		public DateTime leftAt = DateTime.MinValue;
+		/// <summary>Experience gained while away.</summary>
+		public long offlineExp;
 		/// <summary>The seven-day gifts (by day) taken.</summary>
 		public readonly HashSet<int> sevenDayTaken = new HashSet<int>();
 	}

@@ -1,6 +1,6 @@
 // Stand-in for the game's server: welfare. Entering the world counts the day toward the seven-day
 // gifts (day n opens once the role has entered on n different days) and earns the experience of
-// the minutes since it last entered; each day's gift is taken once.
+// the minutes the role was away; each day's gift is taken once.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -47,8 +47,9 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// Asked once the role is in the world: the minutes since it last entered and their
-		/// experience; the day counts toward the seven-day gifts, whose list follows.
+		/// Asked once the role is in the world: the minutes it was away since it last left (each
+		/// started minute counts) and their experience, which the role gains; the day counts toward
+		/// the seven-day gifts, whose list follows.
 		/// </summary>
 		[Answers(GameProtocol.game_c2s_offline_exp.Tag)]
 		private void OfflineExp(game_c2s_offline_exp.request req, game_c2s_offline_exp.response rsp)
@@ -59,13 +60,26 @@ namespace GameServer
 				return;
 			}
 			DateTime now = DateTime.Now;
-			long minutes = mRole.lastEnter == DateTime.MinValue ? 0 : (long)(now - mRole.lastEnter).TotalMinutes;
-			mRole.lastEnter = now;
+			long minutes = mRole.leftAt == DateTime.MinValue ? 0 : (long)Math.Ceiling((now - mRole.leftAt).TotalMinutes);
+			mRole.leftAt = DateTime.MinValue;
 			mRole.loginDates.Add(now.Date);
 			rsp.errno = 0;
 			rsp.offline_min = minutes;
 			rsp.exp = minutes * OfflineExpPerMinute * mRole.level;
+			mRole.offlineExp += rsp.exp;
 			PushSevenDay();
+		}
+
+		/// <summary>The connection of the role in the world closed: it is away from now.</summary>
+		private void LeaveWorld()
+		{
+			lock (Accounts.Sync)
+			{
+				if (mRole != null)
+				{
+					mRole.leftAt = DateTime.Now;
+				}
+			}
 		}
 
 		[Answers(GameProtocol.game_c2s_get_7day_login_reward.Tag)]

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 public class RewardWorld : World
@@ -92,7 +94,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
     }
 
     [Fact]
-    public void WelfareGivesTheFirstDaysGiftOnce()
+    public void WelfareGivesTheFirstDaysGiftOnceAndTheExperienceOfTheTimeAway()
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "WelfareWin");
@@ -112,6 +114,44 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
+
+        // A role that was away comes back to the experience of the minutes it was away.
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json")).Replace(":7002/", ":7641/"));
+        using (Program away = new Program("host", "Game.dll", data, 10000))
+        {
+            LogIn(away, "away");
+            away.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            away.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Away");
+            away.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            away.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+            Assert.DoesNotContain("OffLineExpWin", away.Screen(s => s.Contains(World.Main + "ExtendBtn")));
+            away.Send("quit");
+        }
+        using (Program back = new Program("host", "Game.dll", data, 10000))
+        {
+            LogIn(back, "away");
+            back.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
+            back.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
+            screen = back.Screen(s => s.Contains("OffLineExpWin(Clone)/Exp"));
+            Assert.Contains("OffLineExpWin(Clone)/Time: You were away 1 minutes.", screen);
+            Assert.Contains("OffLineExpWin(Clone)/Exp: Experience gained: 10", screen);
+            back.Send("click UIRoot/Normal/OffLineExpWin(Clone)/OkBtn");
+            back.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
+            back.Send("quit");
+        }
+    }
+
+    static void LogIn(Program client, string account)
+    {
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
     }
 
     [Fact]
