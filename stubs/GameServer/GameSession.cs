@@ -68,6 +68,7 @@ namespace GameServer
 			{
 				gSessions.Remove(this);
 			}
+			LeaveWorld();
 			mClient.Close();
 			Console.WriteLine("{0} closed", mName);
 		}
@@ -379,6 +380,7 @@ namespace GameServer
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();
+			p.achieve = AchieveInfo(role);
 			return p;
 		}
 

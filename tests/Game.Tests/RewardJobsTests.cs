@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Xunit;
 
 public class RewardWorld : World
@@ -13,6 +15,9 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 {
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Rank = "UIRoot/Normal/RankWin(Clone)/";
+    const string Welfare = "UIRoot/Normal/WelfareWin(Clone)/";
+    const string Package = "UIRoot/Normal/PackageWin(Clone)/";
+    const string Achieve = Package + "Achievement/Type/List/Grid/";
     readonly RewardWorld mWorld;
 
     public RewardJobsTests(RewardWorld world)
@@ -86,5 +91,101 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
 
         client.Send("click " + Rank + "CloseBtn");
         client.Screen(s => !s.Contains("RankWin(Clone)"));
+    }
+
+    [Fact]
+    public void WelfareGivesTheFirstDaysGiftOnceAndTheExperienceOfTheTimeAway()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "WelfareWin");
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)");
+        string screen = client.Screen(s => s.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day"));
+        // The role entered the world on one day: the first day's gift can be taken, the second's not yet.
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 1", screen);
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/GetBtn\n", screen.Replace("\r", ""));
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#2/GetBtn (disabled)", screen);
+
+        client.Send("click " + Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/GetBtn");
+        screen = client.Screen(s => s.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Taken"));
+        // The taken gift goes to the end of the list and offers no button again.
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day: Day 1", screen);
+        Assert.DoesNotContain(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/GetBtn", screen);
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 2", screen);
+
+        client.Send("click " + Welfare + "CloseBtn");
+        client.Screen(s => !s.Contains("WelfareWin(Clone)"));
+
+        // A role that was away comes back to the experience of the minutes it was away.
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json")).Replace(":7002/", ":7641/"));
+        using (Program away = new Program("host", "Game.dll", data, 10000))
+        {
+            LogIn(away, "away");
+            away.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            away.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Away");
+            away.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            away.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+            Assert.DoesNotContain("OffLineExpWin", away.Screen(s => s.Contains(World.Main + "ExtendBtn")));
+            away.Send("quit");
+        }
+        using (Program back = new Program("host", "Game.dll", data, 10000))
+        {
+            LogIn(back, "away");
+            back.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
+            back.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
+            screen = back.Screen(s => s.Contains("OffLineExpWin(Clone)/Exp"));
+            Assert.Contains("OffLineExpWin(Clone)/Time: You were away 1 minutes.", screen);
+            Assert.Contains("OffLineExpWin(Clone)/Exp: Experience gained: 10", screen);
+            back.Send("click UIRoot/Normal/OffLineExpWin(Clone)/OkBtn");
+            back.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
+            back.Send("quit");
+        }
+    }
+
+    static void LogIn(Program client, string account)
+    {
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+    }
+
+    [Fact]
+    public void AnAchievementTheRoleReachedGivesItsAwardOnce()
+    {
+        // A new role of its own: nothing reached yet, so no award can be taken.
+        Program hero = mWorld.Join("hero");
+        World.OpenSystem(hero, "PackageWin");
+        string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
+        Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(240132), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Progress/Slider/Progress: 0/1", screen);
+        Assert.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress: 1/10", screen);
+        Assert.DoesNotContain("AwardBtn", screen);
+        hero.Send("click " + Package + "CloseBtn");
+
+        // Joining an activity reaches the first one: it is told, and its award is taken once.
+        World.OpenSystem(hero, "ActivityWin");
+        hero.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        hero.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        hero.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        hero.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        hero.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(240101), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
+        hero.Send("click " + Activity + "CloseBtn");
+        World.OpenSystem(hero, "PackageWin");
+        screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/AwardBtn"));
+        Assert.Contains(Package + "Achievement/Total/Slider/Progress: 10/60", screen);
+        Assert.Contains(Achieve + "Item(Clone)#2/Progress/Slider/Progress: 20/60", screen);
+        hero.Send("click " + Achieve + "Item(Clone)/AwardBtn");
+        screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/Taken"));
+        Assert.DoesNotContain(Achieve + "Item(Clone)/AwardBtn", screen);
+
+        hero.Send("click " + Package + "CloseBtn");
+        hero.Screen(s => !s.Contains("PackageWin(Clone)"));
     }
 }
