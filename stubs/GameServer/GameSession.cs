@@ -361,7 +361,7 @@ namespace GameServer
 			p.role_uid = role.uid;
 			p.basic = basic;
 			p.extra = new extraply();
-			p.special_package = new package_data();
+			p.special_package = role.SpecialPackage();
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();

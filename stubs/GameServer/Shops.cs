@@ -1,0 +1,150 @@
+// Stand-in for the game's server: the shops. Its own table of goods (what each shop row sells or buys
+// back, for which money, and how many a role may buy a day) mirrors the client's shop sheet; a purchase
+// takes the price from the role's money and puts the goods in its bag, a sale to the shop does the
+// reverse, and the counts bought are kept per role and across roles.
+using System.Collections.Generic;
+using GameS2CSprotoType;
+using GameSprotoType;
+
+namespace GameServer
+{
+	/// <summary>What the shops sell and buy back, and how many have been bought of each row.</summary>
+	public static class Shops
+	{
+		public sealed class Goods
+		{
+			public int itemId;
+			public int itemCount;
+			public int currency;
+			public int price;
+			/// <summary>How many a role may buy a day; 0 for no limit.</summary>
+			public int dayLimit;
+			/// <summary>A row the shop buys back (sells the role money for the item).</summary>
+			public bool buysBack;
+		}
+
+		/// <summary>By shop row id, as in the client's shop sheet.</summary>
+		public static readonly Dictionary<int, Goods> Rows = new Dictionary<int, Goods>
+		{
+			{ 1901, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 30 } },
+			{ 1902, new Goods { itemId = 1010002, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 1 } },
+			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 10, buysBack = true } },
+		};
+
+		/// <summary>How many of each row all roles have bought.</summary>
+		public static readonly Dictionary<int, long> BoughtByAll = new Dictionary<int, long>();
+	}
+
+	public sealed partial class Role
+	{
+		/// <summary>How many of each shop row this role has bought today.</summary>
+		public readonly Dictionary<int, int> boughtToday = new Dictionary<int, int>();
+	}
+
+	public sealed partial class GameSession
+	{
+		/// <summary>The game's error codes for a refused purchase.</summary>
+		private const int ErrShopLimit = 1901;
+		private const int ErrNotEnoughMoney = 1902;
+		private const int ErrNotEnoughItems = 1903;
+
+		[Answers(GameProtocol.game_c2s_shop_buy_item.Tag)]
+		private void ShopBuyItem(game_c2s_shop_buy_item.request req, game_c2s_shop_buy_item.response rsp)
+		{
+			Shops.Goods goods;
+			if (mRole == null || req.count <= 0 || !Shops.Rows.TryGetValue((int)req.shopid, out goods) || goods.buysBack)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			int bought;
+			mRole.boughtToday.TryGetValue((int)req.shopid, out bought);
+			if (goods.dayLimit > 0 && bought + req.count > goods.dayLimit)
+			{
+				rsp.errno = ErrShopLimit;
+				return;
+			}
+			long cost = goods.price * req.count;
+			if (mRole.MoneyOf(goods.currency) < cost)
+			{
+				rsp.errno = ErrNotEnoughMoney;
+				return;
+			}
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(goods.currency, -cost, update);
+			mRole.AddItem(goods.itemId, goods.itemCount * req.count, update);
+			mRole.boughtToday[(int)req.shopid] = bought + (int)req.count;
+			long all;
+			Shops.BoughtByAll.TryGetValue((int)req.shopid, out all);
+			Shops.BoughtByAll[(int)req.shopid] = all + req.count;
+			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
+			if (goods.dayLimit > 0)
+			{
+				PushBan();
+			}
+		}
+
+		/// <summary>The rows' counts bought by all roles, for the rows asked.</summary>
+		[Answers(GameProtocol.game_c2s_get_shop_server_bandata.Tag)]
+		private void ShopServerBanData(game_c2s_get_shop_server_bandata.request req, game_c2s_get_shop_server_bandata.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.list = new List<generral_data>();
+			if (req.shopid_list == null)
+			{
+				return;
+			}
+			foreach (long id in req.shopid_list)
+			{
+				long all;
+				Shops.BoughtByAll.TryGetValue((int)id, out all);
+				generral_data data = new generral_data();
+				data.id = id;
+				data.value = all;
+				rsp.list.Add(data);
+			}
+		}
+
+		[Answers(GameProtocol.game_c2s_sell_item_to_system.Tag)]
+		private void SellItemToSystem(game_c2s_sell_item_to_system.request req, game_c2s_sell_item_to_system.response rsp)
+		{
+			Shops.Goods goods;
+			if (mRole == null || req.count <= 0 || !Shops.Rows.TryGetValue((int)req.sell_cfg_id, out goods) || !goods.buysBack)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			game_s2c_update_item.request update = Role.NewUpdate();
+			if (!mRole.TakeItem(goods.itemId, goods.itemCount * req.count, update))
+			{
+				rsp.errno = ErrNotEnoughItems;
+				return;
+			}
+			mRole.AddMoney(goods.currency, goods.price * req.count, update);
+			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
+		}
+
+		/// <summary>The role's counts bought today, which the client takes from the limits.</summary>
+		private void PushBan()
+		{
+			ban_info ban = new ban_info();
+			ban.everyday_buy = new List<ban_item>();
+			foreach (KeyValuePair<int, int> kv in mRole.boughtToday)
+			{
+				ban_item item = new ban_item();
+				item.itemid = kv.Key;
+				item.value = kv.Value;
+				ban.everyday_buy.Add(item);
+			}
+			ban.everyweek_buy = new List<ban_item>();
+			ban.lifetime_buy = new List<ban_item>();
+			ban.everyday_use = new List<ban_item>();
+			ban.lifetime_use = new List<ban_item>();
+			game_s2c_update_ban.request push = new game_s2c_update_ban.request();
+			push.bandata = ban;
+			Push(GameS2CProtocol.game_s2c_update_ban.Tag, push);
+		}
+	}
+}
