@@ -1,7 +1,8 @@
 // Stand-in for the game's server: the shops. Its own table of goods (what each shop row sells or buys
 // back, for which money, and how many a role may buy a day) mirrors the client's shop sheet; a purchase
 // takes the price from the role's money and puts the goods in its bag, a sale to the shop does the
-// reverse, and the counts bought are kept per role and across roles.
+// reverse, a money exchange trades one money for another, and the counts bought are kept per role
+// and across roles.
 using System.Collections.Generic;
 using GameS2CSprotoType;
 using GameSprotoType;
@@ -29,6 +30,22 @@ namespace GameServer
 			{ 1901, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 30 } },
 			{ 1902, new Goods { itemId = 1010002, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 1 } },
 			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 10, buysBack = true } },
+		};
+
+		/// <summary>A money exchange: so much of one money, each time, for so much of another.</summary>
+		public sealed class Exchange
+		{
+			public int needItemId;
+			public int needCount;
+			public int getItemId;
+			public int getCount;
+			public int maxTimes;
+		}
+
+		/// <summary>By exchange id, as in the client's exchange sheet.</summary>
+		public static readonly Dictionary<int, Exchange> Exchanges = new Dictionary<int, Exchange>
+		{
+			{ Role.Silver, new Exchange { needItemId = Role.Gold, needCount = 1, getItemId = Role.Silver, getCount = 10, maxTimes = 10 } },
 		};
 
 		/// <summary>How many of each row all roles have bought.</summary>
@@ -122,6 +139,28 @@ namespace GameServer
 				return;
 			}
 			mRole.AddMoney(goods.currency, goods.price * req.count, update);
+			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
+		}
+
+		/// <summary>Exchanges one money for another as many times as asked.</summary>
+		[Answers(GameProtocol.game_c2s_exchage_money.Tag)]
+		private void ExchangeMoney(game_c2s_exchage_money.request req, game_c2s_exchage_money.response rsp)
+		{
+			Shops.Exchange exchange;
+			if (mRole == null || req.count <= 0 || !Shops.Exchanges.TryGetValue((int)req.exchage_id, out exchange) || req.count > exchange.maxTimes)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (mRole.MoneyOf(exchange.needItemId) < exchange.needCount * req.count)
+			{
+				rsp.errno = ErrNotEnoughMoney;
+				return;
+			}
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(exchange.needItemId, -exchange.needCount * req.count, update);
+			mRole.AddMoney(exchange.getItemId, exchange.getCount * req.count, update);
 			rsp.errno = 0;
 			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
