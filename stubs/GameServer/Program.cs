@@ -1,10 +1,10 @@
 // Stand-in for the game's server: starts the game port (sproto over TCP) and the HTTP port for
 // register, auth and the server list, both on 127.0.0.1.
 //
-//   GameServer PORT [HTTP_PORT] [START_MAP_ID]
+//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [GIFT_CODE ...]
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
-// 11006 (Formula.FMA_MAINCITY_MAPID).
+// 11006 (Formula.FMA_MAINCITY_MAPID); the gift codes are the only ones the server takes.
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -19,11 +19,15 @@ namespace GameServer
 			int port;
 			if (args.Length < 1 || !int.TryParse(args[0], out port))
 			{
-				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID]");
+				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [GIFT_CODE ...]");
 				return 2;
 			}
 			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
 			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
+			for (int i = 3; i < args.Length; i++)
+			{
+				Operation.GiftCodes.Add(args[i]);
+			}
 			Accounts.GameHost = "127.0.0.1:" + port;
 			Accounts.AuthHost = "127.0.0.1:" + httpPort;
 

@@ -2,7 +2,10 @@ using Xunit;
 
 public class TradeWorld : World
 {
-    public TradeWorld() : base(7620, "trader") { }
+    /// <summary>The server takes one gift code.</summary>
+    public const string GiftCode = "WELCOME2026";
+
+    public TradeWorld() : base(7620, "trader", "11006 " + GiftCode) { }
 }
 
 /// <summary>
@@ -58,5 +61,32 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
 
         client.Send("click " + Shop + "CloseBtn");
         client.Screen(s => !s.Contains(Shop) && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
+    public void TheOperationWindowShowsTheEventsOnOfferAndTakesAGiftCode()
+    {
+        const string Win = "UIRoot/Normal/OperationWin(Clone)/";
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "OperationWin");
+        // The server's events, then the sheet's gift code page; the first event shows.
+        client.Screen(s => s.Contains(Win + "Menu/Grid/MenuItem(Clone)/Name: Harvest Festival") && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#2/Name: Market Days")
+            && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1900020))
+            && s.Contains(Win + "Pages/Event/Desc: Monsters drop twice the loot while the festival lasts."));
+        client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#2");
+        client.Screen(s => s.Contains(Win + "Pages/Event/Name: Market Days") && s.Contains(Win + "Pages/Event/Desc: Stalls pay no fee for a week."));
+
+        // A code the server was not given is refused; its own code gives the gift.
+        client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#3");
+        client.Screen(s => s.Contains(Win + "Pages/Code/UseBtn"));
+        client.Send("input " + Win + "Pages/Code/Input NOT-A-CODE");
+        client.Send("click " + Win + "Pages/Code/UseBtn");
+        client.Screen(s => s.Contains(World.TextOf(1900023)));
+        client.Send("input " + Win + "Pages/Code/Input " + TradeWorld.GiftCode);
+        client.Send("click " + Win + "Pages/Code/UseBtn");
+        client.Screen(s => s.Contains(World.TextOf(340055)));
+
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
     }
 }

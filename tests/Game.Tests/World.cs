@@ -16,11 +16,14 @@ public abstract class World : IDisposable
     readonly int mPort;
     readonly List<Program> mClients = new List<Program>();
 
-    /// <summary>port: the game port; the HTTP port is the next one.</summary>
-    protected World(int port, string account)
+    /// <summary>
+    /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
+    /// the ports (the start map, then the gift codes it takes).
+    /// </summary>
+    protected World(int port, string account, string serverArgs = null)
     {
         mPort = port;
-        Server = new Program("stubs/GameServer", "GameServer.dll", port + " " + (port + 1));
+        Server = new Program("stubs/GameServer", "GameServer.dll", port + " " + (port + 1) + (serverArgs != null ? " " + serverArgs : string.Empty));
         Client = Join(account);
     }
 
