@@ -24,22 +24,50 @@ namespace GameServer
 		public const int Gold = 20001;
 		public const int Silver = 20003;
 
-		/// <summary>Money, one stack per currency, in the special bag; a new role starts with some.</summary>
-		public readonly List<TradeItem> money = new List<TradeItem>();
-		/// <summary>The carried bag.</summary>
-		public readonly List<TradeItem> bag = new List<TradeItem>();
+		/// <summary>A new role starts with some money, and two goods to trade.</summary>
+		private static readonly int[][] StartingKit =
+		{
+			new[] { SpecialBag, Gold, 10 },
+			new[] { SpecialBag, Silver, 60 },
+			new[] { NormalBag, 1010003, 1 },
+			new[] { NormalBag, 1010004, 1 },
+		};
+
+		private readonly List<TradeItem> mMoney = new List<TradeItem>();
+		private readonly List<TradeItem> mBag = new List<TradeItem>();
+		private bool mHasKit;
 		private long mNextItem = 1;
 
-		private List<TradeItem> Money
+		/// <summary>Money, one stack per currency, in the special bag.</summary>
+		public List<TradeItem> money
 		{
 			get
 			{
-				if (money.Count == 0)
-				{
-					money.Add(NewItem(Gold, 10));
-					money.Add(NewItem(Silver, 60));
-				}
-				return money;
+				GiveKit();
+				return mMoney;
+			}
+		}
+
+		/// <summary>The carried bag.</summary>
+		public List<TradeItem> bag
+		{
+			get
+			{
+				GiveKit();
+				return mBag;
+			}
+		}
+
+		private void GiveKit()
+		{
+			if (mHasKit)
+			{
+				return;
+			}
+			mHasKit = true;
+			foreach (int[] kit in StartingKit)
+			{
+				(kit[0] == SpecialBag ? mMoney : mBag).Add(NewItem(kit[1], kit[2]));
 			}
 		}
 
@@ -54,7 +82,7 @@ namespace GameServer
 
 		public long MoneyOf(int itemId)
 		{
-			TradeItem coin = Money.Find(x => x.itemId == itemId);
+			TradeItem coin = money.Find(x => x.itemId == itemId);
 			return coin != null ? coin.count : 0;
 		}
 
@@ -71,7 +99,7 @@ namespace GameServer
 		/// <summary>Adds (or with a negative amount takes) money; the changed stack goes into the update.</summary>
 		public void AddMoney(int itemId, long amount, game_s2c_update_item.request update)
 		{
-			TradeItem coin = Money.Find(x => x.itemId == itemId);
+			TradeItem coin = money.Find(x => x.itemId == itemId);
 			if (coin == null)
 			{
 				coin = NewItem(itemId, 0);
@@ -130,7 +158,7 @@ namespace GameServer
 		public package_data SpecialPackage()
 		{
 			package_data data = new package_data();
-			data.item_list = Money.ConvertAll(x => XItem(x));
+			data.item_list = money.ConvertAll(x => XItem(x));
 			data.count = money.Count;
 			return data;
 		}
@@ -169,7 +197,7 @@ namespace GameServer
 			return info;
 		}
 
-		private static xitem XItem(TradeItem item)
+		public static xitem XItem(TradeItem item)
 		{
 			GameSprotoType.item it = new GameSprotoType.item();
 			it.guid = item.guid;

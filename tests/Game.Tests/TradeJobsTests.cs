@@ -89,4 +89,78 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
     }
+
+    [Fact]
+    public void TheAuctionHouseSellsWhatOneRolePutsUpToAnotherAndShowsTheDeal()
+    {
+        const string Market = "UIRoot/Normal/MarketWin(Clone)/Auction/";
+        const string Mine = Market + "Self/OnSale/";
+        const string Latest = Market + "World/Latest/";
+        const string Sale = "UIRoot/Normal/MarketOnOffSaleWin(Clone)/Right/";
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string Record = "UIRoot/Normal/MarketAuctionRecordWin(Clone)/Records/Grid/Record(Clone)/";
+        // Two new roles of their own, each with 60 silver, a jade pendant and a silk scroll.
+        Program seller = mWorld.Join("seller");
+        World.OpenSystem(seller, "MarketWin");
+        seller.Screen(s => s.Contains(Market + "SelfToggle"));
+        seller.Send("toggle " + Market + "SelfToggle");
+        seller.Send("toggle " + Market + "Self/OnSaleToggle");
+        seller.Screen(s => s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#2"));
+        seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
+        // The price starts at the market's average and the fixed price at three times it.
+        seller.Screen(s => s.Contains(Sale + "Name: Jade Pendant") && s.Contains(Sale + "AuctionOnSale/Bite/Num: 30"));
+        seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)/Have/Name: Jade Pendant") && !s.Contains("SellItem(Clone)#2"));
+        seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "AuctionOnSale/Bite/Num: 90"));
+        seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)#2/Have/Name: Silk Scroll") && !s.Contains("SellItem(Clone)"));
+
+        // The other role finds both among the latest, newest first.
+        Program buyer = mWorld.Join("buyer");
+        World.OpenSystem(buyer, "MarketWin");
+        buyer.Screen(s => s.Contains(Latest + "Items/Grid/AuctionItem(Clone)/Name: Silk Scroll") && s.Contains(Latest + "Items/Grid/AuctionItem(Clone)#2/Name: Jade Pendant"));
+        // 60 silver is too little for the scroll's 90.
+        buyer.Send("click " + Latest + "Items/Grid/AuctionItem(Clone)");
+        buyer.Send("click " + Latest + "Bottom/BidBtn");
+        buyer.Screen(s => s.Contains(Bid + "Bite/Num: 90"));
+        buyer.Send("click " + Bid + "BiteBtn");
+        buyer.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(320068), 90)));
+        buyer.Send("click " + Confirm + "RightBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(1900014)));
+        buyer.Send("click " + Bid + "CloseBtn");
+        // The pendant's 30 it can pay: it is bought, and leaves the latest.
+        buyer.Send("click " + Latest + "Items/Grid/AuctionItem(Clone)#2");
+        buyer.Send("click " + Latest + "Bottom/BidBtn");
+        buyer.Screen(s => s.Contains(Bid + "Item/Name: Jade Pendant") && s.Contains(Bid + "Bite/Num: 30"));
+        buyer.Send("click " + Bid + "BiteBtn");
+        buyer.Screen(s => s.Contains(Confirm + "RightBtn"));
+        buyer.Send("click " + Confirm + "RightBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(320073)) && !s.Contains(Bid) && !s.Contains("AuctionItem(Clone)#2"));
+
+        // The seller's stalls hold only the scroll now; it takes the scroll off, back to its bag.
+        seller.Send("toggle " + Market + "Self/BidderToggle");
+        seller.Send("toggle " + Market + "Self/OnSaleToggle");
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)/Have/Name: Silk Scroll") && !s.Contains("Booth(Clone)#2"));
+        seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "AuctionOffSale/OffSaleBtn"));
+        seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)"));
+
+        // The records: the seller got the 30 less the 5% tax, the buyer paid 30.
+        seller.Send("click " + Mine + "RecordBtn");
+        seller.Screen(s => s.Contains(Record + "Name: Buyer") && s.Contains(Record + "Desc: Jade Pendant x1") && s.Contains(Record + "Income: 29"));
+        buyer.Send("toggle " + Market + "SelfToggle");
+        buyer.Send("toggle " + Market + "Self/OnSaleToggle");
+        buyer.Send("click " + Mine + "RecordBtn");
+        buyer.Screen(s => s.Contains(Record + "Name: Seller") && s.Contains(Record + "Income: -30"));
+
+        foreach (Program client in new[] { seller, buyer })
+        {
+            client.Send("click UIRoot/Normal/MarketAuctionRecordWin(Clone)/CloseBtn");
+            client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+            client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        }
+    }
 }
