@@ -1,0 +1,166 @@
+using Xunit;
+
+public class TradeWorld : World
+{
+    /// <summary>The server takes one gift code.</summary>
+    public const string GiftCode = "WELCOME2026";
+
+    public TradeWorld() : base(7620, "trader", "11006 0 - " + GiftCode) { }
+}
+
+/// <summary>
+/// The trade jobs as a player does them from the main window: the shops, the market and the
+/// operation events, each from the main window back to it.
+/// </summary>
+public class TradeJobsTests : IClassFixture<TradeWorld>
+{
+    const string Shop = "UIRoot/Normal/ShopWin(Clone)/";
+    const string Buy = Shop + "ShopPage/BuyPage/";
+    const string Sell = Shop + "ShopPage/SellParent/SellPage/";
+    readonly TradeWorld mWorld;
+
+    public TradeJobsTests(TradeWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void TheShopSellsTwoItemsExchangesCoinsAndBuysOneBack()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "ShopWin");
+        // The goods of the first page; a new role has 60 silver and no potion.
+        client.Screen(s => s.Contains(Buy + "Right/Name: Healing Potion") && s.Contains(Buy + "Right/Money/Num: 60") && s.Contains("Right/Have: Have: 0"));
+        client.Send("click " + Buy + "Right/BuyBtn");
+        client.Screen(s => s.Contains(Buy + "Right/Money/Num: 30") && s.Contains(Buy + "Right/Have: Have: 1"));
+        client.Send("click " + Buy + "Items/Grid/ShopItem(Clone)#2");
+        client.Screen(s => s.Contains(Buy + "Right/Name: Lucky Charm") && s.Contains(Buy + "Right/Limit: Today: 1 left"));
+        client.Send("click " + Buy + "Right/BuyBtn");
+        client.Screen(s => s.Contains(Buy + "Right/Money/Num: 10") && s.Contains(Buy + "Right/Limit: Today: 0 left"));
+
+        // One a day: the second charm is past the limit.
+        client.Send("click " + Buy + "Right/BuyBtn");
+        client.Screen(s => s.Contains(World.TextOf(10137)));
+        // 10 silver is too little for a potion.
+        client.Send("click " + Buy + "Items/Grid/ShopItem(Clone)");
+        client.Screen(s => s.Contains(Buy + "Right/Name: Healing Potion"));
+        client.Send("click " + Buy + "Right/BuyBtn");
+        client.Screen(s => s.Contains(string.Format(World.TextOf(10023), World.TextOf(1900003))));
+
+        // The silver's add button exchanges gold for it: one gold, ten silver.
+        client.Send("click " + Buy + "Right/Money/AddBtn");
+        client.Screen(s => s.Contains("CoinExchangeWin(Clone)/Get/Num: 10"));
+        client.Send("click UIRoot/Normal/CoinExchangeWin(Clone)/ExchangeBtn");
+        client.Screen(s => !s.Contains("CoinExchangeWin(Clone)") && s.Contains(Buy + "Right/Money/Num: 20"));
+
+        // The sell page buys the potion back for 10 silver; nothing else is left to sell.
+        client.Send("toggle " + Shop + "ShopPage/SellBuyToggle");
+        client.Screen(s => s.Contains(Sell + "Right/HaveData/Name: Healing Potion") && s.Contains(Sell + "Right/HaveData/Price/Num: 10"));
+        client.Send("click " + Sell + "Right/HaveData/SellBtn");
+        client.Screen(s => s.Contains(Sell + "Right/Money/Num: 30") && s.Contains(Sell + "Items/Tips: " + World.TextOf(1900013)));
+
+        client.Send("click " + Shop + "CloseBtn");
+        client.Screen(s => !s.Contains(Shop) && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
+    public void TheOperationWindowShowsTheEventsOnOfferAndTakesAGiftCode()
+    {
+        const string Win = "UIRoot/Normal/OperationWin(Clone)/";
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "OperationWin");
+        // The server's events, then the sheet's gift code page; the first event shows.
+        client.Screen(s => s.Contains(Win + "Menu/Grid/MenuItem(Clone)/Name: Harvest Festival") && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#2/Name: Market Days")
+            && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1900020))
+            && s.Contains(Win + "Pages/Event/Desc: Monsters drop twice the loot while the festival lasts."));
+        client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#2");
+        client.Screen(s => s.Contains(Win + "Pages/Event/Name: Market Days") && s.Contains(Win + "Pages/Event/Desc: Stalls pay no fee for a week."));
+
+        // A code the server was not given is refused; its own code gives the gift.
+        client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#3");
+        client.Screen(s => s.Contains(Win + "Pages/Code/UseBtn"));
+        client.Send("input " + Win + "Pages/Code/Input NOT-A-CODE");
+        client.Send("click " + Win + "Pages/Code/UseBtn");
+        client.Screen(s => s.Contains(World.TextOf(1900023)));
+        client.Send("input " + Win + "Pages/Code/Input " + TradeWorld.GiftCode);
+        client.Send("click " + Win + "Pages/Code/UseBtn");
+        client.Screen(s => s.Contains(World.TextOf(340055)));
+
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
+    public void TheAuctionHouseSellsWhatOneRolePutsUpToAnotherAndShowsTheDeal()
+    {
+        const string Market = "UIRoot/Normal/MarketWin(Clone)/Auction/";
+        const string Mine = Market + "Self/OnSale/";
+        const string Latest = Market + "World/Latest/";
+        const string Sale = "UIRoot/Normal/MarketOnOffSaleWin(Clone)/Right/";
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string Record = "UIRoot/Normal/MarketAuctionRecordWin(Clone)/Records/Grid/Record(Clone)/";
+        // Two new roles of their own, each with 60 silver, a jade pendant and a silk scroll.
+        Program seller = mWorld.Join("seller");
+        World.OpenSystem(seller, "MarketWin");
+        seller.Screen(s => s.Contains(Market + "SelfToggle"));
+        seller.Send("toggle " + Market + "SelfToggle");
+        seller.Send("toggle " + Market + "Self/OnSaleToggle");
+        seller.Screen(s => s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#2"));
+        seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
+        // The price starts at the market's average and the fixed price at three times it.
+        seller.Screen(s => s.Contains(Sale + "Name: Jade Pendant") && s.Contains(Sale + "AuctionOnSale/Bite/Num: 30"));
+        seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)/Have/Name: Jade Pendant") && !s.Contains("SellItem(Clone)#2"));
+        seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "AuctionOnSale/Bite/Num: 90"));
+        seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)#2/Have/Name: Silk Scroll") && !s.Contains("SellItem(Clone)"));
+
+        // The other role finds both among the latest, newest first.
+        Program buyer = mWorld.Join("buyer");
+        World.OpenSystem(buyer, "MarketWin");
+        buyer.Screen(s => s.Contains(Latest + "Items/Grid/AuctionItem(Clone)/Name: Silk Scroll") && s.Contains(Latest + "Items/Grid/AuctionItem(Clone)#2/Name: Jade Pendant"));
+        // 60 silver is too little for the scroll's 90.
+        buyer.Send("click " + Latest + "Items/Grid/AuctionItem(Clone)");
+        buyer.Send("click " + Latest + "Bottom/BidBtn");
+        buyer.Screen(s => s.Contains(Bid + "Bite/Num: 90"));
+        buyer.Send("click " + Bid + "BiteBtn");
+        buyer.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(320068), 90)));
+        buyer.Send("click " + Confirm + "RightBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(1900014)));
+        buyer.Send("click " + Bid + "CloseBtn");
+        // The pendant's 30 it can pay: it is bought, and leaves the latest.
+        buyer.Send("click " + Latest + "Items/Grid/AuctionItem(Clone)#2");
+        buyer.Send("click " + Latest + "Bottom/BidBtn");
+        buyer.Screen(s => s.Contains(Bid + "Item/Name: Jade Pendant") && s.Contains(Bid + "Bite/Num: 30"));
+        buyer.Send("click " + Bid + "BiteBtn");
+        buyer.Screen(s => s.Contains(Confirm + "RightBtn"));
+        buyer.Send("click " + Confirm + "RightBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(320073)) && !s.Contains(Bid) && !s.Contains("AuctionItem(Clone)#2"));
+
+        // The seller's stalls hold only the scroll now; it takes the scroll off, back to its bag.
+        seller.Send("toggle " + Market + "Self/BidderToggle");
+        seller.Send("toggle " + Market + "Self/OnSaleToggle");
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)/Have/Name: Silk Scroll") && !s.Contains("Booth(Clone)#2"));
+        seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "AuctionOffSale/OffSaleBtn"));
+        seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)"));
+
+        // The records: the seller got the 30 less the 5% tax, the buyer paid 30.
+        seller.Send("click " + Mine + "RecordBtn");
+        seller.Screen(s => s.Contains(Record + "Name: Buyer") && s.Contains(Record + "Desc: Jade Pendant x1") && s.Contains(Record + "Income: 29"));
+        buyer.Send("toggle " + Market + "SelfToggle");
+        buyer.Send("toggle " + Market + "Self/OnSaleToggle");
+        buyer.Send("click " + Mine + "RecordBtn");
+        buyer.Screen(s => s.Contains(Record + "Name: Seller") && s.Contains(Record + "Income: -30"));
+
+        foreach (Program client in new[] { seller, buyer })
+        {
+            client.Send("click UIRoot/Normal/MarketAuctionRecordWin(Clone)/CloseBtn");
+            client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+            client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        }
+    }
+}
