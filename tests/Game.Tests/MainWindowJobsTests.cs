@@ -25,6 +25,34 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
     }
 
     [Fact]
+    public void SettingsChangedInTheSettingWindowAreKeptWhenItOpensAgain()
+    {
+        Program client = mWorld.Client;
+        const string win = "UIRoot/Normal/SettingWin(Clone)/";
+        World.OpenSystem(client, "SettingWin");
+        string screen = client.Screen(s => s.Contains(win + "Table/MusicOn"));
+        Assert.Contains(win + "Role/Name: Mira", screen);
+        Assert.Contains(win + "Table/MusicOn: on", screen);
+        Assert.Contains(win + "Table/QualityHigh: on", screen);
+
+        // Sound off, low picture, no names over the heads; closed and opened again they are kept.
+        client.Send("click " + win + "Table/MusicOff");
+        client.Send("click " + win + "Table/QualityLow");
+        client.Send("click " + win + "Table/ShowName");
+        client.Send("click " + win + "CloseBtn");
+        client.Screen(s => !s.Contains(win));
+        World.OpenSystem(client, "SettingWin");
+        screen = client.Screen(s => s.Contains(win + "Table/MusicOn"));
+        Assert.Contains(win + "Table/MusicOn: off", screen);
+        Assert.Contains(win + "Table/MusicOff: on", screen);
+        Assert.Contains(win + "Table/QualityLow: on", screen);
+        Assert.Contains(win + "Table/QualityHigh: off", screen);
+        Assert.Contains(win + "Table/ShowName: off", screen);
+        client.Send("click " + win + "CloseBtn");
+        client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains(win));
+    }
+
+    [Fact]
     public void ADroppedConnectionReconnectsWithItsTokenAndARefusedTokenLeadsBackToLogin()
     {
         Program client = mWorld.Client;
