@@ -243,6 +243,14 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
             client.Send("input " + gm + "Param ten");
             client.Send("click " + gm + "SendBtn");
             client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+            // A level: the level list of the ranking shows the role's new level.
+            client.Send("input " + gm + "Param 12");
+            client.Send("click " + gm + "SendBtn");
+            World.OpenSystem(client, "RankWin");
+            const string rank = "UIRoot/Normal/RankWin(Clone)/";
+            Assert.Contains(rank + "Right/List/Grid/Row(Clone)/Name: Pia", client.Screen(s => s.Contains(rank + "Right/List/Grid/Row(Clone)/Value: 12")));
+            client.Send("click " + rank + "CloseBtn");
+            client.Screen(s => !s.Contains("RankWin(Clone)"));
 
             // The Lua console runs a line through the game's Lua state; a broken line shows the error.
             const string lua = test + "Content/Panel/LocalCmdWin(Clone)/";
