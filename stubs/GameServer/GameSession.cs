@@ -68,6 +68,7 @@ namespace GameServer
 			{
 				gSessions.Remove(this);
 			}
+			LeaveWorld();
 			mClient.Close();
 			Console.WriteLine("{0} closed", mName);
 		}
@@ -366,7 +367,7 @@ namespace GameServer
 			basic.player_sex = role.sex;
 			basic.level = role.level;
 			basic.hp = 100;
-			basic.vip_level = 0;
+			basic.vip_level = VipLevel(role);
 			basic.head_icon = string.Empty;
 			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 
@@ -375,9 +376,11 @@ namespace GameServer
 			p.basic = basic;
 			p.extra = new extraply();
 			p.special_package = MakeSpecialPackage(role);
+			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();
+			p.achieve = AchieveInfo(role);
 			return p;
 		}
 
