@@ -364,7 +364,7 @@ namespace GameServer
 			p.extra = new extraply();
 			p.special_package = MakeSpecialPackage(role);
 			p.mission_package = new package_data();
-			p.equip = new equip_data();
+			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();
 			return p;
 		}

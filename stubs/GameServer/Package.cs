@@ -52,6 +52,7 @@ namespace GameServer
 			{
 				role.AddItem(item[0], item[1]);
 			}
+			GiveStartEquipment(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}
@@ -60,6 +61,11 @@ namespace GameServer
 		private static xitem MakeXItem(Role role, BagItem bagItem)
 		{
 			xitem x = new xitem();
+			if (bagItem.isEquip)
+			{
+				x.equipt_item = MakeEquiptItem(role, bagItem);
+				return x;
+			}
 			item it = new item();
 			it.guid = bagItem.guid;
 			it.itemid = bagItem.cfgId;
@@ -265,7 +271,7 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_sort_packge.Tag)]
 		private void SortPackage(game_c2s_sort_packge.request req, game_c2s_sort_packge.response rsp)
 		{
-			List<BagItem> sorted = mRole.ItemsIn((int)req.package_type).OrderBy(x => x.isEquip ? 0 : 1).ThenBy(x => x.cfgId).ThenBy(x => x.guid).ToList();
+			List<BagItem> sorted = mRole.ItemsIn((int)req.package_type).OrderBy(x => x.cfgId).ThenBy(x => x.guid).ToList();
 			for (int i = 0; i < sorted.Count; i++)
 			{
 				sorted[i].pos = i + 1;

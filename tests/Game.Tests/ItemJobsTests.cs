@@ -28,7 +28,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     static void UseMenu(Program client, string cell, string name, string button)
     {
         client.Send("click " + cell);
-        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: " + name));
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: " + name) || s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: " + name));
         client.Send("click " + Menu + button);
     }
 
@@ -37,27 +37,28 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "PackageWin");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Num: 3"));
+        // Sorted by item: the sword and the armor, three pouches, two elixirs, twenty ore, ten jade.
+        client.Send("click " + Win + "Package/Bag/SortBtn");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 3") && s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 20"));
 
         // A silver pouch opened: one fewer, and its silver shows as gained.
-        UseMenu(client, Bag + "Cell(Clone)", "Silver Pouch", "Btn(Clone)");
-        string screen = client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Num: 2"));
-        Assert.Contains(Hint + "Template(Clone): Silver Coin +100", screen);
+        UseMenu(client, Bag + "Cell(Clone)#3", "Silver Pouch", "Btn(Clone)");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
 
         // The elixir needs level 30: the server refuses it with the game's message.
-        UseMenu(client, Bag + "Cell(Clone)#2", "Elixir of Might", "Btn(Clone)");
+        UseMenu(client, Bag + "Cell(Clone)#4", "Elixir of Might", "Btn(Clone)");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
 
         // Twenty iron ore recycled for two silver each, after the game's question.
-        UseMenu(client, Bag + "Cell(Clone)#3", "Iron Ore", "Btn(Clone)#2");
+        UseMenu(client, Bag + "Cell(Clone)#5", "Iron Ore", "Btn(Clone)#2");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
-        Assert.DoesNotContain(Bag + "Cell(Clone)#3/PropItem", screen);
+        string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
+        Assert.DoesNotContain(Bag + "Cell(Clone)#5/PropItem", screen);
 
-        // Sorting closes the gap: the jade moves up into the third cell.
+        // Sorting again closes the gap: the jade moves up into the fifth cell.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#4/PropItem"));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#6/PropItem"));
 
         // The first locked cell offers five more for silver.
         Assert.Contains(Bag + "Cell(Clone)#31/Lock/Label: Locked", client.Screen(s => true));
@@ -71,17 +72,46 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // The elixirs go to the depot and come back.
         const string Depot = Win + "Depot/";
         client.Send("click " + Win + "DepotTab");
-        client.Screen(s => s.Contains(Depot + "BagNum: 3/35") && s.Contains(Depot + "DepotNum: 0/20"));
-        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#2");
+        client.Screen(s => s.Contains(Depot + "BagNum: 5/35") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#4");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        screen = client.Screen(s => s.Contains(Depot + "DepotCells/Wrap/DepotCell(Clone)/PropItem(Clone)/Num: 2"));
-        Assert.Contains(Depot + "DepotNum: 1/20", screen);
+        client.Screen(s => s.Contains(Depot + "DepotCells/Wrap/DepotCell(Clone)/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 1/20"));
         client.Send("click " + Depot + "DepotCells/Wrap/DepotCell(Clone)");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        screen = client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#2/PropItem(Clone)/Num: 2"));
-        Assert.Contains(Depot + "DepotNum: 0/20", screen);
+        client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#4/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 0/20"));
+
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+    }
+
+    [Fact]
+    public void TwoPiecesArePutOnAndTakenOff()
+    {
+        Program client = mWorld.Client;
+        const string Parts = Win + "Package/LeftContent/Parts/Grid/";
+        World.OpenSystem(client, "PackageWin");
+        // Sorted by item, the sword and the armor come first; each goes onto its part.
+        client.Send("click " + Win + "Package/Bag/SortBtn");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: "));
+        UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
+        client.Screen(s => s.Contains("button " + Parts + "Part(Clone)\n") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10000)));
+        UseMenu(client, Bag + "Cell(Clone)#2", "Leather Armor", "Btn(Clone)");
+        string screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2\n"));
+        Assert.Contains("button " + Parts + "Part(Clone)\n", screen);
+        Assert.Contains("button " + Bag + "Cell(Clone)#2 (disabled)", screen);
+
+        // A worn piece's tips take it off, back into the bag.
+        client.Send("click " + Parts + "Part(Clone)");
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Iron Sword"));
+        client.Send("click " + Menu + "Btn(Clone)");
+        client.Screen(s => s.Contains("button " + Parts + "Part(Clone) (disabled)") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10001)));
+        client.Send("click " + Parts + "Part(Clone)#2");
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Leather Armor"));
+        client.Send("click " + Menu + "Btn(Clone)");
+        screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2 (disabled)"));
+        Assert.Contains("button " + Bag + "Cell(Clone)#2\n", screen);
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));

@@ -1,0 +1,41 @@
+// Stand-in for the game's server: what a role wears, kept in memory: a piece on each of its eight
+// parts and each part's strengthen level.
+using System.Collections.Generic;
+
+namespace GameServer
+{
+	public sealed partial class Role
+	{
+		public const int EquipParts = 8;
+
+		/// <summary>The piece worn on each part (1 to 8); a worn piece lies in no bag.</summary>
+		public readonly Dictionary<int, BagItem> equipped = new Dictionary<int, BagItem>();
+		/// <summary>Each part's strengthen level; it stays with the part when pieces change.</summary>
+		public readonly Dictionary<int, int> strenLevels = new Dictionary<int, int>();
+
+		public int StrenLevel(int part)
+		{
+			int level;
+			return strenLevels.TryGetValue(part, out level) ? level : 0;
+		}
+
+		/// <summary>Puts a bag item back into the bag, in the given cell or else the first free one.</summary>
+		public bool PutInBag(BagItem item, int pos)
+		{
+			if (pos == 0 || items.Exists(x => x.packageType == BagPackage && x.pos == pos))
+			{
+				pos = FreeCell(BagPackage);
+			}
+			if (pos == 0)
+			{
+				return false;
+			}
+			item.packageType = BagPackage;
+			item.pos = pos;
+			items.Add(item);
+			removedItems.Remove(item);
+			Changed(item);
+			return true;
+		}
+	}
+}
