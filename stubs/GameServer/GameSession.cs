@@ -378,7 +378,7 @@ namespace GameServer
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();
-			p.equip = new equip_data();
+			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();
 			p.achieve = AchieveInfo(role);
 			return p;
