@@ -359,6 +359,7 @@ namespace GameServer
 			p.role_uid = role.uid;
 			p.basic = basic;
 			p.extra = new extraply();
+			p.extra.cur_title = role.curTitle;
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();

@@ -128,6 +128,7 @@ namespace GameServer
 				return;
 			}
 			long rank = mRole.mountRank;
+			List<long> earned = EarnedTitles(mRole);
 			do
 			{
 				mRole.TakeItem(RankMaterial, 1);
@@ -142,6 +143,7 @@ namespace GameServer
 			rsp.errno = 0;
 			rsp.rank = mRole.mountRank;
 			rsp.rank_val = mRole.mountRankVal;
+			PushTitlesEarnedSince(earned);
 		}
 
 		private mountply MakeMount(long id)

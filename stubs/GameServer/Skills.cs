@@ -41,10 +41,11 @@ namespace GameServer
 				rsp.errno = ErrNotEnoughMoney;
 				return;
 			}
+			List<long> earned = EarnedTitles(mRole);
 			mRole.money -= next[1];
 			mRole.passiveSkills[slot] = next[0];
 			rsp.errno = 0;
-			PushPassiveSkills();
+			PushPassiveSkills(earned);
 		}
 
 		/// <summary>Every passive skill goes up as long as the silver lasts, the cheapest first.</summary>
@@ -56,6 +57,7 @@ namespace GameServer
 				rsp.errno = ErrUnknown;
 				return;
 			}
+			List<long> earned = EarnedTitles(mRole);
 			bool upgraded = false;
 			while (true)
 			{
@@ -71,15 +73,16 @@ namespace GameServer
 			rsp.errno = upgraded ? 0 : ErrNotEnoughMoney;
 			if (upgraded)
 			{
-				PushPassiveSkills();
+				PushPassiveSkills(earned);
 			}
 		}
 
-		private void PushPassiveSkills()
+		private void PushPassiveSkills(List<long> earned)
 		{
 			game_s2c_update_skill_box.request push = new game_s2c_update_skill_box.request();
 			push.passive_skill_box = PassiveSkillBox(mRole);
 			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
+			PushTitlesEarnedSince(earned);
 		}
 	}
 }

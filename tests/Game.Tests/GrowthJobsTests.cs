@@ -6,13 +6,14 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: skills, mounts and VIP.
+/// The growth jobs from the main window: skills, mounts, titles and VIP.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
     const string Mount = "UIRoot/Normal/MountWin(Clone)/";
     const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
+    const string Title = "UIRoot/Normal/TitleWin(Clone)/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
@@ -101,5 +102,19 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600222), screen);
         mClient.Send("click " + Vip + "CloseBtn");
         mClient.Screen(s => !s.Contains(Vip));
+    }
+
+    [Fact]
+    public void TitlesShowAnEarnedTitleOverTheHeadAndTakeItOff()
+    {
+        World.OpenSystem(mClient, "TitleWin");
+        // The first title, earned by every role, is chosen.
+        mClient.Screen(s => s.Contains(Title + "Normal/Info/Name: " + World.TextOf(1600401)) && s.Contains(Title + "Normal/ShowBtn"));
+        mClient.Send("click " + Title + "Normal/ShowBtn");
+        mClient.Screen(s => s.Contains(Title + "Normal/CancelBtn") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(400021)));
+        mClient.Send("click " + Title + "Normal/CancelBtn");
+        mClient.Screen(s => s.Contains(Title + "Normal/ShowBtn") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(400022)));
+        mClient.Send("click " + Title + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Title));
     }
 }
