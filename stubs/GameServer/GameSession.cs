@@ -352,7 +352,7 @@ namespace GameServer
 			basic.level = role.level;
 			basic.hp = 100;
 			basic.vip_level = VipLevel(role);
-			basic.head_icon = string.Empty;
+			basic.head_icon = HeadIcon(role);
 			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 
 			player p = new player();

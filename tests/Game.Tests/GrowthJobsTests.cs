@@ -6,7 +6,7 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: skills, mounts, titles and VIP.
+/// The growth jobs from the main window: skills, mounts, titles, heads and VIP.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
@@ -14,6 +14,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     const string Title = "UIRoot/Normal/TitleWin(Clone)/";
+    const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
@@ -116,5 +117,25 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains(Title + "Normal/ShowBtn") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(400022)));
         mClient.Send("click " + Title + "CloseBtn");
         mClient.Screen(s => !s.Contains(Title));
+    }
+
+    [Fact]
+    public void HeadsUnlockOneForIronOreAndWearIt()
+    {
+        World.OpenSystem(mClient, "PackageWin");
+        mClient.Send("click UIRoot/Normal/PackageWin(Clone)/Package/LeftContent/HeadBtn");
+        // The plain face is worn; the iron mask is locked until five iron ore are paid.
+        mClient.Screen(s => s.Contains(Head + "Icons/Grid/Icon(Clone)/Worn") && s.Contains(Head + "Icons/Grid/Icon(Clone)#2/Locked"));
+        mClient.Send("click " + Head + "Icons/Grid/Icon(Clone)#2");
+        string screen = mClient.Screen(s => s.Contains(Head + "Left/Name: " + World.TextOf(1600502)) && s.Contains(Head + "Left/Cond/UnlockBtn"));
+        Assert.Contains(Head + "Left/Cond/Desc: Pay " + World.TextOf(1500003), screen);
+        Assert.Contains(Head + "Left/Cond/Number: 20/5", screen);
+        mClient.Send("click " + Head + "Left/Cond/UnlockBtn");
+        mClient.Screen(s => s.Contains(Head + "Left/SetBtn") && !s.Contains(Head + "Icons/Grid/Icon(Clone)#2/Locked"));
+        mClient.Send("click " + Head + "Left/SetBtn");
+        mClient.Screen(s => s.Contains(Head + "Left/Current") && s.Contains(Head + "Icons/Grid/Icon(Clone)#2/Worn"));
+        mClient.Send("click " + Head + "CloseBtn");
+        mClient.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+        mClient.Screen(s => !s.Contains(Head) && !s.Contains("PackageWin(Clone)"));
     }
 }
