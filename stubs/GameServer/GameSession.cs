@@ -68,6 +68,7 @@ namespace GameServer
 			{
 				gSessions.Remove(this);
 			}
+			LeaveWorld();
 			mClient.Close();
 			Console.WriteLine("{0} closed", mName);
 		}
@@ -118,6 +119,21 @@ namespace GameServer
 				Deliver(push.Key, push.Value);
 			}
 			mPushes.Clear();
+		}
+
+		/// <summary>Closes every client connection; returns how many there were.</summary>
+		public static int DropAll()
+		{
+			List<GameSession> sessions;
+			lock (gSessions)
+			{
+				sessions = new List<GameSession>(gSessions);
+			}
+			foreach (GameSession session in sessions)
+			{
+				session.mClient.Close();
+			}
+			return sessions.Count;
 		}
 
 		/// <summary>Pushes a message to this client after the response to its current request.</summary>
@@ -281,7 +297,7 @@ namespace GameServer
 			mAccount = account;
 			rsp.errno = 0;
 			rsp.time = UnixMs;
-			rsp.is_enter_rank = false;
+			rsp.is_enter_rank = Accounts.QueueLength > 0;
 		}
 
 		private void RoleList(game_c2s_role_list.response rsp)
@@ -365,6 +381,7 @@ namespace GameServer
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();
+			p.achieve = AchieveInfo(role);
 			return p;
 		}
 

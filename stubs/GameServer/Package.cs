@@ -19,6 +19,9 @@ namespace GameServer
 			new[] { 30002, 2 },    // elixir of might (level 30)
 			new[] { 30003, 20 },   // iron ore
 			new[] { 30004, 10 },   // jade shard
+			new[] { 20003, 60 },   // silver, that the shops and the market count in
+			new[] { 1010003, 1 },  // two goods to trade
+			new[] { 1010004, 1 },
 		};
 
 		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>
@@ -104,7 +107,7 @@ namespace GameServer
 			}
 		}
 
-		private static GameS2CSprotoType.game_s2c_update_item.request BagUpdate(Role role)
+		public static GameS2CSprotoType.game_s2c_update_item.request BagUpdate(Role role)
 		{
 			if (role.changedItems.Count == 0 && role.removedItems.Count == 0)
 			{
