@@ -200,7 +200,16 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         head = HeadOf(other.Screen(s => HeadOf(s, "Social") != null), "Social");
         other.Send("click " + head);
         other.Screen(s => s.Contains(menu + "Top/Name: Social") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
-        other.Send("click " + menu + "CloseBtn");
+
+        // The other drops the friendship after the game's question: it ends on both sides.
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        other.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
+        other.Send("click " + confirm + "RightBtn");
+        other.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Social")));
+        me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
+        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
+        me.Send("click " + menu + "CloseBtn");
         foreach (Program client in new[] { me, other })
         {
             client.Send("click " + Chat + "CloseBtn");
