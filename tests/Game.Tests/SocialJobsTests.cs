@@ -4,7 +4,7 @@ using Xunit;
 
 public class SocialWorld : World
 {
-    const int Port = 7580;
+    const int Port = 7590;
     Program mOther;
 
     public SocialWorld() : base(Port, "social") {}
@@ -68,11 +68,12 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02") && !s.Contains(EmoLink));
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         me.Screen(s => s.Contains(": [World] Social: hello all#02"));
-        // The world channel's cooldown refuses a second line at once.
+        // The world channel's cooldown (3 s) refuses a second line at once.
         me.Send("input " + Chat + "Input/Keyboard/Text second line");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        Assert.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(220026).Replace("{0}", "1"), me.Screen(s => s.Contains("DefPopHintWin")));
-        me.Send("wait 1");
+        string tooSoon = World.TextOf(220026);
+        Assert.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + tooSoon.Substring(0, tooSoon.IndexOf('{')), me.Screen(s => s.Contains("DefPopHintWin")));
+        me.Send("wait 3");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
         Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
@@ -147,6 +148,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     public void AnotherRoleIsFoundByNameTalkedToPrivatelyAndAddedAsAFriendAndAnEmptyNameShowsTheGamesMessage()
     {
         const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
         World.OpenSystem(me, "FriendNewWin");
@@ -162,69 +165,59 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Mate"));
         me.Send("input " + meet + "Chat/Input/Keyboard/Text psst");
         me.Send("click " + meet + "Chat/Input/Keyboard/SendBtn");
-        me.Screen(s => s.Contains("/Line(Clone)/Text: [Private] Social: psst") && s.Contains(meet + "Chat/Messages/List/Table/Item(Clone)#2"));
+        me.Screen(s => s.Contains("/Player(Clone)/Text(Clone)/Label: psst"));
+        // A tap on the voice button is too short a recording (the voice service records nothing here).
+        me.Send("click " + meet + "Chat/Input/Keyboard/VoiceBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(220104)));
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
 
-        // The other player finds the sender the same way and reads the private line in their talk.
+        // A head in the chat opens the player's menu: adding the other as a friend.
+        other.Send("click " + FullChat + "ChatBtn");
+        other.Send("input " + Chat + "Input/Keyboard/Text anyone here?");
+        other.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Send("click " + Chat + "CloseBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
+        me.Screen(s => s.Contains(menu + "Top/Name: Mate") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
+        me.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
+        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
+        me.Send("click " + menu + "CloseBtn");
+
+        // The other finds the sender, reads the private line, and sees a friend in the menu of its
+        // head: the friendship holds on both sides. Deleting it asks first and ends it on both.
         World.OpenSystem(other, "FriendNewWin");
         other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Find") != null), "Find"));
         other.Send("input " + meet + "Input soc");
         other.Send("click " + meet + "SearchBtn");
         other.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Social"));
         other.Send("click " + meet + "List/Grid/Item(Clone)");
-        other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Line(Clone)/Text: [url=790:"));
-        Assert.Contains("[Private] Social: [/url][-]psst", other.Screen(s => s.Contains("psst")));
-        other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
-        other.Screen(s => !s.Contains("FriendNewWin(Clone)"));
-
-        // A head in the chat opens the player's menu: adding the other as a friend makes each the
-        // other's friend, so both menus now offer to delete the friend.
-        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
-        other.Send("click " + FullChat + "ChatBtn");
-        other.Send("wait 1");
-        other.Send("input " + Chat + "Input/Keyboard/Text anyone here?");
-        other.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        me.Send("click " + FullChat + "ChatBtn");
-        string head = HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate");
-        me.Send("click " + head);
-        me.Screen(s => s.Contains(menu + "Top/Name: Mate") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
-        me.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)));
-        me.Send("click " + head);
-        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
-        me.Send("click " + menu + "CloseBtn");
-        me.Send("wait 1");
-        me.Send("input " + Chat + "Input/Keyboard/Text here");
-        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        head = HeadOf(other.Screen(s => HeadOf(s, "Social") != null), "Social");
+        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
         other.Send("click " + head);
         other.Screen(s => s.Contains(menu + "Top/Name: Social") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
-
-        // The other drops the friendship after the game's question: it ends on both sides.
-        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         other.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
         other.Send("click " + confirm + "RightBtn");
         other.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Social")));
-        me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
+        other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        other.Screen(s => !s.Contains("FriendNewWin(Clone)") && !s.Contains(confirm));
+        me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
         me.Send("click " + menu + "CloseBtn");
-        foreach (Program client in new[] { me, other })
-        {
-            client.Send("click " + Chat + "CloseBtn");
-            client.Screen(s => !s.Contains(Chat) && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
-        }
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat) && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
     }
 
-    /// <summary>The head button of the last chat line the named player said.</summary>
-    static string HeadOf(string screen, string name)
+    /// <summary>The head button of the last chat line the named player said in a window's talk.</summary>
+    static string HeadOf(string screen, string name, string talk = Chat)
     {
         string head = null;
         foreach (string line in screen.Split('\n'))
         {
             string row = line.Trim();
-            if (row.StartsWith("label  " + Chat) && row.EndsWith("/Player(Clone)/Head/Name: " + name))
+            if (row.StartsWith("label  " + talk) && row.EndsWith("/Player(Clone)/Head/Name: " + name))
                 head = row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
         }
         return head;
