@@ -1,0 +1,191 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class RewardWorld : World
+{
+    public RewardWorld() : base(7640, "reward") { }
+}
+
+/// <summary>
+/// The reward jobs from the main window: the day's activities, welfare, achievements and the ranking
+/// lists, each answered by the server stand-in for the test's own role.
+/// </summary>
+public class RewardJobsTests : IClassFixture<RewardWorld>
+{
+    const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
+    const string Rank = "UIRoot/Normal/RankWin(Clone)/";
+    const string Welfare = "UIRoot/Normal/WelfareWin(Clone)/";
+    const string Package = "UIRoot/Normal/PackageWin(Clone)/";
+    const string Achieve = Package + "Achievement/Type/List/Grid/";
+    readonly RewardWorld mWorld;
+
+    public RewardJobsTests(RewardWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void ActivitiesShowTheDayAndTheWeekAndJoiningOneEarnsAPointReward()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "ActivityWin");
+        string screen = client.Screen(s => s.Contains(Activity + "List/Grid/ActivityItem(Clone)/Count"));
+        Assert.Contains(Activity + "List/Grid/ActivityItem(Clone)/Name: " + World.TextOf(260111), screen);
+        Assert.Contains(Activity + "List/Grid/ActivityItem(Clone)/Count: 0/3", screen);
+        Assert.Contains(Activity + "Points/Count: Activity points: 0", screen);
+
+        // An activity's info, then the week's calendar.
+        client.Send("click " + Activity + "List/Grid/ActivityItem(Clone)");
+        Assert.Contains("ActivityInfoWin(Clone)/Desc: " + World.TextOf(260112), client.Screen(s => s.Contains("ActivityInfoWin(Clone)/Desc")));
+        client.Send("click UIRoot/Normal/ActivityInfoWin(Clone)/CloseBtn");
+        client.Send("click " + Activity + "WeekBtn");
+        Assert.Contains("Diary(Clone)#2/Name: " + World.TextOf(260121), client.Screen(s => s.Contains("WeekWin(Clone)/CloseBtn")));
+        client.Send("click UIRoot/Normal/WeekWin(Clone)/CloseBtn");
+
+        // Entering the trial leads to its window; a challenge counts once and earns its points.
+        client.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        client.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        client.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        screen = client.Screen(s => s.Contains(Activity + "Points/Count: Activity points: 20"));
+        Assert.Contains(Activity + "List/Grid/ActivityItem(Clone)/Count: 1/3", screen);
+        Assert.DoesNotContain("SchoolBreakthroughWin", screen);
+
+        // The first point reward is reached: it is taken.
+        client.Send("click " + Activity + "Points/Rewards/Grid/PointItem(Clone)");
+        screen = client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(260011)));
+        Assert.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label", screen);
+        Assert.DoesNotContain("PointItem(Clone)#2/Got", screen);
+
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("ActivityWin(Clone)"));
+    }
+
+    [Fact]
+    public void RankingListsOrderTheRolesOfTheServerByTheListsValue()
+    {
+        // A second role joins the school trial twice: 40 activity points, more than this role's.
+        Program rival = mWorld.Join("rival");
+        World.OpenSystem(rival, "ActivityWin");
+        for (int i = 1; i <= 2; i++)
+        {
+            rival.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+            rival.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+            rival.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+            rival.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+            rival.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+            rival.Screen(s => s.Contains(Activity + "Points/Count: Activity points: " + 20 * i));
+        }
+
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "RankWin");
+        client.Screen(s => s.Contains(Rank + "Right/List/Grid/Row(Clone)/Name"));
+        client.Send("click " + Rank + "Menu/Grid/MainMenuItem(Clone)/Subs/Grid/SubItem(Clone)#2");
+        string screen = client.Screen(s => s.Contains(Rank + "Right/List/Grid/Row(Clone)/Value: 40"));
+        Assert.Contains(Rank + "Right/Header/H5: " + World.TextOf(370126), screen);
+        Assert.Contains(Rank + "Right/List/Grid/Row(Clone)/Name: Rival", screen);
+        Assert.Contains(Rank + "Right/List/Grid/Row(Clone)#2/Name: Reward", screen);
+        Assert.Contains(Rank + "Right/Mine/Name: Reward", screen);
+
+        client.Send("click " + Rank + "CloseBtn");
+        client.Screen(s => !s.Contains("RankWin(Clone)"));
+    }
+
+    [Fact]
+    public void WelfareGivesTheFirstDaysGiftOnceAndTheExperienceOfTheTimeAway()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "WelfareWin");
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)");
+        string screen = client.Screen(s => s.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day"));
+        // The role entered the world on one day: the first day's gift can be taken, the second's not yet.
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 1", screen);
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/GetBtn\n", screen.Replace("\r", ""));
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#2/GetBtn (disabled)", screen);
+
+        client.Send("click " + Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/GetBtn");
+        screen = client.Screen(s => s.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Taken"));
+        // The taken gift goes to the end of the list and offers no button again.
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day: Day 1", screen);
+        Assert.DoesNotContain(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/GetBtn", screen);
+        Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 2", screen);
+
+        client.Send("click " + Welfare + "CloseBtn");
+        client.Screen(s => !s.Contains("WelfareWin(Clone)"));
+
+        // A role that was away comes back to the experience of the minutes it was away.
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json")).Replace(":7002/", ":7641/"));
+        using (Program away = new Program("host", "Game.dll", data, 10000))
+        {
+            LogIn(away, "away");
+            away.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            away.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Away");
+            away.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            away.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+            Assert.DoesNotContain("OffLineExpWin", away.Screen(s => s.Contains(World.Main + "ExtendBtn")));
+            away.Send("quit");
+        }
+        using (Program back = new Program("host", "Game.dll", data, 10000))
+        {
+            LogIn(back, "away");
+            back.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
+            back.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
+            screen = back.Screen(s => s.Contains("OffLineExpWin(Clone)/Exp"));
+            Assert.Contains("OffLineExpWin(Clone)/Time: You were away 1 minutes.", screen);
+            Assert.Contains("OffLineExpWin(Clone)/Exp: Experience gained: 10", screen);
+            back.Send("click UIRoot/Normal/OffLineExpWin(Clone)/OkBtn");
+            back.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
+            back.Send("quit");
+        }
+    }
+
+    static void LogIn(Program client, string account)
+    {
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+    }
+
+    [Fact]
+    public void AnAchievementTheRoleReachedGivesItsAwardOnce()
+    {
+        // A new role of its own: nothing reached yet, so no award can be taken.
+        Program hero = mWorld.Join("hero");
+        World.OpenSystem(hero, "PackageWin");
+        string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
+        Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(240132), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Progress/Slider/Progress: 0/1", screen);
+        Assert.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress: 1/10", screen);
+        Assert.DoesNotContain("AwardBtn", screen);
+        hero.Send("click " + Package + "CloseBtn");
+
+        // Joining an activity reaches the first one: it is told, and its award is taken once.
+        World.OpenSystem(hero, "ActivityWin");
+        hero.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        hero.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        hero.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        hero.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        hero.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(240101), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
+        hero.Send("click " + Activity + "CloseBtn");
+        World.OpenSystem(hero, "PackageWin");
+        screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/AwardBtn"));
+        Assert.Contains(Package + "Achievement/Total/Slider/Progress: 10/60", screen);
+        Assert.Contains(Achieve + "Item(Clone)#2/Progress/Slider/Progress: 20/60", screen);
+        hero.Send("click " + Achieve + "Item(Clone)/AwardBtn");
+        screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/Taken"));
+        Assert.DoesNotContain(Achieve + "Item(Clone)/AwardBtn", screen);
+
+        hero.Send("click " + Package + "CloseBtn");
+        hero.Screen(s => !s.Contains("PackageWin(Clone)"));
+    }
+}

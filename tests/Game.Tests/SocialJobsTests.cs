@@ -1,0 +1,235 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class SocialWorld : World
+{
+    const int Port = 7580;
+    Program mOther;
+
+    public SocialWorld() : base(Port, "social") {}
+
+    /// <summary>
+    /// A client of its own logged in with a new account, on the server screen (the login bulletin
+    /// opens there); the test ends it.
+    /// </summary>
+    public Program AtServerScreen(string account)
+    {
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (Port + 1) + "/"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        return client;
+    }
+
+    /// <summary>A second player on the same server, for the jobs that take two.</summary>
+    public Program Other
+    {
+        get { return mOther ?? (mOther = Join("mate")); }
+    }
+}
+
+/// <summary>
+/// The social jobs from the main window: chat, mail, friends, bulletins, marriage and sworn
+/// brothers, with a second client where a job takes two players.
+/// </summary>
+public class SocialJobsTests : IClassFixture<SocialWorld>
+{
+    const string FullChat = "UIRoot/Normal/FullChatWin(Clone)/";
+    const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+    const string EmoLink = "UIRoot/Normal/ChatEmoLinkWin(Clone)/";
+    readonly SocialWorld mWorld;
+
+    public SocialJobsTests(SocialWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void WorldLinesShowInBothClientsAndALineTooSoonShowsTheGamesMessage()
+    {
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
+        // The first line ends with an emoticon picked from the emoticon window: its key, which the
+        // emoticon font draws.
+        me.Send("input " + Chat + "Input/Keyboard/Text hello all");
+        me.Send("click " + Chat + "Input/Keyboard/EmoBtn");
+        me.Screen(s => s.Contains(EmoLink + "Emo/Grid/EmoItem(Clone)#2 [emo_laugh]"));
+        me.Send("click " + EmoLink + "Emo/Grid/EmoItem(Clone)#2");
+        me.Send("click " + EmoLink + "CloseBtn");
+        me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02") && !s.Contains(EmoLink));
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        me.Screen(s => s.Contains(": [World] Social: hello all#02"));
+        // The world channel's cooldown refuses a second line at once.
+        me.Send("input " + Chat + "Input/Keyboard/Text second line");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        Assert.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(220026).Replace("{0}", "1"), me.Screen(s => s.Contains("DefPopHintWin")));
+        me.Send("wait 1");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: hello all#02", screen);
+        // The other player reads both lines in the main window's chat panel, the sender's name a link.
+        screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
+        Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
+        Assert.Contains("[World] Social: [/url][-]hello all#02", screen);
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat));
+    }
+
+    [Fact]
+    public void TheLoginBulletinShowsTheServersNoticesAndAHornLineScrollsInTheWorld()
+    {
+        const string bulletin = "UIRoot/Normal/BulletinWin(Clone)/";
+        using (Program reader = mWorld.AtServerScreen("reader"))
+        {
+            string screen = reader.Screen(s => s.Contains(bulletin + "Items/Grid/Item(Clone)#2/Title"));
+            Assert.Contains(bulletin + "Items/Grid/Item(Clone)/Title: Welcome", screen);
+            Assert.Contains(bulletin + "Items/Grid/Item(Clone)#2/Title: Maintenance", screen);
+            Assert.Contains(bulletin + "Content/Desc: The server opens its gates: welcome, travellers.", screen);
+            reader.Send("click " + bulletin + "Items/Grid/Item(Clone)#2");
+            reader.Screen(s => s.Contains(bulletin + "Content/Desc: The servers rest every Monday from 6:00 to 8:00."));
+            reader.Send("click " + bulletin + "CloseBtn");
+            reader.Screen(s => !s.Contains(bulletin));
+            reader.Send("quit");
+        }
+
+        // A horn line is pushed to every role in the world and scrolls over the other's main screen.
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#2/Name: Horn"));
+        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#2");
+        me.Send("input " + Chat + "Input/Keyboard/Text hear ye");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat));
+    }
+
+    [Fact]
+    public void ANewRolesTwoMailsAreReadDeletedAndTheAttachmentTaken()
+    {
+        const string mail = "UIRoot/Normal/FriendNewWin(Clone)/Mail/";
+        Program me = mWorld.Client;
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Mail") != null), "Mail"));
+        string screen = me.Screen(s => s.Contains(mail + "List/Grid/Item(Clone)#2/Title"));
+        Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
+        Assert.Contains(mail + "List/Grid/Item(Clone)#2/Title: The city's rules", screen);
+        // The first mail shows with its attachment to take.
+        Assert.Contains(mail + "Content/Text: Welcome to the main city, Social. Take this purse for the road.", screen);
+        Assert.Contains(mail + "Content/GetBtn", screen);
+
+        // Read, the second mail can be deleted.
+        me.Send("click " + mail + "List/Grid/Item(Clone)#2");
+        me.Screen(s => s.Contains(mail + "Content/Text: Be kind to other travellers.") && s.Contains(mail + "Content/DelBtn"));
+        me.Send("click " + mail + "Content/DelBtn");
+        screen = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
+        Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
+
+        // Take all takes the attachment: the mail is left to delete.
+        me.Send("click " + mail + "GetAllBtn");
+        me.Screen(s => s.Contains(mail + "Content/DelBtn") && !s.Contains(mail + "Content/GetBtn"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
+    [Fact]
+    public void AnotherRoleIsFoundByNameTalkedToPrivatelyAndAddedAsAFriendAndAnEmptyNameShowsTheGamesMessage()
+    {
+        const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null), "Find"));
+        me.Screen(s => s.Contains(meet + "SearchBtn"));
+        me.Send("click " + meet + "SearchBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200028)));
+
+        me.Send("input " + meet + "Input ma");
+        me.Send("click " + meet + "SearchBtn");
+        me.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Mate"));
+        me.Send("click " + meet + "List/Grid/Item(Clone)");
+        me.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Mate"));
+        me.Send("input " + meet + "Chat/Input/Keyboard/Text psst");
+        me.Send("click " + meet + "Chat/Input/Keyboard/SendBtn");
+        me.Screen(s => s.Contains("/Line(Clone)/Text: [Private] Social: psst") && s.Contains(meet + "Chat/Messages/List/Table/Item(Clone)#2"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+
+        // The other player finds the sender the same way and reads the private line in their talk.
+        World.OpenSystem(other, "FriendNewWin");
+        other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Find") != null), "Find"));
+        other.Send("input " + meet + "Input soc");
+        other.Send("click " + meet + "SearchBtn");
+        other.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Social"));
+        other.Send("click " + meet + "List/Grid/Item(Clone)");
+        other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Line(Clone)/Text: [url=790:"));
+        Assert.Contains("[Private] Social: [/url][-]psst", other.Screen(s => s.Contains("psst")));
+        other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        other.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+
+        // A head in the chat opens the player's menu: adding the other as a friend makes each the
+        // other's friend, so both menus now offer to delete the friend.
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        other.Send("click " + FullChat + "ChatBtn");
+        other.Send("wait 1");
+        other.Send("input " + Chat + "Input/Keyboard/Text anyone here?");
+        other.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        string head = HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate");
+        me.Send("click " + head);
+        me.Screen(s => s.Contains(menu + "Top/Name: Mate") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
+        me.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)));
+        me.Send("click " + head);
+        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
+        me.Send("click " + menu + "CloseBtn");
+        me.Send("wait 1");
+        me.Send("input " + Chat + "Input/Keyboard/Text here");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        head = HeadOf(other.Screen(s => HeadOf(s, "Social") != null), "Social");
+        other.Send("click " + head);
+        other.Screen(s => s.Contains(menu + "Top/Name: Social") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
+        other.Send("click " + menu + "CloseBtn");
+        foreach (Program client in new[] { me, other })
+        {
+            client.Send("click " + Chat + "CloseBtn");
+            client.Screen(s => !s.Contains(Chat) && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
+        }
+    }
+
+    /// <summary>The head button of the last chat line the named player said.</summary>
+    static string HeadOf(string screen, string name)
+    {
+        string head = null;
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + Chat) && row.EndsWith("/Player(Clone)/Head/Name: " + name))
+                head = row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return head;
+    }
+
+    /// <summary>The button of the friend window's page of the given name.</summary>
+    static string MenuItem(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/FriendNewWin(Clone)/Menu/Grid/MenuItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
+    }
+}
