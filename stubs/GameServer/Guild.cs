@@ -1,6 +1,7 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
-// number or name, creating a guild with a name and an enounce (its creator leads it, and the
-// client is told its guild), and applying to guilds.
+// number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
+// and the client is told its guild), applying to guilds, the members, renaming the guild for its
+// cost, changing the enounce and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -19,6 +20,8 @@ namespace GameServer
 		public readonly List<Role> members = new List<Role>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>Role uid to when it joined (Unix seconds).</summary>
+		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
 	}
 
 	/// <summary>The guilds of the server, shared by every role.</summary>
@@ -32,6 +35,15 @@ namespace GameServer
 		public const long ErrNameTaken = 186;
 		public const long ErrInGuild = 187;
 		public const long ErrNoGuild = 188;
+		public const long ErrNoRight = 189;
+		public const long ErrTooLittle = 184;
+		/// <summary>The item a guild's creation and renaming cost, and how much.</summary>
+		public const int CostItem = 20004;
+		public const long CreateCost = 50;
+		public const long RenameCost = 1000;
+		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
+		public const long LeaderTitle = 1;
+		public const long MemberTitle = 6;
 
 		public static readonly List<Guild> all = new List<Guild>();
 		static int nextId = 1;
@@ -44,10 +56,36 @@ namespace GameServer
 			guild.name = name;
 			guild.enounce = enounce ?? string.Empty;
 			guild.leader = leader;
-			guild.members.Add(leader);
-			leader.guild = guild;
 			all.Add(guild);
+			Join(guild, leader);
 			return guild;
+		}
+
+		public static void Join(Guild guild, Role role)
+		{
+			guild.members.Add(role);
+			guild.joinTimes[role.uid] = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			role.guild = guild;
+			foreach (Guild other in all)
+			{
+				other.applicants.Remove(role);
+			}
+		}
+
+		/// <summary>Takes a role out of its guild: the first member left leads, an empty guild is gone.</summary>
+		public static void Leave(Guild guild, Role role)
+		{
+			guild.members.Remove(role);
+			guild.joinTimes.Remove(role.uid);
+			role.guild = null;
+			if (guild.members.Count == 0)
+			{
+				all.Remove(guild);
+			}
+			else if (guild.leader == role)
+			{
+				guild.leader = guild.members[0];
+			}
 		}
 	}
 
@@ -124,11 +162,135 @@ namespace GameServer
 				rsp.errno = Guilds.ErrNameTaken;
 				return;
 			}
+			if (!mRole.TakeItem(Guilds.CostItem, Guilds.CreateCost))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
 			Guild guild = Guilds.Create(mRole, name, req.enounce);
 			rsp.errno = 0;
-			GameS2CSprotoType.game_s2c_league_info.request info = new GameS2CSprotoType.game_s2c_league_info.request();
-			info.league = GuildInfo(guild);
-			Push(GameS2CProtocol.game_s2c_league_info.Tag, info);
+			PushGuild(guild);
+		}
+
+		/// <summary>Tells every member's client its guild; this client gets it after the response.</summary>
+		private void PushGuild(Guild guild)
+		{
+			foreach (Role member in guild.members)
+			{
+				GameS2CSprotoType.game_s2c_league_info.request info = new GameS2CSprotoType.game_s2c_league_info.request();
+				info.league = GuildInfo(guild);
+				if (member == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_league_info.Tag, info);
+				}
+				else
+				{
+					PushToRole(member.uid, GameS2CProtocol.game_s2c_league_info.Tag, info);
+				}
+			}
+		}
+
+		private static league_member GuildMember(Guild guild, Role role)
+		{
+			league_member member = new league_member();
+			member.role_uid = role.uid;
+			member.is_online = OnlineRoles().Contains(role) ? 1 : 0;
+			member.title = guild.leader == role ? Guilds.LeaderTitle : Guilds.MemberTitle;
+			member.level = role.level;
+			member.player_career = role.career;
+			member.player_name = role.name;
+			member.right_list = new List<long>();
+			member.week_offer = 0;
+			member.histroy_offer = 0;
+			member.week_score = 0;
+			member.total_score = 0;
+			member.chengwei_id = 0;
+			member.offline_time = 0;
+			long joined;
+			guild.joinTimes.TryGetValue(role.uid, out joined);
+			member.join_time = joined;
+			member.head_icon = string.Empty;
+			return member;
+		}
+
+		[Answers(GameProtocol.game_c2s_league_member_list.Tag)]
+		private void LeagueMemberList(game_c2s_league_member_list.request req, game_c2s_league_member_list.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			rsp.member_list = guild != null ? guild.members.Select(x => GuildMember(guild, x)).ToList() : new List<league_member>();
+		}
+
+		/// <summary>The leader holds every right of the title sheet; a member none.</summary>
+		private long LeaderGuild(out Guild guild)
+		{
+			guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				return Guilds.ErrNoGuild;
+			}
+			return guild.leader == mRole ? 0 : Guilds.ErrNoRight;
+		}
+
+		[Answers(GameProtocol.game_c2s_set_league_name.Tag)]
+		private void SetLeagueName(game_c2s_set_league_name.request req, game_c2s_set_league_name.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			string name = (req.name ?? string.Empty).Trim();
+			if (name.Length == 0)
+			{
+				rsp.errno = Guilds.ErrNoName;
+				return;
+			}
+			if (Guilds.all.Exists(x => x != guild && x.name == name))
+			{
+				rsp.errno = Guilds.ErrNameTaken;
+				return;
+			}
+			if (!mRole.TakeItem(Guilds.CostItem, Guilds.RenameCost))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			guild.name = name;
+			PushGuild(guild);
+		}
+
+		[Answers(GameProtocol.game_c2s_set_league_enounce.Tag)]
+		private void SetLeagueEnounce(game_c2s_set_league_enounce.request req, game_c2s_set_league_enounce.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			guild.enounce = req.enounce ?? string.Empty;
+			PushGuild(guild);
+		}
+
+		/// <summary>Leaves the guild; the role's client is told it is out, the others get the guild.</summary>
+		[Answers(GameProtocol.game_c2s_quit_league.Tag)]
+		private void QuitLeague(game_c2s_quit_league.request req, game_c2s_quit_league.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			Guilds.Leave(guild, mRole);
+			GameS2CSprotoType.game_s2c_del_league.request gone = new GameS2CSprotoType.game_s2c_del_league.request();
+			gone.league_uid = guild.uid;
+			gone.out_type = 2;
+			gone.args = new List<string> { guild.name };
+			Push(GameS2CProtocol.game_s2c_del_league.Tag, gone);
+			PushGuild(guild);
 		}
 
 		/// <summary>Applies to each guild that has room; the answer names the guilds applied to.</summary>
