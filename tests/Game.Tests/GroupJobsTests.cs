@@ -17,6 +17,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     const string Invited = "UIRoot/Normal/GroupBeInvitedWin(Clone)/";
     const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
     const string Guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
+    const string SelfGang = "UIRoot/Normal/SelfGangWin(Clone)/";
+    const string Enounce = "UIRoot/Normal/GangModifyEnounceWin(Clone)/";
+    const string Rename = "UIRoot/Normal/GangReNameWin(Clone)/";
     const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
 
     readonly GroupJobsWorld mWorld;
@@ -113,16 +116,83 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void AGuildWithAnEmptyNameIsRefused()
+    public void AGuildIsCreatedForItsCostRenamedAndGivenAnEnounceAndTheOtherRoleAppliesToIt()
     {
-        Program client = mWorld.Client;
-        World.OpenSystem(client, "GangPlatformWin");
-        client.Screen(s => s.Contains(Guilds + "AddGangTab: on"));
-        client.Send("click " + Guilds + "CreateGangTab");
-        client.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
-        client.Send("click " + Guilds + "CreateGang/CreateGangBtn");
-        client.Screen(s => s.Contains(Hint + World.TextOf(290030)));
-        client.Send("click " + Guilds + "CloseBtn");
-        client.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
+        // The founder's client runs in debug mode: its test window gives it the guild's cost.
+        using (Program founder = DebugClient("founder"))
+        {
+            const string test = "UIRoot/Normal/TestView(Clone)/";
+            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+            founder.Send("click " + test + "OpenBtn");
+            founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+            founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+            founder.Send("input " + gm + "Param 20004 1050");
+            founder.Send("click " + gm + "SendBtn");
+            founder.Screen(s => s.Contains("+1050"));
+            founder.Send("click " + test + "OpenBtn");
+
+            // An empty name is refused with the game's message; a name creates the guild.
+            World.OpenSystem(founder, "GangPlatformWin");
+            founder.Screen(s => s.Contains(Guilds + "AddGangTab: on"));
+            founder.Send("click " + Guilds + "CreateGangTab");
+            founder.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            founder.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(290030)));
+            founder.Send("input " + Guilds + "CreateGang/NameInput Dragons");
+            founder.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            string guild = founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Dragons"));
+            Assert.Contains(SelfGang + "Info/HeadLab: Founder", guild);
+            Assert.Contains(SelfGang + "Info/EnounceLab: " + World.TextOf(290026), guild);
+
+            // The leader changes the enounce and renames the guild for its cost.
+            founder.Send("click " + SelfGang + "Info/EnounceBtn");
+            founder.Screen(s => s.Contains(Enounce + "ModifyEnounceBtn"));
+            founder.Send("input " + Enounce + "EnounceInput Dragons fly high");
+            founder.Send("click " + Enounce + "ModifyEnounceBtn");
+            founder.Screen(s => s.Contains(SelfGang + "Info/EnounceLab: Dragons fly high") && !s.Contains("GangModifyEnounceWin"));
+            founder.Send("click " + SelfGang + "Info/NameBtn");
+            founder.Screen(s => s.Contains(Rename + "ReNameBtn"));
+            founder.Send("input " + Rename + "NameInput Wyverns");
+            founder.Send("click " + Rename + "ReNameBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns") && s.Contains(Hint + World.TextOf(290205)));
+
+            // The other role finds it in the guild list and applies.
+            Program member = mWorld.Client;
+            World.OpenSystem(member, "GangPlatformWin");
+            member.Screen(s => s.Contains(Guilds + "AddGang/Gangs/Grid/GangItem(Clone)/Name: Wyverns"));
+            member.Send("click " + Guilds + "AddGang/Gangs/Grid/GangItem(Clone)");
+            member.Screen(s => s.Contains(Guilds + "AddGang/EnounceLab: Dragons fly high"));
+            member.Send("click " + Guilds + "AddGang/ApplyAddBtn");
+            member.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Wyverns")));
+            member.Send("click " + Guilds + "CloseBtn");
+            member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
+            founder.Send("quit");
+        }
+    }
+
+    /// <summary>A client in debug mode on this world's server, logged in with a new account, in the main city.</summary>
+    static Program DebugClient(string account)
+    {
+        string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(data);
+        string setting = System.IO.File.ReadAllText(System.IO.Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        System.IO.File.WriteAllText(System.IO.Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7601/").Replace("\"debugMode\": false", "\"debugMode\": true"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+        return client;
     }
 }
