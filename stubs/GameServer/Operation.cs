@@ -1,7 +1,8 @@
-// Stand-in for the game's server: the operation events and gift codes. The events on offer are its
-// own table, sent to a client as the game's operation config (one JSON text per event) and the list
-// of those shown, when the client asks for the events' task data on entering the world. A gift code
-// is one given on the command line; each role can take a code's gift once.
+// Stand-in for the game's server: the operation events and gift codes. The events on offer (one with
+// a shop page of special offers) are its own table, sent to a client as the game's operation config
+// (one JSON text per event) and the list of those shown, when the client asks for the events' task
+// data on entering the world. A gift code is one given on the command line; each role can take a
+// code's gift once.
 using System;
 using System.Collections.Generic;
 using GameS2CSprotoType;
@@ -24,12 +25,15 @@ namespace GameServer
 			/// <summary>Days from now the event starts and ends (negative: started already).</summary>
 			public int startDays;
 			public int endDays;
+			/// <summary>A shop page's offers: "offer,money,price,discount,vip,count" each, ';' between.</summary>
+			public string shop;
 		}
 
 		public static readonly List<Event> Events = new List<Event>
 		{
 			new Event { id = 1901, name = "Harvest Festival", desc = "Monsters drop twice the loot while the festival lasts.", page = 1, startDays = -1, endDays = 6 },
 			new Event { id = 1902, name = "Market Days", desc = "Stalls pay no fee for a week.", page = 1, startDays = 2, endDays = 9 },
+			new Event { id = 1903, name = "Festival Shop", desc = "Two offers, once each, for gold.", page = 3, startDays = -1, endDays = 6, shop = "1904,20001,3,100,0,1;1905,20001,4,80,0,1" },
 		};
 
 		/// <summary>The gift codes given on the command line.</summary>
@@ -45,7 +49,8 @@ namespace GameServer
 			long start = now + e.startDays * 86400L;
 			long end = now + e.endDays * 86400L;
 			return "{\"id\":" + e.id + ",\"name\":\"" + e.name + "\",\"desc\":\"" + e.desc + "\",\"classify\":" + WindowId
-				+ ",\"sort\":" + e.id + ",\"client_type\":" + e.page + ",\"time_list\":\"" + start + ";" + start + ";" + end + ";" + end + "\"}";
+				+ ",\"sort\":" + e.id + ",\"client_type\":" + e.page + ",\"time_list\":\"" + start + ";" + start + ";" + end + ";" + end + "\""
+				+ (e.shop != null ? ",\"ext\":{\"shop\":\"" + e.shop + "\"}" : string.Empty) + "}";
 		}
 	}
 

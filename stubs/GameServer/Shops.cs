@@ -1,8 +1,8 @@
 // Stand-in for the game's server: the shops. Its own table of goods (what each shop row sells or buys
 // back, for which money, and how many a role may buy a day) mirrors the client's shop sheet; a purchase
 // takes the price from the role's money and puts the goods in its bag, a sale to the shop does the
-// reverse, a money exchange trades one money for another, and the counts bought are kept per role
-// and across roles.
+// reverse, an operation event's special offers sell at their own prices, a money exchange trades one
+// money for another, and the counts bought are kept per role and across roles.
 using System.Collections.Generic;
 using GameS2CSprotoType;
 using GameSprotoType;
@@ -20,6 +20,8 @@ namespace GameServer
 			public int price;
 			/// <summary>How many a role may buy a day; 0 for no limit.</summary>
 			public int dayLimit;
+			/// <summary>How many a role may ever buy (the special offers).</summary>
+			public int everLimit;
 			/// <summary>A row the shop buys back (sells the role money for the item).</summary>
 			public bool buysBack;
 		}
@@ -48,6 +50,16 @@ namespace GameServer
 			{ Role.Silver, new Exchange { needItemId = Role.Gold, needCount = 1, getItemId = Role.Silver, getCount = 10, maxTimes = 10 } },
 		};
 
+		/// <summary>
+		/// The special offers (an operation event's shop): what each sells, for which money, and
+		/// how many a role may ever buy.
+		/// </summary>
+		public static readonly Dictionary<int, Goods> SpecialOffers = new Dictionary<int, Goods>
+		{
+			{ 1904, new Goods { itemId = 1010002, itemCount = 2, currency = Role.Gold, price = 3, everLimit = 1 } },
+			{ 1905, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Gold, price = 4, everLimit = 1 } },
+		};
+
 		/// <summary>How many of each row all roles have bought.</summary>
 		public static readonly Dictionary<int, long> BoughtByAll = new Dictionary<int, long>();
 	}
@@ -56,6 +68,8 @@ namespace GameServer
 	{
 		/// <summary>How many of each shop row this role has bought today.</summary>
 		public readonly Dictionary<int, int> boughtToday = new Dictionary<int, int>();
+		/// <summary>How many of each special offer this role has bought.</summary>
+		public readonly Dictionary<int, int> boughtEver = new Dictionary<int, int>();
 	}
 
 	public sealed partial class GameSession
@@ -143,6 +157,38 @@ namespace GameServer
 			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
 
+		/// <summary>A special offer, bought as many times as asked within the role's limit.</summary>
+		[Answers(GameProtocol.game_c2s_special_shop_buy.Tag)]
+		private void SpecialShopBuy(game_c2s_special_shop_buy.request req, game_c2s_special_shop_buy.response rsp)
+		{
+			Shops.Goods goods;
+			if (mRole == null || req.count <= 0 || !Shops.SpecialOffers.TryGetValue((int)req.buy_id, out goods))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			int bought;
+			mRole.boughtEver.TryGetValue((int)req.buy_id, out bought);
+			if (bought + req.count > goods.everLimit)
+			{
+				rsp.errno = ErrShopLimit;
+				return;
+			}
+			long cost = goods.price * req.count;
+			if (mRole.MoneyOf(goods.currency) < cost)
+			{
+				rsp.errno = ErrNotEnoughMoney;
+				return;
+			}
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(goods.currency, -cost, update);
+			mRole.AddItem(goods.itemId, goods.itemCount * req.count, update);
+			mRole.boughtEver[(int)req.buy_id] = bought + (int)req.count;
+			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
+			PushBan();
+		}
+
 		/// <summary>Exchanges one money for another as many times as asked.</summary>
 		[Answers(GameProtocol.game_c2s_exchage_money.Tag)]
 		private void ExchangeMoney(game_c2s_exchage_money.request req, game_c2s_exchage_money.response rsp)
@@ -165,7 +211,7 @@ namespace GameServer
 			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
 
-		/// <summary>The role's counts bought today, which the client takes from the limits.</summary>
+		/// <summary>The role's counts bought today and ever, which the client takes from the limits.</summary>
 		private void PushBan()
 		{
 			ban_info ban = new ban_info();
@@ -179,6 +225,13 @@ namespace GameServer
 			}
 			ban.everyweek_buy = new List<ban_item>();
 			ban.lifetime_buy = new List<ban_item>();
+			foreach (KeyValuePair<int, int> kv in mRole.boughtEver)
+			{
+				ban_item item = new ban_item();
+				item.itemid = kv.Key;
+				item.value = kv.Value;
+				ban.lifetime_buy.Add(item);
+			}
 			ban.everyday_use = new List<ban_item>();
 			ban.lifetime_use = new List<ban_item>();
 			game_s2c_update_ban.request push = new game_s2c_update_ban.request();

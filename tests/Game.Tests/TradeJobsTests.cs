@@ -64,20 +64,28 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     }
 
     [Fact]
-    public void TheOperationWindowShowsTheEventsOnOfferAndTakesAGiftCode()
+    public void TheOperationWindowShowsTheEventsOnOfferSellsAnOfferAndTakesAGiftCode()
     {
         const string Win = "UIRoot/Normal/OperationWin(Clone)/";
         Program client = mWorld.Client;
         World.OpenSystem(client, "OperationWin");
         // The server's events, then the sheet's gift code page; the first event shows.
         client.Screen(s => s.Contains(Win + "Menu/Grid/MenuItem(Clone)/Name: Harvest Festival") && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#2/Name: Market Days")
-            && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1900020))
+            && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#3/Name: Festival Shop") && s.Contains(Win + "Menu/Grid/MenuItem(Clone)#4/Name: " + World.TextOf(1900020))
             && s.Contains(Win + "Pages/Event/Desc: Monsters drop twice the loot while the festival lasts."));
         client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#2");
         client.Screen(s => s.Contains(Win + "Pages/Event/Name: Market Days") && s.Contains(Win + "Pages/Event/Desc: Stalls pay no fee for a week."));
 
-        // A code the server was not given is refused; its own code gives the gift.
+        // The festival's shop sells each offer once, for gold.
+        const string Offer = Win + "Pages/Shop/Offers/Offer1/";
         client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#3");
+        string shop = client.Screen(s => s.Contains(Win + "Pages/Shop/Name: Festival Shop") && s.Contains(Offer + "Have/Num: ") && s.Contains(Offer + "BuyBtn"));
+        int gold = int.Parse(shop.Substring(shop.IndexOf(Offer + "Have/Num: ") + (Offer + "Have/Num: ").Length).Split('\n')[0].Trim());
+        client.Send("click " + Offer + "BuyBtn");
+        client.Screen(s => s.Contains(Offer + "Have/Num: " + (gold - 3)) && s.Contains(Offer + "Bought/Label: " + World.TextOf(1900064)) && !s.Contains(Offer + "BuyBtn"));
+
+        // A code the server was not given is refused; its own code gives the gift.
+        client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#4");
         client.Screen(s => s.Contains(Win + "Pages/Code/UseBtn"));
         client.Send("input " + Win + "Pages/Code/Input NOT-A-CODE");
         client.Send("click " + Win + "Pages/Code/UseBtn");
