@@ -116,10 +116,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
 
         // A role that was away comes back to the experience of the minutes it was away.
-        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
-        Directory.CreateDirectory(data);
-        File.WriteAllText(Path.Combine(data, "appSetting.json"), File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json")).Replace(":7002/", ":7641/"));
-        using (Program away = new Program("host", "Game.dll", data, 10000))
+        using (Program away = new Program("host", "Game.dll", DataFolder(), 10000))
         {
             LogIn(away, "away");
             away.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
@@ -129,7 +126,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
             Assert.DoesNotContain("OffLineExpWin", away.Screen(s => s.Contains(World.Main + "ExtendBtn")));
             away.Send("quit");
         }
-        using (Program back = new Program("host", "Game.dll", data, 10000))
+        using (Program back = new Program("host", "Game.dll", DataFolder(), 10000))
         {
             LogIn(back, "away");
             back.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
@@ -141,6 +138,15 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
             back.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
             back.Send("quit");
         }
+    }
+
+    /// <summary>A data folder of its own for a client of the test's server.</summary>
+    static string DataFolder()
+    {
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json")).Replace(":7002/", ":7641/"));
+        return data;
     }
 
     static void LogIn(Program client, string account)
