@@ -98,6 +98,7 @@ namespace GameServer
 			lock (Accounts.Sync)
 			{
 				Handle(tag, request, response);
+				PushBagChanges();
 			}
 			// Pings (every 2 s) and heartbeats (every 10 s) would drown the log.
 			if (tag != GameProtocol.game_c2s_ping_game.Tag && tag != GameProtocol.game_c2s_heart_beat.Tag)
@@ -118,6 +119,21 @@ namespace GameServer
 				Deliver(push.Key, push.Value);
 			}
 			mPushes.Clear();
+		}
+
+		/// <summary>Closes every client connection; returns how many there were.</summary>
+		public static int DropAll()
+		{
+			List<GameSession> sessions;
+			lock (gSessions)
+			{
+				sessions = new List<GameSession>(gSessions);
+			}
+			foreach (GameSession session in sessions)
+			{
+				session.mClient.Close();
+			}
+			return sessions.Count;
 		}
 
 		/// <summary>Pushes a message to this client after the response to its current request.</summary>
@@ -240,9 +256,6 @@ namespace GameServer
 			case GameProtocol.game_c2s_get_pet_formation_data.Tag:
 				PetFormation((game_c2s_get_pet_formation_data.response)response);
 				break;
-			case GameProtocol.game_c2s_get_mount_data.Tag:
-				MountData((game_c2s_get_mount_data.response)response);
-				break;
 			case GameProtocol.game_c2s_logout.Tag:
 				if (mAccount != null)
 				{
@@ -284,7 +297,7 @@ namespace GameServer
 			mAccount = account;
 			rsp.errno = 0;
 			rsp.time = UnixMs;
-			rsp.is_enter_rank = false;
+			rsp.is_enter_rank = Accounts.QueueLength > 0;
 		}
 
 		private void RoleList(game_c2s_role_list.response rsp)
@@ -354,7 +367,7 @@ namespace GameServer
 			basic.player_sex = role.sex;
 			basic.level = role.level;
 			basic.hp = 100;
-			basic.vip_level = 0;
+			basic.vip_level = VipLevel(role);
 			basic.head_icon = string.Empty;
 			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 
@@ -362,7 +375,8 @@ namespace GameServer
 			p.role_uid = role.uid;
 			p.basic = basic;
 			p.extra = new extraply();
-			p.special_package = new package_data();
+			p.special_package = MakeSpecialPackage(role);
+			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();
 			p.equip = new equip_data();
 			p.equipment = new equipment_visual();
@@ -379,22 +393,6 @@ namespace GameServer
 			rsp.formation_score = 0;
 			rsp.formation_attr_list = new List<attribute>();
 			rsp.formation_eye_list = new List<formation_eye>();
-		}
-
-		/// <summary>
-		/// A role has no mounts yet: rank 0 with no progress, no attributes, no mounts, no fates.
-		/// </summary>
-		private void MountData(game_c2s_get_mount_data.response rsp)
-		{
-			rsp.errno = mRole != null ? 0 : 1;
-			mount_data data = new mount_data();
-			data.rank = 0;
-			data.rank_val = 0;
-			data.total_score = 0;
-			data.attr_list = new List<attribute>();
-			data.mount_box = new List<mountply>();
-			data.fate_box = new List<fateply>();
-			rsp.mount_data = data;
 		}
 
 		private void EnterMap(game_c2s_enter_map.request req, game_c2s_enter_map.response rsp)
