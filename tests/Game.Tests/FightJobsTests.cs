@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Text.RegularExpressions;
+using Xunit;
+
+public class FightJobsWorld : World
+{
+    public FightJobsWorld() : base(7660, "fighter") { }
+}
+
+/// <summary>
+/// The fight jobs from the main window: battlefields and PK, copies and the tower, bosses, the
+/// goblin, quizzes.
+/// </summary>
+public class FightJobsTests : IClassFixture<FightJobsWorld>
+{
+    const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
+    const string Quiz = "UIRoot/Normal/QuestionWin(Clone)/Question/";
+    const string Hint = "DefPopHintWin(Clone)/Hints/";
+
+    readonly FightJobsWorld mWorld;
+
+    public FightJobsTests(FightJobsWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void TheCountyExamChecksEachAnswerAndCountsTheScore()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "ActivityWin");
+        // The exam is one of the day's activities: its Go button joins it.
+        string item = client.Screen(s => s.Contains("/Name: " + World.TextOf(310101))).Split('\n')
+            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(310101)));
+        item = item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length);
+        client.Send("click " + item + "/GotoBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(310109)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+
+        // The first question: its right option scores ten.
+        client.Screen(s => s.Contains(Quiz + "Have/Content: How many seasons has a year?"));
+        client.Send("click " + Quiz + "Have/Answers/Grid/AnswerItem(Clone)#3");
+        string screen = client.Screen(s => s.Contains(Quiz + "Have/Num: Question 2"));
+        Assert.Contains(Hint + "Template(Clone): " + World.TextOf(310117), screen);
+        Assert.Contains(Quiz + "Self/Score: Score 10", screen);
+
+        // A wrong option of the second shows as wrong and scores nothing; no question is left.
+        client.Send("click " + Quiz + "Have/Answers/Grid/AnswerItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Quiz + "No/Tips"));
+        Assert.Matches(Regex.Escape(Hint + "Template(Clone)") + "(#[0-9]+)?: " + Regex.Escape(World.TextOf(310118)), screen);
+        Assert.Contains(Quiz + "Self/Score: Score 10", screen);
+
+        client.Send("click UIRoot/Normal/QuestionWin(Clone)/CloseBtn");
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+    }
+}
