@@ -38,6 +38,8 @@ namespace GameServer
 				days = new[] { DayOfWeek.Saturday } },
 			new ActivityDef { id = 3, type = 42, openLevel = 30, maxCount = 1, pointEach = 30, maxPoint = 30, time = "00:00~24:00",
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
+			new ActivityDef { id = 4, type = 43, openLevel = 1, maxCount = 1, pointEach = 10, maxPoint = 10, time = "00:00~24:00",
+				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 		};
 
 		/// <summary>Activity-point rewards: id, points needed, items given.</summary>
@@ -122,6 +124,7 @@ namespace GameServer
 			GameS2CSprotoType.game_s2c_update_activity.request update = new GameS2CSprotoType.game_s2c_update_activity.request();
 			update.activity = ActivityInfo(def);
 			Push(GameS2CProtocol.game_s2c_update_activity.Tag, update);
+			UpdateAchieves();
 		}
 
 		/// <summary>Takes a reward of the day's activity points once the points reach it.</summary>
