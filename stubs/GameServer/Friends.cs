@@ -150,38 +150,5 @@ namespace GameServer
 			rsp.errno = 0;
 			rsp.role_uid = other.uid;
 		}
-
-		/// <summary>The client's query type for a player's short card.</summary>
-		private const int QueryPlayerLite = 2;
-
-		/// <summary>A player's short card, as the player menu and the chat's heads ask for it.</summary>
-		[Answers(GameProtocol.game_c2s_query_info.Tag)]
-		private void QueryInfo(game_c2s_query_info.request req, game_c2s_query_info.response rsp)
-		{
-			Role other = mRole != null && req.query_type == QueryPlayerLite ? Accounts.FindRole(req.arg_1) : null;
-			if (other == null)
-			{
-				rsp.errno = 1;
-				return;
-			}
-			player_base_info lite = new player_base_info();
-			lite.role_uid = other.uid;
-			lite.level = other.level;
-			lite.player_id = 0;
-			lite.player_name = other.name;
-			lite.player_career = other.career;
-			lite.player_sex = other.sex;
-			lite.player_fight = 0;
-			lite.league_uid = string.Empty;
-			lite.league_name = string.Empty;
-			lite.group_uid = string.Empty;
-			lite.league_title = 0;
-			lite.group_member_count = 0;
-			lite.is_online = OnlineRoles().Contains(other);
-			lite.vip_level = 0;
-			lite.head_icon = string.Empty;
-			rsp.errno = 0;
-			rsp.player_lite = lite;
-		}
 	}
 }

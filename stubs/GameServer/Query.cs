@@ -1,6 +1,7 @@
 // Stand-in for the game's server: what one role may see of another. The query names the other role
 // by its uid; the answer is that role as the server holds it: its brief info (name, level, career,
-// its team) or the whole player, the same way a role's own player is sent at login.
+// its team: the player menu, the chat's heads) or the whole player, the same way a role's own player is
+// sent at login.
 using GameSprotoType;
 
 namespace GameServer

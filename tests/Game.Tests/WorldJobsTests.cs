@@ -169,11 +169,11 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         // Clicking the member asks the server for the role: its name and level show over the menu
         // of what may be done with it.
         captain.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
-        string screen = captain.Screen(s => s.Contains(Menu + "Bg/Top/Info/Name"));
-        Assert.Contains(Menu + "Bg/Top/Info/Name: Mate", screen);
-        Assert.Contains(Menu + "Bg/Top/Info/Level: 1", screen);
-        Assert.Contains(Menu + "Bg/Menus/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
-        captain.Send("click " + Menu + "CloseBtn");
+        string screen = captain.Screen(s => s.Contains(Menu + "Bg/Top/Name"));
+        Assert.Contains(Menu + "Bg/Top/Name: Mate", screen);
+        Assert.Contains(Menu + "Bg/Top/Level: 1", screen);
+        Assert.Contains(Menu + "Bg/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
+        captain.Send("click " + Menu + "Bg/CloseBtn");
         captain.Screen(s => !s.Contains("TargetRoleLiteInfoAndMenuWin"));
     }
 }
