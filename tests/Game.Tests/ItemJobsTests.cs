@@ -116,4 +116,25 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
     }
+
+    [Fact]
+    public void TheGuideGradesTheWaysToGrowByTheRolesScoreAndItsGoButtonOpensTheBag()
+    {
+        Program client = mWorld.Client;
+        const string Guide = "UIRoot/Normal/StrengthenWin(Clone)/";
+        World.OpenSystem(client, "StrengthenWin");
+        // A level 1 role wearing nothing: 100 for its level, 0 for its equipment.
+        string screen = client.Screen(s => s.Contains(Guide + "Ways/Grid/Way(Clone)#2/Grade: Good"));
+        Assert.Contains(Guide + "Score/Power: 100", screen);
+        Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Name: Equipment", screen);
+        Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Grade: Weak", screen);
+        Assert.Contains(Guide + "Ways/Grid/Way(Clone)#2/Name: Character level", screen);
+
+        client.Send("click " + Guide + "Ways/Grid/Way(Clone)/GoBtn");
+        client.Screen(s => s.Contains(Win + "Package/Bag/SortBtn"));
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && s.Contains(Guide + "CloseBtn"));
+        client.Send("click " + Guide + "CloseBtn");
+        client.Screen(s => !s.Contains(Guide));
+    }
 }
