@@ -1,0 +1,198 @@
+using Xunit;
+
+public class GroupJobsWorld : World
+{
+    public GroupJobsWorld() : base(7600, "leader") { }
+}
+
+/// <summary>
+/// The group jobs with a second role on the same server: each its own client and account.
+/// </summary>
+public class GroupJobsTests : IClassFixture<GroupJobsWorld>
+{
+    const string Platform = "UIRoot/Normal/GroupPlatformWin(Clone)/";
+    const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
+    const string Target = "UIRoot/Normal/GroupTargetWin(Clone)/";
+    const string Invite = "UIRoot/Normal/GroupInviteWin(Clone)/";
+    const string Invited = "UIRoot/Normal/GroupBeInvitedWin(Clone)/";
+    const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+    const string Guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
+    const string SelfGang = "UIRoot/Normal/SelfGangWin(Clone)/";
+    const string Enounce = "UIRoot/Normal/GangModifyEnounceWin(Clone)/";
+    const string Rename = "UIRoot/Normal/GangReNameWin(Clone)/";
+    const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+
+    readonly GroupJobsWorld mWorld;
+
+    public GroupJobsTests(GroupJobsWorld world)
+    {
+        mWorld = world;
+    }
+
+    [Fact]
+    public void ATeamIsCreatedWithATargetInvitesTheOtherRoleTakesItsApplicationAndBreaksUp()
+    {
+        Program leader = mWorld.Client;
+        Program member = mWorld.Join("member");
+
+        // The leader creates a team from the team list and sets its target.
+        World.OpenSystem(leader, "GroupPlatformWin");
+        leader.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+        leader.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name")));
+        leader.Send("click " + MyGroup + "MyGroup/SetTargetBtn");
+        leader.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
+        leader.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
+        leader.Screen(s => s.Contains(Target + "GroupTargets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
+        leader.Send("click " + Target + "GroupTargets/Grid/TargetItem(Clone)");
+        leader.Send("click " + Target + "OkBtn");
+        string team = leader.Screen(s => s.Contains(MyGroup + "MyGroup/TargetLab: " + World.TextOf(9110202)) && !s.Contains("GroupTargetWin"));
+        Assert.Contains(MyGroup + "MyGroup/TargetLvLab: Lv.1-60", team);
+
+        // The leader invites the other role from the nearby list of an empty member slot; the
+        // invitation shows on the other role's main window, and it joins.
+        leader.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        leader.Screen(s => s.Contains(Invite + "NearTab"));
+        leader.Send("click " + Invite + "NearTab");
+        leader.Screen(s => s.Contains(Invite + "Players/Grid/PlayerItem(Clone)/Info/Name: Member"));
+        leader.Send("click " + Invite + "Players/Grid/PlayerItem(Clone)/InviteBtn");
+        leader.Screen(s => s.Contains(Hint + World.TextOf(10098)));
+        leader.Send("click " + Invite + "CloseBtn");
+        member.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
+        member.Send("click " + World.Main + "TipsView/TeamInvite/Child/Btn");
+        string invitation = member.Screen(s => s.Contains(Invited + "SureBtn"));
+        Assert.Contains(Invited + "LeaderLab: Leader", invitation);
+        Assert.Contains(Invited + "TargetLab: " + World.TextOf(9110202), invitation);
+        member.Send("click " + Invited + "SureBtn");
+        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        string joined = member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", joined);
+        Assert.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn", joined);
+
+        // The member follows the leader and stops: the main window's team part shows it on both.
+        member.Send("click " + MyGroup + "MyGroup/RightBottomGrid/FollowBtn");
+        member.Screen(s => s.Contains(World.Main + "TeamView/BtnGrid/CancelFollowBtn"));
+        leader.Screen(s => s.Contains(World.Main + "TeamView/Members/Grid/MemberItem(Clone)/Follow/Label"));
+        member.Send("click " + World.Main + "TeamView/BtnGrid/CancelFollowBtn");
+        member.Screen(s => s.Contains(World.Main + "TeamView/BtnGrid/FollowBtn"));
+        leader.Screen(s => !s.Contains(World.Main + "TeamView/Members/Grid/MemberItem(Clone)/Follow/Label"));
+
+        // The member leaves; the leader's team is down to one.
+        member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
+        member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
+        member.Send("click " + Confirm + "RightBtn");
+        member.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
+        leader.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+
+        // Back through the team list: it finds the team by its target and applies; the leader
+        // takes it in from the apply list.
+        World.OpenSystem(member, "GroupPlatformWin");
+        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
+        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        member.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+        leader.Send("click " + MyGroup + "ApplyTab");
+        leader.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Member"));
+        leader.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+        leader.Send("click " + MyGroup + "MyGroupTab");
+        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+
+        // A role in a team that applies to a team is told it is in one already.
+        member.Send("click " + MyGroup + "CloseBtn");
+        World.OpenSystem(member, "GroupPlatformWin");
+        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        member.Screen(s => s.Contains(Hint + World.TextOf(10085)));
+        member.Send("click " + Platform + "CloseBtn");
+
+        // The leader breaks the team up: both are out of it.
+        leader.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+        leader.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+        leader.Send("click " + Confirm + "RightBtn");
+        leader.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
+        World.OpenSystem(member, "GroupPlatformWin");
+        member.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
+        member.Send("click " + Platform + "CloseBtn");
+    }
+
+    [Fact]
+    public void AGuildIsCreatedForItsCostRenamedAndGivenAnEnounceAndTheOtherRoleAppliesToIt()
+    {
+        // The founder's client runs in debug mode: its test window gives it the guild's cost.
+        using (Program founder = DebugClient("founder"))
+        {
+            const string test = "UIRoot/Normal/TestView(Clone)/";
+            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+            founder.Send("click " + test + "OpenBtn");
+            founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+            founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+            founder.Send("input " + gm + "Param 20004 1050");
+            founder.Send("click " + gm + "SendBtn");
+            founder.Screen(s => s.Contains("+1050"));
+            founder.Send("click " + test + "OpenBtn");
+
+            // An empty name is refused with the game's message; a name creates the guild.
+            World.OpenSystem(founder, "GangPlatformWin");
+            founder.Screen(s => s.Contains(Guilds + "AddGangTab: on"));
+            founder.Send("click " + Guilds + "CreateGangTab");
+            founder.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            founder.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(290030)));
+            founder.Send("input " + Guilds + "CreateGang/NameInput Dragons");
+            founder.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            string guild = founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Dragons"));
+            Assert.Contains(SelfGang + "Info/HeadLab: Founder", guild);
+            Assert.Contains(SelfGang + "Info/EnounceLab: " + World.TextOf(290026), guild);
+
+            // The leader changes the enounce and renames the guild for its cost.
+            founder.Send("click " + SelfGang + "Info/EnounceBtn");
+            founder.Screen(s => s.Contains(Enounce + "ModifyEnounceBtn"));
+            founder.Send("input " + Enounce + "EnounceInput Dragons fly high");
+            founder.Send("click " + Enounce + "ModifyEnounceBtn");
+            founder.Screen(s => s.Contains(SelfGang + "Info/EnounceLab: Dragons fly high") && !s.Contains("GangModifyEnounceWin"));
+            founder.Send("click " + SelfGang + "Info/NameBtn");
+            founder.Screen(s => s.Contains(Rename + "ReNameBtn"));
+            founder.Send("input " + Rename + "NameInput Wyverns");
+            founder.Send("click " + Rename + "ReNameBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns") && s.Contains(Hint + World.TextOf(290205)));
+
+            // The other role finds it in the guild list and applies.
+            Program member = mWorld.Client;
+            World.OpenSystem(member, "GangPlatformWin");
+            member.Screen(s => s.Contains(Guilds + "AddGang/Gangs/Grid/GangItem(Clone)/Name: Wyverns"));
+            member.Send("click " + Guilds + "AddGang/Gangs/Grid/GangItem(Clone)");
+            member.Screen(s => s.Contains(Guilds + "AddGang/EnounceLab: Dragons fly high"));
+            member.Send("click " + Guilds + "AddGang/ApplyAddBtn");
+            member.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Wyverns")));
+            member.Send("click " + Guilds + "CloseBtn");
+            member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
+            founder.Send("quit");
+        }
+    }
+
+    /// <summary>A client in debug mode on this world's server, logged in with a new account, in the main city.</summary>
+    static Program DebugClient(string account)
+    {
+        string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(data);
+        string setting = System.IO.File.ReadAllText(System.IO.Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        System.IO.File.WriteAllText(System.IO.Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7601/").Replace("\"debugMode\": false", "\"debugMode\": true"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+        return client;
+    }
+}
