@@ -37,7 +37,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "PackageWin");
-        // Sorted by item: the sword and the armor, three pouches, two elixirs, twenty ore, ten jade.
+        // Sorted by item: the sword and the armor, three pouches, two elixirs, twenty ore, ten jade, two goods.
         client.Send("click " + Win + "Package/Bag/SortBtn");
         client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 3") && s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 20"));
 
@@ -56,9 +56,9 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
         Assert.DoesNotContain(Bag + "Cell(Clone)#5/PropItem", screen);
 
-        // Sorting again closes the gap: the jade moves up into the fifth cell.
+        // Sorting again closes the gap: the jade and the two goods move up a cell.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#6/PropItem"));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#8/PropItem"));
 
         // The first locked cell offers five more for silver.
         Assert.Contains(Bag + "Cell(Clone)#31/Lock/Label: Locked", client.Screen(s => true));
@@ -72,7 +72,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // The elixirs go to the depot and come back.
         const string Depot = Win + "Depot/";
         client.Send("click " + Win + "DepotTab");
-        client.Screen(s => s.Contains(Depot + "BagNum: 5/35") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Screen(s => s.Contains(Depot + "BagNum: 7/35") && s.Contains(Depot + "DepotNum: 0/20"));
         client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#4");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
