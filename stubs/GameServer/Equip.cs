@@ -13,6 +13,7 @@ namespace GameServer
 		{
 			{ 10101, 1 },
 			{ 10102, 2 },
+			{ 10103, 1 },
 		};
 
 		/// <summary>The base attributes of each piece: attribute id and value.</summary>
@@ -25,7 +26,8 @@ namespace GameServer
 		/// <summary>A new role's pieces, in its bag.</summary>
 		private static void GiveStartEquipment(Role role)
 		{
-			foreach (int cfgId in gEquipPart.Keys)
+			// A sword and an armor to wear, two worn daggers to decompose.
+			foreach (int cfgId in new[] { 10101, 10102, 10103, 10103 })
 			{
 				role.AddItem(cfgId, 1, true);
 			}

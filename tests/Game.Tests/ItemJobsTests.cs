@@ -37,28 +37,28 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "PackageWin");
-        // Sorted by item: the sword and the armor, three pouches, two elixirs, twenty ore, ten jade, two goods.
+        // Sorted by item: the sword, the armor and two daggers, three pouches, two elixirs, twenty ore, ten jade, two goods.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 3") && s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 20"));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 3") && s.Contains(Bag + "Cell(Clone)#7/PropItem(Clone)/Num: 20"));
 
         // A silver pouch opened: one fewer, and its silver shows as gained.
-        UseMenu(client, Bag + "Cell(Clone)#3", "Silver Pouch", "Btn(Clone)");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
+        UseMenu(client, Bag + "Cell(Clone)#5", "Silver Pouch", "Btn(Clone)");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
 
         // The elixir needs level 30: the server refuses it with the game's message.
-        UseMenu(client, Bag + "Cell(Clone)#4", "Elixir of Might", "Btn(Clone)");
+        UseMenu(client, Bag + "Cell(Clone)#6", "Elixir of Might", "Btn(Clone)");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
 
         // Twenty iron ore recycled for two silver each, after the game's question.
-        UseMenu(client, Bag + "Cell(Clone)#5", "Iron Ore", "Btn(Clone)#2");
+        UseMenu(client, Bag + "Cell(Clone)#7", "Iron Ore", "Btn(Clone)#2");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
-        Assert.DoesNotContain(Bag + "Cell(Clone)#5/PropItem", screen);
+        Assert.DoesNotContain(Bag + "Cell(Clone)#7/PropItem", screen);
 
         // Sorting again closes the gap: the jade and the two goods move up a cell.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#8/PropItem"));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#7/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#10/PropItem"));
 
         // The first locked cell offers five more for silver.
         Assert.Contains(Bag + "Cell(Clone)#31/Lock/Label: Locked", client.Screen(s => true));
@@ -72,15 +72,15 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // The elixirs go to the depot and come back.
         const string Depot = Win + "Depot/";
         client.Send("click " + Win + "DepotTab");
-        client.Screen(s => s.Contains(Depot + "BagNum: 7/35") && s.Contains(Depot + "DepotNum: 0/20"));
-        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#4");
+        client.Screen(s => s.Contains(Depot + "BagNum: 9/35") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#6");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
         client.Screen(s => s.Contains(Depot + "DepotCells/Wrap/DepotCell(Clone)/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 1/20"));
         client.Send("click " + Depot + "DepotCells/Wrap/DepotCell(Clone)");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#4/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#6/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 0/20"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -94,7 +94,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         World.OpenSystem(client, "PackageWin");
         // Sorted by item, the sword and the armor come first; each goes onto its part.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: "));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: "));
         UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Parts + "Part(Clone)\n") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10000)));
         UseMenu(client, Bag + "Cell(Clone)#2", "Leather Armor", "Btn(Clone)");
@@ -136,5 +136,43 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Screen(s => !s.Contains(Win) && s.Contains(Guide + "CloseBtn"));
         client.Send("click " + Guide + "CloseBtn");
         client.Screen(s => !s.Contains(Guide));
+    }
+
+    [Fact]
+    public void JadeIsComposedIntoPendantsUntilItRunsShortAndTwoDaggersAreDecomposed()
+    {
+        // A role of its own: the bag as a new role has it, unsorted.
+        Program client = mWorld.Join("composer");
+        const string Compose = "UIRoot/Normal/ItemComposeWin(Clone)/";
+        World.OpenSystem(client, "PackageWin");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Num: 10"));
+
+        // The jade's tips lead to its recipe: five shards make a pendant.
+        UseMenu(client, Bag + "Cell(Clone)#4", "Jade Shard", "Btn(Clone)#3");
+        client.Screen(s => s.Contains(Compose + "Recipes/Grid/Recipe(Clone)/Name: Jade Pendant") && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 10/5"));
+        client.Send("click " + Compose + "Input/MaxBtn");
+        client.Screen(s => s.Contains(Compose + "Input/Num: 2") && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 10/10"));
+        client.Send("click " + Compose + "ComposeBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Compose with unbound Jade Shard?"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(Hint + "PropItem(Clone)/Text: Got ") && s.Contains("Jade Pendant[-][/url][-] x2")
+            && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 0/5 (too few)"));
+
+        // No jade left: the game says so and sends nothing.
+        client.Send("click " + Compose + "ComposeBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(472009)));
+        client.Send("click " + Compose + "CloseBtn");
+        client.Screen(s => !s.Contains(Compose) && s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Num: 2"));
+
+        // Each worn dagger decomposes into four iron ore.
+        UseMenu(client, Bag + "Cell(Clone)#9", "Worn Dagger", "Btn(Clone)#4");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 24") && s.Contains(Hint + "Template(Clone): Got [FFFFFF]Iron Ore[-] x4"));
+        UseMenu(client, Bag + "Cell(Clone)#10", "Worn Dagger", "Btn(Clone)#4");
+        string screen = client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 28"));
+        Assert.Contains("button " + Bag + "Cell(Clone)#9 (disabled)", screen);
+        Assert.Contains("button " + Bag + "Cell(Clone)#10 (disabled)", screen);
+
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
     }
 }
