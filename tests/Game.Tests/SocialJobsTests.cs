@@ -150,6 +150,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
         const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
         World.OpenSystem(me, "FriendNewWin");
@@ -185,10 +186,17 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
         me.Send("click " + menu + "CloseBtn");
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
+        me.Screen(s => s.Contains(contacts + "Type(Clone)/Name: Friends") && s.Contains(contacts + "Type(Clone)/Friends/Grid/Friend(Clone)/Name: Mate"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
 
         // The other finds the sender, reads the private line, and sees a friend in the menu of its
         // head: the friendship holds on both sides. Deleting it asks first and ends it on both.
         World.OpenSystem(other, "FriendNewWin");
+        other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
+        other.Screen(s => s.Contains(contacts + "Type(Clone)/Friends/Grid/Friend(Clone)/Name: Social"));
         other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Find") != null), "Find"));
         other.Send("input " + meet + "Input soc");
         other.Send("click " + meet + "SearchBtn");
