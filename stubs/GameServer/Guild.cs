@@ -1,0 +1,321 @@
+// Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
+// number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
+// and the client is told its guild), applying to guilds, the members, renaming the guild for its
+// cost, changing the enounce and leaving. A change of the guild is pushed to every member's client.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed class Guild
+	{
+		public string uid;
+		public long id;
+		public string name;
+		public string enounce;
+		public long money;
+		public Role leader;
+		public readonly List<Role> members = new List<Role>();
+		/// <summary>Roles that applied to join and are not answered yet.</summary>
+		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>Role uid to when it joined (Unix seconds).</summary>
+		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
+	}
+
+	/// <summary>The guilds of the server, shared by every role.</summary>
+	public static class Guilds
+	{
+		/// <summary>Members a guild holds.</summary>
+		public const int MaxMembers = 50;
+		/// <summary>Guilds a page of the guild list holds.</summary>
+		public const int PageSize = 10;
+		public const long ErrNoName = 185;
+		public const long ErrNameTaken = 186;
+		public const long ErrInGuild = 187;
+		public const long ErrNoGuild = 188;
+		public const long ErrNoRight = 189;
+		public const long ErrTooLittle = 184;
+		/// <summary>The item a guild's creation and renaming cost, and how much.</summary>
+		public const int CostItem = 20004;
+		public const long CreateCost = 50;
+		public const long RenameCost = 1000;
+		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
+		public const long LeaderTitle = 1;
+		public const long MemberTitle = 6;
+
+		public static readonly List<Guild> all = new List<Guild>();
+		static int nextId = 1;
+
+		public static Guild Create(Role leader, string name, string enounce)
+		{
+			Guild guild = new Guild();
+			guild.id = 1000 + nextId;
+			guild.uid = "06" + (nextId++).ToString("D14");
+			guild.name = name;
+			guild.enounce = enounce ?? string.Empty;
+			guild.leader = leader;
+			all.Add(guild);
+			Join(guild, leader);
+			return guild;
+		}
+
+		public static void Join(Guild guild, Role role)
+		{
+			guild.members.Add(role);
+			guild.joinTimes[role.uid] = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			role.guild = guild;
+			foreach (Guild other in all)
+			{
+				other.applicants.Remove(role);
+			}
+		}
+
+		/// <summary>Takes a role out of its guild: the first member left leads, an empty guild is gone.</summary>
+		public static void Leave(Guild guild, Role role)
+		{
+			guild.members.Remove(role);
+			guild.joinTimes.Remove(role.uid);
+			role.guild = null;
+			if (guild.members.Count == 0)
+			{
+				all.Remove(guild);
+			}
+			else if (guild.leader == role)
+			{
+				guild.leader = guild.members[0];
+			}
+		}
+	}
+
+	public sealed partial class GameSession
+	{
+		private static league_lite_info GuildLite(Guild guild)
+		{
+			league_lite_info lite = new league_lite_info();
+			lite.guid = guild.uid;
+			lite.id = guild.id;
+			lite.name = guild.name;
+			lite.enounce = guild.enounce;
+			lite.member_count = guild.members.Count;
+			lite.head_name = guild.leader.name;
+			lite.head_uid = guild.leader.uid;
+			lite.map_uid = string.Empty;
+			lite.level = 1;
+			lite.max_member_count = Guilds.MaxMembers;
+			return lite;
+		}
+
+		private static league_info GuildInfo(Guild guild)
+		{
+			league_info info = new league_info();
+			info.guid = guild.uid;
+			info.id = guild.id;
+			info.money = guild.money;
+			info.name = guild.name;
+			info.enounce = guild.enounce;
+			info.building_list = new List<league_building>();
+			info.member_count = guild.members.Count;
+			info.head_name = guild.leader.name;
+			info.head_uid = guild.leader.uid;
+			info.active_point = 0;
+			info.apply_list = new List<league_apply_info>();
+			info.map_uid = string.Empty;
+			return info;
+		}
+
+		[Answers(GameProtocol.game_c2s_get_league_list.Tag)]
+		private void GetLeagueList(game_c2s_get_league_list.request req, game_c2s_get_league_list.response rsp)
+		{
+			int pages = Math.Max(1, (Guilds.all.Count + Guilds.PageSize - 1) / Guilds.PageSize);
+			int page = (int)Math.Min(Math.Max(req.page, 1), pages);
+			rsp.league_list = Guilds.all.Skip((page - 1) * Guilds.PageSize).Take(Guilds.PageSize).Select(GuildLite).ToList();
+			rsp.total_page = pages;
+		}
+
+		/// <summary>The guilds whose number or name is the one asked for.</summary>
+		[Answers(GameProtocol.game_c2s_get_league_info.Tag)]
+		private void GetLeagueInfo(game_c2s_get_league_info.request req, game_c2s_get_league_info.response rsp)
+		{
+			string key = (req.league_id ?? string.Empty).Trim();
+			rsp.list = Guilds.all.Where(x => x.id.ToString() == key || x.name == key).Select(GuildInfo).ToList();
+			rsp.errno = 0;
+		}
+
+		[Answers(GameProtocol.game_c2s_create_league.Tag)]
+		private void CreateLeague(game_c2s_create_league.request req, game_c2s_create_league.response rsp)
+		{
+			string name = (req.name ?? string.Empty).Trim();
+			if (mRole == null || name.Length == 0)
+			{
+				rsp.errno = Guilds.ErrNoName;
+				return;
+			}
+			if (mRole.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			if (Guilds.all.Exists(x => x.name == name))
+			{
+				rsp.errno = Guilds.ErrNameTaken;
+				return;
+			}
+			if (!mRole.TakeItem(Guilds.CostItem, Guilds.CreateCost))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			Guild guild = Guilds.Create(mRole, name, req.enounce);
+			rsp.errno = 0;
+			PushGuild(guild);
+		}
+
+		/// <summary>Tells every member's client its guild; this client gets it after the response.</summary>
+		private void PushGuild(Guild guild)
+		{
+			foreach (Role member in guild.members)
+			{
+				GameS2CSprotoType.game_s2c_league_info.request info = new GameS2CSprotoType.game_s2c_league_info.request();
+				info.league = GuildInfo(guild);
+				if (member == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_league_info.Tag, info);
+				}
+				else
+				{
+					PushToRole(member.uid, GameS2CProtocol.game_s2c_league_info.Tag, info);
+				}
+			}
+		}
+
+		private static league_member GuildMember(Guild guild, Role role)
+		{
+			league_member member = new league_member();
+			member.role_uid = role.uid;
+			member.is_online = OnlineRoles().Contains(role) ? 1 : 0;
+			member.title = guild.leader == role ? Guilds.LeaderTitle : Guilds.MemberTitle;
+			member.level = role.level;
+			member.player_career = role.career;
+			member.player_name = role.name;
+			member.right_list = new List<long>();
+			member.week_offer = 0;
+			member.histroy_offer = 0;
+			member.week_score = 0;
+			member.total_score = 0;
+			member.chengwei_id = 0;
+			member.offline_time = 0;
+			long joined;
+			guild.joinTimes.TryGetValue(role.uid, out joined);
+			member.join_time = joined;
+			member.head_icon = string.Empty;
+			return member;
+		}
+
+		[Answers(GameProtocol.game_c2s_league_member_list.Tag)]
+		private void LeagueMemberList(game_c2s_league_member_list.request req, game_c2s_league_member_list.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			rsp.member_list = guild != null ? guild.members.Select(x => GuildMember(guild, x)).ToList() : new List<league_member>();
+		}
+
+		/// <summary>The leader holds every right of the title sheet; a member none.</summary>
+		private long LeaderGuild(out Guild guild)
+		{
+			guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				return Guilds.ErrNoGuild;
+			}
+			return guild.leader == mRole ? 0 : Guilds.ErrNoRight;
+		}
+
+		[Answers(GameProtocol.game_c2s_set_league_name.Tag)]
+		private void SetLeagueName(game_c2s_set_league_name.request req, game_c2s_set_league_name.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			string name = (req.name ?? string.Empty).Trim();
+			if (name.Length == 0)
+			{
+				rsp.errno = Guilds.ErrNoName;
+				return;
+			}
+			if (Guilds.all.Exists(x => x != guild && x.name == name))
+			{
+				rsp.errno = Guilds.ErrNameTaken;
+				return;
+			}
+			if (!mRole.TakeItem(Guilds.CostItem, Guilds.RenameCost))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			guild.name = name;
+			PushGuild(guild);
+		}
+
+		[Answers(GameProtocol.game_c2s_set_league_enounce.Tag)]
+		private void SetLeagueEnounce(game_c2s_set_league_enounce.request req, game_c2s_set_league_enounce.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			guild.enounce = req.enounce ?? string.Empty;
+			PushGuild(guild);
+		}
+
+		/// <summary>Leaves the guild; the role's client is told it is out, the others get the guild.</summary>
+		[Answers(GameProtocol.game_c2s_quit_league.Tag)]
+		private void QuitLeague(game_c2s_quit_league.request req, game_c2s_quit_league.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			Guilds.Leave(guild, mRole);
+			GameS2CSprotoType.game_s2c_del_league.request gone = new GameS2CSprotoType.game_s2c_del_league.request();
+			gone.league_uid = guild.uid;
+			gone.out_type = 2;
+			gone.args = new List<string> { guild.name };
+			Push(GameS2CProtocol.game_s2c_del_league.Tag, gone);
+			PushGuild(guild);
+		}
+
+		/// <summary>Applies to each guild that has room; the answer names the guilds applied to.</summary>
+		[Answers(GameProtocol.game_c2s_apply_league.Tag)]
+		private void ApplyLeague(game_c2s_apply_league.request req, game_c2s_apply_league.response rsp)
+		{
+			rsp.league_name_list = new List<string>();
+			if (mRole == null || mRole.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			rsp.errno = 0;
+			foreach (string uid in req.league_uid_list ?? new List<string>())
+			{
+				Guild guild = Guilds.all.Find(x => x.uid == uid);
+				if (guild != null && guild.members.Count < Guilds.MaxMembers)
+				{
+					if (!guild.applicants.Contains(mRole))
+					{
+						guild.applicants.Add(mRole);
+					}
+					rsp.league_name_list.Add(guild.name);
+				}
+			}
+		}
+	}
+}
