@@ -9,8 +9,8 @@ namespace GameServer
 {
 	public sealed partial class GameSession
 	{
-		/// <summary>Silver coins, the attachment of the welcome mail.</summary>
-		private const int MailCoinId = 20001;
+		/// <summary>A silver pouch, the attachment of the welcome mail.</summary>
+		private const int MailPouchId = 30001;
 
 		private List<Mail> Mails()
 		{
@@ -22,7 +22,7 @@ namespace GameServer
 				welcome.title = "Welcome";
 				welcome.text = "Welcome to the main city, " + mRole.name + ". Take this purse for the road.";
 				welcome.time = now;
-				welcome.items.Add(new KeyValuePair<int, long>(MailCoinId, 1000));
+				welcome.items.Add(new KeyValuePair<int, long>(MailPouchId, 1));
 				Mail rules = new Mail();
 				rules.guid = mRole.uid + "-mail-2";
 				rules.title = "The city's rules";

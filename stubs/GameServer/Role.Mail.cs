@@ -20,16 +20,12 @@ namespace GameServer
 	{
 		public List<Mail> mails;
 
-		/// <summary>
-		/// The attachment's items go into the role's bag: the bag's part of the stand-in gives them.
-		/// </summary>
-		partial void ReceiveItem(int cfgId, long count);
-
+		/// <summary>The attachment's items go into the role's bag.</summary>
 		public void TakeAttachment(Mail mail)
 		{
 			foreach (KeyValuePair<int, long> item in mail.items)
 			{
-				ReceiveItem(item.Key, item.Value);
+				AddItem(item.Key, item.Value);
 			}
 			mail.items.Clear();
 		}

@@ -137,11 +137,16 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         screen = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
         Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
 
-        // Take all takes the attachment: the mail is left to delete.
+        // Take all takes the attachment, a silver pouch, into the bag (a new role has three): the
+        // mail is left to delete.
         me.Send("click " + mail + "GetAllBtn");
         me.Screen(s => s.Contains(mail + "Content/DelBtn") && !s.Contains(mail + "Content/GetBtn"));
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+        World.OpenSystem(me, "PackageWin");
+        me.Screen(s => s.Contains("UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/Cell(Clone)/PropItem(Clone)/Num: 4"));
+        me.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("PackageWin(Clone)"));
     }
 
     [Fact]
