@@ -58,16 +58,20 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Program other = mWorld.Other;
         me.Send("click " + FullChat + "ChatBtn");
         me.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
-        // The first line ends with an emoticon picked from the emoticon window: its key, which the
-        // emoticon font draws.
+        // The first line ends with an emoticon and an item of the bag picked in the emoticon window:
+        // the emoticon's key, which the emoticon font draws, and the item's link.
         me.Send("input " + Chat + "Input/Keyboard/Text hello all");
         me.Send("click " + Chat + "Input/Keyboard/EmoBtn");
         me.Screen(s => s.Contains(EmoLink + "Emo/Grid/EmoItem(Clone)#2 [emo_laugh]"));
         me.Send("click " + EmoLink + "Emo/Grid/EmoItem(Clone)#2");
+        me.Send("click " + EmoLink + "Menu/Grid/MenuItem(Clone)#2");
+        me.Screen(s => s.Contains(EmoLink + "Items/Grid/ItemView(Clone)/PropItem(Clone)"));
+        me.Send("click " + EmoLink + "Items/Grid/ItemView(Clone)");
         me.Send("click " + EmoLink + "CloseBtn");
-        me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02") && !s.Contains(EmoLink));
+        me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02[Silver Pouch]") && !s.Contains(EmoLink));
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        me.Screen(s => s.Contains(": [World] Social: hello all#02"));
+        const string line = "hello all#02[url=711:";
+        me.Screen(s => s.Contains(": [World] Social: " + line) && s.Contains("[Silver Pouch][-][/url]"));
         // The world channel's cooldown (3 s) refuses a second line at once.
         me.Send("input " + Chat + "Input/Keyboard/Text second line");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
@@ -77,11 +81,11 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
         Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: hello all#02", screen);
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: " + line, screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
         Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
-        Assert.Contains("[World] Social: [/url][-]hello all#02", screen);
+        Assert.Contains("[World] Social: [/url][-]" + line, screen);
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
     }
