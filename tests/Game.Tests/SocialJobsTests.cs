@@ -58,16 +58,20 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Program other = mWorld.Other;
         me.Send("click " + FullChat + "ChatBtn");
         me.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
-        // The first line ends with an emoticon picked from the emoticon window: its key, which the
-        // emoticon font draws.
+        // The first line ends with an emoticon and an item of the bag picked in the emoticon window:
+        // the emoticon's key, which the emoticon font draws, and the item's link.
         me.Send("input " + Chat + "Input/Keyboard/Text hello all");
         me.Send("click " + Chat + "Input/Keyboard/EmoBtn");
         me.Screen(s => s.Contains(EmoLink + "Emo/Grid/EmoItem(Clone)#2 [emo_laugh]"));
         me.Send("click " + EmoLink + "Emo/Grid/EmoItem(Clone)#2");
+        me.Send("click " + EmoLink + "Menu/Grid/MenuItem(Clone)#2");
+        me.Screen(s => s.Contains(EmoLink + "Items/Grid/ItemView(Clone)/PropItem(Clone)"));
+        me.Send("click " + EmoLink + "Items/Grid/ItemView(Clone)");
         me.Send("click " + EmoLink + "CloseBtn");
-        me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02") && !s.Contains(EmoLink));
+        me.Screen(s => s.Contains(Chat + "Input/Keyboard/Text: hello all#02[Silver Pouch]") && !s.Contains(EmoLink));
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        me.Screen(s => s.Contains(": [World] Social: hello all#02"));
+        const string line = "hello all#02[url=711:";
+        me.Screen(s => s.Contains(": [World] Social: " + line) && s.Contains("[Silver Pouch][-][/url]"));
         // The world channel's cooldown (3 s) refuses a second line at once.
         me.Send("input " + Chat + "Input/Keyboard/Text second line");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
@@ -77,11 +81,11 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
         Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: hello all#02", screen);
+        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: " + line, screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
         Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
-        Assert.Contains("[World] Social: [/url][-]hello all#02", screen);
+        Assert.Contains("[World] Social: [/url][-]" + line, screen);
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
     }
@@ -137,11 +141,16 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         screen = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
         Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
 
-        // Take all takes the attachment: the mail is left to delete.
+        // Take all takes the attachment, a silver pouch, into the bag (a new role has three): the
+        // mail is left to delete.
         me.Send("click " + mail + "GetAllBtn");
         me.Screen(s => s.Contains(mail + "Content/DelBtn") && !s.Contains(mail + "Content/GetBtn"));
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+        World.OpenSystem(me, "PackageWin");
+        me.Screen(s => s.Contains("UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/Cell(Clone)/PropItem(Clone)/Num: 4"));
+        me.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("PackageWin(Clone)"));
     }
 
     [Fact]
@@ -150,6 +159,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
         const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
         World.OpenSystem(me, "FriendNewWin");
@@ -185,10 +195,17 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
         me.Send("click " + menu + "CloseBtn");
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
+        me.Screen(s => s.Contains(contacts + "Type(Clone)/Name: Friends") && s.Contains(contacts + "Type(Clone)/Friends/Grid/Friend(Clone)/Name: Mate"));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
 
         // The other finds the sender, reads the private line, and sees a friend in the menu of its
         // head: the friendship holds on both sides. Deleting it asks first and ends it on both.
         World.OpenSystem(other, "FriendNewWin");
+        other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
+        other.Screen(s => s.Contains(contacts + "Type(Clone)/Friends/Grid/Friend(Clone)/Name: Social"));
         other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Find") != null), "Find"));
         other.Send("input " + meet + "Input soc");
         other.Send("click " + meet + "SearchBtn");
