@@ -120,9 +120,20 @@ namespace GameServer
 			info.head_name = guild.leader.name;
 			info.head_uid = guild.leader.uid;
 			info.active_point = 0;
-			info.apply_list = new List<league_apply_info>();
+			info.apply_list = guild.applicants.Select(GuildApplicant).ToList();
 			info.map_uid = string.Empty;
 			return info;
+		}
+
+		private static league_apply_info GuildApplicant(Role role)
+		{
+			league_apply_info apply = new league_apply_info();
+			apply.role_uid = role.uid;
+			apply.level = role.level;
+			apply.player_name = role.name;
+			apply.player_career = role.career;
+			apply.player_score = 0;
+			return apply;
 		}
 
 		[Answers(GameProtocol.game_c2s_get_league_list.Tag)]
@@ -231,6 +242,43 @@ namespace GameServer
 			return guild.leader == mRole ? 0 : Guilds.ErrNoRight;
 		}
 
+		/// <summary>Operate type 1 takes the applicant in, any other turns it down.</summary>
+		[Answers(GameProtocol.game_c2s_deal_league_apply.Tag)]
+		private void DealLeagueApply(game_c2s_deal_league_apply.request req, game_c2s_deal_league_apply.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Role applicant = guild.applicants.Find(x => x.uid == req.apply_uid);
+			if (applicant == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			guild.applicants.Remove(applicant);
+			rsp.apply_uid = applicant.uid;
+			rsp.apply_name = applicant.name;
+			if (req.opreate_type != 1)
+			{
+				return;
+			}
+			if (applicant.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			if (guild.members.Count >= Guilds.MaxMembers)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			Guilds.Join(guild, applicant);
+			PushGuild(guild);
+		}
+
 		[Answers(GameProtocol.game_c2s_set_league_name.Tag)]
 		private void SetLeagueName(game_c2s_set_league_name.request req, game_c2s_set_league_name.response rsp)
 		{
@@ -312,6 +360,9 @@ namespace GameServer
 					if (!guild.applicants.Contains(mRole))
 					{
 						guild.applicants.Add(mRole);
+						GameS2CSprotoType.game_s2c_new_league_apply.request apply = new GameS2CSprotoType.game_s2c_new_league_apply.request();
+						apply.apply_info = GuildApplicant(mRole);
+						PushToRole(guild.leader.uid, GameS2CProtocol.game_s2c_new_league_apply.Tag, apply);
 					}
 					rsp.league_name_list.Add(guild.name);
 				}
