@@ -116,7 +116,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void AGuildIsCreatedForItsCostRenamedAndGivenAnEnounceAndTheOtherRoleAppliesToIt()
+    public void AGuildIsCreatedForItsCostRenamedAndGivenAnEnounceTheOtherRoleJoinsAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
@@ -168,6 +168,26 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Screen(s => s.Contains(Guilds + "AddGang/EnounceLab: Dragons fly high"));
             member.Send("click " + Guilds + "AddGang/ApplyAddBtn");
             member.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Wyverns")));
+
+            // The leader takes it in from the applications; the member's guild window opens.
+            founder.Send("click " + SelfGang + "MemberTab");
+            founder.Send("click " + SelfGang + "Member/ApplyContentTab");
+            founder.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Leader"));
+            founder.Send("click " + SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/AgreeBtn");
+            founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290133), "Leader")));
+            founder.Send("click " + SelfGang + "Member/MemberContentTab");
+            founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Leader"));
+            string joined = member.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns"));
+            Assert.Contains(SelfGang + "Info/MemberCountLab: 2/", joined);
+
+            // The member leaves the guild.
+            member.Send("click " + SelfGang + "MemberTab");
+            member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
+            member.Send("click " + SelfGang + "Member/MemberContent/QuitGangBtn");
+            member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(290131)));
+            member.Send("click " + Confirm + "RightBtn");
+            member.Screen(s => s.Contains(Hint + World.TextOf(290132)) && !s.Contains("SelfGangWin(Clone)"));
+            founder.Screen(s => !s.Contains("MemberItem(Clone)#2/Name: Leader"));
             member.Send("click " + Guilds + "CloseBtn");
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");
