@@ -1,7 +1,7 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
-// cost, changing the enounce and leaving. A change of the guild is pushed to every member's client.
+// cost, changing the enounce, donating to its fund and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +20,8 @@ namespace GameServer
 		public readonly List<Role> members = new List<Role>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>The donations made to the guild, the latest last.</summary>
+		public readonly List<KeyValuePair<long, string>> donations = new List<KeyValuePair<long, string>>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
 	}
@@ -44,6 +46,25 @@ namespace GameServer
 		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
 		public const long LeaderTitle = 1;
 		public const long MemberTitle = 6;
+
+		/// <summary>
+		/// A donation (conf_cli_league_supply): the special shop entry it is bought as, the item and
+		/// count it costs, what it adds to the fund and how often a day a role may make it.
+		/// </summary>
+		public sealed class Donation
+		{
+			public int shopId;
+			public int costItem;
+			public long cost;
+			public long addMoney;
+			public int perDay;
+		}
+
+		public static readonly Dictionary<long, Donation> donations = new Dictionary<long, Donation>
+		{
+			{ 1, new Donation { shopId = 921001, costItem = Role.SilverCoin, cost = 100, addMoney = 100, perDay = 5 } },
+			{ 2, new Donation { shopId = 921002, costItem = CostItem, cost = 10, addMoney = 1000, perDay = 3 } },
+		};
 
 		public static readonly List<Guild> all = new List<Guild>();
 		static int nextId = 1;
@@ -240,6 +261,60 @@ namespace GameServer
 				return Guilds.ErrNoGuild;
 			}
 			return guild.leader == mRole ? 0 : Guilds.ErrNoRight;
+		}
+
+		[Answers(GameProtocol.game_c2s_get_league_supply_list.Tag)]
+		private void GetLeagueSupplyList(game_c2s_get_league_supply_list.request req, game_c2s_get_league_supply_list.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			rsp.list = new List<league_supply_info>();
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			foreach (KeyValuePair<long, string> made in guild.donations)
+			{
+				league_supply_info info = new league_supply_info();
+				info.cfg_id = made.Key;
+				info.player_name = made.Value;
+				rsp.list.Add(info);
+			}
+		}
+
+		/// <summary>A donation takes its cost from the role's bag and adds to the guild's fund.</summary>
+		[Answers(GameProtocol.game_c2s_add_league_money.Tag)]
+		private void AddLeagueMoney(game_c2s_add_league_money.request req, game_c2s_add_league_money.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			Guilds.Donation donation;
+			if (guild == null || !Guilds.donations.TryGetValue(req.cfg_id, out donation))
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			int made;
+			mRole.donations.TryGetValue(donation.shopId, out made);
+			if (made >= donation.perDay)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (!mRole.TakeItem(donation.costItem, donation.cost))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			rsp.errno = 0;
+			mRole.donations[donation.shopId] = made + 1;
+			guild.money += donation.addMoney;
+			guild.donations.Add(new KeyValuePair<long, string>(req.cfg_id, mRole.name));
+			GameS2CSprotoType.game_s2c_update_ban.request ban = new GameS2CSprotoType.game_s2c_update_ban.request();
+			ban.bandata = new ban_info();
+			ban.bandata.everyday_buy = mRole.donations.Select(x => new ban_item { itemid = x.Key, value = x.Value }).ToList();
+			Push(GameS2CProtocol.game_s2c_update_ban.Tag, ban);
+			PushGuild(guild);
 		}
 
 		/// <summary>Operate type 1 takes the applicant in, any other turns it down.</summary>
