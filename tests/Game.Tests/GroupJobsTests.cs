@@ -116,7 +116,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void AGuildIsCreatedForItsCostRenamedAndGivenAnEnounceTheOtherRoleJoinsAndLeaves()
+    public void AGuildIsCreatedForItsCostRenamedGivenAnEnounceAndADonationTheOtherRoleJoinsAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
@@ -126,9 +126,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + test + "OpenBtn");
             founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
             founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
-            founder.Send("input " + gm + "Param 20004 1050");
+            founder.Send("input " + gm + "Param 20004 1060");
             founder.Send("click " + gm + "SendBtn");
-            founder.Screen(s => s.Contains("+1050"));
+            founder.Screen(s => s.Contains("+1060"));
             founder.Send("click " + test + "OpenBtn");
 
             // An empty name is refused with the game's message; a name creates the guild.
@@ -159,6 +159,20 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(Confirm + "RightBtn"));
             founder.Send("click " + Confirm + "RightBtn");
             founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns") && s.Contains(Hint + World.TextOf(290205)));
+
+            // A donation from the welfare list raises the guild's fund.
+            const string donate = "UIRoot/Normal/GangDonateWin(Clone)/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)/OpenBtn");
+            founder.Screen(s => s.Contains(donate + "Donates/Grid/DonateItem(Clone)#2/Count: 0/3"));
+            founder.Send("click " + donate + "Donates/Grid/DonateItem(Clone)#2/DonateBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(donate + "Donates/Grid/DonateItem(Clone)#2/Count: 1/3") && s.Contains(donate + "Events/Grid/EventItem(Clone)/Text: Founder"));
+            founder.Send("click " + donate + "CloseBtn");
+            founder.Send("click " + SelfGang + "InfoTab");
+            founder.Screen(s => s.Contains(SelfGang + "Info/MoneyLab: 1000"));
 
             // The other role finds it in the guild list and applies.
             Program member = mWorld.Client;
