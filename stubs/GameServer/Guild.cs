@@ -1,7 +1,8 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
-// cost, changing the enounce, donating to its fund and leaving. A change of the guild is pushed to every member's client.
+// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund and
+// leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +21,8 @@ namespace GameServer
 		public readonly List<Role> members = new List<Role>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>The buildings' level rows (conf_cli_league_building), one per building.</summary>
+		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
 		/// <summary>The donations made to the guild, the latest last.</summary>
 		public readonly List<KeyValuePair<long, string>> donations = new List<KeyValuePair<long, string>>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
@@ -64,6 +67,26 @@ namespace GameServer
 		{
 			{ 1, new Donation { shopId = 921001, costItem = Role.SilverCoin, cost = 100, addMoney = 100, perDay = 5 } },
 			{ 2, new Donation { shopId = 921002, costItem = CostItem, cost = 10, addMoney = 1000, perDay = 3 } },
+		};
+
+		/// <summary>A building's level row: its next level's row and what the upgrade takes from the fund.</summary>
+		public sealed class BuildingLevel
+		{
+			public long next;
+			public long cost;
+			/// <summary>The level row another building must be at first; 0 for none.</summary>
+			public long needs;
+		}
+
+		/// <summary>The hall and the lodge a new guild has, at level 1.</summary>
+		public static readonly long[] firstBuildings = { 1001, 2001 };
+
+		public static readonly Dictionary<long, BuildingLevel> buildingLevels = new Dictionary<long, BuildingLevel>
+		{
+			{ 1001, new BuildingLevel { next = 1002, cost = 500 } },
+			{ 1002, new BuildingLevel { next = 0, cost = 0 } },
+			{ 2001, new BuildingLevel { next = 2002, cost = 500, needs = 1002 } },
+			{ 2002, new BuildingLevel { next = 0, cost = 0 } },
 		};
 
 		public static readonly List<Guild> all = new List<Guild>();
@@ -136,7 +159,7 @@ namespace GameServer
 			info.money = guild.money;
 			info.name = guild.name;
 			info.enounce = guild.enounce;
-			info.building_list = new List<league_building>();
+			info.building_list = guild.buildings.Select(x => new league_building { building_id = x, next_level_time = 0 }).ToList();
 			info.member_count = guild.members.Count;
 			info.head_name = guild.leader.name;
 			info.head_uid = guild.leader.uid;
@@ -314,6 +337,38 @@ namespace GameServer
 			ban.bandata = new ban_info();
 			ban.bandata.everyday_buy = mRole.donations.Select(x => new ban_item { itemid = x.Key, value = x.Value }).ToList();
 			Push(GameS2CProtocol.game_s2c_update_ban.Tag, ban);
+			PushGuild(guild);
+		}
+
+		/// <summary>The leader upgrades a building to its next level for what the level takes from the fund.</summary>
+		[Answers(GameProtocol.game_c2s_upgrade_league_building.Tag)]
+		private void UpgradeLeagueBuilding(game_c2s_upgrade_league_building.request req, game_c2s_upgrade_league_building.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Guilds.BuildingLevel level;
+			int at = guild.buildings.IndexOf(req.building_id);
+			if (at < 0 || !Guilds.buildingLevels.TryGetValue(req.building_id, out level) || level.next == 0)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (level.needs != 0 && !guild.buildings.Contains(level.needs))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (guild.money < level.cost)
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			guild.money -= level.cost;
+			guild.buildings[at] = level.next;
 			PushGuild(guild);
 		}
 
