@@ -116,7 +116,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void AGuildIsCreatedForItsCostRenamedGivenAnEnounceAndADonationTheOtherRoleJoinsAndLeaves()
+    public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
@@ -173,6 +173,20 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + donate + "CloseBtn");
             founder.Send("click " + SelfGang + "InfoTab");
             founder.Screen(s => s.Contains(SelfGang + "Info/MoneyLab: 1000"));
+
+            // The hall is upgraded from the fund: the guild's level rises.
+            const string build = "UIRoot/Normal/GangBuildWin(Clone)/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#2/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#2/OpenBtn");
+            founder.Screen(s => s.Contains(build + "NameLab: " + World.TextOf(9210143)) && s.Contains(build + "UpLvBtn"));
+            founder.Send("click " + build + "UpLvBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290416), World.TextOf(9210143))));
+            founder.Send("click " + build + "CloseBtn");
+            founder.Send("click " + SelfGang + "InfoTab");
+            founder.Screen(s => s.Contains(SelfGang + "Info/LevelLab: 2") && s.Contains(SelfGang + "Info/MoneyLab: 500"));
 
             // The other role finds it in the guild list and applies.
             Program member = mWorld.Client;
