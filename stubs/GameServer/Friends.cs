@@ -174,9 +174,9 @@ namespace GameServer
 			lite.player_fight = 0;
 			lite.league_uid = string.Empty;
 			lite.league_name = string.Empty;
-			lite.group_uid = string.Empty;
+			lite.group_uid = other.team != null ? other.team.uid : string.Empty;
 			lite.league_title = 0;
-			lite.group_member_count = 0;
+			lite.group_member_count = other.team != null ? other.team.members.Count : 0;
 			lite.is_online = OnlineRoles().Contains(other);
 			lite.vip_level = 0;
 			lite.head_icon = string.Empty;

@@ -30,7 +30,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void ATeamIsCreatedWithATargetInvitesTheOtherRoleTakesItsApplicationAndBreaksUp()
+    public void ATeamIsCreatedWithATargetInvitesTheOtherRoleHandsOverKicksTakesApplicationsAndBreaksUp()
     {
         Program leader = mWorld.Client;
         Program member = mWorld.Join("member");
@@ -77,42 +77,64 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         member.Screen(s => s.Contains(World.Main + "TeamView/BtnGrid/FollowBtn"));
         leader.Screen(s => !s.Contains(World.Main + "TeamView/Members/Grid/MemberItem(Clone)/Follow/Label"));
 
-        // The member leaves; the leader's team is down to one.
-        member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
-        member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
+        // The leader hands the lead over from the member's row menu; the new leader kicks the old
+        // one out from its own row menu.
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        leader.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        leader.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(9110231)));
+        leader.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        leader.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420309), "Member")));
+        leader.Send("click " + Confirm + "RightBtn");
+        leader.Screen(s => s.Contains(Hint + string.Format(World.TextOf(210020), "Member")) && s.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn"));
+        member.Screen(s => s.Contains(Hint + World.TextOf(210023)) && s.Contains(MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn"));
+        member.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        member.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)#2/Name: " + World.TextOf(9110232)));
+        member.Send("click " + menu + "Menu/Grid/MenuItem(Clone)#2");
+        member.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420307), "Leader")));
         member.Send("click " + Confirm + "RightBtn");
-        member.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
-        leader.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+        member.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+        leader.Screen(s => !s.Contains("MyGroupWin(Clone)"));
 
-        // Back through the team list: it finds the team by its target and applies; the leader
-        // takes it in from the apply list.
-        World.OpenSystem(member, "GroupPlatformWin");
-        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
-        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
-        member.Screen(s => s.Contains(Hint + World.TextOf(10101)));
-        leader.Send("click " + MyGroup + "ApplyTab");
-        leader.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Member"));
-        leader.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
-        leader.Send("click " + MyGroup + "MyGroupTab");
-        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
-        member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        // Through the team list the old leader finds the team by its target and applies; the new
+        // leader takes it in from the apply list. It leaves, and comes back the same way.
+        for (int i = 0; i < 2; i++)
+        {
+            World.OpenSystem(leader, "GroupPlatformWin");
+            leader.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
+            leader.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+            leader.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            member.Send("click " + MyGroup + "ApplyTab");
+            member.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Leader"));
+            member.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+            member.Send("click " + MyGroup + "MyGroupTab");
+            member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Leader"));
+            leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Leader"));
+            if (i == 0)
+            {
+                leader.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
+                leader.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
+                leader.Send("click " + Confirm + "RightBtn");
+                leader.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
+                member.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+            }
+        }
 
         // A role in a team that applies to a team is told it is in one already.
-        member.Send("click " + MyGroup + "CloseBtn");
-        World.OpenSystem(member, "GroupPlatformWin");
-        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
-        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
-        member.Screen(s => s.Contains(Hint + World.TextOf(10085)));
-        member.Send("click " + Platform + "CloseBtn");
+        leader.Send("click " + MyGroup + "CloseBtn");
+        World.OpenSystem(leader, "GroupPlatformWin");
+        leader.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        leader.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        leader.Screen(s => s.Contains(Hint + World.TextOf(10085)));
+        leader.Send("click " + Platform + "CloseBtn");
 
-        // The leader breaks the team up: both are out of it.
-        leader.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
-        leader.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
-        leader.Send("click " + Confirm + "RightBtn");
-        leader.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
-        World.OpenSystem(member, "GroupPlatformWin");
-        member.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
-        member.Send("click " + Platform + "CloseBtn");
+        // The new leader breaks the team up: both are out of it.
+        member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+        member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+        member.Send("click " + Confirm + "RightBtn");
+        member.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
+        World.OpenSystem(leader, "GroupPlatformWin");
+        leader.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
+        leader.Send("click " + Platform + "CloseBtn");
     }
 
     [Fact]
