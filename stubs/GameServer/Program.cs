@@ -1,11 +1,16 @@
 // Stand-in for the game's server: starts the game port (sproto over TCP) and the HTTP port for
 // register, auth and the server list, both on 127.0.0.1.
 //
-//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [GIFT_CODE ...]
+//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [--gift CODE ...]
+//
+// Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
-// 11006 (Formula.FMA_MAINCITY_MAPID); the gift codes are the only ones the server takes.
+// 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
+// many places back (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host
+// serves under /res/. Each "--gift CODE" gives a gift code the server takes (it knows no others).
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -16,18 +21,29 @@ namespace GameServer
 	{
 		public static int Main(string[] args)
 		{
+			List<string> positional = new List<string>();
+			for (int i = 0; i < args.Length; i++)
+			{
+				if (args[i] == "--gift" && i + 1 < args.Length)
+				{
+					Operation.GiftCodes.Add(args[++i]);
+				}
+				else
+				{
+					positional.Add(args[i]);
+				}
+			}
+			args = positional.ToArray();
 			int port;
 			if (args.Length < 1 || !int.TryParse(args[0], out port))
 			{
-				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [GIFT_CODE ...]");
+				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [--gift CODE ...]");
 				return 2;
 			}
 			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
 			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
-			for (int i = 3; i < args.Length; i++)
-			{
-				Operation.GiftCodes.Add(args[i]);
-			}
+			Accounts.QueueLength = args.Length > 3 ? int.Parse(args[3]) : 0;
+			Accounts.PackageDir = args.Length > 4 ? System.IO.Path.GetFullPath(args[4]) : null;
 			Accounts.GameHost = "127.0.0.1:" + port;
 			Accounts.AuthHost = "127.0.0.1:" + httpPort;
 
@@ -35,6 +51,7 @@ namespace GameServer
 			http.Prefixes.Add("http://127.0.0.1:" + httpPort + "/");
 			http.Start();
 			new Thread(() => ServeHttp(http)) { IsBackground = true }.Start();
+			new Thread(ReadCommands) { IsBackground = true }.Start();
 
 			TcpListener listener = new TcpListener(IPAddress.Loopback, port);
 			listener.Start();
@@ -48,6 +65,30 @@ namespace GameServer
 				client.NoDelay = true;
 				GameSession session = new GameSession(client);
 				new Thread(session.Run) { IsBackground = true }.Start();
+			}
+		}
+
+		/// <summary>
+		/// Commands typed on stdin: "drop" closes every client connection, as a lost network does;
+		/// "drop tokens" also forgets the reconnect tokens handed out, as a restarted server would.
+		/// </summary>
+		private static void ReadCommands()
+		{
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+				if (words.Length > 0 && words[0] == "drop")
+				{
+					if (words.Length > 1 && words[1] == "tokens")
+					{
+						lock (Accounts.Sync)
+						{
+							Accounts.ForgetReconnectTokens();
+						}
+					}
+					Console.WriteLine("dropped {0} connections", GameSession.DropAll());
+				}
 			}
 		}
 

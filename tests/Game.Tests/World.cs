@@ -18,7 +18,7 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
-    /// the ports (the start map, then the gift codes it takes).
+    /// the ports (e.g. "--gift CODE", a gift code the server takes).
     /// </summary>
     protected World(int port, string account, string serverArgs = null)
     {
