@@ -368,17 +368,18 @@ namespace GameServer
 			basic.level = role.level;
 			basic.hp = 100;
 			basic.vip_level = VipLevel(role);
-			basic.head_icon = string.Empty;
+			basic.head_icon = HeadIcon(role);
 			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 
 			player p = new player();
 			p.role_uid = role.uid;
 			p.basic = basic;
 			p.extra = new extraply();
+			p.extra.cur_title = role.curTitle;
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();
-			p.equip = new equip_data();
+			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();
 			p.achieve = AchieveInfo(role);
 			return p;

@@ -24,8 +24,8 @@ namespace GameServer
 
 		public static readonly Dictionary<int, AuctionRow> AuctionRows = new Dictionary<int, AuctionRow>
 		{
-			{ 1901, new AuctionRow { itemId = 1010003, currency = Role.SilverCoin, averagePrice = 100 } },
-			{ 1902, new AuctionRow { itemId = 1010004, currency = Role.SilverCoin, averagePrice = 400 } },
+			{ 1901, new AuctionRow { itemId = 1010003, currency = Role.Silver, averagePrice = 10 } },
+			{ 1902, new AuctionRow { itemId = 1010004, currency = Role.Silver, averagePrice = 30 } },
 		};
 
 		/// <summary>Percent of a deal the market keeps (the client's FMA_AUCTION_DEAL_TAX).</summary>
@@ -39,9 +39,7 @@ namespace GameServer
 		{
 			public string uid;
 			public int auctionId;
-			/// <summary>The goods: item id and count.</summary>
-			public int itemId;
-			public long count;
+			public TradeItem item;
 			public Role seller;
 			public long startMs;
 			public long endMs;
@@ -110,23 +108,23 @@ namespace GameServer
 		private void AuctionOnSale(game_c2s_auction_on_sale.request req, game_c2s_auction_on_sale.response rsp)
 		{
 			Market.AuctionRow row;
-			BagItem stack = mRole != null ? mRole.FindItem(req.item_guid) : null;
-			if (stack == null || stack.packageType != Role.BagPackage || !Market.AuctionRows.TryGetValue((int)req.auction_id, out row)
-				|| row.itemId != stack.cfgId || req.count <= 0 || req.price <= 0 || req.bite_price < req.price * req.count)
+			TradeItem stack = mRole != null ? mRole.bag.Find(x => x.guid == req.item_guid) : null;
+			if (stack == null || !Market.AuctionRows.TryGetValue((int)req.auction_id, out row) || row.itemId != stack.itemId
+				|| req.count <= 0 || req.price <= 0 || req.bite_price < req.price * req.count)
 			{
 				rsp.errno = 1;
 				return;
 			}
-			if (!mRole.TakeItem(stack.cfgId, req.count))
+			game_s2c_update_item.request update = Role.NewUpdate();
+			if (!mRole.TakeItem(stack.itemId, req.count, update))
 			{
-				rsp.errno = ErrTradeItems;
+				rsp.errno = ErrNotEnoughItems;
 				return;
 			}
 			Market.Auction auction = new Market.Auction();
 			auction.uid = Market.NewUid("A");
 			auction.auctionId = (int)req.auction_id;
-			auction.itemId = row.itemId;
-			auction.count = req.count;
+			auction.item = new TradeItem { guid = auction.uid + "-item", itemId = stack.itemId, count = req.count };
 			auction.seller = mRole;
 			auction.startMs = UnixMs;
 			auction.endMs = auction.startMs + Market.Hours * 3600000L;
@@ -135,7 +133,7 @@ namespace GameServer
 			Market.Auctions.Add(auction);
 			rsp.errno = 0;
 			// The client redraws its bag's list on the answer, so the bag's change goes first.
-			DeliverBagChanges();
+			Deliver(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
 
 		/// <summary>This role's listings on sale.</summary>
@@ -205,28 +203,32 @@ namespace GameServer
 			int currency = Market.AuctionRows[auction.auctionId].currency;
 			// A role that holds the current bid already has that much with the market.
 			long held = auction.bidder == mRole ? auction.price : 0;
-			if (mRole.CountOf(currency) + held < price)
+			if (mRole.MoneyOf(currency) + held < price)
 			{
-				rsp.errno = ErrTradeMoney;
+				rsp.errno = ErrShopNotEnoughMoney;
 				return;
 			}
 			rsp.errno = 0;
 			ReturnBid(auction, currency);
-			mRole.TakeItem(currency, price);
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(currency, -price, update);
 			if (price < auction.bitePrice)
 			{
 				auction.price = price;
 				auction.bidder = mRole;
+				Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 				return;
 			}
 			Market.Auctions.Remove(auction);
-			mRole.AddItem(auction.itemId, auction.count);
+			mRole.AddItem(auction.item.itemId, auction.item.count, update);
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 			long tax = price * Market.DealTax / 100;
-			auction.seller.AddItem(currency, price - tax);
-			PushBag(auction.seller);
+			game_s2c_update_item.request paid = Role.NewUpdate();
+			auction.seller.AddMoney(currency, price - tax, paid);
+			PushToRole(auction.seller.uid, GameS2CProtocol.game_s2c_update_item.Tag, paid);
 			long now = UnixMs;
-			auction.seller.auctionDeals.Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = price - tax, tax = tax, other = mRole, count = auction.count });
-			mRole.auctionDeals.Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = -price, tax = 0, other = auction.seller, count = auction.count });
+			auction.seller.auctionDeals.Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = price - tax, tax = tax, other = mRole, count = auction.item.count });
+			mRole.auctionDeals.Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = -price, tax = 0, other = auction.seller, count = auction.item.count });
 		}
 
 		/// <summary>Takes this role's listing off: the goods back to the bag, a held bid back to its bidder.</summary>
@@ -241,9 +243,10 @@ namespace GameServer
 			}
 			Market.Auctions.Remove(auction);
 			ReturnBid(auction, Market.AuctionRows[auction.auctionId].currency);
-			mRole.AddItem(auction.itemId, auction.count);
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddItem(auction.item.itemId, auction.item.count, update);
 			rsp.errno = 0;
-			DeliverBagChanges();
+			Deliver(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
 
 		/// <summary>This role's deals, newest first: those before the time given, or after it.</summary>
@@ -278,29 +281,16 @@ namespace GameServer
 		}
 
 		/// <summary>Gives a held bid back to its bidder.</summary>
-		private void ReturnBid(Market.Auction auction, int currency)
+		private static void ReturnBid(Market.Auction auction, int currency)
 		{
 			if (auction.bidder == null)
 			{
 				return;
 			}
-			auction.bidder.AddItem(currency, auction.price);
-			// This client's own bag goes with the answer; another's at once.
-			if (auction.bidder != mRole)
-			{
-				PushBag(auction.bidder);
-			}
+			game_s2c_update_item.request back = Role.NewUpdate();
+			auction.bidder.AddMoney(currency, auction.price, back);
+			PushToRole(auction.bidder.uid, GameS2CProtocol.game_s2c_update_item.Tag, back);
 			auction.bidder = null;
-		}
-
-		/// <summary>Sends this role's bag changes at once, before the answer.</summary>
-		private void DeliverBagChanges()
-		{
-			game_s2c_update_item.request update = BagUpdate(mRole);
-			if (update != null)
-			{
-				Deliver(GameS2CProtocol.game_s2c_update_item.Tag, update);
-			}
 		}
 
 		private static auction_info AuctionInfo(Market.Auction auction)
@@ -312,14 +302,7 @@ namespace GameServer
 			info.end_time = auction.endMs;
 			info.price = auction.price;
 			info.bite_price = auction.bitePrice;
-			item goods = new item();
-			goods.guid = auction.uid + "-goods";
-			goods.itemid = auction.itemId;
-			goods.count = auction.count;
-			goods.bind = 0;
-			goods.src = 0;
-			info.xitem = new xitem();
-			info.xitem.item = goods;
+			info.xitem = Role.XItem(auction.item);
 			info.role_uid = auction.seller.uid;
 			info.bidder_uid = auction.bidder != null ? auction.bidder.uid : string.Empty;
 			return info;

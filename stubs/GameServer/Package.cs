@@ -19,7 +19,9 @@ namespace GameServer
 			new[] { 30002, 2 },    // elixir of might (level 30)
 			new[] { 30003, 20 },   // iron ore
 			new[] { 30004, 10 },   // jade shard
-			new[] { 20003, 6 },    // gold (the shops')
+			new[] { 20003, 60 },   // silver, that the shops and the market count in
+			new[] { 1010003, 1 },  // two goods to trade
+			new[] { 1010004, 1 },
 		};
 
 		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>
@@ -53,6 +55,7 @@ namespace GameServer
 			{
 				role.AddItem(item[0], item[1]);
 			}
+			GiveStartEquipment(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}
@@ -61,6 +64,11 @@ namespace GameServer
 		private static xitem MakeXItem(Role role, BagItem bagItem)
 		{
 			xitem x = new xitem();
+			if (bagItem.isEquip)
+			{
+				x.equipt_item = MakeEquiptItem(role, bagItem);
+				return x;
+			}
 			item it = new item();
 			it.guid = bagItem.guid;
 			it.itemid = bagItem.cfgId;
@@ -105,7 +113,7 @@ namespace GameServer
 			}
 		}
 
-		private static GameS2CSprotoType.game_s2c_update_item.request BagUpdate(Role role)
+		public static GameS2CSprotoType.game_s2c_update_item.request BagUpdate(Role role)
 		{
 			if (role.changedItems.Count == 0 && role.removedItems.Count == 0)
 			{
@@ -266,7 +274,7 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_sort_packge.Tag)]
 		private void SortPackage(game_c2s_sort_packge.request req, game_c2s_sort_packge.response rsp)
 		{
-			List<BagItem> sorted = mRole.ItemsIn((int)req.package_type).OrderBy(x => x.isEquip ? 0 : 1).ThenBy(x => x.cfgId).ThenBy(x => x.guid).ToList();
+			List<BagItem> sorted = mRole.ItemsIn((int)req.package_type).OrderBy(x => x.cfgId).ThenBy(x => x.guid).ToList();
 			for (int i = 0; i < sorted.Count; i++)
 			{
 				sorted[i].pos = i + 1;

@@ -1,16 +1,15 @@
 // Stand-in for the game's server: starts the game port (sproto over TCP) and the HTTP port for
 // register, auth and the server list, both on 127.0.0.1.
 //
-//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [--gift CODE ...]
+//   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [GIFT_CODE ...]
 //
 // Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
 // 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
 // many places back (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host
-// serves under /res/. Each "--gift CODE" gives a gift code the server takes (it knows no others).
+// serves under /res/ ("-" for none). The gift codes are the only ones the server takes.
 using System;
-using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -21,29 +20,20 @@ namespace GameServer
 	{
 		public static int Main(string[] args)
 		{
-			List<string> positional = new List<string>();
-			for (int i = 0; i < args.Length; i++)
-			{
-				if (args[i] == "--gift" && i + 1 < args.Length)
-				{
-					Operation.GiftCodes.Add(args[++i]);
-				}
-				else
-				{
-					positional.Add(args[i]);
-				}
-			}
-			args = positional.ToArray();
 			int port;
 			if (args.Length < 1 || !int.TryParse(args[0], out port))
 			{
-				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [--gift CODE ...]");
+				Console.Error.WriteLine("usage: GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [GIFT_CODE ...]");
 				return 2;
 			}
 			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
 			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
 			Accounts.QueueLength = args.Length > 3 ? int.Parse(args[3]) : 0;
-			Accounts.PackageDir = args.Length > 4 ? System.IO.Path.GetFullPath(args[4]) : null;
+			Accounts.PackageDir = args.Length > 4 && args[4] != "-" ? System.IO.Path.GetFullPath(args[4]) : null;
+			for (int i = 5; i < args.Length; i++)
+			{
+				Operation.GiftCodes.Add(args[i]);
+			}
 			Accounts.GameHost = "127.0.0.1:" + port;
 			Accounts.AuthHost = "127.0.0.1:" + httpPort;
 

@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the shops. Its own table of goods (what each shop row sells or buys
 // back, for which money, and how many a role may buy a day) mirrors the client's shop sheet; a purchase
-// takes the price from the role's money (Role.Package.cs) and puts the goods in its bag, a sale to the
-// shop does the reverse, an operation event's special offers sell at their own prices, a money exchange trades one
+// takes the price from the role's money and puts the goods in its bag, a sale to the shop does the
+// reverse, an operation event's special offers sell at their own prices, a money exchange trades one
 // money for another, and the counts bought are kept per role and across roles.
 using System.Collections.Generic;
 using GameS2CSprotoType;
@@ -29,11 +29,9 @@ namespace GameServer
 		/// <summary>By shop row id, as in the client's shop sheet.</summary>
 		public static readonly Dictionary<int, Goods> Rows = new Dictionary<int, Goods>
 		{
-			{ 1901, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Gold, price = 3 } },
-			{ 1902, new Goods { itemId = 1010002, itemCount = 1, currency = Role.Gold, price = 2, dayLimit = 1 } },
-			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Gold, price = 1, buysBack = true } },
-			{ 1906, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Gold, price = 1 } },
-			{ 1907, new Goods { itemId = 1010004, itemCount = 1, currency = Role.Gold, price = 2 } },
+			{ 1901, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 30 } },
+			{ 1902, new Goods { itemId = 1010002, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 1 } },
+			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 10, buysBack = true } },
 		};
 
 		/// <summary>A money exchange: so much of one money, each time, for so much of another.</summary>
@@ -49,7 +47,7 @@ namespace GameServer
 		/// <summary>By exchange id, as in the client's exchange sheet.</summary>
 		public static readonly Dictionary<int, Exchange> Exchanges = new Dictionary<int, Exchange>
 		{
-			{ Role.Gold, new Exchange { needItemId = Role.SilverCoin, needCount = 10, getItemId = Role.Gold, getCount = 1, maxTimes = 10 } },
+			{ Role.Silver, new Exchange { needItemId = Role.Gold, needCount = 1, getItemId = Role.Silver, getCount = 10, maxTimes = 10 } },
 		};
 
 		/// <summary>
@@ -58,8 +56,8 @@ namespace GameServer
 		/// </summary>
 		public static readonly Dictionary<int, Goods> SpecialOffers = new Dictionary<int, Goods>
 		{
-			{ 1904, new Goods { itemId = 1010002, itemCount = 2, currency = Role.SilverCoin, price = 30, everLimit = 1 } },
-			{ 1905, new Goods { itemId = 1010003, itemCount = 1, currency = Role.SilverCoin, price = 40, everLimit = 1 } },
+			{ 1904, new Goods { itemId = 1010002, itemCount = 2, currency = Role.Gold, price = 3, everLimit = 1 } },
+			{ 1905, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Gold, price = 4, everLimit = 1 } },
 		};
 
 		/// <summary>How many of each row all roles have bought.</summary>
@@ -68,9 +66,6 @@ namespace GameServer
 
 	public sealed partial class Role
 	{
-		/// <summary>Gold, the dear money of the special bag: ten silver coins buy one.</summary>
-		public const int Gold = 20003;
-
 		/// <summary>How many of each shop row this role has bought today.</summary>
 		public readonly Dictionary<int, int> boughtToday = new Dictionary<int, int>();
 		/// <summary>How many of each special offer this role has bought.</summary>
@@ -81,8 +76,8 @@ namespace GameServer
 	{
 		/// <summary>The game's error codes for a refused purchase.</summary>
 		private const int ErrShopLimit = 1901;
-		private const int ErrTradeMoney = 1902;
-		private const int ErrTradeItems = 1903;
+		private const int ErrShopNotEnoughMoney = 1902;
+		private const int ErrNotEnoughItems = 1903;
 
 		[Answers(GameProtocol.game_c2s_shop_buy_item.Tag)]
 		private void ShopBuyItem(game_c2s_shop_buy_item.request req, game_c2s_shop_buy_item.response rsp)
@@ -101,18 +96,20 @@ namespace GameServer
 				return;
 			}
 			long cost = goods.price * req.count;
-			if (mRole.CountOf(goods.currency) < cost)
+			if (mRole.MoneyOf(goods.currency) < cost)
 			{
-				rsp.errno = ErrTradeMoney;
+				rsp.errno = ErrShopNotEnoughMoney;
 				return;
 			}
-			mRole.TakeItem(goods.currency, cost);
-			mRole.AddItem(goods.itemId, goods.itemCount * req.count);
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(goods.currency, -cost, update);
+			mRole.AddItem(goods.itemId, goods.itemCount * req.count, update);
 			mRole.boughtToday[(int)req.shopid] = bought + (int)req.count;
 			long all;
 			Shops.BoughtByAll.TryGetValue((int)req.shopid, out all);
 			Shops.BoughtByAll[(int)req.shopid] = all + req.count;
 			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 			if (goods.dayLimit > 0)
 			{
 				PushBan();
@@ -149,13 +146,15 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			if (!mRole.TakeItem(goods.itemId, goods.itemCount * req.count))
+			game_s2c_update_item.request update = Role.NewUpdate();
+			if (!mRole.TakeItem(goods.itemId, goods.itemCount * req.count, update))
 			{
-				rsp.errno = ErrTradeItems;
+				rsp.errno = ErrNotEnoughItems;
 				return;
 			}
-			mRole.AddItem(goods.currency, goods.price * req.count);
+			mRole.AddMoney(goods.currency, goods.price * req.count, update);
 			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
 
 		/// <summary>A special offer, bought as many times as asked within the role's limit.</summary>
@@ -176,15 +175,17 @@ namespace GameServer
 				return;
 			}
 			long cost = goods.price * req.count;
-			if (mRole.CountOf(goods.currency) < cost)
+			if (mRole.MoneyOf(goods.currency) < cost)
 			{
-				rsp.errno = ErrTradeMoney;
+				rsp.errno = ErrNotEnoughMoney;
 				return;
 			}
-			mRole.TakeItem(goods.currency, cost);
-			mRole.AddItem(goods.itemId, goods.itemCount * req.count);
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(goods.currency, -cost, update);
+			mRole.AddItem(goods.itemId, goods.itemCount * req.count, update);
 			mRole.boughtEver[(int)req.buy_id] = bought + (int)req.count;
 			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 			PushBan();
 		}
 
@@ -198,14 +199,16 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			if (mRole.CountOf(exchange.needItemId) < exchange.needCount * req.count)
+			if (mRole.MoneyOf(exchange.needItemId) < exchange.needCount * req.count)
 			{
-				rsp.errno = ErrTradeMoney;
+				rsp.errno = ErrShopNotEnoughMoney;
 				return;
 			}
-			mRole.TakeItem(exchange.needItemId, exchange.needCount * req.count);
-			mRole.AddItem(exchange.getItemId, exchange.getCount * req.count);
+			game_s2c_update_item.request update = Role.NewUpdate();
+			mRole.AddMoney(exchange.needItemId, -exchange.needCount * req.count, update);
+			mRole.AddMoney(exchange.getItemId, exchange.getCount * req.count, update);
 			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
 
 		/// <summary>The role's counts bought today and ever, which the client takes from the limits.</summary>

@@ -18,7 +18,7 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
-    /// the ports (e.g. "--gift CODE", a gift code the server takes).
+    /// the ports (the start map, then the gift codes it takes).
     /// </summary>
     protected World(int port, string account, string serverArgs = null)
     {
