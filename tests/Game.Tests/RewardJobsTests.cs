@@ -166,6 +166,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         // A new role of its own: nothing reached yet, so no award can be taken.
         Program hero = mWorld.Join("hero");
         World.OpenSystem(hero, "PackageWin");
+        hero.Send("toggle " + Package + "AchieveTab");
         string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
         Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
         Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(240132), screen);
@@ -184,6 +185,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(240101), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
         hero.Send("click " + Activity + "CloseBtn");
         World.OpenSystem(hero, "PackageWin");
+        hero.Send("toggle " + Package + "AchieveTab");
         screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/AwardBtn"));
         Assert.Contains(Package + "Achievement/Total/Slider/Progress: 10/60", screen);
         Assert.Contains(Achieve + "Item(Clone)#2/Progress/Slider/Progress: 20/60", screen);
