@@ -59,6 +59,12 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label", screen);
         Assert.DoesNotContain("PointItem(Clone)#2/Got", screen);
 
+        // A reward the points don't reach yet is not asked for: its tips show what it gives.
+        client.Send("click " + Activity + "Points/Rewards/Grid/PointItem(Clone)#3");
+        screen = client.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name"));
+        Assert.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: " + World.TextOf(1500005), screen);
+        Assert.DoesNotContain("PointItem(Clone)#3/Got", screen);
+
         client.Send("click " + Activity + "CloseBtn");
         client.Screen(s => !s.Contains("ActivityWin(Clone)"));
     }
