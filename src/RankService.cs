@@ -78,7 +78,7 @@ public static int maxDetailItems_PerPage = 9;
             Debug.Log(belong_type);
             return 0;
         }
-        return menu.isGang ? 1 : 0;
+        return menu.isGang ? (int)ShowTipType.Gang : (int)ShowTipType.Player;
     }
 
 

@@ -95,6 +95,11 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Rank + "Right/List/Grid/Row(Clone)#2/Name: Reward", screen);
         Assert.Contains(Rank + "Right/Mine/Name: Reward", screen);
 
+        // A row's name opens that role's info.
+        client.Send("click " + Rank + "Right/List/Grid/Row(Clone)/Name");
+        Assert.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Top/Name: Rival", client.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Top/Name")));
+        client.Send("click UIRoot/Pop/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/CloseBtn");
+
         client.Send("click " + Rank + "CloseBtn");
         client.Screen(s => !s.Contains("RankWin(Clone)"));
     }
