@@ -14,5 +14,7 @@ namespace GameServer
 		public long offlineExp;
 		/// <summary>The seven-day gifts (by day) taken.</summary>
 		public readonly HashSet<int> sevenDayTaken = new HashSet<int>();
+		/// <summary>The lucky draw's cards turned today: card (from 1) to the prize it gave.</summary>
+		public readonly SortedDictionary<int, int> luckyCards = new SortedDictionary<int, int>();
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the game's server: welfare. Entering the world counts the day toward the seven-day
 // gifts (day n opens once the role has entered on n different days) and earns the experience of
-// the minutes the role was away; each day's gift is taken once.
+// the minutes the role was away; each day's gift is taken once. The lucky draw's cards are turned
+// for silver, once each.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -10,6 +11,12 @@ namespace GameServer
 	public sealed partial class GameSession
 	{
 		private const int ErrAlreadyGotReward = 20171;
+		private const int ErrAwardIsGeted = 20471;
+		private const int ErrNotEnoughSilver = 20153;
+		/// <summary>The lucky draw: its cards, the silver a card costs, and the prizes in the order cards are turned.</summary>
+		private const int LuckyCards = 6;
+		private const int LuckyPrice = 100;
+		private static readonly int[] gLuckyPrizes = { 300, 50, 150, 500, 100, 200 };
 		private const int ErrTodayNotSign = 20470;
 		private const int SevenDays = 7;
 		/// <summary>Experience a minute away gives, per level.</summary>
@@ -68,6 +75,86 @@ namespace GameServer
 			rsp.exp = minutes * OfflineExpPerMinute * mRole.level;
 			mRole.offlineExp += rsp.exp;
 			PushSevenDay();
+			PushLuckyDraw();
+		}
+
+		private static GameSprotoType.award_info Silver(long count)
+		{
+			award_info award = new award_info();
+			award.itemid = Role.SilverCoin;
+			award.itemcount = count;
+			award.bind = 1;
+			return award;
+		}
+
+		/// <summary>The lucky draw as the client shows it: its cards, their price, the prizes and the cards turned.</summary>
+		private void PushLuckyDraw()
+		{
+			GameS2CSprotoType.game_s2c_update_luck_lottery.request draw = new GameS2CSprotoType.game_s2c_update_luck_lottery.request();
+			draw.end_time = new DateTimeOffset(DateTime.Today.AddDays(1)).ToUnixTimeSeconds();
+			GameS2CSprotoType.get_award_info prizes = new GameS2CSprotoType.get_award_info();
+			prizes.pos = 0;
+			prizes.award_list = new List<award_info>();
+			foreach (int prize in gLuckyPrizes)
+			{
+				prizes.award_list.Add(Silver(prize));
+			}
+			draw.pre_award_list = new List<GameS2CSprotoType.get_award_info> { prizes };
+			draw.consume_item_id = Role.SilverCoin;
+			draw.price = LuckyPrice;
+			draw.onekey_price = (LuckyCards - mRole.luckyCards.Count) * LuckyPrice;
+			draw.onekey_status = mRole.luckyCards.Count == LuckyCards ? 1 : 0;
+			draw.onekey_award_list = new List<award_info>();
+			draw.get_award_list = new List<GameS2CSprotoType.get_award_info>();
+			foreach (KeyValuePair<int, int> card in mRole.luckyCards)
+			{
+				GameS2CSprotoType.get_award_info turned = new GameS2CSprotoType.get_award_info();
+				turned.pos = card.Key;
+				turned.award_list = new List<award_info> { Silver(card.Value) };
+				draw.get_award_list.Add(turned);
+			}
+			draw.list_count = LuckyCards;
+			Push(GameS2CProtocol.game_s2c_update_luck_lottery.Tag, draw);
+		}
+
+		/// <summary>
+		/// Turns a card of the lucky draw (pos from 1; -1 the first card not turned yet), or all the
+		/// cards left at once: each costs its silver and gives the next prize.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_lucky_lottery.Tag)]
+		private void LuckyLottery(game_c2s_lucky_lottery.request req, game_c2s_lucky_lottery.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			List<int> cards = new List<int>();
+			for (int pos = 1; pos <= LuckyCards; pos++)
+			{
+				if (!mRole.luckyCards.ContainsKey(pos) && (req.is_onekey || req.pos == pos || (req.pos < 0 && cards.Count == 0)))
+				{
+					cards.Add(pos);
+				}
+			}
+			if (cards.Count == 0)
+			{
+				rsp.errno = req.pos > 0 && req.pos <= LuckyCards ? ErrAwardIsGeted : 1;
+				return;
+			}
+			if (!mRole.TakeItem(Role.SilverCoin, cards.Count * LuckyPrice))
+			{
+				rsp.errno = ErrNotEnoughSilver;
+				return;
+			}
+			foreach (int pos in cards)
+			{
+				int prize = gLuckyPrizes[mRole.luckyCards.Count];
+				mRole.luckyCards[pos] = prize;
+				mRole.AddItem(Role.SilverCoin, prize);
+			}
+			rsp.errno = 0;
+			PushLuckyDraw();
 		}
 
 		/// <summary>The connection of the role in the world closed: it is away from now.</summary>

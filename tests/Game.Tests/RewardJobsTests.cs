@@ -105,7 +105,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
     }
 
     [Fact]
-    public void WelfareGivesTheFirstDaysGiftOnceAndTheExperienceOfTheTimeAway()
+    public void WelfareGivesTheFirstDaysGiftADrawAndTheExperienceOfTheTimeAway()
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "WelfareWin");
@@ -122,6 +122,25 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day: Day 1", screen);
         Assert.DoesNotContain(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/GetBtn", screen);
         Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 2", screen);
+
+        // The lucky draw: a card turned for its silver shows its prize; once all are turned, none is left to turn.
+        const string draw = "UIRoot/Normal/RuYiDrawWin(Clone)/";
+        const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#2");
+        client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Cost/Num: Price: 100"));
+        client.Send("click " + draw + "Cards/Grid/Card(Clone)#2");
+        client.Screen(s => s.Contains(cost + "RightBtn"));
+        client.Send("click " + cost + "RightBtn");
+        screen = client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#2/Prize/Count"));
+        Assert.Contains(draw + "Cards/Grid/Card(Clone)#2/Prize/Count: 300", screen);
+        Assert.DoesNotContain(draw + "Cards/Grid/Card(Clone)/Prize", screen);
+        client.Send("click " + draw + "OneKeyBtn");
+        client.Screen(s => s.Contains(cost + "Special/Cost/Num: 500"));
+        client.Send("click " + cost + "RightBtn");
+        client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Prize/Count"));
+        client.Send("click " + draw + "OneTimeBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(465016)));
+        client.Send("click " + draw + "CloseBtn");
 
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
