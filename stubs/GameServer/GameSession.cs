@@ -376,6 +376,7 @@ namespace GameServer
 			p.basic = basic;
 			p.extra = new extraply();
 			p.extra.cur_title = role.curTitle;
+			p.extra.total_score = role.Power;
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();

@@ -16,6 +16,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Quiz = "UIRoot/Normal/QuestionWin(Clone)/Question/";
     const string Hint = "DefPopHintWin(Clone)/Hints/";
+    const string Tower = "UIRoot/Normal/TowerWin(Clone)/Current/";
 
     readonly FightJobsWorld mWorld;
 
@@ -53,5 +54,36 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/QuestionWin(Clone)/CloseBtn");
         client.Send("click " + Activity + "CloseBtn");
         client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheTowerIsClimbedFloorByFloorAndSwept()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "TowerWin");
+        // The first floor asks less power than the role has: it is cleared, with its first award.
+        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800"));
+        client.Send("click " + Tower + "ChallengeBtn");
+        string screen = client.Screen(s => s.Contains("TowerSuccWin(Clone)/One/Layer: 1"));
+        Assert.DoesNotContain("TowerWin(Clone)", screen);
+        client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +500"));
+
+        // The second asks more: the guardian keeps a third of its life.
+        client.Send("click UIRoot/Normal/TowerSuccWin(Clone)/Normal/NextBtn");
+        screen = client.Screen(s => s.Contains("TowerFailWin(Clone)/CurrRate: 34%"));
+        Assert.Contains("TowerFailWin(Clone)/MinRate: 34%", screen);
+        client.Send("click UIRoot/Normal/TowerFailWin(Clone)/LeaveBtn");
+        client.Screen(s => !s.Contains("TowerFailWin(Clone)"));
+
+        // A cleared floor can be swept once a day for its normal award.
+        World.OpenSystem(client, "TowerWin");
+        client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn"));
+        client.Send("click " + Tower + "QuickBtn");
+        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn"));
+        Assert.DoesNotContain(Tower + "QuickBtn", screen);
+        client.Screen(s => s.Contains("Silver Coin +100"));
+
+        client.Send("click UIRoot/Normal/TowerWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("TowerWin(Clone)"));
     }
 }
