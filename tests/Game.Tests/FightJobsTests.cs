@@ -83,6 +83,12 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.DoesNotContain(Tower + "QuickBtn", screen);
         client.Screen(s => s.Contains("Silver Coin +100"));
 
+        // The next floor asks more power than the role has: the game warns before the fight.
+        client.Send("click " + Tower + "ChallengeBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(310210)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/LeftBtn");
+        client.Screen(s => !s.Contains("CommonPopConfirmWin(Clone)") && s.Contains(Tower + "Layer: 2"));
+
         client.Send("click UIRoot/Normal/TowerWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("TowerWin(Clone)"));
     }
