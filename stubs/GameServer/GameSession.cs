@@ -377,6 +377,8 @@ namespace GameServer
 			p.extra = new extraply();
 			p.extra.cur_title = role.curTitle;
 			p.extra.total_score = role.Power;
+			p.extra.pk_mode = role.pkMode;
+			p.extra.protect_mask = role.protectMask;
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.mission_package = new package_data();

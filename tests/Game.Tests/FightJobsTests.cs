@@ -92,4 +92,22 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/TowerWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("TowerWin(Clone)"));
     }
+
+    [Fact]
+    public void ThePKModeIsChangedAndBack()
+    {
+        Program client = mWorld.Client;
+        const string PK = "UIRoot/Normal/PKWin(Clone)/";
+        const string Mode = World.Main + "RoleDisplay/PKBtn/Mode/Name: ";
+        client.Screen(s => s.Contains(Mode + World.TextOf(310211)));
+        client.Send("click " + World.Main + "RoleDisplay/PKBtn");
+        client.Screen(s => s.Contains("toggle " + PK + "Mode1: on") && s.Contains(PK + "Mode4/View/Name: " + World.TextOf(310214)));
+        client.Send("click " + PK + "Mode4");
+        client.Screen(s => !s.Contains("PKWin(Clone)") && s.Contains(Mode + World.TextOf(310214)));
+
+        client.Send("click " + World.Main + "RoleDisplay/PKBtn");
+        client.Screen(s => s.Contains("toggle " + PK + "Mode4: on"));
+        client.Send("click " + PK + "Mode1");
+        client.Screen(s => !s.Contains("PKWin(Clone)") && s.Contains(Mode + World.TextOf(310211)));
+    }
 }
