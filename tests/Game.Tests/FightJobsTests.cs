@@ -110,4 +110,41 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + PK + "Mode1");
         client.Screen(s => !s.Contains("PKWin(Clone)") && s.Contains(Mode + World.TextOf(310211)));
     }
+
+    [Fact]
+    public void TheWorldBossesShowTheirStateAndTimeAndGoToTheirMap()
+    {
+        Program client = mWorld.Client;
+        const string Bosses = "UIRoot/Normal/WorldBossWin(Clone)/Bosses/Grid/";
+        const string Boss = "UIRoot/Normal/WorldBossWin(Clone)/Content/";
+        World.OpenSystem(client, "WorldBossWin");
+        // The first boss is out all day; the second comes at midnight, past the role's level.
+        string screen = client.Screen(s => s.Contains(Bosses + "BossItem(Clone)#2/Name") && s.Contains(Boss + "Name: " + World.TextOf(310231)));
+        Assert.Contains(Bosses + "BossItem(Clone)/Name: " + World.TextOf(310231), screen);
+        Assert.Contains(Bosses + "BossItem(Clone)/Alive/Label: " + World.TextOf(310224), screen);
+        Assert.Contains(Bosses + "BossItem(Clone)#2/Wait/Time: Appears in ", screen);
+        Assert.Contains(Bosses + "BossItem(Clone)#2/LevelLimit/Label: " + World.TextOf(310226), screen);
+        Assert.Contains(Boss + "Map: " + World.TextOf(1100701), screen);
+        Assert.Contains(Boss + "Times/Grid/TimeItem(Clone)/Time: 00:00~23:59", screen);
+
+        // Below the second boss's level its Go button is off and tells the level.
+        client.Send("click " + Bosses + "BossItem(Clone)#2");
+        client.Screen(s => s.Contains("button " + Boss + "GotoBtn (disabled)") && s.Contains(Boss + "GotoBtn/Label: Needs level 50"));
+
+        // The first boss's Go takes the role to the field, its map.
+        client.Send("click " + Bosses + "BossItem(Clone)");
+        client.Screen(s => s.Contains(Boss + "GotoBtn/Label: Go") && !s.Contains("GotoBtn (disabled)"));
+        client.Send("click " + Boss + "GotoBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
+        client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
+
+        // Back to the main city, where the other jobs start.
+        const string Map = "UIRoot/Normal/MapWin(Clone)/";
+        World.OpenSystem(client, "MapWin");
+        client.Send("click " + Map + "WorldBtn");
+        client.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene/Name"));
+        client.Send("click " + Map + "WorldMap/Scenes/Scene");
+        client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+    }
 }
