@@ -214,6 +214,13 @@ namespace GameServer
 		/// <summary>The role's counts bought today and ever, which the client takes from the limits.</summary>
 		private void PushBan()
 		{
+			game_s2c_update_ban.request push = new game_s2c_update_ban.request();
+			push.bandata = RoleBan();
+			Push(GameS2CProtocol.game_s2c_update_ban.Tag, push);
+		}
+
+		private ban_info RoleBan()
+		{
 			ban_info ban = new ban_info();
 			ban.everyday_buy = new List<ban_item>();
 			foreach (KeyValuePair<int, int> kv in mRole.boughtToday)
@@ -234,9 +241,7 @@ namespace GameServer
 			}
 			ban.everyday_use = new List<ban_item>();
 			ban.lifetime_use = new List<ban_item>();
-			game_s2c_update_ban.request push = new game_s2c_update_ban.request();
-			push.bandata = ban;
-			Push(GameS2CProtocol.game_s2c_update_ban.Tag, push);
+			return ban;
 		}
 	}
 }

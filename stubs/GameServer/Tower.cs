@@ -79,7 +79,7 @@ namespace GameServer
 			PushTower();
 		}
 
-		/// <summary>The delayed part of the role's data: its shop limits (none) and its tower.</summary>
+		/// <summary>The delayed part of the role's data: its shop limits and its tower.</summary>
 		[Answers(GameProtocol.game_c2s_player_dalay_data.Tag)]
 		private void PlayerDelayData(game_c2s_player_dalay_data.request req, game_c2s_player_dalay_data.response rsp)
 		{
@@ -90,7 +90,7 @@ namespace GameServer
 			}
 			rsp.errno = 0;
 			rsp.delay_player = new delay_player();
-			rsp.delay_player.bandata = new ban_info();
+			rsp.delay_player.bandata = RoleBan();
 			rsp.delay_player.special_activity = new special_activity();
 			rsp.delay_player.special_activity.tower = TowerData(mRole);
 		}
