@@ -18,13 +18,22 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
-    /// the ports (the start map, then the gift codes it takes).
+    /// the ports (the start map, the queue, the package folder, then the gift codes it takes).
     /// </summary>
     protected World(int port, string account, string serverArgs = null)
     {
         mPort = port;
         Server = new Program("stubs/GameServer", "GameServer.dll", port + " " + (port + 1) + (serverArgs != null ? " " + serverArgs : string.Empty));
-        Client = Join(account);
+        try
+        {
+            Client = Join(account);
+        }
+        catch
+        {
+            // A world that never came up ends its programs, so none holds the test's ports.
+            Dispose();
+            throw;
+        }
     }
 
     /// <summary>
