@@ -410,6 +410,7 @@ namespace GameServer
 			{
 				mMapUid = null;
 			}
+			EnterCopy((int)req.map_id);
 			mRole.mapId = (int)req.map_id;
 			if (req.HasPos_x)
 			{
@@ -420,6 +421,7 @@ namespace GameServer
 			mRole.direct = (int)req.direct;
 			rsp.errno = 0;
 			PushLoadZone();
+			PushCopyTimer();
 		}
 
 		/// <summary>

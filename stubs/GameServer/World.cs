@@ -14,6 +14,8 @@ namespace GameServer
 			{ 11006, 0 },
 			{ 11007, 1 },
 			{ 11008, 30 },
+			{ 12001, 1 },
+			{ 12002, 1 },
 		};
 
 		/// <summary>Players allowed on one line of a map.</summary>
@@ -39,6 +41,11 @@ namespace GameServer
 			if (mRole.level < need)
 			{
 				rsp.errno = ErrMapLevel;
+				return;
+			}
+			if (!CopyMayEnter((int)req.map_id))
+			{
+				rsp.errno = Copies.ErrNoTries;
 				return;
 			}
 			// The line the role goes to: the one asked for, else the map's first line.
