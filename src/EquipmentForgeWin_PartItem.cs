@@ -121,7 +121,7 @@ public partial class EquipmentForgeWin_PartItem : WrapContentItemView
 	protected override void OnClick()
 	{
 		base.OnClick();
-		NotifyParentWin("OnClickPartItem", datum);
+		NotifyParentWin("OnClickItem", datum);
 		if(datum != null)
 		{
 			EquipmentService.chooseEquiptPart = datum.cfgId;

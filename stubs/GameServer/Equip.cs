@@ -23,6 +23,12 @@ namespace GameServer
 			{ 10102, new[] { 2, 15 } },
 		};
 
+		/// <summary>The stren sheet's cost of each level of the sword's and the armor's parts: iron ore, and silver per level.</summary>
+		private const int StrenOre = 30003;
+		private const int StrenOreCount = 8;
+		private const int StrenSilverPerLevel = 100;
+		private const int StrenMaxLevel = 3;
+
 		/// <summary>A new role's pieces, in its bag.</summary>
 		private static void GiveStartEquipment(Role role)
 		{
@@ -151,6 +157,39 @@ namespace GameServer
 			}
 			mRole.equipped.Remove(part);
 			rsp.errno = 0;
+			PushEquipPart(part);
+		}
+
+		/// <summary>
+		/// Raises a part one strengthen level for the next level's cost; always succeeds (the sheet's
+		/// rate is certain). Refused when the role lacks the cost or the part is at its top level.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_equip_strengthen.Tag)]
+		private void EquipStrengthen(game_c2s_equip_strengthen.request req, game_c2s_equip_strengthen.response rsp)
+		{
+			int part = (int)req.equip_pos;
+			if (mRole == null || part < 1 || part > 2)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			int level = mRole.StrenLevel(part) + 1;
+			if (level > StrenMaxLevel)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			long silver = StrenSilverPerLevel * level;
+			if (mRole.CountOf(StrenOre) < StrenOreCount || mRole.money < silver)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_STREN_MATERIAL;
+				return;
+			}
+			mRole.TakeItem(StrenOre, StrenOreCount);
+			mRole.money -= silver;
+			mRole.strenLevels[part] = level;
+			rsp.errno = 0;
+			rsp.is_success = true;
 			PushEquipPart(part);
 		}
 	}

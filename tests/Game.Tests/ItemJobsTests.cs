@@ -118,6 +118,49 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
+    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShort()
+    {
+        // A role of its own: twenty iron ore and a thousand silver, the sword worn.
+        Program client = mWorld.Join("forger");
+        const string Forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
+        const string Page = Forge + "Strength/";
+        World.OpenSystem(client, "PackageWin");
+        client.Send("click " + Win + "Package/Bag/SortBtn");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: "));
+        UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
+        client.Screen(s => s.Contains("button " + Win + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // The strengthen tab lists the parts, the sword's first: level 1 costs 8 ore and 100 silver.
+        World.OpenSystem(client, "EquipmentForgeWin");
+        client.Screen(s => s.Contains(Forge + "Tabs/Grid/Tab(Clone)/Name: Strengthen"));
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)");
+        string screen = client.Screen(s => s.Contains(Page + "Current: Rank 0 level 0"));
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Name: Iron Sword", screen);
+        Assert.Contains(Page + "Attrs/Attr(Clone)/Added: +10 next", screen);
+        Assert.Contains(Page + "Bottom/Cost/Prop/Num: 20/8", screen);
+        Assert.Contains(Page + "Bottom/Cost/Coin/Num: 100", screen);
+
+        // Two strengthens: the part's level and attribute rise, the ore and silver are taken.
+        client.Send("click " + Page + "Bottom/StrenBtn");
+        client.Screen(s => s.Contains(Page + "Current: Rank 0 level 1") && s.Contains(Page + "Attrs/Attr(Clone)/Value:  10"));
+        client.Send("click " + Page + "Bottom/StrenBtn");
+        screen = client.Screen(s => s.Contains(Page + "Current: Rank 0 level 2") && s.Contains(Page + "Bottom/Cost/Have/Num: 700"));
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 0 +2", screen);
+        Assert.Contains(Page + "Attrs/Attr(Clone)/Value:  20", screen);
+        Assert.Contains(Page + "Bottom/Cost/Prop/Num: 4/8", screen);
+
+        // Four ore left for a level that takes eight: the game's message, the level stays.
+        client.Send("click " + Page + "Bottom/StrenBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        Assert.Contains(Page + "Current: Rank 0 level 2", screen);
+
+        client.Send("click " + Forge + "CloseBtn");
+        client.Screen(s => !s.Contains(Forge));
+    }
+
+    [Fact]
     public void TheGuideGradesTheWaysToGrowByTheRolesScoreAndItsGoButtonOpensTheBag()
     {
         Program client = mWorld.Client;
