@@ -98,6 +98,12 @@ namespace GameServer
 			return roleUid != null && rolesByUid.TryGetValue(roleUid, out role) ? role : null;
 		}
 
+		/// <summary>Every role of every account, in the world or not.</summary>
+		public static IEnumerable<Role> AllRoles()
+		{
+			return rolesByUid.Values;
+		}
+
 		/// <summary>
 		/// Player uids carry their object type in the first two digits; 01 is a player.
 		/// </summary>

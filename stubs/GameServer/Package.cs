@@ -168,12 +168,15 @@ namespace GameServer
 			rsp.total_page = 1;
 		}
 
-		/// <summary>Uses args[0] (one by default) of a stack: the role's level must reach the item's.</summary>
+		/// <summary>
+		/// Uses args[0] (one by default) of a stack: the role's level must reach the item's. Used
+		/// with a name (a rename card), args[0] is the name and one is used.
+		/// </summary>
 		[Answers(GameProtocol.game_c2s_use_item.Tag)]
 		private void UseItem(game_c2s_use_item.request req, game_c2s_use_item.response rsp)
 		{
 			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
-			long count = req.HasArgs && req.args.Count > 0 ? long.Parse(req.args[0]) : 1;
+			long count = req.mode != UseWithName && req.HasArgs && req.args.Count > 0 ? long.Parse(req.args[0]) : 1;
 			int level;
 			int[] gives;
 			if (item == null || item.packageType != Role.BagPackage || count < 1 || item.count < count)
@@ -183,6 +186,10 @@ namespace GameServer
 			else if (gUseLevel.TryGetValue(item.cfgId, out level) && mRole.level < level)
 			{
 				rsp.errno = ErrorCode.ERR_LEVEL_IS_NOT_ENOUGH;
+			}
+			else if (req.mode == UseWithName)
+			{
+				rsp.errno = UseWithNameGiven(item, req.HasArgs && req.args.Count > 0 ? req.args[0] : null);
 			}
 			else if (!gUseGives.TryGetValue(item.cfgId, out gives))
 			{

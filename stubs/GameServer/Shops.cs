@@ -32,6 +32,7 @@ namespace GameServer
 			{ 1901, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 30 } },
 			{ 1902, new Goods { itemId = 1010002, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 1 } },
 			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 10, buysBack = true } },
+			{ 1631, new Goods { itemId = 30006, itemCount = 1, currency = Role.Silver, price = 40 } },
 		};
 
 		/// <summary>A money exchange: so much of one money, each time, for so much of another.</summary>

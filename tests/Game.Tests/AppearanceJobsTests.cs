@@ -1,0 +1,58 @@
+using Xunit;
+
+public class AppearanceWorld : World
+{
+    public AppearanceWorld() : base(7570, "stylist") { }
+}
+
+/// <summary>
+/// The appearance jobs from the main window: renaming the role.
+/// </summary>
+public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
+{
+    const string Buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
+    const string Package = "UIRoot/Normal/PackageWin(Clone)/";
+    const string Rename = "UIRoot/Normal/ChangeNameWin(Clone)/";
+    const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone)";
+    readonly Program mClient;
+
+    public AppearanceJobsTests(AppearanceWorld world)
+    {
+        mClient = world.Client;
+    }
+
+    [Fact]
+    public void RenameTheRoleWithARenameCardRefusingAnEmptyAndATakenName()
+    {
+        // A rename card from the shop, for 40 of the role's 60 silver.
+        World.OpenSystem(mClient, "ShopWin");
+        mClient.Send("click " + Buy + "Items/Grid/ShopItem(Clone)#3");
+        mClient.Screen(s => s.Contains(Buy + "Right/Name: " + World.TextOf(1600601)));
+        mClient.Send("click " + Buy + "Right/BuyBtn");
+        mClient.Screen(s => s.Contains(Buy + "Right/Money/Num: 20"));
+        mClient.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+
+        // The card's use in the bag opens the rename window.
+        World.OpenSystem(mClient, "PackageWin");
+        mClient.Send("click " + Package + "Package/Bag/Cells/Wrap/Cell(Clone)#11");
+        mClient.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: " + World.TextOf(1600601)));
+        mClient.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
+        mClient.Screen(s => s.Contains(Rename + "ConfirmBtn"));
+
+        mClient.Send("click " + Rename + "ConfirmBtn");
+        mClient.Screen(s => s.Contains(Hint + ": " + World.TextOf(10016)));
+        // The role's own name is taken: the server refuses it and the card stays.
+        mClient.Send("input " + Rename + "NameInput Stylist");
+        mClient.Send("click " + Rename + "ConfirmBtn");
+        mClient.Screen(s => s.Contains(World.TextOf(20110)) && s.Contains(Rename + "ConfirmBtn"));
+        mClient.Send("input " + Rename + "NameInput Dandy");
+        mClient.Send("click " + Rename + "ConfirmBtn");
+        string screen = mClient.Screen(s => !s.Contains(Rename) && s.Contains(Package + "Package/LeftContent/Name: Dandy"));
+        Assert.Contains(World.Main + "RoleDisplay/Name: Dandy", screen);
+        // The card is used up: its cell is empty.
+        Assert.Contains(Package + "Package/Bag/Cells/Wrap/Cell(Clone)#11 (disabled)", screen);
+
+        mClient.Send("click " + Package + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Package));
+    }
+}
