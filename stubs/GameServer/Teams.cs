@@ -271,17 +271,6 @@ namespace GameServer
 			}
 		}
 
-		[Answers(GameProtocol.game_c2s_get_group_apply_list.Tag)]
-		private void GetGroupApplyList(game_c2s_get_group_apply_list.request req, game_c2s_get_group_apply_list.response rsp)
-		{
-			Team team;
-			rsp.apply_list = new List<group_member>();
-			if (LeaderTeam(out team) == 0)
-			{
-				rsp.apply_list = team.applicants.Select(x => TeamMember(team, x)).ToList();
-			}
-		}
-
 		[Answers(GameProtocol.game_c2s_agree_group_apply.Tag)]
 		private void AgreeGroupApply(game_c2s_agree_group_apply.request req, game_c2s_agree_group_apply.response rsp)
 		{
