@@ -334,8 +334,7 @@ namespace GameServer
 			guild.money += donation.addMoney;
 			guild.donations.Add(new KeyValuePair<long, string>(req.cfg_id, mRole.name));
 			GameS2CSprotoType.game_s2c_update_ban.request ban = new GameS2CSprotoType.game_s2c_update_ban.request();
-			ban.bandata = new ban_info();
-			ban.bandata.everyday_buy = mRole.donations.Select(x => new ban_item { itemid = x.Key, value = x.Value }).ToList();
+			ban.bandata = RoleBan();
 			Push(GameS2CProtocol.game_s2c_update_ban.Tag, ban);
 			PushGuild(guild);
 		}

@@ -4,6 +4,7 @@
 // reverse, an operation event's special offers sell at their own prices, a money exchange trades one
 // money for another, and the counts bought are kept per role and across roles.
 using System.Collections.Generic;
+using System.Linq;
 using GameS2CSprotoType;
 using GameSprotoType;
 
@@ -231,6 +232,8 @@ namespace GameServer
 				item.value = kv.Value;
 				ban.everyday_buy.Add(item);
 			}
+			// The guild's donations are counted as the day's buys of their shop rows.
+			ban.everyday_buy.AddRange(mRole.donations.Select(x => new ban_item { itemid = x.Key, value = x.Value }));
 			ban.everyweek_buy = new List<ban_item>();
 			ban.lifetime_buy = new List<ban_item>();
 			foreach (KeyValuePair<int, int> kv in mRole.boughtEver)
