@@ -1,5 +1,5 @@
 // Stand-in for the game's server: its maps. Whether a role may enter a map (its level against the
-// map's need), the lines of a map, and moving a role within its map or to another one; entering
+// map's need, a copy's tries left), the lines of a map, and moving a role within its map or to another one; entering
 // goes on through enter_map, which puts the role on the map it asked for.
 using System.Collections.Generic;
 using GameSprotoType;
