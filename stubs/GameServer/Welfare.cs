@@ -1,7 +1,7 @@
 // Stand-in for the game's server: welfare. Entering the world counts the day toward the seven-day
-// gifts (day n opens once the role has entered on n different days) and earns the experience of
-// the minutes the role was away; each day's gift is taken once. The lucky draw's cards are turned
-// for silver, once each.
+// gifts (day n opens once the role has entered on n different days) and the seven-day targets,
+// and earns the experience of the minutes the role was away; each day's gift is taken once. The
+// lucky draw's cards are turned for silver, once each.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -76,6 +76,7 @@ namespace GameServer
 			mRole.offlineExp += rsp.exp;
 			PushSevenDay();
 			PushLuckyDraw();
+			PushAims();
 		}
 
 		private static GameSprotoType.award_info Silver(long count)
