@@ -226,4 +226,32 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         hero.Send("click " + Package + "CloseBtn");
         hero.Screen(s => !s.Contains("PackageWin(Clone)"));
     }
+
+    [Fact]
+    public void SevenDayTargetsGiveAReachedAimsAwardOnceAndKeepTheNextDayLocked()
+    {
+        const string target = "UIRoot/Normal/SevenTargetWin(Clone)/";
+        const string aims = target + "Aims/List/Grid/";
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "SevenTargetWin");
+        client.Screen(s => s.Contains(target + "Days/Day1/Name"));
+        client.Send("click " + target + "Days/Day1");
+        // The first day's aims: the role's level reaches the first, not yet the second.
+        string screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Desc"));
+        Assert.Contains(aims + "AimItem(Clone)/Desc: " + World.TextOf(260302) + " (1/10)", screen);
+        Assert.Contains(aims + "AimItem(Clone)/GotoBtn", screen);
+        Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + " (1/1)", screen);
+
+        client.Send("click " + aims + "AimItem(Clone)#2/GetBtn");
+        screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Taken"));
+        Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + "\n", screen.Replace("\r", ""));
+        Assert.DoesNotContain(aims + "AimItem(Clone)#2/GetBtn", screen);
+
+        // The second day is not reached yet: it tells when it opens.
+        client.Send("click " + target + "Days/Day2/Lock");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(380008).Replace("{0}", "1")));
+
+        client.Send("click " + target + "CloseBtn");
+        client.Screen(s => !s.Contains("SevenTargetWin(Clone)"));
+    }
 }
