@@ -29,21 +29,27 @@ namespace GameServer
 				return;
 			}
 			rsp.errno = 0;
+			rsp.mount_data = MakeMountData(mRole);
+		}
+
+		/// <summary>A role's mounts and mount rank, as its own client or another role's query gets them.</summary>
+		private static mount_data MakeMountData(Role role)
+		{
 			mount_data data = new mount_data();
-			data.rank = mRole.mountRank;
-			data.rank_val = mRole.mountRankVal;
+			data.rank = role.mountRank;
+			data.rank_val = role.mountRankVal;
 			data.attr_list = new List<attribute>();
 			data.mount_box = new List<mountply>();
 			long total = 0;
 			foreach (long id in gMountScores.Keys)
 			{
-				mountply mount = MakeMount(id);
+				mountply mount = MakeMount(role, id);
 				total += mount.score;
 				data.mount_box.Add(mount);
 			}
 			data.total_score = total;
 			data.fate_box = new List<fateply>();
-			rsp.mount_data = data;
+			return data;
 		}
 
 		[Answers(GameProtocol.game_c2s_mount_unlock.Tag)]
@@ -148,8 +154,13 @@ namespace GameServer
 
 		private mountply MakeMount(long id)
 		{
+			return MakeMount(mRole, id);
+		}
+
+		private static mountply MakeMount(Role role, long id)
+		{
 			long level;
-			bool unlocked = mRole.mounts.TryGetValue(id, out level);
+			bool unlocked = role.mounts.TryGetValue(id, out level);
 			mountply mount = new mountply();
 			mount.id = id;
 			mount.level = level;

@@ -47,6 +47,8 @@ namespace GameServer
 			else
 			{
 				rsp.player_info = MakePlayer(other);
+				rsp.player_info.mount = MakeMountData(other);
+				rsp.player_info.extra.riding_mount = other.rideMount;
 			}
 		}
 	}

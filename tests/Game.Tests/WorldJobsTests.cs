@@ -2,7 +2,7 @@ using Xunit;
 
 public class WorldJobsWorld : World
 {
-    public WorldJobsWorld() : base(7520, "walker") { }
+    public WorldJobsWorld() : base(7524, "walker") { }
 }
 
 /// <summary>
@@ -142,6 +142,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
         const string GroupTarget = "UIRoot/Normal/GroupTargetWin(Clone)/";
         const string Menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/";
+        const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
         Program captain = mWorld.Join("captain");
         Program mate = mWorld.Join("mate");
 
@@ -172,8 +173,13 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         string screen = captain.Screen(s => s.Contains(Menu + "Bg/Top/Name"));
         Assert.Contains(Menu + "Bg/Top/Name: Mate", screen);
         Assert.Contains(Menu + "Bg/Top/Level: 1", screen);
-        Assert.Contains(Menu + "Bg/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
-        captain.Send("click " + Menu + "Bg/CloseBtn");
-        captain.Screen(s => !s.Contains("TargetRoleLiteInfoAndMenuWin"));
+        Assert.Contains(Menu + "Bg/Menu/Grid/MenuItem(Clone)#2/Name: " + World.TextOf(1400161), screen);
+        captain.Send("click " + Menu + "Bg/Menu/Grid/MenuItem(Clone)#2");
+        screen = captain.Screen(s => s.Contains(Info + "Attr/Level"));
+        Assert.Contains(Info + "Board/Title: Mate", screen);
+        Assert.Contains(Info + "Attr/Level: " + World.TextOf(1500502).Replace("{0}", "1"), screen);
+        Assert.Contains(Info + "Attr/Gang: " + World.TextOf(131006), screen);
+        captain.Send("click " + Info + "Board/CloseBtn");
+        captain.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
     }
 }
