@@ -143,6 +143,8 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         const string GroupTarget = "UIRoot/Normal/GroupTargetWin(Clone)/";
         const string Menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/";
         const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
+        const string Mount = "UIRoot/Normal/TargetRoleMountWin(Clone)/";
+        const string Pet = "UIRoot/Normal/TargetRolePetWin(Clone)/";
         Program captain = mWorld.Join("captain");
         Program mate = mWorld.Join("mate");
 
@@ -179,7 +181,19 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains(Info + "Board/Title: Mate", screen);
         Assert.Contains(Info + "Attr/Level: " + World.TextOf(1500502).Replace("{0}", "1"), screen);
         Assert.Contains(Info + "Attr/Gang: " + World.TextOf(131006), screen);
+
+        // Its mount rank and its pet from the same answer, on the pages the info window opens.
+        captain.Send("click " + Info + "MountBtn");
+        screen = captain.Screen(s => s.Contains(Mount + "Rank/CurrRank"));
+        Assert.Contains(Mount + "Rank/CurrRank: " + World.TextOf(1600010).Replace("{0}", "1"), screen);
+        Assert.Contains(Mount + "Rank/Speed: " + World.TextOf(1600011).Replace("{0}", "10"), screen);
+        captain.Send("click " + Mount + "CloseBtn");
+        captain.Send("click " + Info + "PetBtn");
+        screen = captain.Screen(s => s.Contains(Pet + "Board/Title"));
+        Assert.Contains(Pet + "Board/Title: Mate", screen);
+        Assert.Contains(Pet + "NoPet/Label: " + World.TextOf(1400183), screen);
+        captain.Send("click " + Pet + "Board/CloseBtn");
         captain.Send("click " + Info + "Board/CloseBtn");
-        captain.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
+        captain.Screen(s => !s.Contains("TargetRole"));
     }
 }
