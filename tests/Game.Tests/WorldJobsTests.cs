@@ -143,6 +143,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         const string GroupTarget = "UIRoot/Normal/GroupTargetWin(Clone)/";
         const string Menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/";
         const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
+        const string CommMenu = "UIRoot/Normal/TargetRoleCommMenuWin(Clone)/";
         const string Mount = "UIRoot/Normal/TargetRoleMountWin(Clone)/";
         const string Pet = "UIRoot/Normal/TargetRolePetWin(Clone)/";
         Program captain = mWorld.Join("captain");
@@ -195,5 +196,15 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         captain.Send("click " + Pet + "Board/CloseBtn");
         captain.Send("click " + Info + "Board/CloseBtn");
         captain.Screen(s => !s.Contains("TargetRole"));
+
+        // The main window's team view offers the same role's menu.
+        captain.Send("click " + MyGroup + "CloseBtn");
+        captain.Send("click " + World.Main + "TeamView/Members/Grid/MemberItem(Clone)/InfoBtn");
+        screen = captain.Screen(s => s.Contains(CommMenu + "Bg/Menu/Grid/MenuItem(Clone)/Name"));
+        Assert.Contains(CommMenu + "Bg/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
+        captain.Send("click " + CommMenu + "Bg/Menu/Grid/MenuItem(Clone)");
+        captain.Screen(s => s.Contains(Info + "Board/Title: Mate") && !s.Contains("TargetRoleCommMenuWin"));
+        captain.Send("click " + Info + "Board/CloseBtn");
+        captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("MyGroupWin"));
     }
 }
