@@ -2,6 +2,7 @@
 // by its uid; the answer is that role as the server holds it: its brief info (name, level, career,
 // its team: the player menu, the chat's heads) or the whole player, the same way a role's own player is
 // sent at login.
+using System.Collections.Generic;
 using GameSprotoType;
 
 namespace GameServer
@@ -49,7 +50,27 @@ namespace GameServer
 				rsp.player_info = MakePlayer(other);
 				rsp.player_info.mount = MakeMountData(other);
 				rsp.player_info.extra.riding_mount = other.rideMount;
+				rsp.player_info.show_attr = ShowAttrs(other, rsp.player_info.basic.hp);
 			}
+		}
+
+		/// <summary>The attribute id of health among the shown attributes (they are listed by id, from 1).</summary>
+		private const int HpAttr = 6;
+
+		/// <summary>A role's shown attributes: the base attributes of the pieces it wears, and its health.</summary>
+		private static List<long> ShowAttrs(Role role, long hp)
+		{
+			List<long> attrs = new List<long>(new long[HpAttr]);
+			foreach (BagItem item in role.equipped.Values)
+			{
+				int[] baseAttr;
+				if (gEquipBaseAttr.TryGetValue(item.cfgId, out baseAttr) && baseAttr[0] <= attrs.Count)
+				{
+					attrs[baseAttr[0] - 1] += baseAttr[1];
+				}
+			}
+			attrs[HpAttr - 1] = hp;
+			return attrs;
 		}
 	}
 }

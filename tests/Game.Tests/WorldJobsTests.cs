@@ -143,6 +143,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         const string GroupTarget = "UIRoot/Normal/GroupTargetWin(Clone)/";
         const string Menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/";
         const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
+        const string Attrs = "UIRoot/Normal/DetailedAttrWin(Clone)/Scroll/Table/Attrs/Grid/";
         const string CommMenu = "UIRoot/Normal/TargetRoleCommMenuWin(Clone)/";
         const string Mount = "UIRoot/Normal/TargetRoleMountWin(Clone)/";
         const string Pet = "UIRoot/Normal/TargetRolePetWin(Clone)/";
@@ -183,6 +184,15 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains(Info + "Attr/Level: " + World.TextOf(1500502).Replace("{0}", "1"), screen);
         Assert.Contains(Info + "Attr/Gang: " + World.TextOf(131006), screen);
 
+        // Its attributes in detail: health, and what its worn pieces give (none worn).
+        captain.Send("click " + Info + "Attr/DetailedAttrBtn");
+        screen = captain.Screen(s => s.Contains(Attrs + "Attr(Clone)#3/Value"));
+        Assert.Contains(Attrs + "Attr(Clone)/Name: " + World.TextOf(1400191), screen);
+        Assert.Contains(Attrs + "Attr(Clone)/Value: 0", screen);
+        Assert.Contains(Attrs + "Attr(Clone)#3/Name: " + World.TextOf(1400193), screen);
+        Assert.Contains(Attrs + "Attr(Clone)#3/Value: 100", screen);
+        captain.Send("click UIRoot/Normal/DetailedAttrWin(Clone)/CloseBtn");
+
         // Its mount rank and its pet from the same answer, on the pages the info window opens.
         captain.Send("click " + Info + "MountBtn");
         screen = captain.Screen(s => s.Contains(Mount + "Rank/CurrRank"));
@@ -195,7 +205,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains(Pet + "NoPet/Label: " + World.TextOf(1400183), screen);
         captain.Send("click " + Pet + "Board/CloseBtn");
         captain.Send("click " + Info + "Board/CloseBtn");
-        captain.Screen(s => !s.Contains("TargetRole"));
+        captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("DetailedAttrWin"));
 
         // The main window's team view offers the same role's menu.
         captain.Send("click " + MyGroup + "CloseBtn");
