@@ -150,6 +150,17 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Program captain = mWorld.Join("captain");
         Program mate = mWorld.Join("mate");
 
+        // The other role wears its sword.
+        const string Bag = "UIRoot/Normal/PackageWin(Clone)/";
+        World.OpenSystem(mate, "PackageWin");
+        mate.Send("click " + Bag + "Package/Bag/SortBtn");
+        mate.Screen(s => s.Contains(Bag + "Package/Bag/Cells/Wrap/Cell(Clone)#3/PropItem(Clone)/Num: "));
+        mate.Send("click " + Bag + "Package/Bag/Cells/Wrap/Cell(Clone)");
+        mate.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_EquipTips(Clone)/Name: Iron Sword"));
+        mate.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
+        mate.Screen(s => s.Contains("button " + Bag + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
+        mate.Send("click " + Bag + "CloseBtn");
+
         // The other role, created first, is in the captain's team.
         World.OpenSystem(captain, "GroupPlatformWin");
         captain.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
@@ -184,11 +195,11 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains(Info + "Attr/Level: " + World.TextOf(1500502).Replace("{0}", "1"), screen);
         Assert.Contains(Info + "Attr/Gang: " + World.TextOf(131006), screen);
 
-        // Its attributes in detail: health, and what its worn pieces give (none worn).
+        // Its attributes in detail: what its worn sword gives, and its health.
         captain.Send("click " + Info + "Attr/DetailedAttrBtn");
         screen = captain.Screen(s => s.Contains(Attrs + "Attr(Clone)#3/Value"));
         Assert.Contains(Attrs + "Attr(Clone)/Name: " + World.TextOf(1400191), screen);
-        Assert.Contains(Attrs + "Attr(Clone)/Value: 0", screen);
+        Assert.Contains(Attrs + "Attr(Clone)/Value: 20", screen);
         Assert.Contains(Attrs + "Attr(Clone)#3/Name: " + World.TextOf(1400193), screen);
         Assert.Contains(Attrs + "Attr(Clone)#3/Value: 100", screen);
         captain.Send("click UIRoot/Normal/DetailedAttrWin(Clone)/CloseBtn");
