@@ -1,7 +1,8 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
-// cost, changing the enounce and leaving. A change of the guild is pushed to every member's client.
+// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund and
+// leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -20,6 +21,10 @@ namespace GameServer
 		public readonly List<Role> members = new List<Role>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>The buildings' level rows (conf_cli_league_building), one per building.</summary>
+		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
+		/// <summary>The donations made to the guild, the latest last.</summary>
+		public readonly List<KeyValuePair<long, string>> donations = new List<KeyValuePair<long, string>>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
 	}
@@ -44,6 +49,45 @@ namespace GameServer
 		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
 		public const long LeaderTitle = 1;
 		public const long MemberTitle = 6;
+
+		/// <summary>
+		/// A donation (conf_cli_league_supply): the special shop entry it is bought as, the item and
+		/// count it costs, what it adds to the fund and how often a day a role may make it.
+		/// </summary>
+		public sealed class Donation
+		{
+			public int shopId;
+			public int costItem;
+			public long cost;
+			public long addMoney;
+			public int perDay;
+		}
+
+		public static readonly Dictionary<long, Donation> donations = new Dictionary<long, Donation>
+		{
+			{ 1, new Donation { shopId = 921001, costItem = Role.SilverCoin, cost = 100, addMoney = 100, perDay = 5 } },
+			{ 2, new Donation { shopId = 921002, costItem = CostItem, cost = 10, addMoney = 1000, perDay = 3 } },
+		};
+
+		/// <summary>A building's level row: its next level's row and what the upgrade takes from the fund.</summary>
+		public sealed class BuildingLevel
+		{
+			public long next;
+			public long cost;
+			/// <summary>The level row another building must be at first; 0 for none.</summary>
+			public long needs;
+		}
+
+		/// <summary>The hall and the lodge a new guild has, at level 1.</summary>
+		public static readonly long[] firstBuildings = { 1001, 2001 };
+
+		public static readonly Dictionary<long, BuildingLevel> buildingLevels = new Dictionary<long, BuildingLevel>
+		{
+			{ 1001, new BuildingLevel { next = 1002, cost = 500 } },
+			{ 1002, new BuildingLevel { next = 0, cost = 0 } },
+			{ 2001, new BuildingLevel { next = 2002, cost = 500, needs = 1002 } },
+			{ 2002, new BuildingLevel { next = 0, cost = 0 } },
+		};
 
 		public static readonly List<Guild> all = new List<Guild>();
 		static int nextId = 1;
@@ -115,14 +159,25 @@ namespace GameServer
 			info.money = guild.money;
 			info.name = guild.name;
 			info.enounce = guild.enounce;
-			info.building_list = new List<league_building>();
+			info.building_list = guild.buildings.Select(x => new league_building { building_id = x, next_level_time = 0 }).ToList();
 			info.member_count = guild.members.Count;
 			info.head_name = guild.leader.name;
 			info.head_uid = guild.leader.uid;
 			info.active_point = 0;
-			info.apply_list = new List<league_apply_info>();
+			info.apply_list = guild.applicants.Select(GuildApplicant).ToList();
 			info.map_uid = string.Empty;
 			return info;
+		}
+
+		private static league_apply_info GuildApplicant(Role role)
+		{
+			league_apply_info apply = new league_apply_info();
+			apply.role_uid = role.uid;
+			apply.level = role.level;
+			apply.player_name = role.name;
+			apply.player_career = role.career;
+			apply.player_score = 0;
+			return apply;
 		}
 
 		[Answers(GameProtocol.game_c2s_get_league_list.Tag)]
@@ -231,6 +286,128 @@ namespace GameServer
 			return guild.leader == mRole ? 0 : Guilds.ErrNoRight;
 		}
 
+		[Answers(GameProtocol.game_c2s_get_league_supply_list.Tag)]
+		private void GetLeagueSupplyList(game_c2s_get_league_supply_list.request req, game_c2s_get_league_supply_list.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			rsp.list = new List<league_supply_info>();
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			foreach (KeyValuePair<long, string> made in guild.donations)
+			{
+				league_supply_info info = new league_supply_info();
+				info.cfg_id = made.Key;
+				info.player_name = made.Value;
+				rsp.list.Add(info);
+			}
+		}
+
+		/// <summary>A donation takes its cost from the role's bag and adds to the guild's fund.</summary>
+		[Answers(GameProtocol.game_c2s_add_league_money.Tag)]
+		private void AddLeagueMoney(game_c2s_add_league_money.request req, game_c2s_add_league_money.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			Guilds.Donation donation;
+			if (guild == null || !Guilds.donations.TryGetValue(req.cfg_id, out donation))
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			int made;
+			mRole.donations.TryGetValue(donation.shopId, out made);
+			if (made >= donation.perDay)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (!mRole.TakeItem(donation.costItem, donation.cost))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			rsp.errno = 0;
+			mRole.donations[donation.shopId] = made + 1;
+			guild.money += donation.addMoney;
+			guild.donations.Add(new KeyValuePair<long, string>(req.cfg_id, mRole.name));
+			GameS2CSprotoType.game_s2c_update_ban.request ban = new GameS2CSprotoType.game_s2c_update_ban.request();
+			ban.bandata = RoleBan();
+			Push(GameS2CProtocol.game_s2c_update_ban.Tag, ban);
+			PushGuild(guild);
+		}
+
+		/// <summary>The leader upgrades a building to its next level for what the level takes from the fund.</summary>
+		[Answers(GameProtocol.game_c2s_upgrade_league_building.Tag)]
+		private void UpgradeLeagueBuilding(game_c2s_upgrade_league_building.request req, game_c2s_upgrade_league_building.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Guilds.BuildingLevel level;
+			int at = guild.buildings.IndexOf(req.building_id);
+			if (at < 0 || !Guilds.buildingLevels.TryGetValue(req.building_id, out level) || level.next == 0)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (level.needs != 0 && !guild.buildings.Contains(level.needs))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (guild.money < level.cost)
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			guild.money -= level.cost;
+			guild.buildings[at] = level.next;
+			PushGuild(guild);
+		}
+
+		/// <summary>Operate type 1 takes the applicant in, any other turns it down.</summary>
+		[Answers(GameProtocol.game_c2s_deal_league_apply.Tag)]
+		private void DealLeagueApply(game_c2s_deal_league_apply.request req, game_c2s_deal_league_apply.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Role applicant = guild.applicants.Find(x => x.uid == req.apply_uid);
+			if (applicant == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			guild.applicants.Remove(applicant);
+			rsp.apply_uid = applicant.uid;
+			rsp.apply_name = applicant.name;
+			if (req.opreate_type != 1)
+			{
+				return;
+			}
+			if (applicant.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			if (guild.members.Count >= Guilds.MaxMembers)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			Guilds.Join(guild, applicant);
+			PushGuild(guild);
+		}
+
 		[Answers(GameProtocol.game_c2s_set_league_name.Tag)]
 		private void SetLeagueName(game_c2s_set_league_name.request req, game_c2s_set_league_name.response rsp)
 		{
@@ -312,6 +489,9 @@ namespace GameServer
 					if (!guild.applicants.Contains(mRole))
 					{
 						guild.applicants.Add(mRole);
+						GameS2CSprotoType.game_s2c_new_league_apply.request apply = new GameS2CSprotoType.game_s2c_new_league_apply.request();
+						apply.apply_info = GuildApplicant(mRole);
+						PushToRole(guild.leader.uid, GameS2CProtocol.game_s2c_new_league_apply.Tag, apply);
 					}
 					rsp.league_name_list.Add(guild.name);
 				}

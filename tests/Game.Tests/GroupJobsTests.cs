@@ -30,7 +30,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void ATeamIsCreatedWithATargetInvitesTheOtherRoleTakesItsApplicationAndBreaksUp()
+    public void ATeamIsCreatedWithATargetInvitesTheOtherRoleHandsOverKicksTakesApplicationsAndBreaksUp()
     {
         Program leader = mWorld.Client;
         Program member = mWorld.Join("member");
@@ -77,46 +77,68 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         member.Screen(s => s.Contains(World.Main + "TeamView/BtnGrid/FollowBtn"));
         leader.Screen(s => !s.Contains(World.Main + "TeamView/Members/Grid/MemberItem(Clone)/Follow/Label"));
 
-        // The member leaves; the leader's team is down to one.
-        member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
-        member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
+        // The leader hands the lead over from the member's row menu; the new leader kicks the old
+        // one out from its own row menu.
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        leader.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        leader.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(9110231)));
+        leader.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        leader.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420309), "Member")));
+        leader.Send("click " + Confirm + "RightBtn");
+        leader.Screen(s => s.Contains(Hint + string.Format(World.TextOf(210020), "Member")) && s.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn"));
+        member.Screen(s => s.Contains(Hint + World.TextOf(210023)) && s.Contains(MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn"));
+        member.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
+        member.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)#2/Name: " + World.TextOf(9110232)));
+        member.Send("click " + menu + "Menu/Grid/MenuItem(Clone)#2");
+        member.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420307), "Leader")));
         member.Send("click " + Confirm + "RightBtn");
-        member.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
-        leader.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+        member.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+        leader.Screen(s => !s.Contains("MyGroupWin(Clone)"));
 
-        // Back through the team list: it finds the team by its target and applies; the leader
-        // takes it in from the apply list.
-        World.OpenSystem(member, "GroupPlatformWin");
-        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
-        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
-        member.Screen(s => s.Contains(Hint + World.TextOf(10101)));
-        leader.Send("click " + MyGroup + "ApplyTab");
-        leader.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Member"));
-        leader.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
-        leader.Send("click " + MyGroup + "MyGroupTab");
-        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
-        member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        // Through the team list the old leader finds the team by its target and applies; the new
+        // leader takes it in from the apply list. It leaves, and comes back the same way.
+        for (int i = 0; i < 2; i++)
+        {
+            World.OpenSystem(leader, "GroupPlatformWin");
+            leader.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
+            leader.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+            leader.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            member.Send("click " + MyGroup + "ApplyTab");
+            member.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Leader"));
+            member.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+            member.Send("click " + MyGroup + "MyGroupTab");
+            member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Leader"));
+            leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Leader"));
+            if (i == 0)
+            {
+                leader.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/ExitGroupBtn");
+                leader.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210021)));
+                leader.Send("click " + Confirm + "RightBtn");
+                leader.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
+                member.Screen(s => !s.Contains("MemberItem(Clone)#2/Have/Name"));
+            }
+        }
 
         // A role in a team that applies to a team is told it is in one already.
-        member.Send("click " + MyGroup + "CloseBtn");
-        World.OpenSystem(member, "GroupPlatformWin");
-        member.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
-        member.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
-        member.Screen(s => s.Contains(Hint + World.TextOf(10085)));
-        member.Send("click " + Platform + "CloseBtn");
+        leader.Send("click " + MyGroup + "CloseBtn");
+        World.OpenSystem(leader, "GroupPlatformWin");
+        leader.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        leader.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        leader.Screen(s => s.Contains(Hint + World.TextOf(10085)));
+        leader.Send("click " + Platform + "CloseBtn");
 
-        // The leader breaks the team up: both are out of it.
-        leader.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
-        leader.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
-        leader.Send("click " + Confirm + "RightBtn");
-        leader.Screen(s => !s.Contains("MyGroupWin") && !s.Contains("CommonPopConfirmWin"));
-        World.OpenSystem(member, "GroupPlatformWin");
-        member.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
-        member.Send("click " + Platform + "CloseBtn");
+        // The new leader breaks the team up: both are out of it.
+        member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+        member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+        member.Send("click " + Confirm + "RightBtn");
+        member.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
+        World.OpenSystem(leader, "GroupPlatformWin");
+        leader.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn") && !s.Contains("GroupItem(Clone)"));
+        leader.Send("click " + Platform + "CloseBtn");
     }
 
     [Fact]
-    public void AGuildIsCreatedForItsCostRenamedAndGivenAnEnounceAndTheOtherRoleAppliesToIt()
+    public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
@@ -126,9 +148,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + test + "OpenBtn");
             founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
             founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
-            founder.Send("input " + gm + "Param 20004 1050");
+            founder.Send("input " + gm + "Param 20004 1060");
             founder.Send("click " + gm + "SendBtn");
-            founder.Screen(s => s.Contains("+1050"));
+            founder.Screen(s => s.Contains("+1060"));
             founder.Send("click " + test + "OpenBtn");
 
             // An empty name is refused with the game's message; a name creates the guild.
@@ -160,6 +182,34 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + Confirm + "RightBtn");
             founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns") && s.Contains(Hint + World.TextOf(290205)));
 
+            // A donation from the welfare list raises the guild's fund.
+            const string donate = "UIRoot/Normal/GangDonateWin(Clone)/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)/OpenBtn");
+            founder.Screen(s => s.Contains(donate + "Donates/Grid/DonateItem(Clone)#2/Count: 0/3"));
+            founder.Send("click " + donate + "Donates/Grid/DonateItem(Clone)#2/DonateBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(donate + "Donates/Grid/DonateItem(Clone)#2/Count: 1/3") && s.Contains(donate + "Events/Grid/EventItem(Clone)/Text: Founder"));
+            founder.Send("click " + donate + "CloseBtn");
+            founder.Send("click " + SelfGang + "InfoTab");
+            founder.Screen(s => s.Contains(SelfGang + "Info/MoneyLab: 1000"));
+
+            // The hall is upgraded from the fund: the guild's level rises.
+            const string build = "UIRoot/Normal/GangBuildWin(Clone)/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#2/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#2/OpenBtn");
+            founder.Screen(s => s.Contains(build + "NameLab: " + World.TextOf(9210143)) && s.Contains(build + "UpLvBtn"));
+            founder.Send("click " + build + "UpLvBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290416), World.TextOf(9210143))));
+            founder.Send("click " + build + "CloseBtn");
+            founder.Send("click " + SelfGang + "InfoTab");
+            founder.Screen(s => s.Contains(SelfGang + "Info/LevelLab: 2") && s.Contains(SelfGang + "Info/MoneyLab: 500"));
+
             // The other role finds it in the guild list and applies.
             Program member = mWorld.Client;
             World.OpenSystem(member, "GangPlatformWin");
@@ -168,6 +218,26 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Screen(s => s.Contains(Guilds + "AddGang/EnounceLab: Dragons fly high"));
             member.Send("click " + Guilds + "AddGang/ApplyAddBtn");
             member.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Wyverns")));
+
+            // The leader takes it in from the applications; the member's guild window opens.
+            founder.Send("click " + SelfGang + "MemberTab");
+            founder.Send("click " + SelfGang + "Member/ApplyContentTab");
+            founder.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Leader"));
+            founder.Send("click " + SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/AgreeBtn");
+            founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290133), "Leader")));
+            founder.Send("click " + SelfGang + "Member/MemberContentTab");
+            founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Leader"));
+            string joined = member.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns"));
+            Assert.Contains(SelfGang + "Info/MemberCountLab: 2/", joined);
+
+            // The member leaves the guild.
+            member.Send("click " + SelfGang + "MemberTab");
+            member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
+            member.Send("click " + SelfGang + "Member/MemberContent/QuitGangBtn");
+            member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(290131)));
+            member.Send("click " + Confirm + "RightBtn");
+            member.Screen(s => s.Contains(Hint + World.TextOf(290132)) && !s.Contains("SelfGangWin(Clone)"));
+            founder.Screen(s => !s.Contains("MemberItem(Clone)#2/Name: Leader"));
             member.Send("click " + Guilds + "CloseBtn");
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");

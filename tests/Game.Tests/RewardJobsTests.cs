@@ -59,6 +59,12 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label", screen);
         Assert.DoesNotContain("PointItem(Clone)#2/Got", screen);
 
+        // A reward the points don't reach yet is not asked for: its tips show what it gives.
+        client.Send("click " + Activity + "Points/Rewards/Grid/PointItem(Clone)#3");
+        screen = client.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name"));
+        Assert.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: " + World.TextOf(1500005), screen);
+        Assert.DoesNotContain("PointItem(Clone)#3/Got", screen);
+
         client.Send("click " + Activity + "CloseBtn");
         client.Screen(s => !s.Contains("ActivityWin(Clone)"));
     }
@@ -89,12 +95,17 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Rank + "Right/List/Grid/Row(Clone)#2/Name: Reward", screen);
         Assert.Contains(Rank + "Right/Mine/Name: Reward", screen);
 
+        // A row's name opens that role's info.
+        client.Send("click " + Rank + "Right/List/Grid/Row(Clone)/Name");
+        Assert.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Top/Name: Rival", client.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Top/Name")));
+        client.Send("click UIRoot/Pop/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/CloseBtn");
+
         client.Send("click " + Rank + "CloseBtn");
         client.Screen(s => !s.Contains("RankWin(Clone)"));
     }
 
     [Fact]
-    public void WelfareGivesTheFirstDaysGiftOnceAndTheExperienceOfTheTimeAway()
+    public void WelfareGivesTheFirstDaysGiftADrawAndTheExperienceOfTheTimeAway()
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "WelfareWin");
@@ -111,6 +122,25 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/Day: Day 1", screen);
         Assert.DoesNotContain(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)#7/GetBtn", screen);
         Assert.Contains(Welfare + "Pages/SevenDay/List/Grid/Item(Clone)/Day: Day 2", screen);
+
+        // The lucky draw: a card turned for its silver shows its prize; once all are turned, none is left to turn.
+        const string draw = "UIRoot/Normal/RuYiDrawWin(Clone)/";
+        const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#2");
+        client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Cost/Num: Price: 100"));
+        client.Send("click " + draw + "Cards/Grid/Card(Clone)#2");
+        client.Screen(s => s.Contains(cost + "RightBtn"));
+        client.Send("click " + cost + "RightBtn");
+        screen = client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#2/Prize/Count"));
+        Assert.Contains(draw + "Cards/Grid/Card(Clone)#2/Prize/Count: 300", screen);
+        Assert.DoesNotContain(draw + "Cards/Grid/Card(Clone)/Prize", screen);
+        client.Send("click " + draw + "OneKeyBtn");
+        client.Screen(s => s.Contains(cost + "Special/Cost/Num: 500"));
+        client.Send("click " + cost + "RightBtn");
+        client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Prize/Count"));
+        client.Send("click " + draw + "OneTimeBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(465016)));
+        client.Send("click " + draw + "CloseBtn");
 
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
@@ -166,6 +196,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         // A new role of its own: nothing reached yet, so no award can be taken.
         Program hero = mWorld.Join("hero");
         World.OpenSystem(hero, "PackageWin");
+        hero.Send("toggle " + Package + "AchieveTab");
         string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
         Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
         Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(240132), screen);
@@ -184,6 +215,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(240101), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
         hero.Send("click " + Activity + "CloseBtn");
         World.OpenSystem(hero, "PackageWin");
+        hero.Send("toggle " + Package + "AchieveTab");
         screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)/AwardBtn"));
         Assert.Contains(Package + "Achievement/Total/Slider/Progress: 10/60", screen);
         Assert.Contains(Achieve + "Item(Clone)#2/Progress/Slider/Progress: 20/60", screen);
