@@ -185,11 +185,10 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         // Clicking the member asks the server for the role: its name and level show over the menu
         // of what may be done with it.
         captain.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
-        string screen = captain.Screen(s => s.Contains(Menu + "Bg/Top/Name"));
+        string screen = captain.Screen(s => LabelOf(s, Menu + "Bg/Menu/Grid/", World.TextOf(1400161)) != null);
         Assert.Contains(Menu + "Bg/Top/Name: Mate", screen);
         Assert.Contains(Menu + "Bg/Top/Level: 1", screen);
-        Assert.Contains(Menu + "Bg/Menu/Grid/MenuItem(Clone)#2/Name: " + World.TextOf(1400161), screen);
-        captain.Send("click " + Menu + "Bg/Menu/Grid/MenuItem(Clone)#2");
+        captain.Send("click " + LabelOf(screen, Menu + "Bg/Menu/Grid/", World.TextOf(1400161)));
         screen = captain.Screen(s => s.Contains(Info + "Attr/Level"));
         Assert.Contains(Info + "Board/Title: Mate", screen);
         Assert.Contains(Info + "Attr/Level: " + World.TextOf(1500502).Replace("{0}", "1"), screen);
@@ -221,11 +220,22 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         // The main window's team view offers the same role's menu.
         captain.Send("click " + MyGroup + "CloseBtn");
         captain.Send("click " + World.Main + "TeamView/Members/Grid/MemberItem(Clone)/InfoBtn");
-        screen = captain.Screen(s => s.Contains(CommMenu + "Bg/Menu/Grid/MenuItem(Clone)/Name"));
-        Assert.Contains(CommMenu + "Bg/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
-        captain.Send("click " + CommMenu + "Bg/Menu/Grid/MenuItem(Clone)");
+        screen = captain.Screen(s => LabelOf(s, CommMenu + "Bg/Menu/Grid/", World.TextOf(1400161)) != null);
+        captain.Send("click " + LabelOf(screen, CommMenu + "Bg/Menu/Grid/", World.TextOf(1400161)));
         captain.Screen(s => s.Contains(Info + "Board/Title: Mate") && !s.Contains("TargetRoleCommMenuWin"));
         captain.Send("click " + Info + "Board/CloseBtn");
         captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("MyGroupWin"));
+    }
+
+    /// <summary>The item under a list whose name label shows the text (its Name child's parent).</summary>
+    static string LabelOf(string screen, string list, string text)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + list) && row.EndsWith("/Name: " + text))
+                return row.Substring("label  ".Length, row.Length - "label  ".Length - ("/Name: " + text).Length);
+        }
+        return null;
     }
 }
