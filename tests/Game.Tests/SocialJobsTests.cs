@@ -227,6 +227,75 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => !s.Contains(Chat) && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
     }
 
+    [Fact]
+    public void TwoRolesOfATeamBecomeSwornBrothersAndPartAndWithNoTeamTheGameSaysSo()
+    {
+        const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+
+        // With no team the server refuses the bond: the game's error text.
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Sworn brothers") != null), "Sworn brothers"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200141)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200130)));
+        me.Send("click " + cost + "LeftBtn");
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)") && !s.Contains(cost));
+
+        // A team of two from the player menu of the other's head in the chat.
+        other.Send("click " + FullChat + "ChatBtn");
+        other.Send("wait 3");
+        other.Send("input " + Chat + "Input/Keyboard/Text team up?");
+        other.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Send("click " + Chat + "CloseBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && HeadOf(s, "Mate") != null), "Mate"));
+        string item = MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200148)) != null), World.TextOf(200148));
+        me.Send("click " + item);
+        other.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
+        other.Send("click " + World.Main + "TipsView/TeamInvite/Child/Btn");
+        other.Send("click UIRoot/Normal/GroupBeInvitedWin(Clone)/SureBtn");
+        other.Screen(s => !s.Contains("GroupBeInvitedWin"));
+        me.Send("click " + Chat + "CloseBtn");
+
+        // The bond is offered to the team mate, who agrees; then it ends.
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Sworn brothers") != null), "Sworn brothers"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200141)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200142)) && !s.Contains(cost));
+        other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200143)));
+        other.Send("click " + confirm + "RightBtn");
+        other.Screen(s => !s.Contains(confirm));
+        me.Send("click " + MenuItem(me.Screen(s => true), "Part"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200145)));
+        me.Send("click " + cost + "RightBtn");
+        Assert.DoesNotContain(World.TextOf(20102), me.Screen(s => !s.Contains(cost)));
+        // Parted, there is no bond left to end: the server refuses.
+        me.Send("click " + MenuItem(me.Screen(s => true), "Part"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200145)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
+    /// <summary>The player menu's item of the given name.</summary>
+    static string MenuItemNamed(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
+    }
+
     /// <summary>The head button of the last chat line the named player said in a window's talk.</summary>
     static string HeadOf(string screen, string name, string talk = Chat)
     {
