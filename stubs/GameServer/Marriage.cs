@@ -1,5 +1,7 @@
-// Stand-in for the game's server: bonds between two roles (sworn brothers). A role offers one to the
-// other member of its team of two; the bond holds once the other agrees, and either may end it.
+// Stand-in for the game's server: bonds between two roles (sworn brothers, marriage). A role offers
+// one to the other member of its team of two (a marriage only to a friend); the bond holds once the
+// other agrees, and either may end it. A wedding then puts a question to both: the other guesses the
+// asker's choice.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -9,6 +11,12 @@ namespace GameServer
 	{
 		/// <summary>The error the client's error sheet names for a bond with no team of two.</summary>
 		private const int ErrNoPartner = 1701;
+		/// <summary>The error for a marriage offered to a team mate who is no friend.</summary>
+		private const int ErrNotFriend = 1702;
+		private const int Marriage = 2;
+		/// <summary>The client's owner of a question about the groom.</summary>
+		private const int QuestionOfGroom = 1;
+		private static int gNextQuestion = 1;
 
 		/// <summary>The other member of the role's team, when the team is of two.</summary>
 		private static Role TeamPartner(Role role)
@@ -45,6 +53,11 @@ namespace GameServer
 				rsp.errno = ErrNoPartner;
 				return;
 			}
+			if (type == Marriage && mRole.RelationTo(partner.uid) != Role.Friend)
+			{
+				rsp.errno = ErrNotFriend;
+				return;
+			}
 			partner.offeredExtras[type] = mRole;
 			GameS2CSprotoType.game_s2c_add_social_extra.request offer = new GameS2CSprotoType.game_s2c_add_social_extra.request();
 			offer.extra_type = type;
@@ -69,6 +82,10 @@ namespace GameServer
 				offerer.extras[type] = mRole;
 				PushExtras(mRole);
 				PushExtras(offerer);
+				if (type == Marriage)
+				{
+					AskWeddingQuestion(offerer, mRole);
+				}
 			}
 			rsp.errno = 0;
 		}
@@ -118,6 +135,56 @@ namespace GameServer
 				PushExtras(partner);
 			}
 			rsp.errno = 0;
+		}
+
+		private static void AskWeddingQuestion(Role owner, Role other)
+		{
+			MarryQuestion question = new MarryQuestion();
+			question.id = gNextQuestion++;
+			question.title = "Where did " + owner.name + " first meet " + other.name + "?";
+			question.options = new List<string> { "In the main city", "On the road", "In a dungeon", "At the market" };
+			question.owner = owner;
+			owner.marryQuestion = question;
+			other.marryQuestion = question;
+			GameS2CSprotoType.game_s2c_marry_question_info.request info = new GameS2CSprotoType.game_s2c_marry_question_info.request();
+			info.question_id = question.id;
+			info.question_title = question.title;
+			info.question_options = question.options;
+			info.question_end_time = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 60;
+			info.question_owner = QuestionOfGroom;
+			info.group_uid = owner.team != null ? owner.team.uid : string.Empty;
+			PushToRole(owner.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
+			PushToRole(other.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
+		}
+
+		/// <summary>Once both have chosen, each is told the asker's choice (the right one) and its own.</summary>
+		[Answers(GameProtocol.game_c2s_answer_marry_question.Tag)]
+		private void AnswerMarryQuestion(game_c2s_answer_marry_question.request req, game_c2s_answer_marry_question.response rsp)
+		{
+			MarryQuestion question = mRole != null ? mRole.marryQuestion : null;
+			if (question == null || question.id != req.question_id || req.selection < 0 || req.selection >= question.options.Count)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			question.choices[mRole] = (int)req.selection;
+			rsp.errno = 0;
+			if (question.choices.Count < 2)
+			{
+				return;
+			}
+			foreach (KeyValuePair<Role, int> choice in question.choices)
+			{
+				GameS2CSprotoType.game_s2c_marry_question_answer_info.request answer = new GameS2CSprotoType.game_s2c_marry_question_answer_info.request();
+				answer.question_title = question.title;
+				answer.question_options = question.options;
+				answer.right_opt = question.choices[question.owner];
+				answer.own_selection = choice.Value;
+				answer.question_owner = QuestionOfGroom;
+				answer.group_uid = question.owner.team != null ? question.owner.team.uid : string.Empty;
+				choice.Key.marryQuestion = null;
+				PushToRole(choice.Key.uid, GameS2CProtocol.game_s2c_marry_question_answer_info.Tag, answer);
+			}
 		}
 	}
 }

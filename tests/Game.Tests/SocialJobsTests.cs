@@ -228,7 +228,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     }
 
     [Fact]
-    public void TwoRolesOfATeamBecomeSwornBrothersAndPartAndWithNoTeamTheGameSaysSo()
+    public void TwoRolesOfATeamBecomeSwornBrothersAndPartThenMarryThroughTheWeddingQuestionAndWithNoTeamOrFriendTheGameSaysSo()
     {
         const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
@@ -280,8 +280,54 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200145)));
         me.Send("click " + cost + "RightBtn");
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+
+        // A marriage is only for a friend: the server's refusal first, then the friendship.
+        me.Send("click " + MenuItem(me.Screen(s => true), "Marriage"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200151)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200158)));
+        me.Send("click " + cost + "LeftBtn");
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
-        me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && !s.Contains("FriendNewWin(Clone)")), "Mate"));
+        me.Send("click " + MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        me.Send("click " + Chat + "CloseBtn");
+
+        // The marriage offered and taken; the wedding's question to both, each guessing the groom's
+        // choice; then the divorce and the friendship ended.
+        const string question = "UIRoot/Normal/MarriageQuestionWin(Clone)/Question/";
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Marriage") != null), "Marriage"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200151)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200152)) && !s.Contains(cost));
+        other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200153)));
+        other.Send("click " + confirm + "RightBtn");
+        foreach (Program client in new[] { me, other })
+        {
+            string asked = client.Screen(s => s.Contains(question + "Options/Grid/Option(Clone)#4/Answer"));
+            Assert.Contains(question + "Text: Where did Social first meet Mate?", asked);
+            Assert.Contains(question + "Options/Grid/Option(Clone)/Answer: In the main city", asked);
+            client.Send("click " + question + "Options/Grid/Option(Clone)");
+        }
+        // The answer, once both have chosen, closes the question a few seconds later.
+        foreach (Program client in new[] { me, other })
+        {
+            client.Screen(s => !s.Contains("MarriageQuestionWin"));
+        }
+        me.Send("click " + MenuItem(me.Screen(s => true), "Divorce"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200155)));
+        me.Send("click " + cost + "RightBtn");
+        Assert.DoesNotContain(World.TextOf(20102), me.Screen(s => !s.Contains(cost)));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && !s.Contains("FriendNewWin(Clone)")), "Mate"));
+        me.Send("click " + MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
+        me.Send("click " + confirm + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Mate")));
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat) && !s.Contains(confirm));
     }
 
     /// <summary>The player menu's item of the given name.</summary>
