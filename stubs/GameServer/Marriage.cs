@@ -1,7 +1,7 @@
 // Stand-in for the game's server: bonds between two roles (sworn brothers, marriage). A role offers
 // one to the other member of its team of two (a marriage only to a friend); the bond holds once the
 // other agrees, and either may end it. A wedding then puts a question to both: the other guesses the
-// asker's choice.
+// asker's choice. The couple books its wedding in one of the day's free times.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -185,6 +185,56 @@ namespace GameServer
 				choice.Key.marryQuestion = null;
 				PushToRole(choice.Key.uid, GameS2CProtocol.game_s2c_marry_question_answer_info.Tag, answer);
 			}
+		}
+
+		/// <summary>The day's wedding times; each booked by at most one couple (groom, bride).</summary>
+		private static readonly string[][] gWeddingTimes =
+		{
+			new[] { "19:00", "19:30" }, new[] { "20:00", "20:30" }, new[] { "21:00", "21:30" },
+		};
+		private static readonly Dictionary<int, Role[]> gWeddings = new Dictionary<int, Role[]>();
+
+		private static List<marry_time_info> WeddingTimes()
+		{
+			List<marry_time_info> list = new List<marry_time_info>();
+			for (int i = 0; i < gWeddingTimes.Length; i++)
+			{
+				Role[] couple;
+				bool booked = gWeddings.TryGetValue(i + 1, out couple);
+				marry_time_info info = new marry_time_info();
+				info.id = i + 1;
+				info.begin_time_str = gWeddingTimes[i][0];
+				info.end_time_str = gWeddingTimes[i][1];
+				// 1: booked, 2: free.
+				info.status = booked ? 1 : 2;
+				info.player_name_male = booked ? couple[0].name : string.Empty;
+				info.player_name_female = booked ? couple[1].name : string.Empty;
+				list.Add(info);
+			}
+			return list;
+		}
+
+		[Answers(GameProtocol.game_c2s_get_marry_time_list.Tag)]
+		private void GetMarryTimeList(game_c2s_get_marry_time_list.request req, game_c2s_get_marry_time_list.response rsp)
+		{
+			rsp.errno = mRole != null ? 0 : 1;
+			rsp.list = WeddingTimes();
+		}
+
+		/// <summary>A married role books a free time for its couple, the one who asked first.</summary>
+		[Answers(GameProtocol.game_c2s_set_marry_time.Tag)]
+		private void SetMarryTime(game_c2s_set_marry_time.request req, game_c2s_set_marry_time.response rsp)
+		{
+			Role spouse;
+			int id = (int)req.id;
+			if (mRole == null || !mRole.extras.TryGetValue(Marriage, out spouse) || id < 1 || id > gWeddingTimes.Length || gWeddings.ContainsKey(id))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			gWeddings[id] = new[] { mRole, spouse };
+			rsp.errno = 0;
+			rsp.list = WeddingTimes();
 		}
 	}
 }

@@ -228,7 +228,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     }
 
     [Fact]
-    public void TwoRolesOfATeamBecomeSwornBrothersAndPartThenMarryThroughTheWeddingQuestionAndWithNoTeamOrFriendTheGameSaysSo()
+    public void TwoRolesOfATeamBecomeSwornBrothersAndPartThenMarryThroughTheWeddingQuestionAndTimeAndWithNoTeamOrFriendTheGameSaysSo()
     {
         const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
@@ -316,7 +316,19 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         {
             client.Screen(s => !s.Contains("MarriageQuestionWin"));
         }
-        me.Send("click " + MenuItem(me.Screen(s => true), "Divorce"));
+        // The couple books its wedding time: none chosen is refused first.
+        const string times = "UIRoot/Normal/MarriageTimeWin(Clone)/";
+        me.Send("click " + MenuItem(me.Screen(s => true), "Wedding time"));
+        me.Screen(s => s.Contains(times + "Times/Grid/Time(Clone)#2/Span: 20:00-20:30") && s.Contains(times + "Times/Grid/Time(Clone)#2/Free: Free"));
+        me.Send("click " + times + "OkBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(462015)));
+        me.Send("click " + times + "Times/Grid/Time(Clone)#2");
+        me.Send("click " + times + "OkBtn");
+        string booked = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(462026)) && s.Contains(times + "Times/Grid/Time(Clone)#2/Groom: Social"));
+        Assert.Contains(times + "Times/Grid/Time(Clone)#2/Bride: Mate", booked);
+        Assert.Contains(times + "Times/Grid/Time(Clone)#2/Booked: Booked", booked);
+        me.Send("click " + times + "CloseBtn");
+        me.Send("click " + MenuItem(me.Screen(s => !s.Contains(times)), "Divorce"));
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200155)));
         me.Send("click " + cost + "RightBtn");
         Assert.DoesNotContain(World.TextOf(20102), me.Screen(s => !s.Contains(cost)));
