@@ -16,6 +16,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Quiz = "UIRoot/Normal/QuestionWin(Clone)/Question/";
     const string Hint = "DefPopHintWin(Clone)/Hints/";
+    const string Tower = "UIRoot/Normal/TowerWin(Clone)/Current/";
 
     readonly FightJobsWorld mWorld;
 
@@ -53,5 +54,97 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/QuestionWin(Clone)/CloseBtn");
         client.Send("click " + Activity + "CloseBtn");
         client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheTowerIsClimbedFloorByFloorAndSwept()
+    {
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "TowerWin");
+        // The first floor asks less power than the role has: it is cleared, with its first award.
+        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800"));
+        client.Send("click " + Tower + "ChallengeBtn");
+        string screen = client.Screen(s => s.Contains("TowerSuccWin(Clone)/One/Layer: 1"));
+        Assert.DoesNotContain("TowerWin(Clone)", screen);
+        client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +500"));
+
+        // The second asks more: the guardian keeps a third of its life.
+        client.Send("click UIRoot/Normal/TowerSuccWin(Clone)/Normal/NextBtn");
+        screen = client.Screen(s => s.Contains("TowerFailWin(Clone)/CurrRate: 34%"));
+        Assert.Contains("TowerFailWin(Clone)/MinRate: 34%", screen);
+        client.Send("click UIRoot/Normal/TowerFailWin(Clone)/LeaveBtn");
+        client.Screen(s => !s.Contains("TowerFailWin(Clone)"));
+
+        // A cleared floor can be swept once a day for its normal award.
+        World.OpenSystem(client, "TowerWin");
+        client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn"));
+        client.Send("click " + Tower + "QuickBtn");
+        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn"));
+        Assert.DoesNotContain(Tower + "QuickBtn", screen);
+        client.Screen(s => s.Contains("Silver Coin +100"));
+
+        // The next floor asks more power than the role has: the game warns before the fight.
+        client.Send("click " + Tower + "ChallengeBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(310210)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/LeftBtn");
+        client.Screen(s => !s.Contains("CommonPopConfirmWin(Clone)") && s.Contains(Tower + "Layer: 2"));
+
+        client.Send("click UIRoot/Normal/TowerWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("TowerWin(Clone)"));
+    }
+
+    [Fact]
+    public void ThePKModeIsChangedAndBack()
+    {
+        Program client = mWorld.Client;
+        const string PK = "UIRoot/Normal/PKWin(Clone)/";
+        const string Mode = World.Main + "RoleDisplay/PKBtn/Mode/Name: ";
+        client.Screen(s => s.Contains(Mode + World.TextOf(310211)));
+        client.Send("click " + World.Main + "RoleDisplay/PKBtn");
+        client.Screen(s => s.Contains("toggle " + PK + "Mode1: on") && s.Contains(PK + "Mode4/View/Name: " + World.TextOf(310214)));
+        client.Send("click " + PK + "Mode4");
+        client.Screen(s => !s.Contains("PKWin(Clone)") && s.Contains(Mode + World.TextOf(310214)));
+
+        client.Send("click " + World.Main + "RoleDisplay/PKBtn");
+        client.Screen(s => s.Contains("toggle " + PK + "Mode4: on"));
+        client.Send("click " + PK + "Mode1");
+        client.Screen(s => !s.Contains("PKWin(Clone)") && s.Contains(Mode + World.TextOf(310211)));
+    }
+
+    [Fact]
+    public void TheWorldBossesShowTheirStateAndTimeAndGoToTheirMap()
+    {
+        Program client = mWorld.Client;
+        const string Bosses = "UIRoot/Normal/WorldBossWin(Clone)/Bosses/Grid/";
+        const string Boss = "UIRoot/Normal/WorldBossWin(Clone)/Content/";
+        World.OpenSystem(client, "WorldBossWin");
+        // The first boss is out all day; the second comes at midnight, past the role's level.
+        string screen = client.Screen(s => s.Contains(Bosses + "BossItem(Clone)#2/Name") && s.Contains(Boss + "Name: " + World.TextOf(310231)));
+        Assert.Contains(Bosses + "BossItem(Clone)/Name: " + World.TextOf(310231), screen);
+        Assert.Contains(Bosses + "BossItem(Clone)/Alive/Label: " + World.TextOf(310224), screen);
+        Assert.Contains(Bosses + "BossItem(Clone)#2/Wait/Time: Appears in ", screen);
+        Assert.Contains(Bosses + "BossItem(Clone)#2/LevelLimit/Label: " + World.TextOf(310226), screen);
+        Assert.Contains(Boss + "Map: " + World.TextOf(1100701), screen);
+        Assert.Contains(Boss + "Times/Grid/TimeItem(Clone)/Time: 00:00~23:59", screen);
+
+        // Below the second boss's level its Go button is off and tells the level.
+        client.Send("click " + Bosses + "BossItem(Clone)#2");
+        client.Screen(s => s.Contains("button " + Boss + "GotoBtn (disabled)") && s.Contains(Boss + "GotoBtn/Label: Needs level 50"));
+
+        // The first boss's Go takes the role to the field, its map.
+        client.Send("click " + Bosses + "BossItem(Clone)");
+        client.Screen(s => s.Contains(Boss + "GotoBtn/Label: Go") && !s.Contains("GotoBtn (disabled)"));
+        client.Send("click " + Boss + "GotoBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
+        client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
+
+        // Back to the main city, where the other jobs start.
+        const string Map = "UIRoot/Normal/MapWin(Clone)/";
+        World.OpenSystem(client, "MapWin");
+        client.Send("click " + Map + "WorldBtn");
+        client.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene/Name"));
+        client.Send("click " + Map + "WorldMap/Scenes/Scene");
+        client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
     }
 }
