@@ -189,11 +189,10 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         other.Send("click " + Chat + "CloseBtn");
         me.Send("click " + FullChat + "ChatBtn");
         me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
-        me.Screen(s => s.Contains(menu + "Top/Name: Mate") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
-        me.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        me.Send("click " + MenuItemNamed(me.Screen(s => s.Contains(menu + "Top/Name: Mate") && MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
-        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
+        me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null);
         me.Send("click " + menu + "CloseBtn");
         World.OpenSystem(me, "FriendNewWin");
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
@@ -213,18 +212,144 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         other.Send("click " + meet + "List/Grid/Item(Clone)");
         string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
         other.Send("click " + head);
-        other.Screen(s => s.Contains(menu + "Top/Name: Social") && s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200111)));
-        other.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+        other.Send("click " + MenuItemNamed(other.Screen(s => s.Contains(menu + "Top/Name: Social") && MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
         other.Send("click " + confirm + "RightBtn");
         other.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Social")));
         other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         other.Screen(s => !s.Contains("FriendNewWin(Clone)") && !s.Contains(confirm));
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
-        me.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(200110)));
+        me.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null);
         me.Send("click " + menu + "CloseBtn");
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat) && !s.Contains("TargetRoleLiteInfoAndMenuWin"));
+    }
+
+    [Fact]
+    public void TwoRolesOfATeamBecomeSwornBrothersAndPartThenMarryThroughTheWeddingQuestionAndTimeAndWithNoTeamOrFriendTheGameSaysSo()
+    {
+        const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        Program me = mWorld.Client;
+        Program other = mWorld.Other;
+
+        // With no team the server refuses the bond: the game's error text.
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Sworn brothers") != null), "Sworn brothers"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200141)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200130)));
+        me.Send("click " + cost + "LeftBtn");
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Screen(s => !s.Contains("FriendNewWin(Clone)") && !s.Contains(cost));
+
+        // A team of two from the player menu of the other's head in the chat.
+        other.Send("click " + FullChat + "ChatBtn");
+        other.Send("wait 3");
+        other.Send("input " + Chat + "Input/Keyboard/Text team up?");
+        other.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Send("click " + Chat + "CloseBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && HeadOf(s, "Mate") != null), "Mate"));
+        string item = MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200148)) != null), World.TextOf(200148));
+        me.Send("click " + item);
+        other.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
+        other.Send("click " + World.Main + "TipsView/TeamInvite/Child/Btn");
+        other.Send("click UIRoot/Normal/GroupBeInvitedWin(Clone)/SureBtn");
+        other.Screen(s => !s.Contains("GroupBeInvitedWin"));
+        me.Send("click " + Chat + "CloseBtn");
+
+        // The bond is offered to the team mate, who agrees; then it ends.
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Sworn brothers") != null), "Sworn brothers"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200141)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200142)) && !s.Contains(cost));
+        other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200143)));
+        other.Send("click " + confirm + "RightBtn");
+        other.Screen(s => !s.Contains(confirm));
+        me.Send("click " + MenuItem(me.Screen(s => true), "Part"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200145)));
+        me.Send("click " + cost + "RightBtn");
+        Assert.DoesNotContain(World.TextOf(20102), me.Screen(s => !s.Contains(cost)));
+        // Parted, there is no bond left to end: the server refuses.
+        me.Send("click " + MenuItem(me.Screen(s => true), "Part"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200145)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+
+        // A marriage is only for a friend: the server's refusal first, then the friendship.
+        me.Send("click " + MenuItem(me.Screen(s => true), "Marriage"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200151)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200158)));
+        me.Send("click " + cost + "LeftBtn");
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && !s.Contains("FriendNewWin(Clone)")), "Mate"));
+        me.Send("click " + MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        me.Send("click " + Chat + "CloseBtn");
+
+        // The marriage offered and taken; the wedding's question to both, each guessing the groom's
+        // choice; then the divorce and the friendship ended.
+        const string question = "UIRoot/Normal/MarriageQuestionWin(Clone)/Question/";
+        World.OpenSystem(me, "FriendNewWin");
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Marriage") != null), "Marriage"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200151)));
+        me.Send("click " + cost + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200152)) && !s.Contains(cost));
+        other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200153)));
+        other.Send("click " + confirm + "RightBtn");
+        foreach (Program client in new[] { me, other })
+        {
+            string asked = client.Screen(s => s.Contains(question + "Options/Grid/Option(Clone)#4/Answer"));
+            Assert.Contains(question + "Text: Where did Social first meet Mate?", asked);
+            Assert.Contains(question + "Options/Grid/Option(Clone)/Answer: In the main city", asked);
+            client.Send("click " + question + "Options/Grid/Option(Clone)");
+        }
+        // The answer, once both have chosen, closes the question a few seconds later.
+        foreach (Program client in new[] { me, other })
+        {
+            client.Screen(s => !s.Contains("MarriageQuestionWin"));
+        }
+        // The couple books its wedding time: none chosen is refused first.
+        const string times = "UIRoot/Normal/MarriageTimeWin(Clone)/";
+        me.Send("click " + MenuItem(me.Screen(s => true), "Wedding time"));
+        me.Screen(s => s.Contains(times + "Times/Grid/Time(Clone)#2/Span: 20:00-20:30") && s.Contains(times + "Times/Grid/Time(Clone)#2/Free: Free"));
+        me.Send("click " + times + "OkBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(462015)));
+        me.Send("click " + times + "Times/Grid/Time(Clone)#2");
+        me.Send("click " + times + "OkBtn");
+        string booked = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(462026)) && s.Contains(times + "Times/Grid/Time(Clone)#2/Groom: Social"));
+        Assert.Contains(times + "Times/Grid/Time(Clone)#2/Bride: Mate", booked);
+        Assert.Contains(times + "Times/Grid/Time(Clone)#2/Booked: Booked", booked);
+        me.Send("click " + times + "CloseBtn");
+        me.Send("click " + MenuItem(me.Screen(s => !s.Contains(times)), "Divorce"));
+        me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200155)));
+        me.Send("click " + cost + "RightBtn");
+        Assert.DoesNotContain(World.TextOf(20102), me.Screen(s => !s.Contains(cost)));
+        me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && !s.Contains("FriendNewWin(Clone)")), "Mate"));
+        me.Send("click " + MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
+        me.Send("click " + confirm + "RightBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Mate")));
+        me.Send("click " + Chat + "CloseBtn");
+        me.Screen(s => !s.Contains(Chat) && !s.Contains(confirm));
+    }
+
+    /// <summary>The player menu's item of the given name.</summary>
+    static string MenuItemNamed(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
     }
 
     /// <summary>The head button of the last chat line the named player said in a window's talk.</summary>

@@ -1,0 +1,240 @@
+// Stand-in for the game's server: bonds between two roles (sworn brothers, marriage). A role offers
+// one to the other member of its team of two (a marriage only to a friend); the bond holds once the
+// other agrees, and either may end it. A wedding then puts a question to both: the other guesses the
+// asker's choice. The couple books its wedding in one of the day's free times.
+using System.Collections.Generic;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>The error the client's error sheet names for a bond with no team of two.</summary>
+		private const int ErrNoPartner = 1701;
+		/// <summary>The error for a marriage offered to a team mate who is no friend.</summary>
+		private const int ErrNotFriend = 1702;
+		private const int Marriage = 2;
+		/// <summary>The client's owner of a question about the groom.</summary>
+		private const int QuestionOfGroom = 1;
+		private static int gNextQuestion = 1;
+
+		/// <summary>The other member of the role's team, when the team is of two.</summary>
+		private static Role TeamPartner(Role role)
+		{
+			if (role.team == null || role.team.members.Count != 2)
+			{
+				return null;
+			}
+			return role.team.members.Find(x => x != role);
+		}
+
+		/// <summary>Tells a role's client the bonds it has now.</summary>
+		private static void PushExtras(Role role)
+		{
+			GameS2CSprotoType.game_s2c_update_social_extra.request update = new GameS2CSprotoType.game_s2c_update_social_extra.request();
+			update.list = new List<GameS2CSprotoType.extra_info>();
+			foreach (KeyValuePair<int, Role> extra in role.extras)
+			{
+				GameS2CSprotoType.extra_info info = new GameS2CSprotoType.extra_info();
+				info.extra_type = extra.Key;
+				info.role_list = new List<string> { role.uid, extra.Value.uid };
+				update.list.Add(info);
+			}
+			PushToRole(role.uid, GameS2CProtocol.game_s2c_update_social_extra.Tag, update);
+		}
+
+		[Answers(GameProtocol.game_c2s_add_socail_extra.Tag)]
+		private void AddSocialExtra(game_c2s_add_socail_extra.request req, game_c2s_add_socail_extra.response rsp)
+		{
+			int type = (int)req.extra_type;
+			Role partner = mRole != null ? TeamPartner(mRole) : null;
+			if (partner == null || mRole.extras.ContainsKey(type) || partner.extras.ContainsKey(type))
+			{
+				rsp.errno = ErrNoPartner;
+				return;
+			}
+			if (type == Marriage && mRole.RelationTo(partner.uid) != Role.Friend)
+			{
+				rsp.errno = ErrNotFriend;
+				return;
+			}
+			partner.offeredExtras[type] = mRole;
+			GameS2CSprotoType.game_s2c_add_social_extra.request offer = new GameS2CSprotoType.game_s2c_add_social_extra.request();
+			offer.extra_type = type;
+			PushToRole(partner.uid, GameS2CProtocol.game_s2c_add_social_extra.Tag, offer);
+			rsp.errno = 0;
+		}
+
+		[Answers(GameProtocol.game_c2s_confirm_social_extra.Tag)]
+		private void ConfirmSocialExtra(game_c2s_confirm_social_extra.request req, game_c2s_confirm_social_extra.response rsp)
+		{
+			int type = (int)req.extra_type;
+			Role offerer;
+			if (mRole == null || !mRole.offeredExtras.TryGetValue(type, out offerer))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			mRole.offeredExtras.Remove(type);
+			if (req.is_agree)
+			{
+				mRole.extras[type] = offerer;
+				offerer.extras[type] = mRole;
+				PushExtras(mRole);
+				PushExtras(offerer);
+				if (type == Marriage)
+				{
+					AskWeddingQuestion(offerer, mRole);
+				}
+			}
+			rsp.errno = 0;
+		}
+
+		/// <summary>Ended at once when forced; else the other role is asked first.</summary>
+		[Answers(GameProtocol.game_c2s_del_socail_extra.Tag)]
+		private void DelSocialExtra(game_c2s_del_socail_extra.request req, game_c2s_del_socail_extra.response rsp)
+		{
+			int type = (int)req.extra_type;
+			Role partner;
+			if (mRole == null || !mRole.extras.TryGetValue(type, out partner))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (req.is_force)
+			{
+				mRole.extras.Remove(type);
+				partner.extras.Remove(type);
+				PushExtras(mRole);
+				PushExtras(partner);
+			}
+			else
+			{
+				GameS2CSprotoType.game_s2c_del_social_extra.request ask = new GameS2CSprotoType.game_s2c_del_social_extra.request();
+				ask.extra_type = type;
+				PushToRole(partner.uid, GameS2CProtocol.game_s2c_del_social_extra.Tag, ask);
+			}
+			rsp.errno = 0;
+		}
+
+		[Answers(GameProtocol.game_c2s_confirm_del_social_extra.Tag)]
+		private void ConfirmDelSocialExtra(game_c2s_confirm_del_social_extra.request req, game_c2s_confirm_del_social_extra.response rsp)
+		{
+			int type = (int)req.extra_type;
+			Role partner;
+			if (mRole == null || !mRole.extras.TryGetValue(type, out partner))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (req.is_agree)
+			{
+				mRole.extras.Remove(type);
+				partner.extras.Remove(type);
+				PushExtras(mRole);
+				PushExtras(partner);
+			}
+			rsp.errno = 0;
+		}
+
+		private static void AskWeddingQuestion(Role owner, Role other)
+		{
+			MarryQuestion question = new MarryQuestion();
+			question.id = gNextQuestion++;
+			question.title = "Where did " + owner.name + " first meet " + other.name + "?";
+			question.options = new List<string> { "In the main city", "On the road", "In a dungeon", "At the market" };
+			question.owner = owner;
+			owner.marryQuestion = question;
+			other.marryQuestion = question;
+			GameS2CSprotoType.game_s2c_marry_question_info.request info = new GameS2CSprotoType.game_s2c_marry_question_info.request();
+			info.question_id = question.id;
+			info.question_title = question.title;
+			info.question_options = question.options;
+			info.question_end_time = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 60;
+			info.question_owner = QuestionOfGroom;
+			info.group_uid = owner.team != null ? owner.team.uid : string.Empty;
+			PushToRole(owner.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
+			PushToRole(other.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
+		}
+
+		/// <summary>Once both have chosen, each is told the asker's choice (the right one) and its own.</summary>
+		[Answers(GameProtocol.game_c2s_answer_marry_question.Tag)]
+		private void AnswerMarryQuestion(game_c2s_answer_marry_question.request req, game_c2s_answer_marry_question.response rsp)
+		{
+			MarryQuestion question = mRole != null ? mRole.marryQuestion : null;
+			if (question == null || question.id != req.question_id || req.selection < 0 || req.selection >= question.options.Count)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			question.choices[mRole] = (int)req.selection;
+			rsp.errno = 0;
+			if (question.choices.Count < 2)
+			{
+				return;
+			}
+			foreach (KeyValuePair<Role, int> choice in question.choices)
+			{
+				GameS2CSprotoType.game_s2c_marry_question_answer_info.request answer = new GameS2CSprotoType.game_s2c_marry_question_answer_info.request();
+				answer.question_title = question.title;
+				answer.question_options = question.options;
+				answer.right_opt = question.choices[question.owner];
+				answer.own_selection = choice.Value;
+				answer.question_owner = QuestionOfGroom;
+				answer.group_uid = question.owner.team != null ? question.owner.team.uid : string.Empty;
+				choice.Key.marryQuestion = null;
+				PushToRole(choice.Key.uid, GameS2CProtocol.game_s2c_marry_question_answer_info.Tag, answer);
+			}
+		}
+
+		/// <summary>The day's wedding times; each booked by at most one couple (groom, bride).</summary>
+		private static readonly string[][] gWeddingTimes =
+		{
+			new[] { "19:00", "19:30" }, new[] { "20:00", "20:30" }, new[] { "21:00", "21:30" },
+		};
+		private static readonly Dictionary<int, Role[]> gWeddings = new Dictionary<int, Role[]>();
+
+		private static List<marry_time_info> WeddingTimes()
+		{
+			List<marry_time_info> list = new List<marry_time_info>();
+			for (int i = 0; i < gWeddingTimes.Length; i++)
+			{
+				Role[] couple;
+				bool booked = gWeddings.TryGetValue(i + 1, out couple);
+				marry_time_info info = new marry_time_info();
+				info.id = i + 1;
+				info.begin_time_str = gWeddingTimes[i][0];
+				info.end_time_str = gWeddingTimes[i][1];
+				// 1: booked, 2: free.
+				info.status = booked ? 1 : 2;
+				info.player_name_male = booked ? couple[0].name : string.Empty;
+				info.player_name_female = booked ? couple[1].name : string.Empty;
+				list.Add(info);
+			}
+			return list;
+		}
+
+		[Answers(GameProtocol.game_c2s_get_marry_time_list.Tag)]
+		private void GetMarryTimeList(game_c2s_get_marry_time_list.request req, game_c2s_get_marry_time_list.response rsp)
+		{
+			rsp.errno = mRole != null ? 0 : 1;
+			rsp.list = WeddingTimes();
+		}
+
+		/// <summary>A married role books a free time for its couple, the one who asked first.</summary>
+		[Answers(GameProtocol.game_c2s_set_marry_time.Tag)]
+		private void SetMarryTime(game_c2s_set_marry_time.request req, game_c2s_set_marry_time.response rsp)
+		{
+			Role spouse;
+			int id = (int)req.id;
+			if (mRole == null || !mRole.extras.TryGetValue(Marriage, out spouse) || id < 1 || id > gWeddingTimes.Length || gWeddings.ContainsKey(id))
+			{
+				rsp.errno = 1;
+				return;
+			}
+			gWeddings[id] = new[] { mRole, spouse };
+			rsp.errno = 0;
+			rsp.list = WeddingTimes();
+		}
+	}
+}
