@@ -385,6 +385,7 @@ namespace GameServer
 			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();
 			p.achieve = AchieveInfo(role);
+			p.pet_data = MakePetData(role);
 			return p;
 		}
 

@@ -56,6 +56,7 @@ namespace GameServer
 				role.AddItem(item[0], item[1]);
 			}
 			GiveStartEquipment(role);
+			GiveStartPets(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}
@@ -67,6 +68,11 @@ namespace GameServer
 			if (bagItem.isEquip)
 			{
 				x.equipt_item = MakeEquiptItem(role, bagItem);
+				return x;
+			}
+			if (IsPetItem(bagItem.cfgId))
+			{
+				x.pet = MakeBagPetInfo(bagItem);
 				return x;
 			}
 			item it = new item();
@@ -183,6 +189,10 @@ namespace GameServer
 			else if (gUseLevel.TryGetValue(item.cfgId, out level) && mRole.level < level)
 			{
 				rsp.errno = ErrorCode.ERR_LEVEL_IS_NOT_ENOUGH;
+			}
+			else if (IsPetItem(item.cfgId))
+			{
+				rsp.errno = SummonPet(item);
 			}
 			else if (!gUseGives.TryGetValue(item.cfgId, out gives))
 			{

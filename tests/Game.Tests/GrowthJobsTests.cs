@@ -6,7 +6,7 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: skills, mounts, titles, heads and VIP.
+/// The growth jobs from the main window: skills, pets, mounts, titles, heads and VIP.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
@@ -15,6 +15,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     const string Title = "UIRoot/Normal/TitleWin(Clone)/";
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
+    const string Pet = "UIRoot/Normal/PetWin(Clone)/";
+    const string Summon = "UIRoot/Normal/PetSummonWin(Clone)/List/Grid/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
@@ -137,5 +139,32 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Head + "CloseBtn");
         mClient.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
         mClient.Screen(s => !s.Contains(Head) && !s.Contains("PackageWin(Clone)"));
+    }
+
+    [Fact]
+    public void PetsSummonTwoFromTheBagAndSendOneToBattle()
+    {
+        World.OpenSystem(mClient, "PetWin");
+        // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
+        mClient.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)/Add: +") && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#3/Add: +"));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains(Summon + "Item(Clone)/Name: " + World.TextOf(1601002)) && s.Contains(Summon + "Item(Clone)#2/Name: " + World.TextOf(1601001)));
+        mClient.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        mClient.Screen(s => s.Contains(Summon + "Item(Clone)/Name: " + World.TextOf(1601001)) && !s.Contains(Summon + "Item(Clone)#2"));
+        mClient.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        mClient.Screen(s => !s.Contains(Summon + "Item(Clone)"));
+        mClient.Send("click UIRoot/Normal/PetSummonWin(Clone)/CloseBtn");
+        // Two cells hold the summoned pets; the chosen one shows its name, score and level.
+        mClient.Screen(s => !s.Contains("PetSummonWin(Clone)") && !s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add"));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        string screen = mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601002)));
+        Assert.Contains(Pet + "Left/List/Wrap/Slot(Clone)#3/Add: +", screen);
+        Assert.Contains(Pet + "Left/Base/Score: Score 350", screen);
+        Assert.Contains(Pet + "Pet/Content/Level: Lv.1", screen);
+
+        mClient.Send("click " + Pet + "Pet/Content/BattleBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
+        mClient.Send("click " + Pet + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Pet));
     }
 }

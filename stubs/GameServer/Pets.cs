@@ -1,0 +1,178 @@
+// Stand-in for the game's server: pets. A pet item of the bag is summoned by using it (the bag's
+// use answer hands it here); the summoned pets go into battle and rest, gain levels, take a name
+// and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
+using System.Collections.Generic;
+using System.Linq;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>The pets of the pet sheet: quality, and what decomposing one gives (item id, count).</summary>
+		private static readonly Dictionary<int, int[]> gPets = new Dictionary<int, int[]>
+		{
+			{ 1101, new[] { 2, 30004, 2 } },
+			{ 1102, new[] { 3, 30004, 3 } },
+		};
+
+		public static bool IsPetItem(int cfgId)
+		{
+			return gPets.ContainsKey(cfgId);
+		}
+
+		/// <summary>A new role finds one of each pet in its bag, to summon.</summary>
+		private static void GiveStartPets(Role role)
+		{
+			foreach (int cfgId in gPets.Keys)
+			{
+				role.AddItem(cfgId, 1);
+			}
+		}
+
+		private static long PetScore(int cfgId, long level)
+		{
+			return gPets[cfgId][0] * 100 + level * 50;
+		}
+
+		private static pet_info MakePetInfo(Pet pet)
+		{
+			pet_info info = new pet_info();
+			info.guid = pet.guid;
+			info.itemid = pet.cfgId;
+			info.count = 1;
+			info.bind = 0;
+			info.src = 0;
+			info.pet_name = pet.name;
+			info.level = pet.level;
+			info.exp = pet.exp;
+			info.hp = 100;
+			info.total_score = PetScore(pet.cfgId, pet.level);
+			info.show_attr = new List<long>();
+			info.aptitude_list = new List<pet_aptitude>();
+			return info;
+		}
+
+		/// <summary>A pet item of the bag, as a level 1 pet of its kind.</summary>
+		private static pet_info MakeBagPetInfo(BagItem bagItem)
+		{
+			Pet pet = new Pet();
+			pet.guid = bagItem.guid;
+			pet.cfgId = bagItem.cfgId;
+			return MakePetInfo(pet);
+		}
+
+		private static petdata MakePetData(Role role)
+		{
+			petdata data = new petdata();
+			data.unlock_box_count = role.petCells;
+			data.pet_list = role.pets.Select(MakePetInfo).ToList();
+			data.fighting_pet_guid = role.fightingPet;
+			data.second_pet_guid = string.Empty;
+			return data;
+		}
+
+		/// <summary>Using a pet item summons it: the item leaves the bag and the pet joins the role's pets.</summary>
+		private int SummonPet(BagItem item)
+		{
+			if (mRole.pets.Count >= mRole.petCells)
+			{
+				return ErrorCode.ERR_NOT_MEET_CONDITION;
+			}
+			Pet pet = new Pet();
+			pet.guid = item.guid;
+			pet.cfgId = item.cfgId;
+			mRole.TakeFrom(item, 1);
+			mRole.pets.Add(pet);
+			PushPet(pet);
+			return 0;
+		}
+
+		private void PushPet(Pet pet)
+		{
+			GameS2CSprotoType.game_s2c_update_pet.request push = new GameS2CSprotoType.game_s2c_update_pet.request();
+			push.pet = MakePetInfo(pet);
+			Push(GameS2CProtocol.game_s2c_update_pet.Tag, push);
+		}
+
+		private void PushPetData()
+		{
+			GameS2CSprotoType.game_s2c_update_pet_data.request push = new GameS2CSprotoType.game_s2c_update_pet_data.request();
+			push.fighting_pet_guid = mRole.fightingPet;
+			push.second_pet_guid = string.Empty;
+			push.unlock_box_count = mRole.petCells;
+			Push(GameS2CProtocol.game_s2c_update_pet_data.Tag, push);
+		}
+
+		private Pet FindPet(string guid)
+		{
+			return mRole != null ? mRole.pets.Find(x => x.guid == guid) : null;
+		}
+
+		[Answers(GameProtocol.game_c2s_pet_battle.Tag)]
+		private void PetBattle(game_c2s_pet_battle.request req, game_c2s_pet_battle.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			mRole.fightingPet = pet.guid;
+			rsp.errno = 0;
+			PushPetData();
+		}
+
+		[Answers(GameProtocol.game_c2s_pet_rest.Tag)]
+		private void PetRest(game_c2s_pet_rest.request req, game_c2s_pet_rest.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null || mRole.fightingPet != pet.guid)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			mRole.fightingPet = string.Empty;
+			rsp.errno = 0;
+			PushPetData();
+		}
+
+		[Answers(GameProtocol.game_c2s_set_pet_name.Tag)]
+		private void SetPetName(game_c2s_set_pet_name.request req, game_c2s_set_pet_name.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null || string.IsNullOrEmpty(req.pet_name))
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			pet.name = req.pet_name;
+			rsp.errno = 0;
+			PushPet(pet);
+		}
+
+		/// <summary>Decomposing a pet that is not in battle gives what the pet table says.</summary>
+		[Answers(GameProtocol.game_c2s_pet_destroy.Tag)]
+		private void PetDestroy(game_c2s_pet_destroy.request req, game_c2s_pet_destroy.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (mRole.fightingPet == pet.guid)
+			{
+				rsp.errno = ErrorCode.ERR_PET_IS_FIGHTING;
+				return;
+			}
+			mRole.pets.Remove(pet);
+			int[] gives = gPets[pet.cfgId];
+			mRole.AddItem(gives[1], gives[2]);
+			rsp.errno = 0;
+			GameS2CSprotoType.game_s2c_delete_pet.request push = new GameS2CSprotoType.game_s2c_delete_pet.request();
+			push.pet_guid = pet.guid;
+			Push(GameS2CProtocol.game_s2c_delete_pet.Tag, push);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+// Stand-in for the game's server: what a role has of pets (see Pets.cs).
+using System.Collections.Generic;
+
+namespace GameServer
+{
+	public sealed class Pet
+	{
+		public string guid;
+		public int cfgId;
+		/// <summary>The name the role gave it; empty for the pet sheet's name.</summary>
+		public string name = string.Empty;
+		public long level = 1;
+		public long exp;
+	}
+
+	public sealed partial class Role
+	{
+		/// <summary>The summoned pets, in the order they were summoned.</summary>
+		public readonly List<Pet> pets = new List<Pet>();
+		/// <summary>The pet in battle; empty for none.</summary>
+		public string fightingPet = string.Empty;
+		/// <summary>The pet cells the role has unlocked.</summary>
+		public long petCells = 3;
+	}
+}
