@@ -142,7 +142,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void PetsSummonTwoFromTheBagAndSendOneToBattle()
+    public void PetsSummonTwoSendOneToBattleAndRenameIt()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -164,6 +164,16 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 
         mClient.Send("click " + Pet + "Pet/Content/BattleBtn");
         mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
+
+        // Renaming: an empty name shows the game's message, a name is the server's from then on.
+        const string Rename = "UIRoot/Normal/PetReNameWin(Clone)/";
+        mClient.Send("click " + Pet + "Left/Base/ReNameBtn");
+        mClient.Screen(s => s.Contains(Rename + "OkBtn"));
+        mClient.Send("click " + Rename + "OkBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240030)));
+        mClient.Send("input " + Rename + "Input Pebble");
+        mClient.Send("click " + Rename + "OkBtn");
+        mClient.Screen(s => !s.Contains(Rename) && s.Contains(Pet + "Left/Base/Name: Pebble") && s.Contains(World.TextOf(10135)));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
     }
