@@ -12,8 +12,8 @@ namespace GameServer
 		/// <summary>The pets of the pet sheet: quality, and what decomposing one gives (item id, count).</summary>
 		private static readonly Dictionary<int, int[]> gPets = new Dictionary<int, int[]>
 		{
-			{ 1101, new[] { 2, 30004, 2 } },
-			{ 1102, new[] { 3, 30004, 3 } },
+			{ 1101, new[] { 2, 160101, 2 } },
+			{ 1102, new[] { 3, 160101, 3 } },
 		};
 
 		public static bool IsPetItem(int cfgId)

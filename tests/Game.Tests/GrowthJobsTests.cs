@@ -142,7 +142,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void PetsSummonTwoSendOneToBattleAndRenameIt()
+    public void PetsSummonTwoSendOneToBattleRenameItAndDecomposeTheOther()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -174,6 +174,16 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("input " + Rename + "Input Pebble");
         mClient.Send("click " + Rename + "OkBtn");
         mClient.Screen(s => !s.Contains(Rename) && s.Contains(Pet + "Left/Base/Name: Pebble") && s.Contains(World.TextOf(10135)));
+
+        // Decomposing: not the pet in battle; the other one leaves its cell for what the pet table gives.
+        mClient.Send("click " + Pet + "Pet/Content/DecomposeBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240057)));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)#2");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601001)));
+        mClient.Send("click " + Pet + "Pet/Content/DecomposeBtn");
+        mClient.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: ") && s.Contains(World.TextOf(1601041)));
+        mClient.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        mClient.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
     }
