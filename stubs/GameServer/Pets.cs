@@ -16,18 +16,26 @@ namespace GameServer
 			{ 1102, new[] { 3, 160101, 3 } },
 		};
 
+		/// <summary>The experience each level needs to reach the next (the pet exp sheet); the top level needs none.</summary>
+		private static readonly long[] gPetLevelExp = { 100, 200, 400 };
+
+		/// <summary>The pet exp pill (an item of the level-up kind) and the experience one gives.</summary>
+		private const int PetExpPill = 160102;
+		private const long PetExpPillExp = 100;
+
 		public static bool IsPetItem(int cfgId)
 		{
 			return gPets.ContainsKey(cfgId);
 		}
 
-		/// <summary>A new role finds one of each pet in its bag, to summon.</summary>
+		/// <summary>A new role finds one of each pet in its bag, to summon, and three exp pills.</summary>
 		private static void GiveStartPets(Role role)
 		{
 			foreach (int cfgId in gPets.Keys)
 			{
 				role.AddItem(cfgId, 1);
 			}
+			role.AddItem(PetExpPill, 3);
 		}
 
 		private static long PetScore(int cfgId, long level)
@@ -147,6 +155,52 @@ namespace GameServer
 				return;
 			}
 			pet.name = req.pet_name;
+			rsp.errno = 0;
+			PushPet(pet);
+		}
+
+		/// <summary>
+		/// Feeds a pet exp pills: one (by item), as many as one level needs (one level), or as many
+		/// as the top level needs (to the limit); a level's experience over its need carries on.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_pet_upgrade.Tag)]
+		private void PetUpgrade(game_c2s_pet_upgrade.request req, game_c2s_pet_upgrade.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (pet.level > gPetLevelExp.Length)
+			{
+				rsp.errno = ErrorCode.ERR_PET_LEVEL_LIMITED;
+				return;
+			}
+			long need = gPetLevelExp[pet.level - 1] - pet.exp;
+			if (req.upgrade_type == 2)
+			{
+				for (long level = pet.level; level < gPetLevelExp.Length; level++)
+				{
+					need += gPetLevelExp[level];
+				}
+			}
+			long pills = req.upgrade_type == 3 ? 1 : (need + PetExpPillExp - 1) / PetExpPillExp;
+			if ((req.upgrade_type == 3 && req.exp_item_id != PetExpPill) || !mRole.TakeItem(PetExpPill, pills))
+			{
+				rsp.errno = ErrorCode.ERR_PET_ITEM_NOT_ENOUGH;
+				return;
+			}
+			pet.exp += pills * PetExpPillExp;
+			while (pet.level <= gPetLevelExp.Length && pet.exp >= gPetLevelExp[pet.level - 1])
+			{
+				pet.exp -= gPetLevelExp[pet.level - 1];
+				pet.level++;
+			}
+			if (pet.level > gPetLevelExp.Length)
+			{
+				pet.exp = 0;
+			}
 			rsp.errno = 0;
 			PushPet(pet);
 		}

@@ -142,7 +142,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void PetsSummonTwoSendOneToBattleRenameItAndDecomposeTheOther()
+    public void PetsSummonTwoSendOneToBattleLevelAndRenameItAndDecomposeTheOther()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -164,6 +164,17 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 
         mClient.Send("click " + Pet + "Pet/Content/BattleBtn");
         mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
+
+        // Levelling with the bag's three exp pills: one pill for level 2, two more for level 3.
+        const string UpLv = "UIRoot/Normal/PetUpLvWin(Clone)/";
+        mClient.Send("click " + Pet + "Pet/Content/AddExpBtn");
+        mClient.Screen(s => s.Contains(UpLv + "Level: Lv.1") && s.Contains(UpLv + "Items/Grid/Item(Clone)/Prop/Name: " + World.TextOf(1601043)));
+        mClient.Send("click " + UpLv + "Items/Grid/Item(Clone)/UseBtn");
+        mClient.Screen(s => s.Contains(UpLv + "Level: Lv.2") && s.Contains(UpLv + "Exp/Lab: 0/200"));
+        mClient.Send("click " + UpLv + "UpLvOneBtn");
+        mClient.Screen(s => s.Contains(UpLv + "Level: Lv.3") && s.Contains(UpLv + "Items/Grid/Item(Clone)/UseBtn (disabled)"));
+        mClient.Send("click " + UpLv + "CloseBtn");
+        mClient.Screen(s => !s.Contains(UpLv) && s.Contains(Pet + "Pet/Content/Level: Lv.3") && s.Contains(Pet + "Left/Base/Score: Score 450"));
 
         // Renaming: an empty name shows the game's message, a name is the server's from then on.
         const string Rename = "UIRoot/Normal/PetReNameWin(Clone)/";
