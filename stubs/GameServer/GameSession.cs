@@ -253,9 +253,6 @@ namespace GameServer
 			case GameProtocol.game_c2s_load_map_ok.Tag:
 				PushVisualEquipment();
 				break;
-			case GameProtocol.game_c2s_get_pet_formation_data.Tag:
-				PetFormation((game_c2s_get_pet_formation_data.response)response);
-				break;
 			case GameProtocol.game_c2s_logout.Tag:
 				if (mAccount != null)
 				{
@@ -387,17 +384,6 @@ namespace GameServer
 			p.achieve = AchieveInfo(role);
 			p.pet_data = MakePetData(role);
 			return p;
-		}
-
-		/// <summary>
-		/// A role has no pets in formation: no score, no attributes, no formation eyes.
-		/// </summary>
-		private void PetFormation(game_c2s_get_pet_formation_data.response rsp)
-		{
-			rsp.errno = mRole != null ? 0 : 1;
-			rsp.formation_score = 0;
-			rsp.formation_attr_list = new List<attribute>();
-			rsp.formation_eye_list = new List<formation_eye>();
 		}
 
 		private void EnterMap(game_c2s_enter_map.request req, game_c2s_enter_map.response rsp)

@@ -160,6 +160,19 @@ namespace GameServer
 		}
 
 		/// <summary>
+		/// The formation: the role's pets stand in no formation eye (placing one is not answered), so
+		/// it has no score, no attributes and no eyes.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_get_pet_formation_data.Tag)]
+		private void PetFormation(game_c2s_get_pet_formation_data.request req, game_c2s_get_pet_formation_data.response rsp)
+		{
+			rsp.errno = mRole != null ? 0 : 1;
+			rsp.formation_score = 0;
+			rsp.formation_attr_list = new List<attribute>();
+			rsp.formation_eye_list = new List<formation_eye>();
+		}
+
+		/// <summary>
 		/// Feeds a pet exp pills: one (by item), as many as one level needs (one level), or as many
 		/// as the top level needs (to the limit); a level's experience over its need carries on.
 		/// </summary>
