@@ -397,6 +397,7 @@ namespace GameServer
 			{
 				mMapUid = null;
 			}
+			EnterCopy((int)req.map_id);
 			mRole.mapId = (int)req.map_id;
 			if (req.HasPos_x)
 			{
@@ -407,6 +408,7 @@ namespace GameServer
 			mRole.direct = (int)req.direct;
 			rsp.errno = 0;
 			PushLoadZone();
+			PushCopyTimer();
 		}
 
 		/// <summary>
