@@ -6,7 +6,7 @@ public class GrowthJobsWorld : World
 }
 
 /// <summary>
-/// The growth jobs from the main window: skills, mounts, titles, heads and VIP.
+/// The growth jobs from the main window: skills, pets, mounts, titles, heads and VIP.
 /// </summary>
 public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
@@ -15,6 +15,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     const string Title = "UIRoot/Normal/TitleWin(Clone)/";
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
+    const string Pet = "UIRoot/Normal/PetWin(Clone)/";
+    const string Summon = "UIRoot/Normal/PetSummonWin(Clone)/List/Grid/";
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
@@ -137,5 +139,63 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Head + "CloseBtn");
         mClient.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
         mClient.Screen(s => !s.Contains(Head) && !s.Contains("PackageWin(Clone)"));
+    }
+
+    [Fact]
+    public void PetsSummonTwoSendOneToBattleLevelAndRenameItAndDecomposeTheOther()
+    {
+        World.OpenSystem(mClient, "PetWin");
+        // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
+        mClient.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)/Add: +") && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#3/Add: +"));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains(Summon + "Item(Clone)/Name: " + World.TextOf(1601002)) && s.Contains(Summon + "Item(Clone)#2/Name: " + World.TextOf(1601001)));
+        mClient.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        mClient.Screen(s => s.Contains(Summon + "Item(Clone)/Name: " + World.TextOf(1601001)) && !s.Contains(Summon + "Item(Clone)#2"));
+        mClient.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        mClient.Screen(s => !s.Contains(Summon + "Item(Clone)"));
+        mClient.Send("click UIRoot/Normal/PetSummonWin(Clone)/CloseBtn");
+        // Two cells hold the summoned pets; the chosen one shows its name, score and level.
+        mClient.Screen(s => !s.Contains("PetSummonWin(Clone)") && !s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add"));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        string screen = mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601002)));
+        Assert.Contains(Pet + "Left/List/Wrap/Slot(Clone)#3/Add: +", screen);
+        Assert.Contains(Pet + "Left/Base/Score: Score 350", screen);
+        Assert.Contains(Pet + "Pet/Content/Level: Lv.1", screen);
+
+        mClient.Send("click " + Pet + "Pet/Content/BattleBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
+
+        // Levelling with the bag's three exp pills: one pill for level 2, two more for level 3.
+        const string UpLv = "UIRoot/Normal/PetUpLvWin(Clone)/";
+        mClient.Send("click " + Pet + "Pet/Content/AddExpBtn");
+        mClient.Screen(s => s.Contains(UpLv + "Level: Lv.1") && s.Contains(UpLv + "Items/Grid/Item(Clone)/Prop/Name: " + World.TextOf(1601043)));
+        mClient.Send("click " + UpLv + "Items/Grid/Item(Clone)/UseBtn");
+        mClient.Screen(s => s.Contains(UpLv + "Level: Lv.2") && s.Contains(UpLv + "Exp/Lab: 0/200"));
+        mClient.Send("click " + UpLv + "UpLvOneBtn");
+        mClient.Screen(s => s.Contains(UpLv + "Level: Lv.3") && s.Contains(UpLv + "Items/Grid/Item(Clone)/UseBtn (disabled)"));
+        mClient.Send("click " + UpLv + "CloseBtn");
+        mClient.Screen(s => !s.Contains(UpLv) && s.Contains(Pet + "Pet/Content/Level: Lv.3") && s.Contains(Pet + "Left/Base/Score: Score 450"));
+
+        // Renaming: an empty name shows the game's message, a name is the server's from then on.
+        const string Rename = "UIRoot/Normal/PetReNameWin(Clone)/";
+        mClient.Send("click " + Pet + "Left/Base/ReNameBtn");
+        mClient.Screen(s => s.Contains(Rename + "OkBtn"));
+        mClient.Send("click " + Rename + "OkBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240030)));
+        mClient.Send("input " + Rename + "Input Pebble");
+        mClient.Send("click " + Rename + "OkBtn");
+        mClient.Screen(s => !s.Contains(Rename) && s.Contains(Pet + "Left/Base/Name: Pebble") && s.Contains(World.TextOf(10135)));
+
+        // Decomposing: not the pet in battle; the other one leaves its cell for what the pet table gives.
+        mClient.Send("click " + Pet + "Pet/Content/DecomposeBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240057)));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)#2");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601001)));
+        mClient.Send("click " + Pet + "Pet/Content/DecomposeBtn");
+        mClient.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: ") && s.Contains(World.TextOf(1601041)));
+        mClient.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        mClient.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
+        mClient.Send("click " + Pet + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Pet));
     }
 }
