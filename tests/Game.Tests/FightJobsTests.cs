@@ -147,4 +147,30 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Map + "WorldMap/Scenes/Scene");
         client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
     }
+    [Fact]
+    public void TheArenaIsSignedInToAndCancelled()
+    {
+        Program client = mWorld.Client;
+        const string Arena = "UIRoot/Normal/BattleFieldWin(Clone)/Content3V3/";
+        World.OpenSystem(client, "BattleFieldWin");
+        // The server's list opens the arena: its tier and the buttons to sign in.
+        string screen = client.Screen(s => s.Contains(Arena + "SelfBtn") && s.Contains(Arena + "Tier: Tier " + World.TextOf(310247)));
+        Assert.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name: " + World.TextOf(310241), screen);
+        Assert.Contains(Arena + "Next: 1000 points to " + World.TextOf(310248), screen);
+
+        // A team sign-in needs a team.
+        client.Send("click " + Arena + "TeamBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270701)));
+
+        // Alone the role is matching until it cancels.
+        client.Send("click " + Arena + "SelfBtn");
+        screen = client.Screen(s => s.Contains(Arena + "CancelBtn"));
+        Assert.Contains(Arena + "Matching/Time: Matching 0:", screen);
+        Assert.DoesNotContain(Arena + "SelfBtn", screen);
+        client.Send("click " + Arena + "CancelBtn");
+        client.Screen(s => s.Contains(Arena + "SelfBtn") && !s.Contains(Arena + "Matching"));
+
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
+    }
 }
