@@ -1,7 +1,11 @@
 // Stand-in for the game's server: the battlefields. The list tells which battlefields are open; a
 // sign-in puts the role in the battlefield's matching queue (the status push says it is matching)
-// and a sign-out takes it out again. Its own small table says each battlefield's level.
+// and a sign-out takes it out again. Its own small table says each battlefield's level. A role
+// still in the queue after the matching time meets a rival computed from its record, on the arena's
+// map; the fight is played plainly (the role's power against the rival's) and its result pushed;
+// leaving the arena's map takes the role back to the map it came from.
 using System.Collections.Generic;
+using System.Threading;
 using GameSprotoType;
 using GameS2CSprotoType;
 
@@ -14,6 +18,17 @@ namespace GameServer
 		{
 			{ 1, 1 },
 		};
+
+		/// <summary>The arena's map, where a matched role fights.</summary>
+		private const int ArenaMapId = 11010;
+		/// <summary>How long a role waits in the queue for its rival, and how long the fight takes.</summary>
+		private const int MatchMs = 2500;
+		private const int FightMs = 3000;
+		/// <summary>The arena's points for a win and for a loss.</summary>
+		private const int WinPoints = 30;
+		private const int LossPoints = 20;
+
+		private Timer mBattleTimer;
 
 		[Answers(GameProtocol.game_c2s_request_battle_list.Tag)]
 		private void RequestBattleList(game_c2s_request_battle_list.request req, game_c2s_request_battle_list.response rsp)
@@ -43,7 +58,9 @@ namespace GameServer
 				return;
 			}
 			mRole.battleType = (int)req.battle_type;
-			PushBattleStatus(1);
+			int serial = ++mRole.battleSerial;
+			Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(1));
+			Later(MatchMs, () => Match(serial));
 		}
 
 		[Answers(GameProtocol.game_c2s_request_sign_out.Tag)]
@@ -54,18 +71,149 @@ namespace GameServer
 				rsp.errno = ErrorCode.ERR_UNKOWN;
 				return;
 			}
-			PushBattleStatus(0);
+			mRole.battleSerial++;
+			Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
 			mRole.battleType = 0;
 		}
 
-		/// <summary>Tells the client the role's state in its battlefield: 0 idle, 1 matching.</summary>
-		private void PushBattleStatus(int status)
+		/// <summary>
+		/// Leaving a fight's map: from the arena, back to the map the role came from. The tower's
+		/// fights are played where the role stands, so leaving one keeps the role there.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_ask_leave_map.Tag)]
+		private void AskLeaveArena(game_c2s_ask_leave_map.request req, game_c2s_ask_leave_map.response rsp)
+		{
+			LeaveArena();
+			rsp.errno = 0;
+		}
+
+		/// <summary>Takes the role out of the arena after its fight, if it is there.</summary>
+		private void LeaveArena()
+		{
+			if (mRole == null || mRole.mapId != ArenaMapId)
+			{
+				return;
+			}
+			mRole.battleSerial++;
+			Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
+			mRole.battleType = 0;
+			mRole.mapId = mRole.battleFromMapId;
+			mMapUid = null;
+			PushLoadZone();
+		}
+
+		/// <summary>The role's state in its battlefield: 0 idle, 1 matching, 3 in the fight.</summary>
+		private game_s2c_update_pvp_status.request BattleStatus(int status)
 		{
 			game_s2c_update_pvp_status.request push = new game_s2c_update_pvp_status.request();
 			push.errno = 0;
 			push.battle_type = mRole.battleType;
 			push.battle_status = status;
-			Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, push);
+			return push;
+		}
+
+		/// <summary>Runs a step of the battlefield later, under the server's lock, if the role is still in it.</summary>
+		private void Later(int ms, System.Action step)
+		{
+			mBattleTimer = new Timer(_ =>
+			{
+				lock (Accounts.Sync)
+				{
+					if (mRole != null)
+					{
+						step();
+					}
+				}
+			}, null, ms, Timeout.Infinite);
+		}
+
+		/// <summary>The role still in the queue meets its rival: both go to the arena's map.</summary>
+		private void Match(int serial)
+		{
+			if (mRole.battleType == 0 || mRole.battleSerial != serial)
+			{
+				return;
+			}
+			Deliver(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(3));
+			mRole.battleFromMapId = mRole.mapId;
+			mRole.mapId = ArenaMapId;
+			mMapUid = ArenaMapId + "01";
+			game_s2c_load_zone.request zone = new game_s2c_load_zone.request();
+			zone.map_id = ArenaMapId;
+			zone.pos_x = mRole.posX;
+			zone.pos_y = mRole.posY;
+			zone.pos_z = mRole.posZ;
+			zone.direct = mRole.direct;
+			zone.div_no = 1;
+			zone.camp = 0;
+			zone.map_uid = mMapUid;
+			zone.map_name = string.Empty;
+			Deliver(GameS2CProtocol.game_s2c_load_zone.Tag, zone);
+			Later(FightMs, () => Fight(serial));
+		}
+
+		/// <summary>
+		/// The fight, played plainly: the rival's power grows with the role's wins (nine tenths of
+		/// the role's power, three tenths more for each win); the stronger one wins. The result
+		/// lists the role first, then its rival, with the arena's points won or lost.
+		/// </summary>
+		private void Fight(int serial)
+		{
+			if (mRole.battleSerial != serial || mRole.mapId != ArenaMapId)
+			{
+				return;
+			}
+			long rivalPower = mRole.Power * (9 + 3 * mRole.arenaWins) / 10;
+			bool win = mRole.Power >= rivalPower;
+			int points = win ? WinPoints : -System.Math.Min(LossPoints, mRole.arenaScore);
+			mRole.arenaScore += points;
+			mRole.arenaMaxScore = System.Math.Max(mRole.arenaMaxScore, mRole.arenaScore);
+			mRole.arenaFights++;
+			if (win)
+			{
+				mRole.arenaWins++;
+			}
+			long total = mRole.Power + rivalPower;
+
+			game_s2c_pvp_result.request result = new game_s2c_pvp_result.request();
+			result.list = new List<pvp_player_result>();
+			pvp_player_result self = new pvp_player_result();
+			self.role_uid = mRole.uid;
+			self.player_name = mRole.name;
+			self.player_career = mRole.career;
+			self.player_sex = mRole.sex;
+			self.total_point = mRole.arenaScore;
+			self.get_point = points;
+			self.out_fight = mRole.Power;
+			self.out_percent = mRole.Power * 10000 / total;
+			self.player_fight = mRole.Power;
+			self.is_friend = true;
+			self.fight_result = win ? 1 : 2;
+			result.list.Add(self);
+			pvp_player_result rival = new pvp_player_result();
+			rival.role_uid = "arena" + mRole.uid;
+			rival.player_name = "Arena Rival";
+			rival.player_career = mRole.career;
+			rival.player_sex = mRole.sex;
+			// The rival comes from the role's tier: it had the role's points before the fight.
+			int rivalBefore = mRole.arenaScore - points;
+			int rivalPoints = win ? -System.Math.Min(LossPoints, rivalBefore) : WinPoints;
+			rival.total_point = rivalBefore + rivalPoints;
+			rival.get_point = rivalPoints;
+			rival.out_fight = rivalPower;
+			rival.out_percent = rivalPower * 10000 / total;
+			rival.player_fight = rivalPower;
+			rival.is_friend = false;
+			rival.fight_result = win ? 2 : 1;
+			result.list.Add(rival);
+			Deliver(GameS2CProtocol.game_s2c_pvp_result.Tag, result);
+
+			game_s2c_update_pvp_3_info.request info = new game_s2c_update_pvp_3_info.request();
+			info.cur_score = mRole.arenaScore;
+			info.max_score = mRole.arenaMaxScore;
+			info.total_count = mRole.arenaFights;
+			info.win_count = mRole.arenaWins;
+			Deliver(GameS2CProtocol.game_s2c_update_pvp_3_info.Tag, info);
 		}
 	}
 }

@@ -1,9 +1,17 @@
-// Stand-in for the game's server: a role's place in the battlefields.
+// Stand-in for the game's server: a role's place in the battlefields and its arena record.
 namespace GameServer
 {
 	public sealed partial class Role
 	{
 		/// <summary>The battlefield whose queue the role signed in to; 0 none.</summary>
 		public int battleType;
+		/// <summary>Counts the sign-ins and sign-outs, so a match meant for an earlier sign-in is dropped.</summary>
+		public int battleSerial;
+		/// <summary>The map the role left for the arena.</summary>
+		public int battleFromMapId;
+		public int arenaScore;
+		public int arenaMaxScore;
+		public int arenaFights;
+		public int arenaWins;
 	}
 }

@@ -148,7 +148,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
     }
     [Fact]
-    public void TheArenaIsSignedInToAndCancelled()
+    public void TheArenaIsSignedInToCancelledAndFought()
     {
         Program client = mWorld.Client;
         const string Arena = "UIRoot/Normal/BattleFieldWin(Clone)/Content3V3/";
@@ -169,6 +169,19 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.DoesNotContain(Arena + "SelfBtn", screen);
         client.Send("click " + Arena + "CancelBtn");
         client.Screen(s => s.Contains(Arena + "SelfBtn") && !s.Contains(Arena + "Matching"));
+
+        // Signed in again, the role meets its rival on the arena: the stronger one wins.
+        const string Result = "UIRoot/Normal/BattlefieldSettlementWin(Clone)/";
+        client.Send("click " + Arena + "SelfBtn");
+        screen = client.Screen(s => s.Contains(Result + "Others/Grid/Item(Clone)/Power"));
+        Assert.Contains(Result + "Self/Score: Won: 30 points (+30)", screen);
+        Assert.Contains(Result + "Self/Power: Power 1000", screen);
+        Assert.Contains(Result + "Others/Grid/Item(Clone)/Score: Lost: 0 points (0)", screen);
+        Assert.Contains(Result + "Others/Grid/Item(Clone)/Power: Power 900", screen);
+        Assert.Contains(Arena + "Fights: Fights 1", screen);
+        Assert.Contains(Arena + "Wins: Wins 100%", screen);
+        client.Send("click " + Result + "ExitBtn");
+        client.Screen(s => !s.Contains("BattlefieldSettlementWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
 
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
