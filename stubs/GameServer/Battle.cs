@@ -3,7 +3,8 @@
 // and a sign-out takes it out again. Its own small table says each battlefield's level. A role
 // still in the queue after the matching time meets a rival computed from its record, on the arena's
 // map; the fight is played plainly (the role's power against the rival's) and its result pushed;
-// leaving the arena's map takes the role back to the map it came from.
+// leaving the arena's map takes the role back to the map it came from. The one-on-one's record
+// lists those fights, newest first, in pages around the time the client asks for.
 using System.Collections.Generic;
 using System.Threading;
 using GameSprotoType;
@@ -17,6 +18,7 @@ namespace GameServer
 		private static readonly Dictionary<int, int> BattleLevels = new Dictionary<int, int>
 		{
 			{ 1, 1 },
+			{ 4, 1 },
 		};
 
 		/// <summary>The arena's map, where a matched role fights.</summary>
@@ -74,6 +76,37 @@ namespace GameServer
 			mRole.battleSerial++;
 			Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
 			mRole.battleType = 0;
+		}
+
+		/// <summary>The one-on-one's ranks, from the role's wins: none yet, no rank.</summary>
+		[Answers(GameProtocol.game_c2s_1v1_challenge_list.Tag)]
+		private void DuelChallengeList(game_c2s_1v1_challenge_list.request req, game_c2s_1v1_challenge_list.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.self_rank = mRole != null ? mRole.arenaWins : 0;
+			rsp.career_rank = mRole != null ? mRole.arenaWins : 0;
+			rsp.list = new List<player_1v1_info>();
+		}
+
+		/// <summary>
+		/// A page of the role's fights: the first page (time 0) from the newest, then those older
+		/// (is_back) or newer than the time asked for.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_get_1v1_history_list.Tag)]
+		private void DuelHistory(game_c2s_get_1v1_history_list.request req, game_c2s_get_1v1_history_list.response rsp)
+		{
+			rsp.list = new List<histroy_1v1>();
+			if (mRole == null)
+			{
+				return;
+			}
+			foreach (histroy_1v1 record in mRole.duelHistory)
+			{
+				if (req.time == 0 || (req.is_back != 0 ? record.time < req.time : record.time > req.time))
+				{
+					rsp.list.Add(record);
+				}
+			}
 		}
 
 		/// <summary>
@@ -207,6 +240,20 @@ namespace GameServer
 			rival.fight_result = win ? 2 : 1;
 			result.list.Add(rival);
 			Deliver(GameS2CProtocol.game_s2c_pvp_result.Tag, result);
+
+			histroy_1v1 record = new histroy_1v1();
+			record.role_uid = rival.role_uid;
+			record.player_name = rival.player_name;
+			record.level = mRole.level;
+			record.league_name = string.Empty;
+			record.player_sex = mRole.sex;
+			record.player_career = mRole.career;
+			record.head_icon = string.Empty;
+			record.is_bechallenged = false;
+			record.is_win = win;
+			record.rank = mRole.arenaWins;
+			record.time = UnixMs / 1000;
+			mRole.duelHistory.Insert(0, record);
 
 			game_s2c_update_pvp_3_info.request info = new game_s2c_update_pvp_3_info.request();
 			info.cur_score = mRole.arenaScore;

@@ -13,5 +13,7 @@ namespace GameServer
 		public int arenaMaxScore;
 		public int arenaFights;
 		public int arenaWins;
+		/// <summary>The role's fights, newest first.</summary>
+		public readonly System.Collections.Generic.List<GameSprotoType.histroy_1v1> duelHistory = new System.Collections.Generic.List<GameSprotoType.histroy_1v1>();
 	}
 }

@@ -148,7 +148,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
     }
     [Fact]
-    public void TheArenaIsSignedInToCancelledAndFought()
+    public void TheArenaIsSignedInToCancelledFoughtAndRecorded()
     {
         Program client = mWorld.Client;
         const string Arena = "UIRoot/Normal/BattleFieldWin(Clone)/Content3V3/";
@@ -182,6 +182,16 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Arena + "Wins: Wins 100%", screen);
         client.Send("click " + Result + "ExitBtn");
         client.Screen(s => !s.Contains("BattlefieldSettlementWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+
+        // The duel's record lists the fight.
+        const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/Item(Clone)/";
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#2");
+        client.Screen(s => s.Contains("BattleFieldWin(Clone)/Content1V1/RecordBtn"));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Content1V1/RecordBtn");
+        screen = client.Screen(s => s.Contains(Record + "Name: Arena Rival"));
+        Assert.Contains(Record + "Win/Rank: Won (wins 1)", screen);
+        client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)"));
 
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
