@@ -5,6 +5,7 @@
 // map; the fight is played plainly (the role's power against the rival's) and its result pushed;
 // leaving the arena's map takes the role back to the map it came from. The one-on-one's record
 // lists those fights, newest first, in pages around the time the client asks for.
+using System;
 using System.Collections.Generic;
 using System.Threading;
 using GameSprotoType;
@@ -145,16 +146,34 @@ namespace GameServer
 			return push;
 		}
 
-		/// <summary>Runs a step of the battlefield later, under the server's lock, if the role is still in it.</summary>
+		/// <summary>
+		/// Runs a step of the battlefield later, under the server's lock, if the client is still
+		/// connected and in the world.
+		/// </summary>
 		private void Later(int ms, System.Action step)
 		{
 			mBattleTimer = new Timer(_ =>
 			{
 				lock (Accounts.Sync)
 				{
-					if (mRole != null)
+					lock (gSessions)
 					{
-						step();
+						if (!gSessions.Contains(this))
+						{
+							return;
+						}
+					}
+					try
+					{
+						if (mRole != null)
+						{
+							step();
+						}
+					}
+					catch (System.Exception e) when (e is System.IO.IOException || e is System.ObjectDisposedException)
+					{
+						// The client went away in the middle of the fight.
+						Console.WriteLine("{0} error: {1}", mName, e.Message);
 					}
 				}
 			}, null, ms, Timeout.Infinite);
