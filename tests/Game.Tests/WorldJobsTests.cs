@@ -2,7 +2,7 @@ using Xunit;
 
 public class WorldJobsWorld : World
 {
-    public WorldJobsWorld() : base(7520, "walker") { }
+    public WorldJobsWorld() : base(7524, "walker") { }
 }
 
 /// <summary>
@@ -142,8 +142,24 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
         const string GroupTarget = "UIRoot/Normal/GroupTargetWin(Clone)/";
         const string Menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/";
+        const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
+        const string Attrs = "UIRoot/Normal/DetailedAttrWin(Clone)/Scroll/Table/Attrs/Grid/";
+        const string CommMenu = "UIRoot/Normal/TargetRoleCommMenuWin(Clone)/";
+        const string Mount = "UIRoot/Normal/TargetRoleMountWin(Clone)/";
+        const string Pet = "UIRoot/Normal/TargetRolePetWin(Clone)/";
         Program captain = mWorld.Join("captain");
         Program mate = mWorld.Join("mate");
+
+        // The other role wears its sword.
+        const string Bag = "UIRoot/Normal/PackageWin(Clone)/";
+        World.OpenSystem(mate, "PackageWin");
+        mate.Send("click " + Bag + "Package/Bag/SortBtn");
+        mate.Screen(s => s.Contains(Bag + "Package/Bag/Cells/Wrap/Cell(Clone)#3/PropItem(Clone)/Num: "));
+        mate.Send("click " + Bag + "Package/Bag/Cells/Wrap/Cell(Clone)");
+        mate.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_EquipTips(Clone)/Name: Iron Sword"));
+        mate.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
+        mate.Screen(s => s.Contains("button " + Bag + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
+        mate.Send("click " + Bag + "CloseBtn");
 
         // The other role, created first, is in the captain's team.
         World.OpenSystem(captain, "GroupPlatformWin");
@@ -169,11 +185,57 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         // Clicking the member asks the server for the role: its name and level show over the menu
         // of what may be done with it.
         captain.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)#2");
-        string screen = captain.Screen(s => s.Contains(Menu + "Bg/Top/Name"));
+        string screen = captain.Screen(s => LabelOf(s, Menu + "Bg/Menu/Grid/", World.TextOf(1400161)) != null);
         Assert.Contains(Menu + "Bg/Top/Name: Mate", screen);
         Assert.Contains(Menu + "Bg/Top/Level: 1", screen);
-        Assert.Contains(Menu + "Bg/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
-        captain.Send("click " + Menu + "Bg/CloseBtn");
-        captain.Screen(s => !s.Contains("TargetRoleLiteInfoAndMenuWin"));
+        captain.Send("click " + LabelOf(screen, Menu + "Bg/Menu/Grid/", World.TextOf(1400161)));
+        screen = captain.Screen(s => s.Contains(Info + "Attr/Level"));
+        Assert.Contains(Info + "Board/Title: Mate", screen);
+        Assert.Contains(Info + "Attr/Level: " + World.TextOf(1500502).Replace("{0}", "1"), screen);
+        Assert.Contains(Info + "Attr/Gang: " + World.TextOf(131006), screen);
+
+        // Its attributes in detail: what its worn sword gives, and its health.
+        captain.Send("click " + Info + "Attr/DetailedAttrBtn");
+        screen = captain.Screen(s => s.Contains(Attrs + "Attr(Clone)#3/Value"));
+        Assert.Contains(Attrs + "Attr(Clone)/Name: " + World.TextOf(1400191), screen);
+        Assert.Contains(Attrs + "Attr(Clone)/Value: 20", screen);
+        Assert.Contains(Attrs + "Attr(Clone)#3/Name: " + World.TextOf(1400193), screen);
+        Assert.Contains(Attrs + "Attr(Clone)#3/Value: 100", screen);
+        captain.Send("click UIRoot/Normal/DetailedAttrWin(Clone)/CloseBtn");
+
+        // Its mount rank and its pet from the same answer, on the pages the info window opens.
+        captain.Send("click " + Info + "MountBtn");
+        screen = captain.Screen(s => s.Contains(Mount + "Rank/CurrRank"));
+        Assert.Contains(Mount + "Rank/CurrRank: " + World.TextOf(1600010).Replace("{0}", "1"), screen);
+        Assert.Contains(Mount + "Rank/Speed: " + World.TextOf(1600011).Replace("{0}", "10"), screen);
+        captain.Send("click " + Mount + "CloseBtn");
+        captain.Send("click " + Info + "PetBtn");
+        screen = captain.Screen(s => s.Contains(Pet + "Board/Title"));
+        Assert.Contains(Pet + "Board/Title: Mate", screen);
+        Assert.Contains(Pet + "NoPet/Label: " + World.TextOf(1400183), screen);
+        captain.Send("click " + Pet + "Board/CloseBtn");
+        captain.Send("click " + Info + "Board/CloseBtn");
+        captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("DetailedAttrWin"));
+
+        // The main window's team view offers the same role's menu.
+        captain.Send("click " + MyGroup + "CloseBtn");
+        captain.Send("click " + World.Main + "TeamView/Members/Grid/MemberItem(Clone)/InfoBtn");
+        screen = captain.Screen(s => LabelOf(s, CommMenu + "Bg/Menu/Grid/", World.TextOf(1400161)) != null);
+        captain.Send("click " + LabelOf(screen, CommMenu + "Bg/Menu/Grid/", World.TextOf(1400161)));
+        captain.Screen(s => s.Contains(Info + "Board/Title: Mate") && !s.Contains("TargetRoleCommMenuWin"));
+        captain.Send("click " + Info + "Board/CloseBtn");
+        captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("MyGroupWin"));
+    }
+
+    /// <summary>The item under a list whose name label shows the text (its Name child's parent).</summary>
+    static string LabelOf(string screen, string list, string text)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + list) && row.EndsWith("/Name: " + text))
+                return row.Substring("label  ".Length, row.Length - "label  ".Length - ("/Name: " + text).Length);
+        }
+        return null;
     }
 }
