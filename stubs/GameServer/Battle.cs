@@ -3,7 +3,7 @@
 // and a sign-out takes it out again. Its own small table says each battlefield's level. A role
 // still in the queue after the matching time meets a rival computed from its record, on the arena's
 // map; the fight is played plainly (the role's power against the rival's) and its result pushed;
-// leaving the arena's map takes the role back to the map it came from. The one-on-one's record
+// leaving the arena's map (as a copy's) takes the role back to the map it came from. The one-on-one's record
 // lists those fights, newest first, in pages around the time the client asks for.
 using System;
 using System.Collections.Generic;
@@ -110,32 +110,6 @@ namespace GameServer
 			}
 		}
 
-		/// <summary>
-		/// Leaving a fight's map: from the arena, back to the map the role came from. The tower's
-		/// fights are played where the role stands, so leaving one keeps the role there.
-		/// </summary>
-		[Answers(GameProtocol.game_c2s_ask_leave_map.Tag)]
-		private void AskLeaveArena(game_c2s_ask_leave_map.request req, game_c2s_ask_leave_map.response rsp)
-		{
-			LeaveArena();
-			rsp.errno = 0;
-		}
-
-		/// <summary>Takes the role out of the arena after its fight, if it is there.</summary>
-		private void LeaveArena()
-		{
-			if (mRole == null || mRole.mapId != ArenaMapId)
-			{
-				return;
-			}
-			mRole.battleSerial++;
-			Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
-			mRole.battleType = 0;
-			mRole.mapId = mRole.battleFromMapId;
-			mMapUid = null;
-			PushLoadZone();
-		}
-
 		/// <summary>The role's state in its battlefield: 0 idle, 1 matching, 3 in the fight.</summary>
 		private game_s2c_update_pvp_status.request BattleStatus(int status)
 		{
@@ -187,7 +161,12 @@ namespace GameServer
 				return;
 			}
 			Deliver(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(3));
-			mRole.battleFromMapId = mRole.mapId;
+			// Leaving the arena's map (ask_leave_map, as from a copy) takes the role back here.
+			mRole.copyFromMap = mRole.mapId;
+			mRole.copyFromX = mRole.posX;
+			mRole.copyFromY = mRole.posY;
+			mRole.copyFromZ = mRole.posZ;
+			mRole.copyFromDirect = mRole.direct;
 			mRole.mapId = ArenaMapId;
 			mMapUid = ArenaMapId + "01";
 			game_s2c_load_zone.request zone = new game_s2c_load_zone.request();
@@ -280,6 +259,9 @@ namespace GameServer
 			info.total_count = mRole.arenaFights;
 			info.win_count = mRole.arenaWins;
 			Deliver(GameS2CProtocol.game_s2c_update_pvp_3_info.Tag, info);
+			// The fight is over: the role is out of the battlefield.
+			Deliver(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
+			mRole.battleType = 0;
 		}
 	}
 }

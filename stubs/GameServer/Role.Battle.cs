@@ -7,8 +7,6 @@ namespace GameServer
 		public int battleType;
 		/// <summary>Counts the sign-ins and sign-outs, so a match meant for an earlier sign-in is dropped.</summary>
 		public int battleSerial;
-		/// <summary>The map the role left for the arena.</summary>
-		public int battleFromMapId;
 		public int arenaScore;
 		public int arenaMaxScore;
 		public int arenaFights;

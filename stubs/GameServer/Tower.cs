@@ -36,6 +36,13 @@ namespace GameServer
 				return;
 			}
 			rsp.errno = 0;
+			// The floor's fight is played where the role stands: leaving it (ask_leave_map, as from a
+			// copy) puts the role back on the same place.
+			mRole.copyFromMap = mRole.mapId;
+			mRole.copyFromX = mRole.posX;
+			mRole.copyFromY = mRole.posY;
+			mRole.copyFromZ = mRole.posZ;
+			mRole.copyFromDirect = mRole.direct;
 			GameS2CSprotoType.game_s2c_tower_challenge_result.request result = new GameS2CSprotoType.game_s2c_tower_challenge_result.request();
 			result.cur_layer = floor.layer;
 			result.is_win = mRole.Power >= floor.recommendPower;
