@@ -147,4 +147,53 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Map + "WorldMap/Scenes/Scene");
         client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
     }
+    [Fact]
+    public void TheArenaIsSignedInToCancelledFoughtAndRecorded()
+    {
+        Program client = mWorld.Client;
+        const string Arena = "UIRoot/Normal/BattleFieldWin(Clone)/Content3V3/";
+        World.OpenSystem(client, "BattleFieldWin");
+        // The server's list opens the arena: its tier and the buttons to sign in.
+        string screen = client.Screen(s => s.Contains(Arena + "SelfBtn") && s.Contains(Arena + "Tier: Tier " + World.TextOf(310247)));
+        Assert.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name: " + World.TextOf(310241), screen);
+        Assert.Contains(Arena + "Next: 1000 points to " + World.TextOf(310248), screen);
+
+        // A team sign-in needs a team.
+        client.Send("click " + Arena + "TeamBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270701)));
+
+        // Alone the role is matching until it cancels.
+        client.Send("click " + Arena + "SelfBtn");
+        screen = client.Screen(s => s.Contains(Arena + "CancelBtn"));
+        Assert.Contains(Arena + "Matching/Time: Matching 0:", screen);
+        Assert.DoesNotContain(Arena + "SelfBtn", screen);
+        client.Send("click " + Arena + "CancelBtn");
+        client.Screen(s => s.Contains(Arena + "SelfBtn") && !s.Contains(Arena + "Matching"));
+
+        // Signed in again, the role meets its rival on the arena: the stronger one wins.
+        const string Result = "UIRoot/Normal/BattlefieldSettlementWin(Clone)/";
+        client.Send("click " + Arena + "SelfBtn");
+        screen = client.Screen(s => s.Contains(Result + "Others/Grid/Item(Clone)/Power"));
+        Assert.Contains(Result + "Self/Score: Won: 30 points (+30)", screen);
+        Assert.Contains(Result + "Self/Power: Power 1000", screen);
+        Assert.Contains(Result + "Others/Grid/Item(Clone)/Score: Lost: 0 points (0)", screen);
+        Assert.Contains(Result + "Others/Grid/Item(Clone)/Power: Power 900", screen);
+        Assert.Contains(Arena + "Fights: Fights 1", screen);
+        Assert.Contains(Arena + "Wins: Wins 100%", screen);
+        client.Send("click " + Result + "ExitBtn");
+        client.Screen(s => !s.Contains("BattlefieldSettlementWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+
+        // The duel's record lists the fight.
+        const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/Item(Clone)/";
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#2");
+        client.Screen(s => s.Contains("BattleFieldWin(Clone)/Content1V1/RecordBtn"));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Content1V1/RecordBtn");
+        screen = client.Screen(s => s.Contains(Record + "Name: Arena Rival"));
+        Assert.Contains(Record + "Win/Rank: Won (wins 1)", screen);
+        client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)"));
+
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
+    }
 }
