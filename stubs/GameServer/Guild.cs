@@ -1,8 +1,8 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
-// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund and
-// leaving. A change of the guild is pushed to every member's client.
+// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
+// the guild's skills and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -87,6 +87,31 @@ namespace GameServer
 			{ 1002, new BuildingLevel { next = 0, cost = 0 } },
 			{ 2001, new BuildingLevel { next = 2002, cost = 500, needs = 1002 } },
 			{ 2002, new BuildingLevel { next = 0, cost = 0 } },
+		};
+
+		/// <summary>
+		/// A skill's level row (conf_cli_league_skill): its next level's row, the training it takes to
+		/// reach it, the silver a training costs, the role level it needs and the building level row it needs.
+		/// </summary>
+		public sealed class SkillLevel
+		{
+			public long next;
+			public long exp;
+			public long cost;
+			public int roleLevel;
+			public long building;
+		}
+
+		/// <summary>Experience one training adds.</summary>
+		public const long SkillExpPerTraining = 10;
+
+		public static readonly Dictionary<long, SkillLevel> skillLevels = new Dictionary<long, SkillLevel>
+		{
+			{ 1001, new SkillLevel { next = 1002, exp = 20, cost = 100, roleLevel = 1, building = 1001 } },
+			{ 1002, new SkillLevel { next = 1003, exp = 20, cost = 100, roleLevel = 1, building = 1001 } },
+			{ 1003, new SkillLevel { next = 0 } },
+			{ 2001, new SkillLevel { next = 2002, exp = 20, cost = 100, roleLevel = 99, building = 1001 } },
+			{ 2002, new SkillLevel { next = 0 } },
 		};
 
 		public static readonly List<Guild> all = new List<Guild>();
@@ -369,6 +394,62 @@ namespace GameServer
 			guild.money -= level.cost;
 			guild.buildings[at] = level.next;
 			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// A training adds to the role's skill for its silver, the one-key training as many as the level
+		/// still takes; at the level's experience the skill is at its next level row, which replaces the old one.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_hone_league_skill.Tag)]
+		private void HoneLeagueSkill(game_c2s_hone_league_skill.request req, game_c2s_hone_league_skill.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			Guilds.SkillLevel level;
+			if (guild == null || !Guilds.skillLevels.TryGetValue(req.skill_id, out level) || level.next == 0)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			long group = req.skill_id / 1000;
+			long at;
+			if (mRole.guildSkills.TryGetValue(group, out at) ? at != req.skill_id : req.skill_id % 1000 != 1)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			long building = guild.buildings.Find(x => x / 1000 == level.building / 1000);
+			if (mRole.level < level.roleLevel || building < level.building)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			long exp;
+			mRole.guildSkillExp.TryGetValue(group, out exp);
+			long times = req.is_onekey == 1 ? Math.Max(1, (level.exp - exp) / Guilds.SkillExpPerTraining) : 1;
+			if (!mRole.TakeItem(Role.SilverCoin, level.cost * times))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			rsp.errno = 0;
+			exp += Guilds.SkillExpPerTraining * times;
+			GameS2CSprotoType.game_s2c_update_league_skill.request update = new GameS2CSprotoType.game_s2c_update_league_skill.request();
+			if (exp >= level.exp)
+			{
+				exp = 0;
+				mRole.guildSkills[group] = level.next;
+				if (at != 0)
+				{
+					update.del_skill_id = at;
+				}
+			}
+			else
+			{
+				mRole.guildSkills[group] = req.skill_id;
+			}
+			mRole.guildSkillExp[group] = exp;
+			update.league_skill = new league_skill { skill_id = mRole.guildSkills[group], exp = exp };
+			Push(GameS2CProtocol.game_s2c_update_league_skill.Tag, update);
 		}
 
 		/// <summary>Operate type 1 takes the applicant in, any other turns it down.</summary>

@@ -143,15 +143,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
         {
-            const string test = "UIRoot/Normal/TestView(Clone)/";
-            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
-            founder.Send("click " + test + "OpenBtn");
-            founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
-            founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
-            founder.Send("input " + gm + "Param 20004 1060");
-            founder.Send("click " + gm + "SendBtn");
-            founder.Screen(s => s.Contains("+1060"));
-            founder.Send("click " + test + "OpenBtn");
+            GiveItem(founder, 20004, 1060);
 
             // An empty name is refused with the game's message; a name creates the guild.
             World.OpenSystem(founder, "GangPlatformWin");
@@ -242,6 +234,71 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");
         }
+    }
+
+    [Fact]
+    public void AGuildSkillIsTrainedToItsNextLevelAndOneAboveTheRolesLevelIsRefused()
+    {
+        using (Program founder = DebugClient("trainer"))
+        {
+            GiveItem(founder, 20004, 50);
+            GiveItem(founder, 20001, 1000);
+            FoundGuild(founder, "Owls");
+
+            // The skills open from the welfare list; the first skill of the first type is chosen.
+            const string skill = "UIRoot/Normal/GangSkillWin(Clone)/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#3/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#3/OpenBtn");
+            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210173)) && s.Contains(skill + "Right/Progress/Label: 0/20"));
+
+            // A training adds to the skill; the one-key training, confirmed for its cost, reaches the next level.
+            founder.Send("click " + skill + "Right/Content/OnceBtn");
+            founder.Screen(s => s.Contains(skill + "Right/Progress/Label: 10/20") && s.Contains(Hint + World.TextOf(290814)));
+            founder.Send("click " + skill + "Right/Content/OneKeyBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            string trained = founder.Screen(s => s.Contains(skill + "Right/CurAttrLab: " + World.TextOf(9210176)));
+            Assert.Contains(skill + "Right/NextAttrLab: " + World.TextOf(9210177), trained);
+            Assert.Contains(skill + "Right/Progress/Label: 0/20", trained);
+
+            // A skill of the second type needs a higher role level: the game's message.
+            founder.Send("click " + skill + "Types/Grid/TypeItem(Clone)#2");
+            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210174)));
+            founder.Send("click " + skill + "Right/Content/OnceBtn");
+            founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290813), 99)));
+            founder.Send("click " + skill + "CloseBtn");
+            founder.Screen(s => !s.Contains("GangSkillWin(Clone)"));
+            founder.Send("quit");
+        }
+    }
+
+    /// <summary>Gives the debug client's role items through its test window's additem command.</summary>
+    static void GiveItem(Program client, int item, int count)
+    {
+        const string test = "UIRoot/Normal/TestView(Clone)/";
+        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+        client.Send("click " + test + "OpenBtn");
+        client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        client.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+        client.Send("input " + gm + "Param " + item + " " + count);
+        client.Send("click " + gm + "SendBtn");
+        client.Screen(s => s.Contains("+" + count));
+        client.Send("click " + test + "OpenBtn");
+    }
+
+    /// <summary>The client's role founds a guild of the name from the guild list's create page.</summary>
+    static void FoundGuild(Program client, string name)
+    {
+        World.OpenSystem(client, "GangPlatformWin");
+        client.Screen(s => s.Contains(Guilds + "CreateGangTab"));
+        client.Send("click " + Guilds + "CreateGangTab");
+        client.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+        client.Send("input " + Guilds + "CreateGang/NameInput " + name);
+        client.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+        client.Screen(s => s.Contains(Confirm + "RightBtn"));
+        client.Send("click " + Confirm + "RightBtn");
+        client.Screen(s => s.Contains(SelfGang + "Info/NameLab: " + name));
     }
 
     /// <summary>A client in debug mode on this world's server, logged in with a new account, in the main city.</summary>
