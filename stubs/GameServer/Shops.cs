@@ -1,8 +1,9 @@
 // Stand-in for the game's server: the shops. Its own table of goods (what each shop row sells or buys
 // back, for which money, and how many a role may buy a day) mirrors the client's shop sheet; a purchase
 // takes the price from the role's money and puts the goods in its bag, a sale to the shop does the
-// reverse, an operation event's special offers sell at their own prices, a money exchange trades one
-// money for another, and the counts bought are kept per role and across roles.
+// reverse, the guild shop's rows sell only to a guild's members, an operation event's special offers
+// sell at their own prices, a money exchange trades one money for another, and the counts bought are
+// kept per role and across roles.
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
@@ -25,6 +26,8 @@ namespace GameServer
 			public int everLimit;
 			/// <summary>A row the shop buys back (sells the role money for the item).</summary>
 			public bool buysBack;
+			/// <summary>A row sold only to a guild's members (the guild shop).</summary>
+			public bool guildOnly;
 		}
 
 		/// <summary>By shop row id, as in the client's shop sheet.</summary>
@@ -34,6 +37,9 @@ namespace GameServer
 			{ 1902, new Goods { itemId = 1010002, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 1 } },
 			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 10, buysBack = true } },
 			{ 1631, new Goods { itemId = 30006, itemCount = 1, currency = Role.Silver, price = 40 } },
+			// The guild shop, for a guild's members.
+			{ 2101, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 2, guildOnly = true } },
+			{ 2102, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Silver, price = 30, guildOnly = true } },
 		};
 
 		/// <summary>A money exchange: so much of one money, each time, for so much of another.</summary>
@@ -85,7 +91,7 @@ namespace GameServer
 		private void ShopBuyItem(game_c2s_shop_buy_item.request req, game_c2s_shop_buy_item.response rsp)
 		{
 			Shops.Goods goods;
-			if (mRole == null || req.count <= 0 || !Shops.Rows.TryGetValue((int)req.shopid, out goods) || goods.buysBack)
+			if (mRole == null || req.count <= 0 || !Shops.Rows.TryGetValue((int)req.shopid, out goods) || goods.buysBack || goods.guildOnly && mRole.guild == null)
 			{
 				rsp.errno = 1;
 				return;

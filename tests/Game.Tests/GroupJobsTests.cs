@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class GroupJobsWorld : World
@@ -205,8 +206,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             // The other role finds it in the guild list and applies.
             Program member = mWorld.Client;
             World.OpenSystem(member, "GangPlatformWin");
-            member.Screen(s => s.Contains(Guilds + "AddGang/Gangs/Grid/GangItem(Clone)/Name: Wyverns"));
-            member.Send("click " + Guilds + "AddGang/Gangs/Grid/GangItem(Clone)");
+            string list = member.Screen(s => s.Contains("GangItem(Clone)") && s.Contains("/Name: Wyverns"));
+            string row = list.Split('\n').First(x => x.Contains(Guilds + "AddGang/Gangs/Grid/GangItem(Clone)") && x.EndsWith("/Name: Wyverns"));
+            member.Send("click " + row.Substring(row.IndexOf(Guilds), row.IndexOf("/Name: ") - row.IndexOf(Guilds)));
             member.Screen(s => s.Contains(Guilds + "AddGang/EnounceLab: Dragons fly high"));
             member.Send("click " + Guilds + "AddGang/ApplyAddBtn");
             member.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Wyverns")));
@@ -269,6 +271,41 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290813), 99)));
             founder.Send("click " + skill + "CloseBtn");
             founder.Screen(s => !s.Contains("GangSkillWin(Clone)"));
+            founder.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void TheGuildShopSellsItsGoodsUpToTheDaysLimit()
+    {
+        using (Program founder = DebugClient("shopper"))
+        {
+            GiveItem(founder, 20004, 50);
+            GiveItem(founder, 20003, 100);
+            FoundGuild(founder, "Larks");
+
+            // The shop opens from the welfare list; its first goods sell two a day.
+            const string buy = "UIRoot/Normal/GangShopWin(Clone)/ShopPage/BuyPage/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#4/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#4/OpenBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Name: Healing Potion") && s.Contains(buy + "Right/Limit: Today: 2 left") && s.Contains(buy + "Right/Have: Have: 0"));
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Limit: Today: 1 left") && s.Contains(buy + "Right/Have: Have: 1"));
+            founder.Send("click " + buy + "Items/Grid/ShopItem(Clone)#2");
+            founder.Screen(s => s.Contains(buy + "Right/Name: " + World.TextOf(1900030)));
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Have: Have: 1"));
+            founder.Send("click " + buy + "Items/Grid/ShopItem(Clone)");
+            founder.Screen(s => s.Contains(buy + "Right/Name: Healing Potion"));
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Limit: Today: 0 left") && s.Contains(buy + "Right/Have: Have: 2"));
+
+            // A third is past the day's limit: the game's message.
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(World.TextOf(10137)));
+            founder.Send("click UIRoot/Normal/GangShopWin(Clone)/CloseBtn");
+            founder.Screen(s => !s.Contains("GangShopWin(Clone)"));
             founder.Send("quit");
         }
     }
