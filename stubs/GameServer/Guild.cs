@@ -2,7 +2,7 @@
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
 // cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
-// the guild's skills and leaving. A change of the guild is pushed to every member's client.
+// the guild's skills, the leader giving members titles, and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +25,8 @@ namespace GameServer
 		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
 		/// <summary>The donations made to the guild, the latest last.</summary>
 		public readonly List<KeyValuePair<long, string>> donations = new List<KeyValuePair<long, string>>();
+		/// <summary>Role uid to the title the leader gave it (conf_cli_league_title); others are members.</summary>
+		public readonly Dictionary<string, long> titles = new Dictionary<string, long>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
 	}
@@ -49,6 +51,8 @@ namespace GameServer
 		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
 		public const long LeaderTitle = 1;
 		public const long MemberTitle = 6;
+		/// <summary>The titles the leader may give a member.</summary>
+		public static readonly long[] GivenTitles = { 2 };
 
 		/// <summary>
 		/// A donation (conf_cli_league_supply): the special shop entry it is bought as, the item and
@@ -146,6 +150,7 @@ namespace GameServer
 		{
 			guild.members.Remove(role);
 			guild.joinTimes.Remove(role.uid);
+			guild.titles.Remove(role.uid);
 			role.guild = null;
 			if (guild.members.Count == 0)
 			{
@@ -275,7 +280,8 @@ namespace GameServer
 			league_member member = new league_member();
 			member.role_uid = role.uid;
 			member.is_online = OnlineRoles().Contains(role) ? 1 : 0;
-			member.title = guild.leader == role ? Guilds.LeaderTitle : Guilds.MemberTitle;
+			long title;
+			member.title = guild.leader == role ? Guilds.LeaderTitle : guild.titles.TryGetValue(role.uid, out title) ? title : Guilds.MemberTitle;
 			member.level = role.level;
 			member.player_career = role.career;
 			member.player_name = role.name;
@@ -450,6 +456,48 @@ namespace GameServer
 			mRole.guildSkillExp[group] = exp;
 			update.league_skill = new league_skill { skill_id = mRole.guildSkills[group], exp = exp };
 			Push(GameS2CProtocol.game_s2c_update_league_skill.Tag, update);
+		}
+
+		/// <summary>
+		/// The leader gives a member a title (operate type 1) or takes it back (0); every member's client
+		/// is told the member's new title.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_set_league_title.Tag)]
+		private void SetLeagueTitle(game_c2s_set_league_title.request req, game_c2s_set_league_title.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Role target = guild.members.Find(x => x.uid == req.target_uid);
+			if (target == null || target == guild.leader || Array.IndexOf(Guilds.GivenTitles, req.title) < 0)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (req.opreate_type == 1)
+			{
+				guild.titles[target.uid] = req.title;
+			}
+			else
+			{
+				guild.titles.Remove(target.uid);
+			}
+			GameS2CSprotoType.game_s2c_update_league_member.request update = new GameS2CSprotoType.game_s2c_update_league_member.request();
+			update.member = GuildMember(guild, target);
+			foreach (Role member in guild.members)
+			{
+				if (member == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_update_league_member.Tag, update);
+				}
+				else
+				{
+					PushToRole(member.uid, GameS2CProtocol.game_s2c_update_league_member.Tag, update);
+				}
+			}
 		}
 
 		/// <summary>Operate type 1 takes the applicant in, any other turns it down.</summary>

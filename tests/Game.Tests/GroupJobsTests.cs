@@ -139,7 +139,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsAndLeaves()
+    public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsIsMadeAnElderAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
@@ -223,6 +223,18 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Leader"));
             string joined = member.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns"));
             Assert.Contains(SelfGang + "Info/MemberCountLab: 2/", joined);
+
+            // The leader makes the member an elder from the member's menu: both members lists show it.
+            const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+            const string title = "UIRoot/Normal/GangSetTitleWin(Clone)/";
+            const string second = SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/";
+            founder.Send("click " + second.TrimEnd('/'));
+            founder.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(9210181)));
+            founder.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+            founder.Screen(s => s.Contains(title + "ContentLab: Leader is") && s.Contains(title + "Titles/Grid/TitleItem(Clone)#2/Name: Elder"));
+            founder.Send("click " + title + "Titles/Grid/TitleItem(Clone)#2");
+            founder.Send("click " + title + "SetTitleBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(290904)) && !s.Contains("GangSetTitleWin(Clone)") && s.Contains(second + "Title: Elder"));
 
             // The member leaves the guild.
             member.Send("click " + SelfGang + "MemberTab");
