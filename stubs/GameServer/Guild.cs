@@ -1,8 +1,8 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
-// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund and
-// leaving. A change of the guild is pushed to every member's client.
+// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
+// the guild's skills, the leader giving members titles, and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +25,8 @@ namespace GameServer
 		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
 		/// <summary>The donations made to the guild, the latest last.</summary>
 		public readonly List<KeyValuePair<long, string>> donations = new List<KeyValuePair<long, string>>();
+		/// <summary>Role uid to the title the leader gave it (conf_cli_league_title); others are members.</summary>
+		public readonly Dictionary<string, long> titles = new Dictionary<string, long>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
 	}
@@ -49,6 +51,8 @@ namespace GameServer
 		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
 		public const long LeaderTitle = 1;
 		public const long MemberTitle = 6;
+		/// <summary>The titles the leader may give a member.</summary>
+		public static readonly long[] GivenTitles = { 2 };
 
 		/// <summary>
 		/// A donation (conf_cli_league_supply): the special shop entry it is bought as, the item and
@@ -89,6 +93,31 @@ namespace GameServer
 			{ 2002, new BuildingLevel { next = 0, cost = 0 } },
 		};
 
+		/// <summary>
+		/// A skill's level row (conf_cli_league_skill): its next level's row, the training it takes to
+		/// reach it, the silver a training costs, the role level it needs and the building level row it needs.
+		/// </summary>
+		public sealed class SkillLevel
+		{
+			public long next;
+			public long exp;
+			public long cost;
+			public int roleLevel;
+			public long building;
+		}
+
+		/// <summary>Experience one training adds.</summary>
+		public const long SkillExpPerTraining = 10;
+
+		public static readonly Dictionary<long, SkillLevel> skillLevels = new Dictionary<long, SkillLevel>
+		{
+			{ 1001, new SkillLevel { next = 1002, exp = 20, cost = 100, roleLevel = 1, building = 1001 } },
+			{ 1002, new SkillLevel { next = 1003, exp = 20, cost = 100, roleLevel = 1, building = 1001 } },
+			{ 1003, new SkillLevel { next = 0 } },
+			{ 2001, new SkillLevel { next = 2002, exp = 20, cost = 100, roleLevel = 99, building = 1001 } },
+			{ 2002, new SkillLevel { next = 0 } },
+		};
+
 		public static readonly List<Guild> all = new List<Guild>();
 		static int nextId = 1;
 
@@ -121,6 +150,7 @@ namespace GameServer
 		{
 			guild.members.Remove(role);
 			guild.joinTimes.Remove(role.uid);
+			guild.titles.Remove(role.uid);
 			role.guild = null;
 			if (guild.members.Count == 0)
 			{
@@ -250,7 +280,8 @@ namespace GameServer
 			league_member member = new league_member();
 			member.role_uid = role.uid;
 			member.is_online = OnlineRoles().Contains(role) ? 1 : 0;
-			member.title = guild.leader == role ? Guilds.LeaderTitle : Guilds.MemberTitle;
+			long title;
+			member.title = guild.leader == role ? Guilds.LeaderTitle : guild.titles.TryGetValue(role.uid, out title) ? title : Guilds.MemberTitle;
 			member.level = role.level;
 			member.player_career = role.career;
 			member.player_name = role.name;
@@ -369,6 +400,104 @@ namespace GameServer
 			guild.money -= level.cost;
 			guild.buildings[at] = level.next;
 			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// A training adds to the role's skill for its silver, the one-key training as many as the level
+		/// still takes; at the level's experience the skill is at its next level row, which replaces the old one.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_hone_league_skill.Tag)]
+		private void HoneLeagueSkill(game_c2s_hone_league_skill.request req, game_c2s_hone_league_skill.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			Guilds.SkillLevel level;
+			if (guild == null || !Guilds.skillLevels.TryGetValue(req.skill_id, out level) || level.next == 0)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			long group = req.skill_id / 1000;
+			long at;
+			if (mRole.guildSkills.TryGetValue(group, out at) ? at != req.skill_id : req.skill_id % 1000 != 1)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			long building = guild.buildings.Find(x => x / 1000 == level.building / 1000);
+			if (mRole.level < level.roleLevel || building < level.building)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			long exp;
+			mRole.guildSkillExp.TryGetValue(group, out exp);
+			long times = req.is_onekey == 1 ? Math.Max(1, (level.exp - exp) / Guilds.SkillExpPerTraining) : 1;
+			if (!mRole.TakeItem(Role.SilverCoin, level.cost * times))
+			{
+				rsp.errno = Guilds.ErrTooLittle;
+				return;
+			}
+			rsp.errno = 0;
+			exp += Guilds.SkillExpPerTraining * times;
+			GameS2CSprotoType.game_s2c_update_league_skill.request update = new GameS2CSprotoType.game_s2c_update_league_skill.request();
+			if (exp >= level.exp)
+			{
+				exp = 0;
+				mRole.guildSkills[group] = level.next;
+				if (at != 0)
+				{
+					update.del_skill_id = at;
+				}
+			}
+			else
+			{
+				mRole.guildSkills[group] = req.skill_id;
+			}
+			mRole.guildSkillExp[group] = exp;
+			update.league_skill = new league_skill { skill_id = mRole.guildSkills[group], exp = exp };
+			Push(GameS2CProtocol.game_s2c_update_league_skill.Tag, update);
+		}
+
+		/// <summary>
+		/// The leader gives a member a title (operate type 1) or takes it back (0); every member's client
+		/// is told the member's new title.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_set_league_title.Tag)]
+		private void SetLeagueTitle(game_c2s_set_league_title.request req, game_c2s_set_league_title.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Role target = guild.members.Find(x => x.uid == req.target_uid);
+			if (target == null || target == guild.leader || Array.IndexOf(Guilds.GivenTitles, req.title) < 0)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (req.opreate_type == 1)
+			{
+				guild.titles[target.uid] = req.title;
+			}
+			else
+			{
+				guild.titles.Remove(target.uid);
+			}
+			GameS2CSprotoType.game_s2c_update_league_member.request update = new GameS2CSprotoType.game_s2c_update_league_member.request();
+			update.member = GuildMember(guild, target);
+			foreach (Role member in guild.members)
+			{
+				if (member == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_update_league_member.Tag, update);
+				}
+				else
+				{
+					PushToRole(member.uid, GameS2CProtocol.game_s2c_update_league_member.Tag, update);
+				}
+			}
 		}
 
 		/// <summary>Operate type 1 takes the applicant in, any other turns it down.</summary>

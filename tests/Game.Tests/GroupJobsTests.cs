@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class GroupJobsWorld : World
@@ -138,20 +139,12 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
-    public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsAndLeaves()
+    public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsIsMadeAnElderAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
         using (Program founder = DebugClient("founder"))
         {
-            const string test = "UIRoot/Normal/TestView(Clone)/";
-            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
-            founder.Send("click " + test + "OpenBtn");
-            founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
-            founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
-            founder.Send("input " + gm + "Param 20004 1060");
-            founder.Send("click " + gm + "SendBtn");
-            founder.Screen(s => s.Contains("+1060"));
-            founder.Send("click " + test + "OpenBtn");
+            GiveItem(founder, 20004, 1060);
 
             // An empty name is refused with the game's message; a name creates the guild.
             World.OpenSystem(founder, "GangPlatformWin");
@@ -213,8 +206,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             // The other role finds it in the guild list and applies.
             Program member = mWorld.Client;
             World.OpenSystem(member, "GangPlatformWin");
-            member.Screen(s => s.Contains(Guilds + "AddGang/Gangs/Grid/GangItem(Clone)/Name: Wyverns"));
-            member.Send("click " + Guilds + "AddGang/Gangs/Grid/GangItem(Clone)");
+            string list = member.Screen(s => s.Contains("GangItem(Clone)") && s.Contains("/Name: Wyverns"));
+            string row = list.Split('\n').First(x => x.Contains(Guilds + "AddGang/Gangs/Grid/GangItem(Clone)") && x.EndsWith("/Name: Wyverns"));
+            member.Send("click " + row.Substring(row.IndexOf(Guilds), row.IndexOf("/Name: ") - row.IndexOf(Guilds)));
             member.Screen(s => s.Contains(Guilds + "AddGang/EnounceLab: Dragons fly high"));
             member.Send("click " + Guilds + "AddGang/ApplyAddBtn");
             member.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Wyverns")));
@@ -230,6 +224,18 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             string joined = member.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns"));
             Assert.Contains(SelfGang + "Info/MemberCountLab: 2/", joined);
 
+            // The leader makes the member an elder from the member's menu: both members lists show it.
+            const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+            const string title = "UIRoot/Normal/GangSetTitleWin(Clone)/";
+            const string second = SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/";
+            founder.Send("click " + second.TrimEnd('/'));
+            founder.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(9210181)));
+            founder.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
+            founder.Screen(s => s.Contains(title + "ContentLab: Leader is") && s.Contains(title + "Titles/Grid/TitleItem(Clone)#2/Name: Elder"));
+            founder.Send("click " + title + "Titles/Grid/TitleItem(Clone)#2");
+            founder.Send("click " + title + "SetTitleBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(290904)) && !s.Contains("GangSetTitleWin(Clone)") && s.Contains(second + "Title: Elder"));
+
             // The member leaves the guild.
             member.Send("click " + SelfGang + "MemberTab");
             member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
@@ -242,6 +248,106 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");
         }
+    }
+
+    [Fact]
+    public void AGuildSkillIsTrainedToItsNextLevelAndOneAboveTheRolesLevelIsRefused()
+    {
+        using (Program founder = DebugClient("trainer"))
+        {
+            GiveItem(founder, 20004, 50);
+            GiveItem(founder, 20001, 1000);
+            FoundGuild(founder, "Owls");
+
+            // The skills open from the welfare list; the first skill of the first type is chosen.
+            const string skill = "UIRoot/Normal/GangSkillWin(Clone)/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#3/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#3/OpenBtn");
+            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210173)) && s.Contains(skill + "Right/Progress/Label: 0/20"));
+
+            // A training adds to the skill; the one-key training, confirmed for its cost, reaches the next level.
+            founder.Send("click " + skill + "Right/Content/OnceBtn");
+            founder.Screen(s => s.Contains(skill + "Right/Progress/Label: 10/20") && s.Contains(Hint + World.TextOf(290814)));
+            founder.Send("click " + skill + "Right/Content/OneKeyBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            string trained = founder.Screen(s => s.Contains(skill + "Right/CurAttrLab: " + World.TextOf(9210176)));
+            Assert.Contains(skill + "Right/NextAttrLab: " + World.TextOf(9210177), trained);
+            Assert.Contains(skill + "Right/Progress/Label: 0/20", trained);
+
+            // A skill of the second type needs a higher role level: the game's message.
+            founder.Send("click " + skill + "Types/Grid/TypeItem(Clone)#2");
+            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210174)));
+            founder.Send("click " + skill + "Right/Content/OnceBtn");
+            founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290813), 99)));
+            founder.Send("click " + skill + "CloseBtn");
+            founder.Screen(s => !s.Contains("GangSkillWin(Clone)"));
+            founder.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void TheGuildShopSellsItsGoodsUpToTheDaysLimit()
+    {
+        using (Program founder = DebugClient("shopper"))
+        {
+            GiveItem(founder, 20004, 50);
+            GiveItem(founder, 20003, 100);
+            FoundGuild(founder, "Larks");
+
+            // The shop opens from the welfare list; its first goods sell two a day.
+            const string buy = "UIRoot/Normal/GangShopWin(Clone)/ShopPage/BuyPage/";
+            founder.Send("click " + SelfGang + "WelfareTab");
+            founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#4/OpenBtn"));
+            founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#4/OpenBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Name: Healing Potion") && s.Contains(buy + "Right/Limit: Today: 2 left") && s.Contains(buy + "Right/Have: Have: 0"));
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Limit: Today: 1 left") && s.Contains(buy + "Right/Have: Have: 1"));
+            founder.Send("click " + buy + "Items/Grid/ShopItem(Clone)#2");
+            founder.Screen(s => s.Contains(buy + "Right/Name: " + World.TextOf(1900030)));
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Have: Have: 1"));
+            founder.Send("click " + buy + "Items/Grid/ShopItem(Clone)");
+            founder.Screen(s => s.Contains(buy + "Right/Name: Healing Potion"));
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(buy + "Right/Limit: Today: 0 left") && s.Contains(buy + "Right/Have: Have: 2"));
+
+            // A third is past the day's limit: the game's message.
+            founder.Send("click " + buy + "Right/BuyBtn");
+            founder.Screen(s => s.Contains(World.TextOf(10137)));
+            founder.Send("click UIRoot/Normal/GangShopWin(Clone)/CloseBtn");
+            founder.Screen(s => !s.Contains("GangShopWin(Clone)"));
+            founder.Send("quit");
+        }
+    }
+
+    /// <summary>Gives the debug client's role items through its test window's additem command.</summary>
+    static void GiveItem(Program client, int item, int count)
+    {
+        const string test = "UIRoot/Normal/TestView(Clone)/";
+        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+        client.Send("click " + test + "OpenBtn");
+        client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        client.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+        client.Send("input " + gm + "Param " + item + " " + count);
+        client.Send("click " + gm + "SendBtn");
+        client.Screen(s => s.Contains("+" + count));
+        client.Send("click " + test + "OpenBtn");
+    }
+
+    /// <summary>The client's role founds a guild of the name from the guild list's create page.</summary>
+    static void FoundGuild(Program client, string name)
+    {
+        World.OpenSystem(client, "GangPlatformWin");
+        client.Screen(s => s.Contains(Guilds + "CreateGangTab"));
+        client.Send("click " + Guilds + "CreateGangTab");
+        client.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+        client.Send("input " + Guilds + "CreateGang/NameInput " + name);
+        client.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+        client.Screen(s => s.Contains(Confirm + "RightBtn"));
+        client.Send("click " + Confirm + "RightBtn");
+        client.Screen(s => s.Contains(SelfGang + "Info/NameLab: " + name));
     }
 
     /// <summary>A client in debug mode on this world's server, logged in with a new account, in the main city.</summary>
