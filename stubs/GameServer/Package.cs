@@ -56,7 +56,6 @@ namespace GameServer
 				role.AddItem(item[0], item[1]);
 			}
 			GiveStartEquipment(role);
-			GiveStartPets(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}

@@ -144,11 +144,11 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
 
         // Two strengthens: the part's level and attribute rise, the ore and silver are taken.
         client.Send("click " + Page + "Bottom/StrenBtn");
-        client.Screen(s => s.Contains(Page + "Current: Rank 0 level 1") && s.Contains(Page + "Attrs/Attr(Clone)/Value:  10"));
+        client.Screen(s => s.Contains(Page + "Current: Rank 0 level 1") && s.Contains(Page + "Attrs/Attr(Clone)/Value: Attack 10"));
         client.Send("click " + Page + "Bottom/StrenBtn");
         screen = client.Screen(s => s.Contains(Page + "Current: Rank 0 level 2") && s.Contains(Page + "Bottom/Cost/Have/Num: 700"));
         Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 0 +2", screen);
-        Assert.Contains(Page + "Attrs/Attr(Clone)/Value:  20", screen);
+        Assert.Contains(Page + "Attrs/Attr(Clone)/Value: Attack 20", screen);
         Assert.Contains(Page + "Bottom/Cost/Prop/Num: 4/8", screen);
 
         // Four ore left for a level that takes eight: the game's message, the level stays.
