@@ -24,8 +24,8 @@ namespace GameServer
 
 		public static readonly Dictionary<int, StallRow> StallRows = new Dictionary<int, StallRow>
 		{
-			{ 1801, new StallRow { itemId = 1010003, subType = 1, currency = Role.Silver, averagePrice = 10 } },
-			{ 1802, new StallRow { itemId = 1010004, subType = 1, currency = Role.Silver, averagePrice = 30 } },
+			{ 1801, new StallRow { itemId = 1010003, subType = 1, currency = Role.Silver, averagePrice = 20 } },
+			{ 1802, new StallRow { itemId = 1010004, subType = 1, currency = Role.Silver, averagePrice = 90 } },
 		};
 
 		/// <summary>Percent of a deal the market keeps (the client's FMA_STALL_DEAL_TAX).</summary>

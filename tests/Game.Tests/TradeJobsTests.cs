@@ -171,4 +171,76 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
             client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
         }
     }
+    [Fact]
+    public void TheStallsSellWhatOneRolePutsUpToAnotherAndShowTheDeal()
+    {
+        const string Stall = "UIRoot/Normal/MarketWin(Clone)/Stall/";
+        const string Sell = Stall + "Sell/";
+        const string Goods = Stall + "Buy/Goods/Grid/";
+        const string Detail = Stall + "Buy/Detail/";
+        const string Sale = "UIRoot/Normal/MarketOnOffSaleWin(Clone)/Right/";
+        const string BuyWin = "UIRoot/Normal/MarketStallBuyWin(Clone)/";
+        const string Record = "UIRoot/Normal/MarketStallRecordWin(Clone)/Records/Grid/Record(Clone)/";
+        // Two new roles of their own, each with 60 silver, a jade pendant and a silk scroll.
+        Program seller = mWorld.Join("vendor");
+        World.OpenSystem(seller, "MarketWin");
+        seller.Screen(s => s.Contains("MarketWin(Clone)/StallToggle"));
+        seller.Send("toggle UIRoot/Normal/MarketWin(Clone)/StallToggle");
+        seller.Screen(s => s.Contains(Stall + "SellToggle"));
+        seller.Send("toggle " + Stall + "SellToggle");
+        seller.Screen(s => s.Contains(Sell + "SellItems/Grid/SellItem(Clone)#2"));
+        // Each goes up at the market's average price: the pendant's 20, the scroll's 90.
+        seller.Send("click " + Sell + "SellItems/Grid/SellItem(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Jade Pendant") && s.Contains(Sale + "StallOnSale/Total/Num: 20"));
+        seller.Send("click " + Sale + "StallOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(Sell + "Booths/Grid/Booth(Clone)/Have/Name: Jade Pendant") && !s.Contains("SellItem(Clone)#2"));
+        seller.Send("click " + Sell + "SellItems/Grid/SellItem(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "StallOnSale/Total/Num: 90"));
+        seller.Send("click " + Sale + "StallOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(Sell + "Booths/Grid/Booth(Clone)#2/Have/Price: 90") && !s.Contains("SellItem(Clone)"));
+
+        // The other role finds the scroll under its kind; 60 silver is too little for it.
+        Program buyer = mWorld.Join("patron");
+        World.OpenSystem(buyer, "MarketWin");
+        buyer.Screen(s => s.Contains("MarketWin(Clone)/StallToggle"));
+        buyer.Send("toggle UIRoot/Normal/MarketWin(Clone)/StallToggle");
+        buyer.Screen(s => s.Contains(Goods + "Good(Clone)/Count: " + string.Format(World.TextOf(1900070), 1)) && s.Contains(Goods + "Good(Clone)#2/Name: Silk Scroll"));
+        buyer.Send("click " + Goods + "Good(Clone)#2");
+        buyer.Screen(s => s.Contains(Detail + "Items/Grid/StallItem(Clone)/Price: 90"));
+        buyer.Send("click " + Detail + "Bottom/Btns/BuyBtn");
+        buyer.Screen(s => s.Contains(BuyWin + "Item/Name: Silk Scroll") && s.Contains(BuyWin + "Total/Num: 90") && s.Contains(BuyWin + "Have/Num: 60"));
+        buyer.Send("click " + BuyWin + "BuyBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(1900014)) && !s.Contains(BuyWin));
+        // The pendant's 20 it can pay: the pendant leaves the stalls.
+        buyer.Send("click " + Stall + "Buy/Menu/Grid/MenuItem(Clone)");
+        buyer.Send("click " + Goods + "Good(Clone)");
+        buyer.Screen(s => s.Contains(Detail + "Items/Grid/StallItem(Clone)/Name: Jade Pendant"));
+        buyer.Send("click " + Detail + "Bottom/Btns/BuyBtn");
+        buyer.Screen(s => s.Contains(BuyWin + "Item/Name: Jade Pendant") && s.Contains(BuyWin + "Total/Num: 20"));
+        buyer.Send("click " + BuyWin + "BuyBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(320104)) && !s.Contains(BuyWin) && !s.Contains(Detail + "Items/Grid/StallItem(Clone)"));
+
+        // The seller's booths hold only the scroll now; it takes the scroll off, back to its bag.
+        seller.Send("toggle " + Stall + "BuyToggle");
+        seller.Send("toggle " + Stall + "SellToggle");
+        seller.Screen(s => s.Contains(Sell + "Booths/Grid/Booth(Clone)/Have/Name: Silk Scroll") && !s.Contains("Booth(Clone)#2"));
+        seller.Send("click " + Sell + "Booths/Grid/Booth(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "StallOffSale/OffSaleBtn"));
+        seller.Send("click " + Sale + "StallOffSale/OffSaleBtn");
+        seller.Screen(s => s.Contains(World.TextOf(170101)) && !s.Contains(Sale) && !s.Contains("Booth(Clone)") && s.Contains(Sell + "SellItems/Grid/SellItem(Clone)"));
+
+        // The records: the seller got the 20 less the 5% tax, the buyer paid 20.
+        seller.Send("click " + Sell + "RecordBtn");
+        seller.Screen(s => s.Contains(Record + "Name: Patron") && s.Contains(Record + "Desc: Jade Pendant x1") && s.Contains(Record + "Income: 19"));
+        buyer.Send("toggle " + Stall + "SellToggle");
+        buyer.Send("click " + Sell + "RecordBtn");
+        buyer.Screen(s => s.Contains(Record + "Name: Vendor") && s.Contains(Record + "Income: -20"));
+
+        foreach (Program client in new[] { seller, buyer })
+        {
+            client.Send("click UIRoot/Normal/MarketStallRecordWin(Clone)/CloseBtn");
+            client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+            client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        }
+    }
 }
