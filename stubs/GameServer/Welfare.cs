@@ -75,6 +75,7 @@ namespace GameServer
 			rsp.exp = minutes * OfflineExpPerMinute * mRole.level;
 			mRole.offlineExp += rsp.exp;
 			PushSevenDay();
+			PushLevelGifts();
 			PushLuckyDraw();
 			PushAims();
 		}

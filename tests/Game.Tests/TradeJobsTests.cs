@@ -243,4 +243,23 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
             client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
         }
     }
+    [Fact]
+    public void TheWelfareLevelGiftsGiveTheReachedLevelsGift()
+    {
+        const string Win = "UIRoot/Normal/WelfareWin(Clone)/";
+        const string Gifts = Win + "Pages/LevelGift/List/Grid/";
+        Program client = mWorld.Join("climber");
+        World.OpenSystem(client, "WelfareWin");
+        client.Screen(s => s.Contains(Win + "Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1900077)));
+        client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#3");
+        client.Screen(s => s.Contains(Gifts + "Item(Clone)/Level: " + string.Format(World.TextOf(1900078), 1)) && s.Contains(Gifts + "Item(Clone)#2/Level: " + string.Format(World.TextOf(1900078), 10)));
+        // A new role is level 1: the level 10 gift is refused, the level 1 gift taken (and listed last).
+        client.Send("click " + Gifts + "Item(Clone)#2/GetBtn");
+        client.Screen(s => s.Contains(World.TextOf(20157)));
+        client.Send("click " + Gifts + "Item(Clone)/GetBtn");
+        client.Screen(s => s.Contains(Gifts + "Item(Clone)#2/Level: " + string.Format(World.TextOf(1900078), 1)) && s.Contains(Gifts + "Item(Clone)#2/Taken/Label: " + World.TextOf(1900080))
+            && !s.Contains(Gifts + "Item(Clone)#2/GetBtn"));
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
+    }
 }
