@@ -1,7 +1,8 @@
 // Stand-in for the game's server: the shops. Its own table of goods (what each shop row sells or buys
 // back, for which money, and how many a role may buy a day) mirrors the client's shop sheet; a purchase
 // takes the price from the role's money and puts the goods in its bag, a sale to the shop does the
-// reverse, the guild shop's rows sell only to a guild's members, an operation event's special offers
+// reverse, the guild shop's rows sell only to a guild's members, the wandering merchant lists its
+// rows (sold like the others), an operation event's special offers
 // sell at their own prices, a money exchange trades one money for another, and the counts bought are
 // kept per role and across roles.
 using System.Collections.Generic;
@@ -40,6 +41,16 @@ namespace GameServer
 			// The guild shop, for a guild's members.
 			{ 2101, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 2, guildOnly = true } },
 			{ 2102, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Silver, price = 30, guildOnly = true } },
+			// The wandering merchant's goods.
+			{ 1906, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 15, dayLimit = 2 } },
+			{ 1907, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Silver, price = 40 } },
+		};
+
+		/// <summary>The rows the wandering merchant sells (its cloud shop), with the price before its discount.</summary>
+		public static readonly Dictionary<int, int> MerchantRows = new Dictionary<int, int>
+		{
+			{ 1906, 30 },
+			{ 1907, 40 },
 		};
 
 		/// <summary>A money exchange: so much of one money, each time, for so much of another.</summary>
@@ -121,6 +132,33 @@ namespace GameServer
 			if (goods.dayLimit > 0)
 			{
 				PushBan();
+			}
+		}
+
+		/// <summary>The wandering merchant's goods: each row's item, money, prices and day's limit.</summary>
+		[Answers(GameProtocol.game_c2s_get_cloud_shop_data.Tag)]
+		private void CloudShopData(game_c2s_get_cloud_shop_data.request req, game_c2s_get_cloud_shop_data.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.list = new List<clound_shop_info>();
+			foreach (KeyValuePair<int, int> row in Shops.MerchantRows)
+			{
+				Shops.Goods goods = Shops.Rows[row.Key];
+				clound_shop_info info = new clound_shop_info();
+				info.cfg_id = row.Key;
+				info.itemid = goods.itemId;
+				info.bind = 0;
+				info.currency_itemid = goods.currency;
+				info.price = goods.price;
+				info.original_price = row.Value;
+				info.discount = goods.price * 100 / row.Value;
+				info.ban_type = goods.dayLimit > 0 ? 1 : 0;
+				info.ban_count = goods.dayLimit;
+				info.s_ban_type = 0;
+				info.s_ban_count = 0;
+				info.is_new = 0;
+				info.is_sale = 1;
+				rsp.list.Add(info);
 			}
 		}
 

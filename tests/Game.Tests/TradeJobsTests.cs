@@ -262,4 +262,29 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
     }
+    [Fact]
+    public void TheWanderingMerchantSellsItsWaresUpToTheDaysLimit()
+    {
+        const string Win = "UIRoot/Normal/RandomMerchantShopWin(Clone)/";
+        const string Right = Win + "View/Right/";
+        // A new role of its own, with 60 silver.
+        Program client = mWorld.Join("peddler");
+        World.OpenSystem(client, "RandomMerchantShopWin");
+        // The merchant's wares from the server: the potion at half its price, two a day.
+        client.Screen(s => s.Contains(Right + "Name: Healing Potion") && s.Contains(Right + "Off/OldPrice/Num: 30") && s.Contains(Right + "Off/NewPrice/Num: 15")
+            && s.Contains(Right + "Money/Num: 60") && s.Contains(Win + "View/Items/Grid/ShopItem(Clone)#2/Name: Jade Pendant"));
+        client.Send("click " + Right + "BuyBtn");
+        client.Screen(s => s.Contains(Right + "Money/Num: 45") && s.Contains(Right + "Have: Have: 1"));
+        client.Send("click " + Right + "BuyBtn");
+        client.Screen(s => s.Contains(Right + "Money/Num: 30") && s.Contains(Right + "Have: Have: 2") && s.Contains(Right + "Limit: Today: 0 left"));
+        // A third is past the day's limit; the pendant's 40 is more than the 30 left.
+        client.Send("click " + Right + "BuyBtn");
+        client.Screen(s => s.Contains(World.TextOf(10137)));
+        client.Send("click " + Win + "View/Items/Grid/ShopItem(Clone)#2");
+        client.Screen(s => s.Contains(Right + "Name: Jade Pendant") && s.Contains(Right + "Total/Num: 40"));
+        client.Send("click " + Right + "BuyBtn");
+        client.Screen(s => s.Contains(string.Format(World.TextOf(10023), World.TextOf(1900003))));
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
+    }
 }
