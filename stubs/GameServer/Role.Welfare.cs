@@ -16,6 +16,8 @@ namespace GameServer
 		public readonly HashSet<int> sevenDayTaken = new HashSet<int>();
 		/// <summary>The lucky draw's cards turned today: card (from 1) to the prize it gave.</summary>
 		public readonly SortedDictionary<int, int> luckyCards = new SortedDictionary<int, int>();
+		/// <summary>Whether the lucky draw's extra prize for turning all its cards was taken.</summary>
+		public bool luckyAllTurnedTaken;
 		/// <summary>The seven-day targets' aims whose awards were taken.</summary>
 		public readonly SortedSet<int> aimsTaken = new SortedSet<int>();
 	}

@@ -1,7 +1,8 @@
 // Stand-in for the game's server: welfare. Entering the world counts the day toward the seven-day
 // gifts (day n opens once the role has entered on n different days) and the seven-day targets,
 // and earns the experience of the minutes the role was away; each day's gift is taken once. The
-// lucky draw's cards are turned for silver, once each.
+// lucky draw's cards are turned for silver, once each; once all are turned, their extra prize is
+// taken once.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -17,6 +18,8 @@ namespace GameServer
 		private const int LuckyCards = 6;
 		private const int LuckyPrice = 100;
 		private static readonly int[] gLuckyPrizes = { 300, 50, 150, 500, 100, 200 };
+		/// <summary>The extra prize of the lucky draw once all its cards are turned.</summary>
+		private const int LuckyAllTurnedPrize = 1000;
 		private const int ErrTodayNotSign = 20470;
 		private const int SevenDays = 7;
 		/// <summary>Experience a minute away gives, per level.</summary>
@@ -104,8 +107,8 @@ namespace GameServer
 			draw.consume_item_id = Role.SilverCoin;
 			draw.price = LuckyPrice;
 			draw.onekey_price = (LuckyCards - mRole.luckyCards.Count) * LuckyPrice;
-			draw.onekey_status = mRole.luckyCards.Count == LuckyCards ? 1 : 0;
-			draw.onekey_award_list = new List<award_info>();
+			draw.onekey_status = mRole.luckyCards.Count < LuckyCards ? 0 : mRole.luckyAllTurnedTaken ? 2 : 1;
+			draw.onekey_award_list = new List<award_info> { Silver(LuckyAllTurnedPrize) };
 			draw.get_award_list = new List<GameS2CSprotoType.get_award_info>();
 			foreach (KeyValuePair<int, int> card in mRole.luckyCards)
 			{
@@ -154,6 +157,26 @@ namespace GameServer
 				mRole.luckyCards[pos] = prize;
 				mRole.AddItem(Role.SilverCoin, prize);
 			}
+			rsp.errno = 0;
+			PushLuckyDraw();
+		}
+
+		/// <summary>The extra prize of the lucky draw, once all its cards are turned; taken once.</summary>
+		[Answers(GameProtocol.game_c2s_get_lottery_onekey_award.Tag)]
+		private void GetLotteryOnekeyAward(game_c2s_get_lottery_onekey_award.request req, game_c2s_get_lottery_onekey_award.response rsp)
+		{
+			if (mRole == null || mRole.luckyCards.Count < LuckyCards)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (mRole.luckyAllTurnedTaken)
+			{
+				rsp.errno = ErrAwardIsGeted;
+				return;
+			}
+			mRole.luckyAllTurnedTaken = true;
+			mRole.AddItem(Role.SilverCoin, LuckyAllTurnedPrize);
 			rsp.errno = 0;
 			PushLuckyDraw();
 		}

@@ -140,6 +140,15 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Prize/Count"));
         client.Send("click " + draw + "OneTimeBtn");
         client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(465016)));
+        // All cards turned: their extra prize is taken once.
+        const string allTurned = "UIRoot/Normal/OneKeyAllCoverWin(Clone)/";
+        client.Send("click " + draw + "AllTurnedBtn");
+        Assert.Contains(allTurned + "Awards/Grid/Award(Clone)/PropItem(Clone)/Num: 1000", client.Screen(s => s.Contains(allTurned + "GetBtn")));
+        client.Send("click " + allTurned + "GetBtn");
+        client.Screen(s => !s.Contains("OneKeyAllCoverWin(Clone)"));
+        client.Send("click " + draw + "AllTurnedBtn");
+        Assert.DoesNotContain(allTurned + "GetBtn", client.Screen(s => s.Contains(allTurned + "Taken/Label")));
+        client.Send("click " + allTurned + "CloseBtn");
         client.Send("click " + draw + "CloseBtn");
 
         client.Send("click " + Welfare + "CloseBtn");
