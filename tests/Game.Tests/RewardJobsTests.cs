@@ -179,6 +179,53 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         }
     }
 
+    [Fact]
+    public void TheMainWindowsTargetsShowTheDaysActivitiesAndLeadToOne()
+    {
+        const string targets = World.Main + "ShortTarget/List/Grid/";
+        const string target = "UIRoot/Normal/ShortTargetWin(Clone)/";
+        Program client = mWorld.Client;
+        string screen = client.Screen(s => s.Contains(targets + "Target(Clone)#2/Desc"));
+        // The activities told ahead, in the order of their opening: the trial (open all day) and the Saturday escort.
+        string trial = null;
+        string escort = null;
+        foreach (string line in screen.Replace("\r", "").Split('\n'))
+        {
+            if (line.EndsWith("/Name: " + World.TextOf(260111)))
+            {
+                trial = line.Substring(line.IndexOf(targets), line.LastIndexOf("/Name") - line.IndexOf(targets));
+            }
+            if (line.EndsWith("/Name: " + World.TextOf(260121)))
+            {
+                escort = line.Substring(line.IndexOf(targets), line.LastIndexOf("/Name") - line.IndexOf(targets));
+            }
+        }
+        Assert.NotNull(trial);
+        Assert.NotNull(escort);
+        Assert.Contains(trial + "/Desc: " + World.TextOf(370044), screen);
+
+        // The escort opens on Saturdays only: on other days its window offers no way there.
+        if (DateTime.Now.DayOfWeek != DayOfWeek.Saturday)
+        {
+            Assert.Contains(escort + "/Desc: " + World.TextOf(370043).Replace("{0}", "20:00~21:00"), screen);
+            client.Send("click " + escort);
+            screen = client.Screen(s => s.Contains(target + "Activity/Desc: " + World.TextOf(260192)));
+            Assert.DoesNotContain(target + "Btns/GotoBtn", screen);
+            client.Send("click " + target + "CloseBtn");
+            client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));
+        }
+
+        // The trial's window shows its reward and leads to its entry.
+        client.Send("click " + trial);
+        screen = client.Screen(s => s.Contains(target + "Btns/GotoBtn"));
+        Assert.Contains(target + "Activity/Title: " + World.TextOf(260111), screen);
+        Assert.Contains(target + "Activity/Awards/Grid/Award(Clone)/PropItem(Clone)/Num: 500", screen);
+        client.Send("click " + target + "Btns/GotoBtn");
+        Assert.DoesNotContain("ShortTargetWin(Clone)", client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn")));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("ActivityEnterWin(Clone)"));
+    }
+
     /// <summary>A data folder of its own for a client of the test's server.</summary>
     static string DataFolder()
     {
