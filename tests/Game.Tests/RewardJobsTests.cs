@@ -224,6 +224,13 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.DoesNotContain("ShortTargetWin(Clone)", client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn")));
         client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("ActivityEnterWin(Clone)"));
+
+        // The matrix trial opened as the role came in: its tip on the main window opens its window too.
+        client.Send("click " + World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)/Child/Btn");
+        screen = client.Screen(s => s.Contains(target + "Activity/Title: " + World.TextOf(260195)));
+        Assert.Contains(target + "Activity/Desc: " + World.TextOf(260197), screen);
+        client.Send("click " + target + "CloseBtn");
+        client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));
     }
 
     /// <summary>A data folder of its own for a client of the test's server.</summary>
