@@ -127,6 +127,7 @@ namespace GameServer
 			update.activity = ActivityInfo(def);
 			Push(GameS2CProtocol.game_s2c_update_activity.Tag, update);
 			UpdateAchieves();
+			PushFirstDay();
 		}
 
 		/// <summary>Takes a reward of the day's activity points once the points reach it.</summary>

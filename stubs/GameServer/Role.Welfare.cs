@@ -18,6 +18,8 @@ namespace GameServer
 		public readonly SortedDictionary<int, int> luckyCards = new SortedDictionary<int, int>();
 		/// <summary>Whether the lucky draw's extra prize for turning all its cards was taken.</summary>
 		public bool luckyAllTurnedTaken;
+		/// <summary>The first day's targets (tasks) whose awards were taken.</summary>
+		public readonly HashSet<int> firstDayTaken = new HashSet<int>();
 		/// <summary>The seven-day targets' aims whose awards were taken.</summary>
 		public readonly SortedSet<int> aimsTaken = new SortedSet<int>();
 	}

@@ -117,7 +117,7 @@ namespace GameServer
 			rsp.reach_box = new List<reach_info>();
 			rsp.reach_finish_list = new List<long>();
 			GameS2CSprotoType.game_s2c_update_task.request sync = new GameS2CSprotoType.game_s2c_update_task.request();
-			sync.task_box = Tasks().Values.Select(ToTask).ToList();
+			sync.task_box = Tasks().Values.Select(ToTask).Concat(FirstDayTasks()).ToList();
 			sync.server_time = 0;
 			Push(GameS2CProtocol.game_s2c_update_task.Tag, sync);
 		}
@@ -149,6 +149,10 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_commit_task.Tag)]
 		private void CommitTask(game_c2s_commit_task.request req, game_c2s_commit_task.response rsp)
 		{
+			if (mRole != null && CommitFirstDay((int)req.taskid, rsp))
+			{
+				return;
+			}
 			RoleTask t;
 			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != TaskAccepted)
 			{

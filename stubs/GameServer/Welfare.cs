@@ -2,7 +2,8 @@
 // gifts (day n opens once the role has entered on n different days) and the seven-day targets,
 // and earns the experience of the minutes the role was away; each day's gift is taken once. The
 // lucky draw's cards are turned for silver, once each; once all are turned, their extra prize is
-// taken once.
+// taken once. The first day's targets are tasks the role reaches by entering the world and joining
+// the school trial; each one's award is taken once, and the last once the others are taken.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -179,6 +180,78 @@ namespace GameServer
 			mRole.AddItem(Role.SilverCoin, LuckyAllTurnedPrize);
 			rsp.errno = 0;
 			PushLuckyDraw();
+		}
+
+		/// <summary>The first day's targets: enter the world, join the school trial, then take both.</summary>
+		private const int FirstDayEnter = 14201;
+		private const int FirstDayTrial = 14202;
+		private const int FirstDayAll = 14203;
+		private const int SchoolTrialActivity = 1;
+		private const int TaskFinished = 3;
+		private const int TaskCommited = 4;
+		private const int FirstDayAward = 200;
+
+		/// <summary>A first-day target as the client's task list holds it: its progress and state.</summary>
+		private task FirstDayTask(int id)
+		{
+			int used;
+			mRole.activityUsed.TryGetValue(SchoolTrialActivity, out used);
+			task data = new task();
+			data.id = id;
+			data.process_max = id == FirstDayAll ? 2 : 1;
+			data.process_min = id == FirstDayEnter ? 1 : id == FirstDayTrial ? Math.Min(used, 1)
+				: (mRole.firstDayTaken.Contains(FirstDayEnter) ? 1 : 0) + (mRole.firstDayTaken.Contains(FirstDayTrial) ? 1 : 0);
+			data.status = mRole.firstDayTaken.Contains(id) ? TaskCommited : data.process_min >= data.process_max ? TaskFinished : TaskAccepted;
+			data.time = UnixSeconds;
+			data.finish_time = 0;
+			data.process_min2 = 0;
+			data.process_max2 = 0;
+			return data;
+		}
+
+		private List<task> FirstDayTasks()
+		{
+			return new List<task> { FirstDayTask(FirstDayEnter), FirstDayTask(FirstDayTrial), FirstDayTask(FirstDayAll) };
+		}
+
+		/// <summary>The first day's targets, pushed as their progress changes.</summary>
+		private void PushFirstDay()
+		{
+			foreach (task data in FirstDayTasks())
+			{
+				GameS2CSprotoType.game_s2c_update_task_info.request info = new GameS2CSprotoType.game_s2c_update_task_info.request();
+				info.task_info = data;
+				info.server_time = UnixSeconds;
+				Push(GameS2CProtocol.game_s2c_update_task_info.Tag, info);
+			}
+		}
+
+		/// <summary>
+		/// Takes a reached first-day target's award (its silver), once; false for a task that is
+		/// not one of them.
+		/// </summary>
+		private bool CommitFirstDay(int id, game_c2s_commit_task.response rsp)
+		{
+			if (id != FirstDayEnter && id != FirstDayTrial && id != FirstDayAll)
+			{
+				return false;
+			}
+			task data = FirstDayTask(id);
+			if (data.status == TaskCommited)
+			{
+				rsp.errno = ErrAwardIsGeted;
+				return true;
+			}
+			if (data.status != TaskFinished)
+			{
+				rsp.errno = ErrTaskState;
+				return true;
+			}
+			mRole.firstDayTaken.Add(id);
+			mRole.AddItem(Role.SilverCoin, FirstDayAward * (int)data.process_max);
+			rsp.errno = 0;
+			PushFirstDay();
+			return true;
 		}
 
 		/// <summary>The connection of the role in the world closed: it is away from now.</summary>
