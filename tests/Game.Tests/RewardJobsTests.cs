@@ -233,6 +233,47 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));
     }
 
+    [Fact]
+    public void TheFirstDaysTargetsGiveTheirAwardsOnceReached()
+    {
+        const string first = "UIRoot/Normal/FirstDayWin(Clone)/";
+        const string items = first + "List/Grid/";
+        // A new role has entered the world, not yet joined the school trial.
+        Program newcomer = mWorld.Join("newcomer");
+        World.OpenSystem(newcomer, "FirstDayWin");
+        string screen = newcomer.Screen(s => s.Contains(first + "Total/Progress/Label"));
+        Assert.Contains(items + "Item(Clone)/Name: " + World.TextOf(260242), screen);
+        Assert.Contains(items + "Item(Clone)#2/GetBtn (disabled)", screen);
+        Assert.Contains(first + "Total/Progress/Label: 0/2", screen);
+        Assert.Contains(first + "Total/GetBtn (disabled)", screen);
+
+        newcomer.Send("click " + items + "Item(Clone)/GetBtn");
+        screen = newcomer.Screen(s => s.Contains(items + "Item(Clone)/Taken"));
+        Assert.Contains(first + "Total/Progress/Label: 1/2", screen);
+        Assert.DoesNotContain(items + "Item(Clone)/GetBtn", screen);
+        newcomer.Send("click " + first + "CloseBtn");
+
+        // Joining the school trial reaches the second; both taken, the first day's own award is taken.
+        World.OpenSystem(newcomer, "ActivityWin");
+        newcomer.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        newcomer.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        newcomer.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        newcomer.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        newcomer.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        newcomer.Screen(s => s.Contains(Activity + "Points/Count: Activity points: 20"));
+        newcomer.Send("click " + Activity + "CloseBtn");
+        World.OpenSystem(newcomer, "FirstDayWin");
+        newcomer.Screen(s => s.Replace("\r", "").Contains(items + "Item(Clone)#2/GetBtn\n"));
+        newcomer.Send("click " + items + "Item(Clone)#2/GetBtn");
+        newcomer.Screen(s => s.Contains(items + "Item(Clone)#2/Taken"));
+        newcomer.Send("click " + first + "Total/GetBtn");
+        screen = newcomer.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +400"));
+        Assert.DoesNotContain(first + "Total/GetBtn", screen);
+
+        newcomer.Send("click " + first + "CloseBtn");
+        newcomer.Screen(s => !s.Contains("FirstDayWin(Clone)"));
+    }
+
     /// <summary>A data folder of its own for a client of the test's server.</summary>
     static string DataFolder()
     {
