@@ -1,7 +1,9 @@
 // Stand-in for the game's server: welfare. Entering the world counts the day toward the seven-day
 // gifts (day n opens once the role has entered on n different days) and the seven-day targets,
 // and earns the experience of the minutes the role was away; each day's gift is taken once. The
-// lucky draw's cards are turned for silver, once each.
+// lucky draw's cards are turned for silver, once each; once all are turned, their extra prize is
+// taken once. The first day's targets are tasks the role reaches by entering the world and joining
+// the school trial; each one's award is taken once, and the last once the others are taken.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -17,6 +19,8 @@ namespace GameServer
 		private const int LuckyCards = 6;
 		private const int LuckyPrice = 100;
 		private static readonly int[] gLuckyPrizes = { 300, 50, 150, 500, 100, 200 };
+		/// <summary>The extra prize of the lucky draw once all its cards are turned.</summary>
+		private const int LuckyAllTurnedPrize = 1000;
 		private const int ErrTodayNotSign = 20470;
 		private const int SevenDays = 7;
 		/// <summary>Experience a minute away gives, per level.</summary>
@@ -105,8 +109,8 @@ namespace GameServer
 			draw.consume_item_id = Role.SilverCoin;
 			draw.price = LuckyPrice;
 			draw.onekey_price = (LuckyCards - mRole.luckyCards.Count) * LuckyPrice;
-			draw.onekey_status = mRole.luckyCards.Count == LuckyCards ? 1 : 0;
-			draw.onekey_award_list = new List<award_info>();
+			draw.onekey_status = mRole.luckyCards.Count < LuckyCards ? 0 : mRole.luckyAllTurnedTaken ? 2 : 1;
+			draw.onekey_award_list = new List<award_info> { Silver(LuckyAllTurnedPrize) };
 			draw.get_award_list = new List<GameS2CSprotoType.get_award_info>();
 			foreach (KeyValuePair<int, int> card in mRole.luckyCards)
 			{
@@ -157,6 +161,98 @@ namespace GameServer
 			}
 			rsp.errno = 0;
 			PushLuckyDraw();
+		}
+
+		/// <summary>The extra prize of the lucky draw, once all its cards are turned; taken once.</summary>
+		[Answers(GameProtocol.game_c2s_get_lottery_onekey_award.Tag)]
+		private void GetLotteryOnekeyAward(game_c2s_get_lottery_onekey_award.request req, game_c2s_get_lottery_onekey_award.response rsp)
+		{
+			if (mRole == null || mRole.luckyCards.Count < LuckyCards)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (mRole.luckyAllTurnedTaken)
+			{
+				rsp.errno = ErrAwardIsGeted;
+				return;
+			}
+			mRole.luckyAllTurnedTaken = true;
+			mRole.AddItem(Role.SilverCoin, LuckyAllTurnedPrize);
+			rsp.errno = 0;
+			PushLuckyDraw();
+		}
+
+		/// <summary>The first day's targets: enter the world, join the school trial, then take both.</summary>
+		private const int FirstDayEnter = 14201;
+		private const int FirstDayTrial = 14202;
+		private const int FirstDayAll = 14203;
+		private const int SchoolTrialActivity = 1;
+		private const int TaskFinished = 3;
+		private const int TaskCommited = 4;
+		private const int FirstDayAward = 200;
+
+		/// <summary>A first-day target as the client's task list holds it: its progress and state.</summary>
+		private task FirstDayTask(int id)
+		{
+			int used;
+			mRole.activityUsed.TryGetValue(SchoolTrialActivity, out used);
+			task data = new task();
+			data.id = id;
+			data.process_max = id == FirstDayAll ? 2 : 1;
+			data.process_min = id == FirstDayEnter ? 1 : id == FirstDayTrial ? Math.Min(used, 1)
+				: (mRole.firstDayTaken.Contains(FirstDayEnter) ? 1 : 0) + (mRole.firstDayTaken.Contains(FirstDayTrial) ? 1 : 0);
+			data.status = mRole.firstDayTaken.Contains(id) ? TaskCommited : data.process_min >= data.process_max ? TaskFinished : TaskAccepted;
+			data.time = UnixSeconds;
+			data.finish_time = 0;
+			data.process_min2 = 0;
+			data.process_max2 = 0;
+			return data;
+		}
+
+		private List<task> FirstDayTasks()
+		{
+			return new List<task> { FirstDayTask(FirstDayEnter), FirstDayTask(FirstDayTrial), FirstDayTask(FirstDayAll) };
+		}
+
+		/// <summary>The first day's targets, pushed as their progress changes.</summary>
+		private void PushFirstDay()
+		{
+			foreach (task data in FirstDayTasks())
+			{
+				GameS2CSprotoType.game_s2c_update_task_info.request info = new GameS2CSprotoType.game_s2c_update_task_info.request();
+				info.task_info = data;
+				info.server_time = UnixSeconds;
+				Push(GameS2CProtocol.game_s2c_update_task_info.Tag, info);
+			}
+		}
+
+		/// <summary>
+		/// Takes a reached first-day target's award (its silver), once; false for a task that is
+		/// not one of them.
+		/// </summary>
+		private bool CommitFirstDay(int id, game_c2s_commit_task.response rsp)
+		{
+			if (id != FirstDayEnter && id != FirstDayTrial && id != FirstDayAll)
+			{
+				return false;
+			}
+			task data = FirstDayTask(id);
+			if (data.status == TaskCommited)
+			{
+				rsp.errno = ErrAwardIsGeted;
+				return true;
+			}
+			if (data.status != TaskFinished)
+			{
+				rsp.errno = ErrTaskState;
+				return true;
+			}
+			mRole.firstDayTaken.Add(id);
+			mRole.AddItem(Role.SilverCoin, FirstDayAward * (int)data.process_max);
+			rsp.errno = 0;
+			PushFirstDay();
+			return true;
 		}
 
 		/// <summary>The connection of the role in the world closed: it is away from now.</summary>

@@ -140,6 +140,15 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Prize/Count"));
         client.Send("click " + draw + "OneTimeBtn");
         client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(465016)));
+        // All cards turned: their extra prize is taken once.
+        const string allTurned = "UIRoot/Normal/OneKeyAllCoverWin(Clone)/";
+        client.Send("click " + draw + "AllTurnedBtn");
+        Assert.Contains(allTurned + "Awards/Grid/Award(Clone)/PropItem(Clone)/Num: 1000", client.Screen(s => s.Contains(allTurned + "GetBtn")));
+        client.Send("click " + allTurned + "GetBtn");
+        client.Screen(s => !s.Contains("OneKeyAllCoverWin(Clone)"));
+        client.Send("click " + draw + "AllTurnedBtn");
+        Assert.DoesNotContain(allTurned + "GetBtn", client.Screen(s => s.Contains(allTurned + "Taken/Label")));
+        client.Send("click " + allTurned + "CloseBtn");
         client.Send("click " + draw + "CloseBtn");
 
         client.Send("click " + Welfare + "CloseBtn");
@@ -168,6 +177,101 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
             back.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
             back.Send("quit");
         }
+    }
+
+    [Fact]
+    public void TheMainWindowsTargetsShowTheDaysActivitiesAndLeadToOne()
+    {
+        const string targets = World.Main + "ShortTarget/List/Grid/";
+        const string target = "UIRoot/Normal/ShortTargetWin(Clone)/";
+        Program client = mWorld.Client;
+        string screen = client.Screen(s => s.Contains(targets + "Target(Clone)#2/Desc"));
+        // The activities told ahead, in the order of their opening: the trial (open all day) and the Saturday escort.
+        string trial = null;
+        string escort = null;
+        foreach (string line in screen.Replace("\r", "").Split('\n'))
+        {
+            if (line.EndsWith("/Name: " + World.TextOf(260111)))
+            {
+                trial = line.Substring(line.IndexOf(targets), line.LastIndexOf("/Name") - line.IndexOf(targets));
+            }
+            if (line.EndsWith("/Name: " + World.TextOf(260121)))
+            {
+                escort = line.Substring(line.IndexOf(targets), line.LastIndexOf("/Name") - line.IndexOf(targets));
+            }
+        }
+        Assert.NotNull(trial);
+        Assert.NotNull(escort);
+        Assert.Contains(trial + "/Desc: " + World.TextOf(370044), screen);
+
+        // The escort opens on Saturdays only: on other days its window offers no way there.
+        if (DateTime.Now.DayOfWeek != DayOfWeek.Saturday)
+        {
+            Assert.Contains(escort + "/Desc: " + World.TextOf(370043).Replace("{0}", "20:00~21:00"), screen);
+            client.Send("click " + escort);
+            screen = client.Screen(s => s.Contains(target + "Activity/Desc: " + World.TextOf(260192)));
+            Assert.DoesNotContain(target + "Btns/GotoBtn", screen);
+            client.Send("click " + target + "CloseBtn");
+            client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));
+        }
+
+        // The trial's window shows its reward and leads to its entry.
+        client.Send("click " + trial);
+        screen = client.Screen(s => s.Contains(target + "Btns/GotoBtn"));
+        Assert.Contains(target + "Activity/Title: " + World.TextOf(260111), screen);
+        Assert.Contains(target + "Activity/Awards/Grid/Award(Clone)/PropItem(Clone)/Num: 500", screen);
+        client.Send("click " + target + "Btns/GotoBtn");
+        Assert.DoesNotContain("ShortTargetWin(Clone)", client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn")));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("ActivityEnterWin(Clone)"));
+
+        // The matrix trial opened as the role came in: its tip on the main window opens its window too.
+        client.Send("click " + World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)/Child/Btn");
+        screen = client.Screen(s => s.Contains(target + "Activity/Title: " + World.TextOf(260195)));
+        Assert.Contains(target + "Activity/Desc: " + World.TextOf(260197), screen);
+        client.Send("click " + target + "CloseBtn");
+        client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheFirstDaysTargetsGiveTheirAwardsOnceReached()
+    {
+        const string first = "UIRoot/Normal/FirstDayWin(Clone)/";
+        const string items = first + "List/Grid/";
+        // A new role has entered the world, not yet joined the school trial.
+        Program newcomer = mWorld.Join("newcomer");
+        World.OpenSystem(newcomer, "FirstDayWin");
+        string screen = newcomer.Screen(s => s.Contains(first + "Total/Progress/Label"));
+        Assert.Contains(items + "Item(Clone)/Name: " + World.TextOf(260242), screen);
+        Assert.Contains(items + "Item(Clone)#2/GetBtn (disabled)", screen);
+        Assert.Contains(first + "Total/Progress/Label: 0/2", screen);
+        Assert.Contains(first + "Total/GetBtn (disabled)", screen);
+
+        newcomer.Send("click " + items + "Item(Clone)/GetBtn");
+        screen = newcomer.Screen(s => s.Contains(items + "Item(Clone)/Taken"));
+        Assert.Contains(first + "Total/Progress/Label: 1/2", screen);
+        Assert.DoesNotContain(items + "Item(Clone)/GetBtn", screen);
+        newcomer.Send("click " + first + "CloseBtn");
+
+        // Joining the school trial reaches the second; both taken, the first day's own award is taken.
+        World.OpenSystem(newcomer, "ActivityWin");
+        newcomer.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+        newcomer.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        newcomer.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        newcomer.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+        newcomer.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+        newcomer.Screen(s => s.Contains(Activity + "Points/Count: Activity points: 20"));
+        newcomer.Send("click " + Activity + "CloseBtn");
+        World.OpenSystem(newcomer, "FirstDayWin");
+        newcomer.Screen(s => s.Replace("\r", "").Contains(items + "Item(Clone)#2/GetBtn\n"));
+        newcomer.Send("click " + items + "Item(Clone)#2/GetBtn");
+        newcomer.Screen(s => s.Contains(items + "Item(Clone)#2/Taken"));
+        newcomer.Send("click " + first + "Total/GetBtn");
+        screen = newcomer.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +400"));
+        Assert.DoesNotContain(first + "Total/GetBtn", screen);
+
+        newcomer.Send("click " + first + "CloseBtn");
+        newcomer.Screen(s => !s.Contains("FirstDayWin(Clone)"));
     }
 
     /// <summary>A data folder of its own for a client of the test's server.</summary>
