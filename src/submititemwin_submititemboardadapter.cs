@@ -8,8 +8,21 @@ public class SubmitItemWin_SubmitItemBoardAdapter : AdapterBase {
 
 	#endregion Inspector Data
 
+	/// <summary>
+	/// Lists what the bag holds of what the window's HandInItemInfo asks for: the item by its
+	/// id, else the equipment by its level, classify and quality. The tip shows when it holds none.
+	/// </summary>
 	protected override void OnOrganizeData() {
 		base.OnOrganizeData();
+		HandInItemInfo info = liteDatum as HandInItemInfo;
+		if (info == null) {
+			data = null;
+		} else if (info.itemId > 0) {
+			SetItem(info);
+		} else {
+			SetEquip(info);
+		}
+		mTipsLab.gameObject.SetActive(!haveData);
 	}
 
 	private void SetEquip(HandInItemInfo info)

@@ -1,6 +1,7 @@
 // Stand-in for the game's server: tasks. A new role gets its first tasks; accepting checks the
-// task's level, committing an accepted task gives its reward (a level) and the next task of the
-// chain, giving up drops a task that may be given up. Each change is pushed to the client as the
+// task's level, handing in the items a task asks for takes them from the bag and finishes the
+// task, committing gives its reward (a level, silver) and the next task of the chain, giving up
+// drops a task that may be given up. Each change is pushed to the client as the
 // game's server does: the task's new state, or its removal.
 using System;
 using System.Collections.Generic;
@@ -18,13 +19,21 @@ namespace GameServer
 			public bool canGiveUp;
 			/// <summary>Levels the role gains on committing it.</summary>
 			public int rewardLevels;
+			/// <summary>Silver the role gets on committing it.</summary>
+			public int rewardSilver;
+			/// <summary>The task sheet's event_type, that a hand-in names its task by.</summary>
+			public int eventType;
+			/// <summary>The item handed in to finish it, and how many; 0 when it asks for none.</summary>
+			public int handInItem;
+			public int handInCount;
 			/// <summary>The task accepted for the role when it is committed; 0 for none.</summary>
 			public int next;
 		}
 
 		public static readonly Dictionary<int, Def> Defs = new Dictionary<int, Def>
 		{
-			{ 14001, new Def { minLevel = 1, rewardLevels = 1, next = 14002 } },
+			{ 14001, new Def { minLevel = 1, rewardLevels = 1, next = 14005 } },
+			{ 14005, new Def { minLevel = 1, eventType = 4, handInItem = 30004, handInCount = 5, rewardSilver = 200, next = 14002 } },
 			{ 14002, new Def { minLevel = 1 } },
 			{ 14003, new Def { minLevel = 1, canGiveUp = true } },
 			{ 14004, new Def { minLevel = 2, canGiveUp = true } },
@@ -40,6 +49,7 @@ namespace GameServer
 	{
 		private const int TaskAcceptable = 1;
 		private const int TaskAccepted = 2;
+		private const int TaskFinished = 3;
 		/// <summary>The error codes (conf_cli_define_ErrorCode) of the task answers.</summary>
 		private const int ErrTaskLevel = 14003;
 		private const int ErrTaskState = 14004;
@@ -150,7 +160,7 @@ namespace GameServer
 		private void CommitTask(game_c2s_commit_task.request req, game_c2s_commit_task.response rsp)
 		{
 			RoleTask t;
-			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != TaskAccepted)
+			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != (TaskTable.Defs[t.id].handInItem != 0 ? TaskFinished : TaskAccepted))
 			{
 				rsp.errno = ErrTaskState;
 				return;
@@ -172,10 +182,47 @@ namespace GameServer
 				levelup.role_uid = mRole.uid;
 				Push(GameS2CProtocol.game_s2c_object_levelup.Tag, levelup);
 			}
+			if (def.rewardSilver > 0)
+			{
+				mRole.money += def.rewardSilver;
+			}
 			if (def.next != 0)
 			{
 				PushTask(AddTask(def.next, TaskAccepted));
 			}
+		}
+
+		/// <summary>
+		/// Items handed in for the accepted task of the request's event type: they must be the item
+		/// it asks for, as many as it asks; those are taken from the bag and the task is finished.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_hand_in_item.Tag)]
+		private void HandInItem(game_c2s_hand_in_item.request req, game_c2s_hand_in_item.response rsp)
+		{
+			RoleTask t = mRole == null ? null : Tasks().Values.FirstOrDefault(x => x.status == TaskAccepted
+				&& TaskTable.Defs[x.id].handInItem != 0 && TaskTable.Defs[x.id].eventType == req.task_event_type);
+			if (t == null)
+			{
+				rsp.errno = ErrTaskState;
+				return;
+			}
+			TaskTable.Def def = TaskTable.Defs[t.id];
+			List<BagItem> given = (req.itemguids ?? new List<string>()).Distinct().Select(mRole.FindItem).ToList();
+			if (given.Any(x => x == null || x.cfgId != def.handInItem || x.packageType != Role.BagPackage) || given.Sum(x => x.count) < def.handInCount)
+			{
+				rsp.errno = ErrNotEnoughMaterial;
+				return;
+			}
+			rsp.errno = 0;
+			long left = def.handInCount;
+			foreach (BagItem item in given)
+			{
+				long take = Math.Min(left, item.count);
+				mRole.TakeFrom(item, take);
+				left -= take;
+			}
+			t.status = TaskFinished;
+			PushTask(t);
 		}
 
 		[Answers(GameProtocol.game_c2s_give_up_task.Tag)]

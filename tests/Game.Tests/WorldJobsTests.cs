@@ -17,6 +17,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     const string Track = World.Main + "TaskTrack/Table/TaskTrackItem(Clone)";
     const string Story = "UIRoot/Story/StoryWin(Clone)";
     const string Guide = "UIRoot/Normal/Guide_PointWin(Clone)/";
+    const string Submit = "UIRoot/Normal/SubmitItemWin(Clone)/";
 
     readonly WorldJobsWorld mWorld;
 
@@ -66,7 +67,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     [Fact]
-    public void ANewRolesTasksAreGivenUpAcceptedFollowedThroughTheirStoryAndCommitted()
+    public void ANewRolesTasksAreGivenUpAcceptedFollowedThroughTheirStoryHandedItemsAndCommitted()
     {
         Program client = mWorld.Client;
         // The new role's side task is under way: the task window shows it with its target.
@@ -105,8 +106,17 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Story);
         client.Screen(s => s.Contains(Story + "/Content: " + World.TextOf(1400142)));
         client.Send("click " + Story);
-        screen = client.Screen(s => !s.Contains("StoryWin") && s.Contains(Track + "/Name: " + World.TextOf(1400112)));
+        screen = client.Screen(s => !s.Contains("StoryWin") && s.Contains(Track + "/Name: " + World.TextOf(1400116)));
         Assert.DoesNotContain(World.TextOf(1400111), screen);
+
+        // That task asks for five jade shards: its track item opens the hand-in window on the
+        // bag's ten; handed in, the task is done and committed, its silver reaches the role and
+        // the chain's next task shows.
+        client.Send("click " + Track);
+        client.Screen(s => s.Contains(Submit + "Items/Grid/Item(Clone)/PropItem(Clone)/Num: 10"));
+        client.Send("click " + Submit + "SubmitBtn");
+        client.Screen(s => !s.Contains("SubmitItemWin") && s.Contains("Template(Clone): " + World.TextOf(1500005) + " +200")
+            && s.Contains(Track + "/Name: " + World.TextOf(1400112)));
 
         // At its new level the role takes the side task it was refused.
         World.OpenSystem(client, "TaskWin");
