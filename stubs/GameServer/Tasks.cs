@@ -1,7 +1,7 @@
 // Stand-in for the game's server: tasks. A new role gets its first tasks; accepting checks the
 // task's level, handing in the items a task asks for takes them from the bag and finishes the
-// task, committing gives its reward (a level, silver) and the next task of the chain, giving up
-// drops a task that may be given up. Each change is pushed to the client as the
+// task, committing gives its reward (a level, silver, a caravan's awards) and the next task of
+// the chain, giving up drops a task that may be given up. Each change is pushed to the client as the
 // game's server does: the task's new state, or its removal.
 using System;
 using System.Collections.Generic;
@@ -26,6 +26,8 @@ namespace GameServer
 			/// <summary>The item handed in to finish it, and how many; 0 when it asks for none.</summary>
 			public int handInItem;
 			public int handInCount;
+			/// <summary>Committed once finished (by its hand-in or its caravan), not once accepted.</summary>
+			public bool finishes;
 			/// <summary>The task accepted for the role when it is committed; 0 for none.</summary>
 			public int next;
 		}
@@ -33,7 +35,9 @@ namespace GameServer
 		public static readonly Dictionary<int, Def> Defs = new Dictionary<int, Def>
 		{
 			{ 14001, new Def { minLevel = 1, rewardLevels = 1, next = 14005 } },
-			{ 14005, new Def { minLevel = 1, eventType = 4, handInItem = 30004, handInCount = 5, rewardSilver = 200, next = 14002 } },
+			{ 14005, new Def { minLevel = 1, eventType = 4, handInItem = 30004, handInCount = 5, finishes = true, rewardSilver = 200, next = 14002 } },
+			// The guild caravan: finished by loading it, its reward is what the loaded goods give.
+			{ 14020, new Def { minLevel = 1, canGiveUp = true, eventType = CarryTable.EventType, finishes = true } },
 			{ 14002, new Def { minLevel = 1 } },
 			{ 14003, new Def { minLevel = 1, canGiveUp = true } },
 			{ 14004, new Def { minLevel = 2, canGiveUp = true } },
@@ -42,7 +46,7 @@ namespace GameServer
 		};
 
 		/// <summary>A new role's tasks and their states.</summary>
-		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 }, { 14010, 2 } };
+		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 }, { 14010, 2 }, { 14020, 1 } };
 	}
 
 	public sealed partial class GameSession
@@ -160,7 +164,7 @@ namespace GameServer
 		private void CommitTask(game_c2s_commit_task.request req, game_c2s_commit_task.response rsp)
 		{
 			RoleTask t;
-			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != (TaskTable.Defs[t.id].handInItem != 0 ? TaskFinished : TaskAccepted))
+			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != (TaskTable.Defs[t.id].finishes ? TaskFinished : TaskAccepted))
 			{
 				rsp.errno = ErrTaskState;
 				return;
@@ -181,6 +185,10 @@ namespace GameServer
 				GameS2CSprotoType.game_s2c_object_levelup.request levelup = new GameS2CSprotoType.game_s2c_object_levelup.request();
 				levelup.role_uid = mRole.uid;
 				Push(GameS2CProtocol.game_s2c_object_levelup.Tag, levelup);
+			}
+			if (def.eventType == CarryTable.EventType)
+			{
+				GiveCarryAwards();
 			}
 			if (def.rewardSilver > 0)
 			{
@@ -237,6 +245,10 @@ namespace GameServer
 			rsp.errno = 0;
 			mRole.tasks.Remove(t.id);
 			PushTaskGone(t.id);
+			if (TaskTable.Defs[t.id].eventType == CarryTable.EventType)
+			{
+				mRole.carry = null;
+			}
 		}
 	}
 }
