@@ -7,7 +7,7 @@ public class WorldJobsWorld : World
 
 /// <summary>
 /// The jobs past the main city, as a user does them from the main window: the map and moving
-/// between maps, tasks and their story, the guide, another role's info.
+/// between maps, tasks and their story, the guide, the escort, another role's info.
 /// </summary>
 public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
@@ -143,6 +143,57 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains("/Btn [TaskWin]", screen);
         client.Send("click " + Guide + "HighLight");
         client.Screen(s => s.Contains("TaskWin(Clone)/ReceivedTab") && !s.Contains("Guide_PointWin"));
+    }
+
+    [Fact]
+    public void AnEscortsGoodsAreLoadedFromTheBagOrBoughtThenDeliveredForTheirAward()
+    {
+        const string Carry = "UIRoot/Normal/GangCarryWin(Clone)/";
+        const string Goods = Carry + "Goods/Grid/GoodsItem(Clone)";
+        const string Slot = Carry + "Right/Normal/Unfilled/";
+        const string TrackList = World.Main + "TaskTrack/Table/";
+        // A role of its own takes the guild caravan from the tasks to take.
+        Program client = mWorld.Join("porter");
+        World.OpenSystem(client, "TaskWin");
+        client.Screen(s => s.Contains(Tasks + "CanReceiveTab"));
+        client.Send("toggle " + Tasks + "CanReceiveTab");
+        client.Screen(s => s.Contains(Tasks + "Types/Table/TypeItem(Clone)#3"));
+        client.Send("click " + Tasks + "Types/Table/TypeItem(Clone)#3");
+        client.Screen(s => s.Contains("TypeItem(Clone)#3/Tasks/Grid/TaskItem(Clone)/Name: " + World.TextOf(1400117)) && s.Contains(Tasks + "GoOnBtn"));
+        client.Send("click " + Tasks + "GoOnBtn");
+
+        // Its track item opens the caravan: four slots of goods, each with what the bag holds of
+        // what it asks for; the first is chosen.
+        string screen = client.Screen(s => LabelOf(s, TrackList, World.TextOf(1400117)) != null);
+        client.Send("click " + LabelOf(screen, TrackList, World.TextOf(1400117)));
+        screen = client.Screen(s => s.Contains(Goods + "#4/UnFilled/Num") && s.Contains(Slot + "FillBtn"));
+        Assert.Contains(Goods + "/UnFilled/Num: 20/5", screen);
+        Assert.Contains(Goods + "#3/UnFilled/Num: 2/4 (too few)", screen);
+        Assert.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500003), screen);
+
+        // Two slots loaded from the bag; the next one then is chosen.
+        client.Send("click " + Slot + "FillBtn");
+        client.Screen(s => s.Contains(Goods + "/Filled/Label") && s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500004)) && s.Contains(Slot + "FillBtn"));
+        client.Send("click " + Slot + "FillBtn");
+        client.Screen(s => s.Contains(Goods + "#2/Filled/Label") && s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500002)) && s.Contains(Slot + "BuyBtn"));
+
+        // Four elixirs cost more silver than the role has: the game's message, the slot stays empty.
+        client.Send("click " + Slot + "BuyBtn");
+        Assert.Contains(Goods + "#3/UnFilled/Num", client.Screen(s => s.Contains(World.TextOf(20153))));
+
+        // Five silver pouches are bought and loaded: three slots loaded, the caravan may be delivered.
+        client.Send("click " + Goods + "#4");
+        client.Screen(s => s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500001)) && s.Contains(Slot + "BuyBtn"));
+        client.Send("click " + Slot + "BuyBtn");
+        client.Screen(s => s.Contains(Goods + "#4/Filled/Label") && s.Contains(Carry + "Left/SelfBtns/CompleteBtn"));
+
+        // Delivered with a slot empty, after the game's question: the loaded slots' silver reaches
+        // the role and the caravan leaves the track.
+        client.Send("click " + Carry + "Left/SelfBtns/CompleteBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(360033)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains("Template(Clone): " + World.TextOf(1500005) + " +360") && !s.Contains("GangCarryWin"));
+        Assert.Null(LabelOf(screen, TrackList, World.TextOf(1400117)));
     }
 
     [Fact]
