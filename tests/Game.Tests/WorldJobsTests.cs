@@ -13,6 +13,8 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
     const string Map = "UIRoot/Normal/MapWin(Clone)/";
     const string Scenes = Map + "WorldMap/Scenes/";
+    const string Dungeons = "UIRoot/Normal/DungeonMapWin(Clone)/Maps/Grid/";
+    const string Hint = "UIRoot/Normal/MapHintWin(Clone)/Content/";
     const string Tasks = "UIRoot/Normal/TaskWin(Clone)/";
     const string Track = World.Main + "TaskTrack/Table/TaskTrackItem(Clone)";
     const string Story = "UIRoot/Story/StoryWin(Clone)";
@@ -27,7 +29,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     [Fact]
-    public void TheMapShowsTheCurrentMapAndTransfersToAnotherMapTheRoleMayEnter()
+    public void TheMapShowsTheCurrentMapAndTransfersToAnotherMapOrDungeonTheRoleMayEnter()
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "MapWin");
@@ -45,17 +47,32 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Scenes + "Scene#3");
         Assert.Contains(World.TextOf(230211), client.Screen(s => s.Contains("DefPopHintWin")));
 
-        // The field: the map window closes, the field loads with its play mode and the main window
-        // shows again, without the riding button the city has; the map window now shows the field
-        // and its own transfer point.
+        // The field: the map window closes, the field loads with its play mode, whose hint names
+        // the map for a while, and the main window shows again, without the riding button the
+        // city has; the map window now shows the field and its own transfer point.
         client.Send("click " + Scenes + "Scene#2");
+        client.Screen(s => s.Contains(Hint + "Name: " + World.TextOf(1100701)) && s.Contains(Hint + "Hint: " + World.TextOf(1000128)));
         client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         World.OpenSystem(client, "MapWin");
         screen = client.Screen(s => s.Contains(Map + "Board/Title"));
         Assert.Contains(Map + "Board/Title: " + World.TextOf(1100701), screen);
         Assert.Contains(Map + "SceneMap/Points/TransferPoint/Name: " + World.TextOf(1100711), screen);
 
+        // The dungeons: one above the role's level is refused with the game's message, the other
+        // is entered and its hint shows.
+        client.Send("click " + Map + "DungeonBtn");
+        screen = client.Screen(s => s.Contains(Dungeons + "MapItem(Clone)#2/Level") && !s.Contains(World.TextOf(230211)));
+        Assert.Contains(Dungeons + "MapItem(Clone)/Name: " + World.TextOf(1100901), screen);
+        Assert.Contains(Dungeons + "MapItem(Clone)#2/Name: " + World.TextOf(1101101), screen);
+        Assert.Contains(Dungeons + "MapItem(Clone)#2/Level: 40", screen);
+        client.Send("click " + Dungeons + "MapItem(Clone)#2");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(230211)));
+        client.Send("click " + Dungeons + "MapItem(Clone)");
+        client.Screen(s => s.Contains(Hint + "Name: " + World.TextOf(1100901)) && !s.Contains("DungeonMapWin") && !s.Contains("MapWin(Clone)"));
+
         // Back to the main city, where the other jobs start.
+        World.OpenSystem(client, "MapWin");
+        client.Screen(s => s.Contains(Map + "Board/Title: " + World.TextOf(1100901)));
         client.Send("click " + Map + "WorldBtn");
         client.Screen(s => s.Contains(Scenes + "Scene/Name"));
         client.Send("click " + Scenes + "Scene");
