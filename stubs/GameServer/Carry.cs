@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the escort (the guild caravan). A role that has accepted the
 // caravan task gets a caravan of goods slots; each slot is loaded with the goods from the bag or
-// bought for silver (each piece at its price), or its owner asks the guild for help and another
-// role loads it from its own bag. Once enough slots are loaded the task is finished; committing it
+// bought for silver (each piece at its price), or its owner spends one of the caravan's help tokens
+// to ask the guild for help and another role loads it from its own bag. Once enough slots are loaded the task is finished; committing it
 // gives the loaded slots' awards. Each slot's change is pushed to the caravan's owner.
 using System;
 using System.Collections.Generic;
@@ -30,6 +30,9 @@ namespace GameServer
 		public const int MinFill = 3;
 		/// <summary>How long a caravan runs, in seconds.</summary>
 		public const int ValidSeconds = 3600;
+		/// <summary>The token an owner spends to ask for help (FMA_CARRY_HELP_ITEMID); a caravan comes with max_help_times of them.</summary>
+		public const int HelpItem = 20043;
+		public const int HelpTimes = 3;
 
 		public static readonly Goods[] Slots =
 		{
@@ -57,6 +60,7 @@ namespace GameServer
 			{
 				role.carry = CarryTable.Slots.Select(x => new CarrySlot { itemId = x.itemId, count = x.count, goods = x }).ToArray();
 				role.carryValidTime = UnixSeconds + CarryTable.ValidSeconds;
+				role.AddItem(CarryTable.HelpItem, CarryTable.HelpTimes);
 			}
 			return role.carry;
 		}
@@ -217,7 +221,7 @@ namespace GameServer
 			LoadCarrySlot(owner, (int)req.pos);
 		}
 
-		/// <summary>The owner asks its guild to help load a slot: the slot waits for a helper.</summary>
+		/// <summary>The owner spends a help token to ask its guild to help load a slot: the slot waits for a helper.</summary>
 		[Answers(GameProtocol.game_c2s_carry_goods_help.Tag)]
 		private void CarryGoodsHelp(game_c2s_carry_goods_help.request req, game_c2s_carry_goods_help.response rsp)
 		{
@@ -226,6 +230,11 @@ namespace GameServer
 			if (slot == null || slot.status != CarryUnfilled)
 			{
 				rsp.errno = ErrTaskState;
+				return;
+			}
+			if (!mRole.TakeItem(CarryTable.HelpItem, 1))
+			{
+				rsp.errno = ErrNotEnoughMaterial;
 				return;
 			}
 			rsp.errno = 0;

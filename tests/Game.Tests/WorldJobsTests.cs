@@ -204,6 +204,12 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Slot + "BuyBtn");
         client.Screen(s => s.Contains(Goods + "#4/Filled/Label") && s.Contains(Carry + "Left/SelfBtns/CompleteBtn"));
 
+        // The empty slot's loading is asked of the guild for one of the caravan's help tokens.
+        client.Send("click " + Goods + "#3");
+        client.Screen(s => s.Contains("button " + Slot + "HelpBtn\n"));
+        client.Send("click " + Slot + "HelpBtn");
+        client.Screen(s => s.Contains(Goods + "#3/Helping/Label") && s.Contains(World.TextOf(360047)));
+
         // Delivered with a slot empty, after the game's question: the loaded slots' silver reaches
         // the role and the caravan leaves the track.
         client.Send("click " + Carry + "Left/SelfBtns/CompleteBtn");
