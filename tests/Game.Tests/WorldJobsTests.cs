@@ -7,16 +7,19 @@ public class WorldJobsWorld : World
 
 /// <summary>
 /// The jobs past the main city, as a user does them from the main window: the map and moving
-/// between maps, tasks and their story, the guide, another role's info.
+/// between maps, tasks and their story, the guide, the escort, another role's info.
 /// </summary>
 public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
     const string Map = "UIRoot/Normal/MapWin(Clone)/";
     const string Scenes = Map + "WorldMap/Scenes/";
+    const string Dungeons = "UIRoot/Normal/DungeonMapWin(Clone)/Maps/Grid/";
+    const string Hint = "UIRoot/Normal/MapHintWin(Clone)/Content/";
     const string Tasks = "UIRoot/Normal/TaskWin(Clone)/";
     const string Track = World.Main + "TaskTrack/Table/TaskTrackItem(Clone)";
     const string Story = "UIRoot/Story/StoryWin(Clone)";
     const string Guide = "UIRoot/Normal/Guide_PointWin(Clone)/";
+    const string Submit = "UIRoot/Normal/SubmitItemWin(Clone)/";
 
     readonly WorldJobsWorld mWorld;
 
@@ -26,7 +29,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     [Fact]
-    public void TheMapShowsTheCurrentMapAndTransfersToAnotherMapTheRoleMayEnter()
+    public void TheMapShowsTheCurrentMapAndTransfersToAnotherMapOrDungeonTheRoleMayEnter()
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "MapWin");
@@ -44,17 +47,32 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Scenes + "Scene#3");
         Assert.Contains(World.TextOf(230211), client.Screen(s => s.Contains("DefPopHintWin")));
 
-        // The field: the map window closes, the field loads with its play mode and the main window
-        // shows again, without the riding button the city has; the map window now shows the field
-        // and its own transfer point.
+        // The field: the map window closes, the field loads with its play mode, whose hint names
+        // the map for a while, and the main window shows again, without the riding button the
+        // city has; the map window now shows the field and its own transfer point.
         client.Send("click " + Scenes + "Scene#2");
+        client.Screen(s => s.Contains(Hint + "Name: " + World.TextOf(1100701)) && s.Contains(Hint + "Hint: " + World.TextOf(1000128)));
         client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         World.OpenSystem(client, "MapWin");
         screen = client.Screen(s => s.Contains(Map + "Board/Title"));
         Assert.Contains(Map + "Board/Title: " + World.TextOf(1100701), screen);
         Assert.Contains(Map + "SceneMap/Points/TransferPoint/Name: " + World.TextOf(1100711), screen);
 
+        // The dungeons: one above the role's level is refused with the game's message, the other
+        // is entered and its hint shows.
+        client.Send("click " + Map + "DungeonBtn");
+        screen = client.Screen(s => s.Contains(Dungeons + "MapItem(Clone)#2/Level") && !s.Contains(World.TextOf(230211)));
+        Assert.Contains(Dungeons + "MapItem(Clone)/Name: " + World.TextOf(1100901), screen);
+        Assert.Contains(Dungeons + "MapItem(Clone)#2/Name: " + World.TextOf(1101101), screen);
+        Assert.Contains(Dungeons + "MapItem(Clone)#2/Level: 40", screen);
+        client.Send("click " + Dungeons + "MapItem(Clone)#2");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(230211)));
+        client.Send("click " + Dungeons + "MapItem(Clone)");
+        client.Screen(s => s.Contains(Hint + "Name: " + World.TextOf(1100901)) && !s.Contains("DungeonMapWin") && !s.Contains("MapWin(Clone)"));
+
         // Back to the main city, where the other jobs start.
+        World.OpenSystem(client, "MapWin");
+        client.Screen(s => s.Contains(Map + "Board/Title: " + World.TextOf(1100901)));
         client.Send("click " + Map + "WorldBtn");
         client.Screen(s => s.Contains(Scenes + "Scene/Name"));
         client.Send("click " + Scenes + "Scene");
@@ -66,7 +84,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     [Fact]
-    public void ANewRolesTasksAreGivenUpAcceptedFollowedThroughTheirStoryAndCommitted()
+    public void ANewRolesTasksAreGivenUpAcceptedFollowedThroughTheirStoryHandedItemsAndCommitted()
     {
         Program client = mWorld.Client;
         // The new role's side task is under way: the task window shows it with its target.
@@ -105,8 +123,17 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Story);
         client.Screen(s => s.Contains(Story + "/Content: " + World.TextOf(1400142)));
         client.Send("click " + Story);
-        screen = client.Screen(s => !s.Contains("StoryWin") && s.Contains(Track + "/Name: " + World.TextOf(1400112)));
+        screen = client.Screen(s => !s.Contains("StoryWin") && s.Contains(Track + "/Name: " + World.TextOf(1400116)));
         Assert.DoesNotContain(World.TextOf(1400111), screen);
+
+        // That task asks for five jade shards: its track item opens the hand-in window on the
+        // bag's ten; handed in, the task is done and committed, its silver reaches the role and
+        // the chain's next task shows.
+        client.Send("click " + Track);
+        client.Screen(s => s.Contains(Submit + "Items/Grid/Item(Clone)/PropItem(Clone)/Num: 10"));
+        client.Send("click " + Submit + "SubmitBtn");
+        client.Screen(s => !s.Contains("SubmitItemWin") && s.Contains("Template(Clone): " + World.TextOf(1500005) + " +200")
+            && s.Contains(Track + "/Name: " + World.TextOf(1400112)));
 
         // At its new level the role takes the side task it was refused.
         World.OpenSystem(client, "TaskWin");
@@ -133,6 +160,63 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         Assert.Contains("/Btn [TaskWin]", screen);
         client.Send("click " + Guide + "HighLight");
         client.Screen(s => s.Contains("TaskWin(Clone)/ReceivedTab") && !s.Contains("Guide_PointWin"));
+    }
+
+    [Fact]
+    public void AnEscortsGoodsAreLoadedFromTheBagOrBoughtThenDeliveredForTheirAward()
+    {
+        const string Carry = "UIRoot/Normal/GangCarryWin(Clone)/";
+        const string Goods = Carry + "Goods/Grid/GoodsItem(Clone)";
+        const string Slot = Carry + "Right/Normal/Unfilled/";
+        const string TrackList = World.Main + "TaskTrack/Table/";
+        // A role of its own takes the guild caravan from the tasks to take.
+        Program client = mWorld.Join("porter");
+        World.OpenSystem(client, "TaskWin");
+        client.Screen(s => s.Contains(Tasks + "CanReceiveTab"));
+        client.Send("toggle " + Tasks + "CanReceiveTab");
+        client.Screen(s => s.Contains(Tasks + "Types/Table/TypeItem(Clone)#3"));
+        client.Send("click " + Tasks + "Types/Table/TypeItem(Clone)#3");
+        client.Screen(s => s.Contains("TypeItem(Clone)#3/Tasks/Grid/TaskItem(Clone)/Name: " + World.TextOf(1400117)) && s.Contains(Tasks + "GoOnBtn"));
+        client.Send("click " + Tasks + "GoOnBtn");
+
+        // Its track item opens the caravan: four slots of goods, each with what the bag holds of
+        // what it asks for; the first is chosen.
+        string screen = client.Screen(s => LabelOf(s, TrackList, World.TextOf(1400117)) != null);
+        client.Send("click " + LabelOf(screen, TrackList, World.TextOf(1400117)));
+        screen = client.Screen(s => s.Contains(Goods + "#4/UnFilled/Num") && s.Contains(Slot + "FillBtn"));
+        Assert.Contains(Goods + "/UnFilled/Num: 20/5", screen);
+        Assert.Contains(Goods + "#3/UnFilled/Num: 2/4 (too few)", screen);
+        Assert.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500003), screen);
+
+        // Two slots loaded from the bag; the next one then is chosen.
+        client.Send("click " + Slot + "FillBtn");
+        client.Screen(s => s.Contains(Goods + "/Filled/Label") && s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500004)) && s.Contains(Slot + "FillBtn"));
+        client.Send("click " + Slot + "FillBtn");
+        client.Screen(s => s.Contains(Goods + "#2/Filled/Label") && s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500002)) && s.Contains(Slot + "BuyBtn"));
+
+        // Four elixirs cost more silver than the role has: the game's message, the slot stays empty.
+        client.Send("click " + Slot + "BuyBtn");
+        Assert.Contains(Goods + "#3/UnFilled/Num", client.Screen(s => s.Contains(World.TextOf(20153))));
+
+        // Five silver pouches are bought and loaded: three slots loaded, the caravan may be delivered.
+        client.Send("click " + Goods + "#4");
+        client.Screen(s => s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500001)) && s.Contains(Slot + "BuyBtn"));
+        client.Send("click " + Slot + "BuyBtn");
+        client.Screen(s => s.Contains(Goods + "#4/Filled/Label") && s.Contains(Carry + "Left/SelfBtns/CompleteBtn"));
+
+        // The empty slot's loading is asked of the guild for one of the caravan's help tokens.
+        client.Send("click " + Goods + "#3");
+        client.Screen(s => s.Contains("button " + Slot + "HelpBtn\n"));
+        client.Send("click " + Slot + "HelpBtn");
+        client.Screen(s => s.Contains(Goods + "#3/Helping/Label") && s.Contains(World.TextOf(360047)));
+
+        // Delivered with a slot empty, after the game's question: the loaded slots' silver reaches
+        // the role and the caravan leaves the track.
+        client.Send("click " + Carry + "Left/SelfBtns/CompleteBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(360033)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains("Template(Clone): " + World.TextOf(1500005) + " +360") && !s.Contains("GangCarryWin"));
+        Assert.Null(LabelOf(screen, TrackList, World.TextOf(1400117)));
     }
 
     [Fact]
