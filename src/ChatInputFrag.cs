@@ -282,6 +282,7 @@ public class ChatInputFrag : FragmentModel {
             // Only a successful send clears the draft and the field, so failed text can be
             // retried.
             InitInputModel();
+            DoSended();
           }
         });
         // Sended runs right after the request is made, whether or not it later succeeds.

@@ -44,6 +44,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     const string FullChat = "UIRoot/Normal/FullChatWin(Clone)/";
     const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
     const string EmoLink = "UIRoot/Normal/ChatEmoLinkWin(Clone)/";
+    const string Cost = "UIRoot/Normal/ChatCostWin(Clone)/";
+    const string Horn = "UIRoot/Normal/ChatHornWin(Clone)/";
     readonly SocialWorld mWorld;
 
     public SocialJobsTests(SocialWorld world)
@@ -80,14 +82,26 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("wait 3");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: " + line, screen);
+        Assert.NotNull(HeadOf(screen, "Social"));
+        Assert.Contains("/Player(Clone)/Text(Clone)/Label: " + line, screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
         Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
         Assert.Contains("[World] Social: [/url][-]" + line, screen);
+
+        // A paid line: its window shows the price; an empty line is refused with the game's
+        // message, a said one costs 5 silver and reaches the world at once.
+        me.Send("click " + Chat + "CostBtn");
+        me.Screen(s => s.Contains(Cost + "Title: 5[50C850][Silver][-]"));
+        me.Send("click " + Cost + "SendBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(310103)));
+        me.Send("input " + Cost + "Input paid words");
+        me.Send("click " + Cost + "SendBtn");
+        other.Screen(s => s.Contains("[World] Social: [/url][-]paid words"));
+        me.Screen(s => s.Contains("/Player(Clone)/Text(Clone)/Label: paid words") && s.Contains(Cost + "Input: \n"));
+        me.Send("click " + Cost + "CloseBtn");
         me.Send("click " + Chat + "CloseBtn");
-        me.Screen(s => !s.Contains(Chat));
+        me.Screen(s => !s.Contains(Chat) && !s.Contains(Cost));
     }
 
     [Fact]
@@ -107,15 +121,39 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
             reader.Send("quit");
         }
 
-        // A horn line is pushed to every role in the world and scrolls over the other's main screen.
+        // Two horns from the shop; a horn's use in the bag opens the horn window, whose line costs
+        // one horn, is pushed to every role in the world and scrolls over the other's main screen.
+        const string buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
+        const string bag = "UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
-        me.Send("click " + FullChat + "ChatBtn");
-        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#2/Name: Horn"));
-        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#2");
-        me.Send("input " + Chat + "Input/Keyboard/Text hear ye");
-        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        World.OpenSystem(me, "ShopWin");
+        me.Send("click " + buy + "Items/Grid/ShopItem(Clone)#4");
+        me.Screen(s => s.Contains(buy + "Right/Name: Horn") && s.Contains(buy + "Right/Have: Have: 0"));
+        me.Send("click " + buy + "Right/BuyBtn");
+        me.Screen(s => s.Contains(buy + "Right/Have: Have: 2"));
+        me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        World.OpenSystem(me, "PackageWin");
+        me.Send("click " + bag + "Cell(Clone)#11");
+        me.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: Horn"));
+        me.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
+        me.Screen(s => s.Contains(Horn + "Horn/Num: 2/1"));
+        me.Send("input " + Horn + "Input/Keyboard/Text hear ye");
+        me.Send("click " + Horn + "Input/Keyboard/SendBtn");
         other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
+        me.Screen(s => !s.Contains(Horn) && s.Contains(bag + "Cell(Clone)#11\n") && !s.Contains(bag + "Cell(Clone)#11/PropItem(Clone)/Num"));
+        me.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+
+        // The chat window's Horn tab says a line for the last horn; with none left the game says so.
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#2/Name: Horn") && !s.Contains("PackageWin(Clone)"));
+        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#2");
+        me.Send("input " + Chat + "Input/Keyboard/Text hear ye again");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye again"));
+        me.Send("input " + Chat + "Input/Keyboard/Text and again");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", "Horn")));
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
     }
