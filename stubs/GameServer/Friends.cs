@@ -1,6 +1,6 @@
 // Stand-in for the game's server: friends. A role searches another by name, keeps it as a friend
 // (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
-// once.
+// once. Flowers sent to a friend leave the bag and deepen the friendship on both sides.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -10,13 +10,13 @@ namespace GameServer
 	public sealed partial class GameSession
 	{
 		/// <summary>How one role shows in another's lists, with the social type the other keeps for it.</summary>
-		private static social_info SocialInfo(Role role, int type)
+		private static social_info SocialInfo(Role role, int type, long degree = 0)
 		{
 			social_info info = new social_info();
 			info.role_uid = role.uid;
 			info.social_type = type;
 			info.is_online = OnlineRoles().Contains(role) ? 1 : 0;
-			info.degree = 0;
+			info.degree = degree;
 			info.player_name = role.name;
 			info.player_career = role.career;
 			info.level = role.level;
@@ -38,7 +38,7 @@ namespace GameServer
 		private void PushSocialTo(Role other)
 		{
 			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
-			social.social = SocialInfo(mRole, other.RelationTo(mRole.uid));
+			social.social = SocialInfo(mRole, other.RelationTo(mRole.uid), other.DegreeTo(mRole.uid));
 			PushToRole(other.uid, GameS2CProtocol.game_s2c_update_social.Tag, social);
 		}
 
@@ -57,7 +57,7 @@ namespace GameServer
 				Role other = Accounts.FindRole(relation.Key);
 				if (other != null)
 				{
-					data.social_list.Add(SocialInfo(other, relation.Value));
+					data.social_list.Add(SocialInfo(other, relation.Value, mRole.DegreeTo(other.uid)));
 				}
 			}
 			data.send_item_count = 0;
@@ -79,7 +79,7 @@ namespace GameServer
 				Role other = Accounts.FindRole(uid);
 				if (other != null)
 				{
-					rsp.ret_list.Add(SocialInfo(other, mRole.RelationTo(uid)));
+					rsp.ret_list.Add(SocialInfo(other, mRole.RelationTo(uid), mRole.DegreeTo(uid)));
 				}
 			}
 			rsp.errno = 0;
@@ -106,7 +106,7 @@ namespace GameServer
 					|| (req.player_id > 0 && other.uid.EndsWith(req.player_id.ToString()));
 				if (other != mRole && found)
 				{
-					rsp.ret_list.Add(SocialInfo(other, mRole.RelationTo(other.uid)));
+					rsp.ret_list.Add(SocialInfo(other, mRole.RelationTo(other.uid), mRole.DegreeTo(other.uid)));
 				}
 			}
 			rsp.errno = 0;
@@ -149,6 +149,38 @@ namespace GameServer
 			}
 			rsp.errno = 0;
 			rsp.role_uid = other.uid;
+		}
+
+		/// <summary>The flower rows as in the client's flower sheet: the item each takes, one a flower.</summary>
+		private static readonly Dictionary<long, int> gFlowers = new Dictionary<long, int>
+		{
+			{ 1, 170101 },
+		};
+
+		/// <summary>Flowers for a friend: each one taken from the bag adds one to the friendship of both.</summary>
+		[Answers(GameProtocol.game_c2s_social_send_flower.Tag)]
+		private void SendFlower(game_c2s_social_send_flower.request req, game_c2s_social_send_flower.response rsp)
+		{
+			Role other = mRole != null ? Accounts.FindRole(req.target_uid) : null;
+			int flower;
+			if (other == null || req.count < 1 || !gFlowers.TryGetValue(req.id, out flower) || mRole.RelationTo(other.uid) != Role.Friend)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (!mRole.TakeItem(flower, req.count))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			long degree = mRole.DegreeTo(other.uid) + req.count;
+			mRole.degrees[other.uid] = degree;
+			other.degrees[mRole.uid] = degree;
+			PushSocialTo(other);
+			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
+			social.social = SocialInfo(other, Role.Friend, degree);
+			Push(GameS2CProtocol.game_s2c_update_social.Tag, social);
+			rsp.errno = 0;
 		}
 	}
 }

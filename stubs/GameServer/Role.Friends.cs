@@ -13,6 +13,15 @@ namespace GameServer
 		/// <summary>The other roles this role knows, by role uid: the social type of each.</summary>
 		public readonly Dictionary<string, int> relations = new Dictionary<string, int>();
 
+		/// <summary>The friendship degree with each other role, by role uid: the same on both sides.</summary>
+		public readonly Dictionary<string, long> degrees = new Dictionary<string, long>();
+
+		public long DegreeTo(string roleUid)
+		{
+			long degree;
+			return degrees.TryGetValue(roleUid, out degree) ? degree : 0;
+		}
+
 		public int RelationTo(string roleUid)
 		{
 			int type;

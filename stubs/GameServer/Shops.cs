@@ -38,6 +38,7 @@ namespace GameServer
 			{ 1903, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 10, buysBack = true } },
 			{ 1631, new Goods { itemId = 30006, itemCount = 1, currency = Role.Silver, price = 40 } },
 			{ 1632, new Goods { itemId = 21032, itemCount = 2, currency = Role.Silver, price = 10 } },
+			{ 1633, new Goods { itemId = 170101, itemCount = 3, currency = Role.Silver, price = 6 } },
 			// The guild shop, for a guild's members.
 			{ 2101, new Goods { itemId = 1010001, itemCount = 1, currency = Role.Silver, price = 20, dayLimit = 2, guildOnly = true } },
 			{ 2102, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Silver, price = 30, guildOnly = true } },

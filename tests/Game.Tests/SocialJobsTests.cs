@@ -198,10 +198,21 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
+        const string flowers = "UIRoot/Normal/SendFlowersWin(Clone)/Flowers/Wrap/Flower(Clone)/";
+        const string batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
+        const string buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
+        // Three roses from the shop, for the friend later.
+        World.OpenSystem(me, "ShopWin");
+        me.Send("click " + buy + "Items/Grid/ShopItem(Clone)#5");
+        me.Screen(s => s.Contains(buy + "Right/Name: Rose") && s.Contains(buy + "Right/Have: Have: 0"));
+        me.Send("click " + buy + "Right/BuyBtn");
+        me.Screen(s => s.Contains(buy + "Right/Have: Have: 3"));
+        me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+
         World.OpenSystem(me, "FriendNewWin");
-        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null), "Find"));
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null && !s.Contains("ShopWin(Clone)")), "Find"));
         me.Screen(s => s.Contains(meet + "SearchBtn"));
         me.Send("click " + meet + "SearchBtn");
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200028)));
@@ -229,8 +240,18 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
         me.Send("click " + MenuItemNamed(me.Screen(s => s.Contains(menu + "Top/Name: Mate") && MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        // The friend's menu sends flowers: two of the three roses leave the bag.
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null);
+        me.Send("click " + MenuItemNamed(me.Screen(s => true), "Send flowers"));
+        me.Screen(s => s.Contains(flowers + "Name: A rose") && s.Contains(flowers + "Consume/Prop/Num: 3/1"));
+        me.Send("click " + flowers + "SendBtn");
+        me.Screen(s => s.Contains(batch + "Input/Num: 1"));
+        me.Send("click " + batch + "Input/AddBtn");
+        me.Screen(s => s.Contains(batch + "Input/Num: 2"));
+        me.Send("click " + batch + "OkBtn");
+        me.Screen(s => !s.Contains(batch) && s.Contains(flowers + "Consume/Prop/Num: 1/1"));
+        me.Send("click UIRoot/Normal/SendFlowersWin(Clone)/CloseBtn");
         me.Send("click " + menu + "CloseBtn");
         World.OpenSystem(me, "FriendNewWin");
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
@@ -248,7 +269,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         other.Send("click " + meet + "SearchBtn");
         other.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Social"));
         other.Send("click " + meet + "List/Grid/Item(Clone)");
-        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
+        // The flowers deepened the friendship on the other's side too.
+        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains(meet + "Chat/Degree: " + World.TextOf(200020).Replace("{0}", "2")) && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
         other.Send("click " + head);
         other.Send("click " + MenuItemNamed(other.Screen(s => s.Contains(menu + "Top/Name: Social") && MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
