@@ -3,7 +3,8 @@
 //
 //   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [GIFT_CODE ...]
 //
-// Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens.
+// Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens;
+// "notice TEXT" and "announce PICTURE [COMMANDS]" push a notice and a picture announcement to the world.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
 // 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
@@ -78,6 +79,20 @@ namespace GameServer
 						}
 					}
 					Console.WriteLine("dropped {0} connections", GameSession.DropAll());
+				}
+				else if (words.Length > 1 && words[0] == "notice")
+				{
+					lock (Accounts.Sync)
+					{
+						Console.WriteLine("noticed {0} roles", GameSession.Notice(line.Trim().Substring("notice".Length).Trim()));
+					}
+				}
+				else if (words.Length > 1 && words[0] == "announce")
+				{
+					lock (Accounts.Sync)
+					{
+						Console.WriteLine("announced to {0} roles", GameSession.Announce(words[1], words.Length > 2 ? words[2] : string.Empty));
+					}
 				}
 			}
 		}

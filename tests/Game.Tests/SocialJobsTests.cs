@@ -156,6 +156,26 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", "Horn")));
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
+
+        // The server's notice scrolls over the main screens; its two picture announcements open
+        // the small announcement window one after the other, the second's go-to button opens the shop.
+        const string mini = "UIRoot/Normal/MiniAnnounceWin(Clone)/";
+        mWorld.Server.Send("notice The market opens at noon.");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: The market opens at noon."));
+        mWorld.Server.Send("announce welcome.png");
+        mWorld.Server.Send("announce horns.png 710:9450013");
+        me.Screen(s => s.Contains(mini + "CloseBtn") && !s.Contains(mini + "GotoBtn"));
+        me.Send("click " + mini + "CloseBtn");
+        me.Screen(s => s.Contains(mini + "GotoBtn"));
+        me.Send("click " + mini + "GotoBtn");
+        me.Screen(s => s.Contains("UIRoot/Normal/ShopWin(Clone)/CloseBtn"));
+        me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        me.Send("click " + mini + "CloseBtn");
+        me.Screen(s => !s.Contains(mini) && !s.Contains("ShopWin(Clone)"));
+        other.Send("click " + mini + "CloseBtn");
+        other.Screen(s => s.Contains(mini + "GotoBtn"));
+        other.Send("click " + mini + "CloseBtn");
+        other.Screen(s => !s.Contains(mini));
     }
 
     [Fact]
