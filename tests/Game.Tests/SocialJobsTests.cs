@@ -260,7 +260,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
         me.Send("click " + MenuItemNamed(me.Screen(s => s.Contains(menu + "Top/Name: Mate") && MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
-        // The friend's menu sends flowers: two of the three roses leave the bag.
+        // The friend's menu sends flowers: the three roses leave the bag, which holds none after.
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null);
         me.Send("click " + MenuItemNamed(me.Screen(s => true), "Send flowers"));
@@ -269,8 +269,10 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => s.Contains(batch + "Input/Num: 1"));
         me.Send("click " + batch + "Input/AddBtn");
         me.Screen(s => s.Contains(batch + "Input/Num: 2"));
+        me.Send("click " + batch + "Input/MaxBtn");
+        me.Screen(s => s.Contains(batch + "Input/Num: 3"));
         me.Send("click " + batch + "OkBtn");
-        me.Screen(s => !s.Contains(batch) && s.Contains(flowers + "Consume/Prop/Num: 1/1"));
+        me.Screen(s => !s.Contains(batch) && s.Contains(flowers + "Consume/Prop/Num: 0/1") && s.Contains(flowers + "SendBtn (disabled)"));
         me.Send("click UIRoot/Normal/SendFlowersWin(Clone)/CloseBtn");
         me.Send("click " + menu + "CloseBtn");
         World.OpenSystem(me, "FriendNewWin");
@@ -290,7 +292,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         other.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Social"));
         other.Send("click " + meet + "List/Grid/Item(Clone)");
         // The flowers deepened the friendship on the other's side too.
-        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains(meet + "Chat/Degree: " + World.TextOf(200020).Replace("{0}", "2")) && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
+        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains(meet + "Chat/Degree: " + World.TextOf(200020).Replace("{0}", "3")) && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
         other.Send("click " + head);
         other.Send("click " + MenuItemNamed(other.Screen(s => s.Contains(menu + "Top/Name: Social") && MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
