@@ -128,20 +128,21 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Program me = mWorld.Client;
         Program other = mWorld.Other;
         World.OpenSystem(me, "ShopWin");
-        me.Send("click " + buy + "Items/Grid/ShopItem(Clone)#4");
+        me.Send("click " + ShopItem(me.Screen(s => ShopItem(s, "Horn") != null), "Horn"));
         me.Screen(s => s.Contains(buy + "Right/Name: Horn") && s.Contains(buy + "Right/Have: Have: 0"));
         me.Send("click " + buy + "Right/BuyBtn");
         me.Screen(s => s.Contains(buy + "Right/Have: Have: 2"));
         me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
         World.OpenSystem(me, "PackageWin");
-        me.Send("click " + bag + "Cell(Clone)#11");
+        string cell = LastFilledCell(me.Screen(s => s.Contains(bag + "Cell(Clone)")));
+        me.Send("click " + cell);
         me.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: Horn"));
         me.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
         me.Screen(s => s.Contains(Horn + "Horn/Num: 2/1"));
         me.Send("input " + Horn + "Input/Keyboard/Text hear ye");
         me.Send("click " + Horn + "Input/Keyboard/SendBtn");
         other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
-        me.Screen(s => !s.Contains(Horn) && s.Contains(bag + "Cell(Clone)#11\n") && !s.Contains(bag + "Cell(Clone)#11/PropItem(Clone)/Num"));
+        me.Screen(s => !s.Contains(Horn) && s.Contains(cell + "\n") && !s.Contains(cell + "/PropItem(Clone)/Num"));
         me.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
 
         // The chat window's Horn tab says a line for the last horn; with none left the game says so.
@@ -225,7 +226,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         Program other = mWorld.Other;
         // Three roses from the shop, for the friend later.
         World.OpenSystem(me, "ShopWin");
-        me.Send("click " + buy + "Items/Grid/ShopItem(Clone)#5");
+        me.Send("click " + ShopItem(me.Screen(s => ShopItem(s, "Rose") != null), "Rose"));
         me.Screen(s => s.Contains(buy + "Right/Name: Rose") && s.Contains(buy + "Right/Have: Have: 0"));
         me.Send("click " + buy + "Right/BuyBtn");
         me.Screen(s => s.Contains(buy + "Right/Have: Have: 3"));
@@ -445,6 +446,35 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
                 head = row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
         }
         return head;
+    }
+
+    /// <summary>The bag's last cell that holds an item: the goods bought last.</summary>
+    static string LastFilledCell(string screen)
+    {
+        string cell = null;
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("button UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/Cell(Clone)") && !row.EndsWith("(disabled)"))
+            {
+                string path = row.Substring("button ".Length);
+                if (!screen.Contains(path + "/Lock/"))
+                    cell = path;
+            }
+        }
+        return cell;
+    }
+
+    /// <summary>The shop's goods of the given name.</summary>
+    static string ShopItem(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/Items/Grid/ShopItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
     }
 
     /// <summary>The button of the friend window's page of the given name.</summary>
