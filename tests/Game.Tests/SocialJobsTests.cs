@@ -44,6 +44,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     const string FullChat = "UIRoot/Normal/FullChatWin(Clone)/";
     const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
     const string EmoLink = "UIRoot/Normal/ChatEmoLinkWin(Clone)/";
+    const string Cost = "UIRoot/Normal/ChatCostWin(Clone)/";
+    const string Horn = "UIRoot/Normal/ChatHornWin(Clone)/";
     readonly SocialWorld mWorld;
 
     public SocialJobsTests(SocialWorld world)
@@ -80,14 +82,26 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("wait 3");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Social", screen);
-        Assert.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Text(Clone)/Label: " + line, screen);
+        Assert.NotNull(HeadOf(screen, "Social"));
+        Assert.Contains("/Player(Clone)/Text(Clone)/Label: " + line, screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
         Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
         Assert.Contains("[World] Social: [/url][-]" + line, screen);
+
+        // A paid line: its window shows the price; an empty line is refused with the game's
+        // message, a said one costs 5 silver and reaches the world at once.
+        me.Send("click " + Chat + "CostBtn");
+        me.Screen(s => s.Contains(Cost + "Title: 5[50C850][Silver][-]"));
+        me.Send("click " + Cost + "SendBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(310103)));
+        me.Send("input " + Cost + "Input paid words");
+        me.Send("click " + Cost + "SendBtn");
+        other.Screen(s => s.Contains("[World] Social: [/url][-]paid words"));
+        me.Screen(s => s.Contains("/Player(Clone)/Text(Clone)/Label: paid words") && s.Contains(Cost + "Input: \n"));
+        me.Send("click " + Cost + "CloseBtn");
         me.Send("click " + Chat + "CloseBtn");
-        me.Screen(s => !s.Contains(Chat));
+        me.Screen(s => !s.Contains(Chat) && !s.Contains(Cost));
     }
 
     [Fact]
@@ -107,17 +121,62 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
             reader.Send("quit");
         }
 
-        // A horn line is pushed to every role in the world and scrolls over the other's main screen.
+        // Two horns from the shop; a horn's use in the bag opens the horn window, whose line costs
+        // one horn, is pushed to every role in the world and scrolls over the other's main screen.
+        const string buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
+        const string bag = "UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
-        me.Send("click " + FullChat + "ChatBtn");
-        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#2/Name: Horn"));
-        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#2");
-        me.Send("input " + Chat + "Input/Keyboard/Text hear ye");
-        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        World.OpenSystem(me, "ShopWin");
+        me.Send("click " + ShopItem(me.Screen(s => ShopItem(s, "Horn") != null), "Horn"));
+        me.Screen(s => s.Contains(buy + "Right/Name: Horn") && s.Contains(buy + "Right/Have: Have: 0"));
+        me.Send("click " + buy + "Right/BuyBtn");
+        me.Screen(s => s.Contains(buy + "Right/Have: Have: 2"));
+        me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        World.OpenSystem(me, "PackageWin");
+        string cell = LastFilledCell(me.Screen(s => s.Contains(bag + "Cell(Clone)")));
+        me.Send("click " + cell);
+        me.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: Horn"));
+        me.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
+        me.Screen(s => s.Contains(Horn + "Horn/Num: 2/1"));
+        me.Send("input " + Horn + "Input/Keyboard/Text hear ye");
+        me.Send("click " + Horn + "Input/Keyboard/SendBtn");
         other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye"));
+        me.Screen(s => !s.Contains(Horn) && s.Contains(cell + "\n") && !s.Contains(cell + "/PropItem(Clone)/Num"));
+        me.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+
+        // The chat window's Horn tab says a line for the last horn; with none left the game says so.
+        me.Send("click " + FullChat + "ChatBtn");
+        me.Screen(s => s.Contains(Chat + "Tabs/Grid/Tab(Clone)#2/Name: Horn") && !s.Contains("PackageWin(Clone)"));
+        me.Send("click " + Chat + "Tabs/Grid/Tab(Clone)#2");
+        me.Send("input " + Chat + "Input/Keyboard/Text hear ye again");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye again"));
+        me.Send("input " + Chat + "Input/Keyboard/Text and again");
+        me.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", "Horn")));
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
+
+        // The server's notice scrolls over the main screens; its two picture announcements open
+        // the small announcement window one after the other, the second's go-to button opens the shop.
+        const string mini = "UIRoot/Normal/MiniAnnounceWin(Clone)/";
+        mWorld.Server.Send("notice The market opens at noon.");
+        other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: The market opens at noon."));
+        mWorld.Server.Send("announce welcome.png");
+        mWorld.Server.Send("announce horns.png 710:9450013");
+        me.Screen(s => s.Contains(mini + "CloseBtn") && !s.Contains(mini + "GotoBtn"));
+        me.Send("click " + mini + "CloseBtn");
+        me.Screen(s => s.Contains(mini + "GotoBtn"));
+        me.Send("click " + mini + "GotoBtn");
+        me.Screen(s => s.Contains("UIRoot/Normal/ShopWin(Clone)/CloseBtn"));
+        me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        me.Send("click " + mini + "CloseBtn");
+        me.Screen(s => !s.Contains(mini) && !s.Contains("ShopWin(Clone)"));
+        other.Send("click " + mini + "CloseBtn");
+        other.Screen(s => s.Contains(mini + "GotoBtn"));
+        other.Send("click " + mini + "CloseBtn");
+        other.Screen(s => !s.Contains(mini));
     }
 
     [Fact]
@@ -160,10 +219,21 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
+        const string flowers = "UIRoot/Normal/SendFlowersWin(Clone)/Flowers/Wrap/Flower(Clone)/";
+        const string batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
+        const string buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
+        // Three roses from the shop, for the friend later.
+        World.OpenSystem(me, "ShopWin");
+        me.Send("click " + ShopItem(me.Screen(s => ShopItem(s, "Rose") != null), "Rose"));
+        me.Screen(s => s.Contains(buy + "Right/Name: Rose") && s.Contains(buy + "Right/Have: Have: 0"));
+        me.Send("click " + buy + "Right/BuyBtn");
+        me.Screen(s => s.Contains(buy + "Right/Have: Have: 3"));
+        me.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+
         World.OpenSystem(me, "FriendNewWin");
-        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null), "Find"));
+        me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null && !s.Contains("ShopWin(Clone)")), "Find"));
         me.Screen(s => s.Contains(meet + "SearchBtn"));
         me.Send("click " + meet + "SearchBtn");
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200028)));
@@ -191,8 +261,20 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
         me.Send("click " + MenuItemNamed(me.Screen(s => s.Contains(menu + "Top/Name: Mate") && MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        // The friend's menu sends flowers: the three roses leave the bag, which holds none after.
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null);
+        me.Send("click " + MenuItemNamed(me.Screen(s => true), "Send flowers"));
+        me.Screen(s => s.Contains(flowers + "Name: A rose") && s.Contains(flowers + "Consume/Prop/Num: 3/1"));
+        me.Send("click " + flowers + "SendBtn");
+        me.Screen(s => s.Contains(batch + "Input/Num: 1"));
+        me.Send("click " + batch + "Input/AddBtn");
+        me.Screen(s => s.Contains(batch + "Input/Num: 2"));
+        me.Send("click " + batch + "Input/MaxBtn");
+        me.Screen(s => s.Contains(batch + "Input/Num: 3"));
+        me.Send("click " + batch + "OkBtn");
+        me.Screen(s => !s.Contains(batch) && s.Contains(flowers + "Consume/Prop/Num: 0/1") && s.Contains(flowers + "SendBtn (disabled)"));
+        me.Send("click UIRoot/Normal/SendFlowersWin(Clone)/CloseBtn");
         me.Send("click " + menu + "CloseBtn");
         World.OpenSystem(me, "FriendNewWin");
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
@@ -210,7 +292,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         other.Send("click " + meet + "SearchBtn");
         other.Screen(s => s.Contains(meet + "List/Grid/Item(Clone)/Name: Social"));
         other.Send("click " + meet + "List/Grid/Item(Clone)");
-        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
+        // The flowers deepened the friendship on the other's side too.
+        string head = HeadOf(other.Screen(s => s.Contains(meet + "Chat/Name: Chatting with Social") && s.Contains(meet + "Chat/Degree: " + World.TextOf(200020).Replace("{0}", "3")) && s.Contains("/Player(Clone)/Text(Clone)/Label: psst")), "Social", meet);
         other.Send("click " + head);
         other.Send("click " + MenuItemNamed(other.Screen(s => s.Contains(menu + "Top/Name: Social") && MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
@@ -363,6 +446,35 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
                 head = row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
         }
         return head;
+    }
+
+    /// <summary>The bag's last cell that holds an item: the goods bought last.</summary>
+    static string LastFilledCell(string screen)
+    {
+        string cell = null;
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("button UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/Cell(Clone)") && !row.EndsWith("(disabled)"))
+            {
+                string path = row.Substring("button ".Length);
+                if (!screen.Contains(path + "/Lock/"))
+                    cell = path;
+            }
+        }
+        return cell;
+    }
+
+    /// <summary>The shop's goods of the given name.</summary>
+    static string ShopItem(string screen, string name)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/Items/Grid/ShopItem(Clone)") && row.EndsWith("/Name: " + name))
+                return row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length);
+        }
+        return null;
     }
 
     /// <summary>The button of the friend window's page of the given name.</summary>
