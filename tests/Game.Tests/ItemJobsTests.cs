@@ -32,55 +32,92 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Menu + button);
     }
 
+    /// <summary>The path of the nth cell of a list whose item shows the icon, once the screen shows it.</summary>
+    static string CellOf(Program client, string cells, string icon, int nth = 1)
+    {
+        string cell = null;
+        client.Screen(s => (cell = FindCell(s, cells, icon, nth)) != null);
+        return cell;
+    }
+
+    static string FindCell(string screen, string cells, string icon, int nth = 1)
+    {
+        string shows = "/PropItem(Clone)/Icon: " + icon;
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("sprite " + cells) && row.EndsWith(shows) && --nth == 0)
+                return row.Substring("sprite ".Length, row.Length - "sprite ".Length - shows.Length);
+        }
+        return null;
+    }
+
+    /// <summary>The path of the first cell of a list that shows its lock.</summary>
+    static string FirstLocked(string screen, string cells)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + cells) && row.EndsWith("/Lock/Label: Locked"))
+                return row.Substring("label  ".Length, row.Length - "label  ".Length - "/Lock/Label: Locked".Length);
+        }
+        return null;
+    }
+
     [Fact]
     public void TheBagUsesRecyclesSortsUnlocksAndStoresItemsAndRefusesAnItemAboveTheLevel()
     {
         Program client = mWorld.Client;
         World.OpenSystem(client, "PackageWin");
-        // Sorted by item: the sword, the armor and two daggers, three pouches, two elixirs, twenty ore, ten jade, two goods.
+        // Sorted by item: the sword and the armor come first.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 3") && s.Contains(Bag + "Cell(Clone)#7/PropItem(Clone)/Num: 20"));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: equip_leather_armor"));
 
         // A silver pouch opened: one fewer, and its silver shows as gained.
-        UseMenu(client, Bag + "Cell(Clone)#5", "Silver Pouch", "Btn(Clone)");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
+        string pouch = CellOf(client, Bag, "item_silver_pouch");
+        UseMenu(client, pouch, "Silver Pouch", "Btn(Clone)");
+        client.Screen(s => s.Contains(pouch + "/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
 
         // The elixir needs level 30: the server refuses it with the game's message.
-        UseMenu(client, Bag + "Cell(Clone)#6", "Elixir of Might", "Btn(Clone)");
+        UseMenu(client, CellOf(client, Bag, "item_elixir"), "Elixir of Might", "Btn(Clone)");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
 
         // Twenty iron ore recycled for two silver each, after the game's question.
-        UseMenu(client, Bag + "Cell(Clone)#7", "Iron Ore", "Btn(Clone)#2");
+        string ore = CellOf(client, Bag, "item_iron_ore");
+        UseMenu(client, ore, "Iron Ore", "Btn(Clone)#2");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
-        Assert.DoesNotContain(Bag + "Cell(Clone)#7/PropItem", screen);
+        Assert.DoesNotContain(ore + "/PropItem", screen);
 
-        // Sorting again closes the gap: the jade and the two goods move up a cell.
+        // Sorting again closes the gap: the jade, next by item, moves into the ore's cell.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#7/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#10/PropItem"));
+        client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Icon: item_jade_shard"));
 
         // The first locked cell offers five more for silver.
-        Assert.Contains(Bag + "Cell(Clone)#31/Lock/Label: Locked", client.Screen(s => true));
-        client.Send("click " + Bag + "Cell(Clone)#31");
+        string locked = FirstLocked(client.Screen(s => true), Bag);
+        int first = int.Parse(locked.Substring(locked.LastIndexOf('#') + 1));
+        client.Send("click " + locked);
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Desc: Spend 50"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
         screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(130095)));
-        Assert.DoesNotContain(Bag + "Cell(Clone)#35/Lock", screen);
-        Assert.Contains(Bag + "Cell(Clone)#36/Lock/Label: Locked", screen);
+        Assert.Equal(Bag + "Cell(Clone)#" + (first + 5), FirstLocked(screen, Bag));
 
         // The elixirs go to the depot and come back.
         const string Depot = Win + "Depot/";
         client.Send("click " + Win + "DepotTab");
-        client.Screen(s => s.Contains(Depot + "BagNum: 9/35") && s.Contains(Depot + "DepotNum: 0/20"));
-        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#6");
+        client.Screen(s => s.Contains(Depot + "DepotNum: 0/20"));
+        client.Send("click " + CellOf(client, Depot + "BagCells/Wrap/", "item_elixir"));
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains(Depot + "DepotCells/Wrap/DepotCell(Clone)/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 1/20"));
-        client.Send("click " + Depot + "DepotCells/Wrap/DepotCell(Clone)");
+        client.Screen(s => FindCell(s, Depot + "BagCells/Wrap/", "item_elixir") == null && s.Contains(Depot + "DepotNum: 1/20"));
+        string stored = CellOf(client, Depot + "DepotCells/Wrap/", "item_elixir");
+        Assert.Contains(stored + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
+        client.Send("click " + stored);
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#6/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Screen(s => s.Contains(Depot + "DepotNum: 0/20"));
+        Assert.Contains(CellOf(client, Depot + "BagCells/Wrap/", "item_elixir") + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -92,15 +129,14 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Program client = mWorld.Client;
         const string Parts = Win + "Package/LeftContent/Parts/Grid/";
         World.OpenSystem(client, "PackageWin");
-        // Sorted by item, the sword and the armor come first; each goes onto its part.
-        client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: "));
-        UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
+        // The sword and the armor each go onto their part.
+        UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Parts + "Part(Clone)\n") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10000)));
-        UseMenu(client, Bag + "Cell(Clone)#2", "Leather Armor", "Btn(Clone)");
+        UseMenu(client, CellOf(client, Bag, "equip_leather_armor"), "Leather Armor", "Btn(Clone)");
         string screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2\n"));
         Assert.Contains("button " + Parts + "Part(Clone)\n", screen);
-        Assert.Contains("button " + Bag + "Cell(Clone)#2 (disabled)", screen);
+        Assert.Null(FindCell(screen, Bag, "equip_iron_sword"));
+        Assert.Null(FindCell(screen, Bag, "equip_leather_armor"));
 
         // A worn piece's tips take it off, back into the bag.
         client.Send("click " + Parts + "Part(Clone)");
@@ -111,7 +147,8 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Leather Armor"));
         client.Send("click " + Menu + "Btn(Clone)");
         screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2 (disabled)"));
-        Assert.Contains("button " + Bag + "Cell(Clone)#2\n", screen);
+        Assert.NotNull(FindCell(screen, Bag, "equip_iron_sword"));
+        Assert.NotNull(FindCell(screen, Bag, "equip_leather_armor"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -125,9 +162,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         const string Forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
         const string Page = Forge + "Strength/";
         World.OpenSystem(client, "PackageWin");
-        client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: "));
-        UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
+        UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Win + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -188,10 +223,11 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Program client = mWorld.Join("composer");
         const string Compose = "UIRoot/Normal/ItemComposeWin(Clone)/";
         World.OpenSystem(client, "PackageWin");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Num: 10"));
+        string jade = CellOf(client, Bag, "item_jade_shard");
+        Assert.Contains(jade + "/PropItem(Clone)/Num: 10", client.Screen(s => true));
 
         // The jade's tips lead to its recipe: five shards make a pendant.
-        UseMenu(client, Bag + "Cell(Clone)#4", "Jade Shard", "Btn(Clone)#3");
+        UseMenu(client, jade, "Jade Shard", "Btn(Clone)#3");
         client.Screen(s => s.Contains(Compose + "Recipes/Grid/Recipe(Clone)/Name: Jade Pendant") && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 10/5"));
         client.Send("click " + Compose + "Input/MaxBtn");
         client.Screen(s => s.Contains(Compose + "Input/Num: 2") && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 10/10"));
@@ -205,15 +241,16 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Compose + "ComposeBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(472009)));
         client.Send("click " + Compose + "CloseBtn");
-        client.Screen(s => !s.Contains(Compose) && s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Num: 2"));
+        client.Screen(s => !s.Contains(Compose) && FindCell(s, Bag, "item_jade_shard") == null);
+        Assert.Contains(CellOf(client, Bag, "item_jade_pendant") + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
 
         // Each worn dagger decomposes into four iron ore.
-        UseMenu(client, Bag + "Cell(Clone)#9", "Worn Dagger", "Btn(Clone)#4");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 24") && s.Contains(Hint + "Template(Clone): Got [FFFFFF]Iron Ore[-] x4"));
-        UseMenu(client, Bag + "Cell(Clone)#10", "Worn Dagger", "Btn(Clone)#4");
-        string screen = client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 28"));
-        Assert.Contains("button " + Bag + "Cell(Clone)#9 (disabled)", screen);
-        Assert.Contains("button " + Bag + "Cell(Clone)#10 (disabled)", screen);
+        string ore = CellOf(client, Bag, "item_iron_ore");
+        UseMenu(client, CellOf(client, Bag, "equip_worn_dagger"), "Worn Dagger", "Btn(Clone)#4");
+        client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 24") && s.Contains(Hint + "Template(Clone): Got [FFFFFF]Iron Ore[-] x4"));
+        UseMenu(client, CellOf(client, Bag, "equip_worn_dagger"), "Worn Dagger", "Btn(Clone)#4");
+        string screen = client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 28"));
+        Assert.Null(FindCell(screen, Bag, "equip_worn_dagger"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));

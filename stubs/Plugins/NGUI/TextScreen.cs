@@ -44,6 +44,7 @@ public static class TextScreen
     static void DescribeWindow(Transform win, StringBuilder sb)
     {
         var lines = new List<string>();
+        int sprites = 0;
         foreach (MonoBehaviour mb in win.GetComponentsInChildren<MonoBehaviour>(false))
         {
             string path = PathOf(mb.transform);
@@ -59,8 +60,15 @@ public static class TextScreen
             }
             else if (mb is UILabel && mb.enabled && !string.IsNullOrEmpty(((UILabel)mb).text))
                 lines.Add("  label  " + path + ": " + ((UILabel)mb).text.Replace("\n", " / "));
+            // A sprite given a name shows it, as a person tells an item by its icon.
+            else if (mb is UISprite && mb.enabled && !string.IsNullOrEmpty(((UISprite)mb).spriteName))
+            {
+                lines.Add("  sprite " + path + ": " + ((UISprite)mb).spriteName);
+                ++sprites;
+            }
         }
-        if (lines.Count == 0)
+        // Sprites alone don't make a window shown.
+        if (lines.Count == sprites)
             return;
         sb.AppendLine("window " + PathOf(win));
         foreach (string line in lines)
