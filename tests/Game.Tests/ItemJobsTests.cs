@@ -73,10 +73,17 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Win + "Package/Bag/SortBtn");
         client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: equip_leather_armor"));
 
-        // A silver pouch opened: one fewer, and its silver shows as gained.
+        // Two of the three silver pouches opened at once: one is left, and their silver shows as gained.
+        const string Batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
         string pouch = CellOf(client, Bag, "item_silver_pouch");
         UseMenu(client, pouch, "Silver Pouch", "Btn(Clone)");
-        client.Screen(s => s.Contains(pouch + "/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
+        client.Screen(s => s.Contains(Batch + "Input/Num: 3"));
+        client.Send("click " + Batch + "Input/SubBtn");
+        client.Screen(s => s.Contains(Batch + "Input/Num: 2"));
+        client.Send("click " + Batch + "OkBtn");
+        string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +200") && !s.Contains(Batch));
+        Assert.Contains(pouch + "/PropItem(Clone)/Icon: item_silver_pouch", screen);
+        Assert.DoesNotContain(pouch + "/PropItem(Clone)/Num", screen);
 
         // The elixir needs level 30: the server refuses it with the game's message.
         UseMenu(client, CellOf(client, Bag, "item_elixir"), "Elixir of Might", "Btn(Clone)");
@@ -87,7 +94,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         UseMenu(client, ore, "Iron Ore", "Btn(Clone)#2");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
         Assert.DoesNotContain(ore + "/PropItem", screen);
 
         // Sorting again closes the gap: the jade, next by item, moves into the ore's cell.
@@ -240,6 +247,15 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // No jade left: the game says so and sends nothing.
         client.Send("click " + Compose + "ComposeBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(472009)));
+        // The short need tells where to get more: its way opens the activities.
+        const string Get = "UIRoot/Normal/GetItemWin(Clone)/";
+        client.Send("click " + Compose + "Needs/Grid/Need(Clone)");
+        client.Screen(s => s.Contains(Get + "Name: Jade Shard") && s.Contains(Get + "Ways/Wrap/Way(Clone)/Name: Activities"));
+        client.Send("click " + Get + "Ways/Wrap/Way(Clone)");
+        client.Screen(s => s.Contains("UIRoot/Normal/ActivityWin(Clone)/CloseBtn"));
+        client.Send("click UIRoot/Normal/ActivityWin(Clone)/CloseBtn");
+        client.Send("click " + Get + "CloseBtn");
+        client.Screen(s => !s.Contains(Get) && !s.Contains("ActivityWin(Clone)"));
         client.Send("click " + Compose + "CloseBtn");
         client.Screen(s => !s.Contains(Compose) && FindCell(s, Bag, "item_jade_shard") == null);
         Assert.Contains(CellOf(client, Bag, "item_jade_pendant") + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
