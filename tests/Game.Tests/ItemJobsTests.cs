@@ -64,11 +64,73 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         return null;
     }
 
+    /// <summary>The path of the first empty cell of a list.</summary>
+    static string FirstFree(string screen, string cells)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("button " + cells) && row.EndsWith(" (disabled)"))
+                return row.Substring("button ".Length, row.Length - "button ".Length - " (disabled)".Length);
+        }
+        return null;
+    }
+
+    /// <summary>The text a label shows, or null.</summary>
+    static string LabelOf(string screen, string path)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            if (line.Trim().StartsWith("label  " + path + ": "))
+                return line.Trim().Substring(("label  " + path + ": ").Length);
+        }
+        return null;
+    }
+
+    /// <summary>The button of the open tips' menu whose label shows the text.</summary>
+    static string MenuButton(string screen, string text)
+    {
+        string button = LabelOf(screen, Menu + "Btn(Clone)/Label") == text ? Menu + "Btn(Clone)" : null;
+        for (int k = 2; button == null && k < 10; k++)
+        {
+            if (LabelOf(screen, Menu + "Btn(Clone)#" + k + "/Label") == text)
+                button = Menu + "Btn(Clone)#" + k;
+        }
+        return button;
+    }
+
     [Fact]
-    public void TheBagUsesRecyclesSortsUnlocksAndStoresItemsAndRefusesAnItemAboveTheLevel()
+    public void TheBagSellsUsesRecyclesSortsUnlocksAndStoresItemsAndRefusesAnItemAboveTheLevel()
     {
         Program client = mWorld.Client;
+        const string Shop = "UIRoot/Normal/ShopWin(Clone)/ShopPage/";
+        const string Sell = Shop + "SellParent/SellPage/Right/";
+        // A healing potion bought in the shop lands in the bag's first free cell.
         World.OpenSystem(client, "PackageWin");
+        string free = FirstFree(client.Screen(s => FindCell(s, Bag, "item_iron_ore") != null), Bag);
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+        World.OpenSystem(client, "ShopWin");
+        client.Screen(s => s.Contains(Shop + "BuyPage/Right/Name: Healing Potion"));
+        client.Send("click " + Shop + "BuyPage/Right/BuyBtn");
+        client.Screen(s => s.Contains(Shop + "BuyPage/Right/Have: Have: 1"));
+        client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains(Shop));
+
+        // Its tips' Sell leads to the shop's sell page, which buys it back: the money rises by its price.
+        World.OpenSystem(client, "PackageWin");
+        client.Send("click " + free);
+        string screen = client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Healing Potion"));
+        client.Send("click " + MenuButton(screen, "Sell"));
+        client.Screen(s => s.Contains(Shop + "SellBuyToggle: off"));
+        client.Send("toggle " + Shop + "SellBuyToggle");
+        screen = client.Screen(s => s.Contains(Sell + "HaveData/Name: Healing Potion") && s.Contains(Sell + "HaveData/Price/Num: 10"));
+        long money = long.Parse(LabelOf(screen, Sell + "Money/Num"));
+        client.Send("click " + Sell + "HaveData/SellBtn");
+        client.Screen(s => s.Contains(Sell + "Money/Num: " + (money + 10)));
+        client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains(Shop) && s.Contains("button " + free + " (disabled)"));
+
         // Sorted by item: the sword and the armor come first.
         client.Send("click " + Win + "Package/Bag/SortBtn");
         client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: equip_leather_armor"));
@@ -81,7 +143,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Batch + "Input/SubBtn");
         client.Screen(s => s.Contains(Batch + "Input/Num: 2"));
         client.Send("click " + Batch + "OkBtn");
-        string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +200") && !s.Contains(Batch));
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +200") && !s.Contains(Batch));
         Assert.Contains(pouch + "/PropItem(Clone)/Icon: item_silver_pouch", screen);
         Assert.DoesNotContain(pouch + "/PropItem(Clone)/Num", screen);
 
