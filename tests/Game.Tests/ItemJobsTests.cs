@@ -193,7 +193,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
-    public void TwoPiecesArePutOnAndTakenOff()
+    public void TwoPiecesArePutOnAndTakenOffAndTheSuitShowsWhatItTakes()
     {
         Program client = mWorld.Client;
         const string Parts = Win + "Package/LeftContent/Parts/Grid/";
@@ -206,6 +206,16 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Assert.Contains("button " + Parts + "Part(Clone)\n", screen);
         Assert.Null(FindCell(screen, Bag, "equip_iron_sword"));
         Assert.Null(FindCell(screen, Bag, "equip_leather_armor"));
+
+        // The suit's tips: none yet; the next takes two parts at rank 1, which no part has.
+        const string Suit = "UIRoot/Normal/EquipSuitTipsWin(Clone)/";
+        client.Send("click " + Win + "Package/LeftContent/Suit");
+        screen = client.Screen(s => s.Contains(Suit + "Table/Bottom/Condition: Two parts at rank 1: 0/2"));
+        Assert.Contains(Suit + "Table/NextTitle/Label: Next suit: Iron Suit", screen);
+        Assert.Contains(Suit + "Table/NextAttrs/Grid/NextAttr(Clone)/Label: Attack +30", screen);
+        Assert.DoesNotContain(Suit + "Table/CurTitle", screen);
+        client.Send("click " + Suit + "CloseBtn");
+        client.Screen(s => !s.Contains(Suit));
 
         // A worn piece's tips take it off, back into the bag.
         client.Send("click " + Parts + "Part(Clone)");
