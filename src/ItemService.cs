@@ -190,7 +190,7 @@ public class ItemService : Singleton<ItemService>, IServiceUpdatedCfg, IService
             item = CreateItemByCfgId(cfgId);
             if(item != null)
                 item.SetMode(ItemModelBase.ItemMode.cfg);
-            gItemCfgs.Add(cfgId, item);
+            gItemCfgs[cfgId] = item;
         }
         return item;
     }

@@ -175,18 +175,20 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // The elixirs go to the depot and come back.
         const string Depot = Win + "Depot/";
         client.Send("click " + Win + "DepotTab");
-        client.Screen(s => s.Contains(Depot + "DepotNum: 0/20"));
+        client.Screen(s => s.Contains(Depot + "DepotNum: 1/20"));
         client.Send("click " + CellOf(client, Depot + "BagCells/Wrap/", "item_elixir"));
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => FindCell(s, Depot + "BagCells/Wrap/", "item_elixir") == null && s.Contains(Depot + "DepotNum: 1/20"));
+        client.Screen(s => FindCell(s, Depot + "BagCells/Wrap/", "item_elixir") == null && s.Contains(Depot + "DepotNum: 2/20"));
         string stored = CellOf(client, Depot + "DepotCells/Wrap/", "item_elixir");
         Assert.Contains(stored + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
         client.Send("click " + stored);
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains(Depot + "DepotNum: 0/20"));
+        client.Screen(s => s.Contains(Depot + "DepotNum: 1/20"));
         Assert.Contains(CellOf(client, Depot + "BagCells/Wrap/", "item_elixir") + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
+        client.Send("click " + Win + "BagTab");
+        client.Screen(s => s.Contains(Win + "Package/Bag/SortBtn"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -272,6 +274,40 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
 
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
+    }
+
+    [Fact]
+    public void RubiesTakenFromTheDepotAreComposedIntoFineRubiesUntilTooFewAreLeft()
+    {
+        // A role of its own: seven rubies in its depot.
+        Program client = mWorld.Join("jeweler");
+        const string Depot = Win + "Depot/DepotCells/Wrap/";
+        const string Gem = "UIRoot/Normal/GemComposeWin(Clone)/";
+        World.OpenSystem(client, "PackageWin");
+        client.Send("click " + Win + "DepotTab");
+        UseMenu(client, CellOf(client, Depot, "gem_ruby_1"), "Ruby", "Btn(Clone)");
+        client.Screen(s => FindCell(s, Depot, "gem_ruby_1") == null);
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // The gem window lists the bag's rubies: three make a fine ruby.
+        World.OpenSystem(client, "GemComposeWin");
+        string screen = client.Screen(s => s.Contains(Gem + "Compose/Needs/Grid/Need(Clone)/PropItem/Num: 7/3"));
+        Assert.Contains(Gem + "Gems/Grid/Gem(Clone)/Name: Ruby", screen);
+        Assert.Contains(Gem + "Compose/Title/Name: Fine Ruby", screen);
+        client.Send("click " + Gem + "Compose/ComposeOnceBtn");
+        screen = client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 1") && s.Contains(Gem + "Gems/Grid/Gem(Clone)/Num: 4"));
+        Assert.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Name: Fine Ruby", screen);
+        Assert.Contains("Fine Ruby[-] x1 composed", screen);
+        // All at once: four rubies make one more, one is left.
+        client.Send("click " + Gem + "Compose/ComposeAllBtn");
+        client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 2") && s.Contains(Gem + "Compose/Needs/Grid/Need(Clone)/PropItem/Num: 1/3"));
+
+        // One ruby is too few: the game says so.
+        client.Send("click " + Gem + "Compose/ComposeOnceBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Ruby")));
+        client.Send("click " + Gem + "CloseBtn");
+        client.Screen(s => !s.Contains(Gem));
     }
 
     [Fact]
