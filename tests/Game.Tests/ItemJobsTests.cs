@@ -76,6 +76,13 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         return null;
     }
 
+    /// <summary>A cell's place in its list, counted from 1.</summary>
+    static int Number(string cell)
+    {
+        int mark = cell.LastIndexOf('#');
+        return mark < 0 ? 1 : int.Parse(cell.Substring(mark + 1));
+    }
+
     /// <summary>The text a label shows, or null.</summary>
     static string LabelOf(string screen, string path)
     {
@@ -146,6 +153,14 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +200") && !s.Contains(Batch));
         Assert.Contains(pouch + "/PropItem(Clone)/Icon: item_silver_pouch", screen);
         Assert.DoesNotContain(pouch + "/PropItem(Clone)/Num", screen);
+        // The quick-use window offers the last one: its use opens it, and the pouch is gone.
+        const string Quick = "UIRoot/Normal/UseItemWin(Clone)/Top/Item/";
+        Assert.Contains(Quick + "PropItem/Icon: item_silver_pouch", screen);
+        client.Send("click " + Quick + "UseBtn");
+        client.Screen(s => s.Contains(Batch + "Input/Num: 1"));
+        client.Send("click " + Batch + "OkBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +100") && !s.Contains(Quick));
+        Assert.Null(FindCell(screen, Bag, "item_silver_pouch"));
 
         // The elixir needs level 30: the server refuses it with the game's message.
         UseMenu(client, CellOf(client, Bag, "item_elixir"), "Elixir of Might", "Btn(Clone)");
@@ -159,13 +174,15 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
         Assert.DoesNotContain(ore + "/PropItem", screen);
 
-        // Sorting again closes the gap: the jade, next by item, moves into the ore's cell.
+        // Sorting again closes the gaps of the pouches and the ore: the jade moves up, no empty cell before it.
+        string jade = FindCell(screen, Bag, "item_jade_shard");
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Icon: item_jade_shard"));
+        screen = client.Screen(s => FindCell(s, Bag, "item_jade_shard") != jade);
+        Assert.True(Number(FindCell(screen, Bag, "item_jade_shard")) < Number(FirstFree(screen, Bag)));
 
         // The first locked cell offers five more for silver.
         string locked = FirstLocked(client.Screen(s => true), Bag);
-        int first = int.Parse(locked.Substring(locked.LastIndexOf('#') + 1));
+        int first = Number(locked);
         client.Send("click " + locked);
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Desc: Spend 50"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
