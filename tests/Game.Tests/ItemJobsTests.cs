@@ -32,75 +32,209 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Menu + button);
     }
 
+    /// <summary>The path of the nth cell of a list whose item shows the icon, once the screen shows it.</summary>
+    static string CellOf(Program client, string cells, string icon, int nth = 1)
+    {
+        string cell = null;
+        client.Screen(s => (cell = FindCell(s, cells, icon, nth)) != null);
+        return cell;
+    }
+
+    static string FindCell(string screen, string cells, string icon, int nth = 1)
+    {
+        string shows = "/PropItem(Clone)/Icon: " + icon;
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("sprite " + cells) && row.EndsWith(shows) && --nth == 0)
+                return row.Substring("sprite ".Length, row.Length - "sprite ".Length - shows.Length);
+        }
+        return null;
+    }
+
+    /// <summary>The path of the first cell of a list that shows its lock.</summary>
+    static string FirstLocked(string screen, string cells)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + cells) && row.EndsWith("/Lock/Label: Locked"))
+                return row.Substring("label  ".Length, row.Length - "label  ".Length - "/Lock/Label: Locked".Length);
+        }
+        return null;
+    }
+
+    /// <summary>The path of the first empty cell of a list.</summary>
+    static string FirstFree(string screen, string cells)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("button " + cells) && row.EndsWith(" (disabled)"))
+                return row.Substring("button ".Length, row.Length - "button ".Length - " (disabled)".Length);
+        }
+        return null;
+    }
+
+    /// <summary>A cell's place in its list, counted from 1.</summary>
+    static int Number(string cell)
+    {
+        int mark = cell.LastIndexOf('#');
+        return mark < 0 ? 1 : int.Parse(cell.Substring(mark + 1));
+    }
+
+    /// <summary>The text a label shows, or null.</summary>
+    static string LabelOf(string screen, string path)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            if (line.Trim().StartsWith("label  " + path + ": "))
+                return line.Trim().Substring(("label  " + path + ": ").Length);
+        }
+        return null;
+    }
+
+    /// <summary>The button of the open tips' menu whose label shows the text.</summary>
+    static string MenuButton(string screen, string text)
+    {
+        string button = LabelOf(screen, Menu + "Btn(Clone)/Label") == text ? Menu + "Btn(Clone)" : null;
+        for (int k = 2; button == null && k < 10; k++)
+        {
+            if (LabelOf(screen, Menu + "Btn(Clone)#" + k + "/Label") == text)
+                button = Menu + "Btn(Clone)#" + k;
+        }
+        return button;
+    }
+
     [Fact]
-    public void TheBagUsesRecyclesSortsUnlocksAndStoresItemsAndRefusesAnItemAboveTheLevel()
+    public void TheBagSellsUsesRecyclesSortsUnlocksAndStoresItemsAndRefusesAnItemAboveTheLevel()
     {
         Program client = mWorld.Client;
+        const string Shop = "UIRoot/Normal/ShopWin(Clone)/ShopPage/";
+        const string Sell = Shop + "SellParent/SellPage/Right/";
+        // A healing potion bought in the shop lands in the bag's first free cell.
         World.OpenSystem(client, "PackageWin");
-        // Sorted by item: the sword, the armor and two daggers, three pouches, two elixirs, twenty ore, ten jade, two goods.
-        client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 3") && s.Contains(Bag + "Cell(Clone)#7/PropItem(Clone)/Num: 20"));
+        string free = FirstFree(client.Screen(s => FindCell(s, Bag, "item_iron_ore") != null), Bag);
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+        World.OpenSystem(client, "ShopWin");
+        client.Screen(s => s.Contains(Shop + "BuyPage/Right/Name: Healing Potion"));
+        client.Send("click " + Shop + "BuyPage/Right/BuyBtn");
+        client.Screen(s => s.Contains(Shop + "BuyPage/Right/Have: Have: 1"));
+        client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains(Shop));
 
-        // A silver pouch opened: one fewer, and its silver shows as gained.
-        UseMenu(client, Bag + "Cell(Clone)#5", "Silver Pouch", "Btn(Clone)");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: 2") && s.Contains(Hint + "Template(Clone): Silver Coin +100"));
+        // Its tips' Sell leads to the shop's sell page, which buys it back: the money rises by its price.
+        World.OpenSystem(client, "PackageWin");
+        client.Send("click " + free);
+        string screen = client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Healing Potion"));
+        client.Send("click " + MenuButton(screen, "Sell"));
+        client.Screen(s => s.Contains(Shop + "SellBuyToggle: off"));
+        client.Send("toggle " + Shop + "SellBuyToggle");
+        screen = client.Screen(s => s.Contains(Sell + "HaveData/Name: Healing Potion") && s.Contains(Sell + "HaveData/Price/Num: 10"));
+        long money = long.Parse(LabelOf(screen, Sell + "Money/Num"));
+        client.Send("click " + Sell + "HaveData/SellBtn");
+        client.Screen(s => s.Contains(Sell + "Money/Num: " + (money + 10)));
+        client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains(Shop) && s.Contains("button " + free + " (disabled)"));
+
+        // Sorted by item: the sword and the armor come first.
+        client.Send("click " + Win + "Package/Bag/SortBtn");
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: equip_leather_armor"));
+
+        // Two of the three silver pouches opened at once: one is left, and their silver shows as gained.
+        const string Batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
+        string pouch = CellOf(client, Bag, "item_silver_pouch");
+        UseMenu(client, pouch, "Silver Pouch", "Btn(Clone)");
+        client.Screen(s => s.Contains(Batch + "Input/Num: 3"));
+        client.Send("click " + Batch + "Input/SubBtn");
+        client.Screen(s => s.Contains(Batch + "Input/Num: 2"));
+        client.Send("click " + Batch + "OkBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +200") && !s.Contains(Batch));
+        Assert.Contains(pouch + "/PropItem(Clone)/Icon: item_silver_pouch", screen);
+        Assert.DoesNotContain(pouch + "/PropItem(Clone)/Num", screen);
+        // The quick-use window offers the last one: its use opens it, and the pouch is gone.
+        const string Quick = "UIRoot/Normal/UseItemWin(Clone)/Top/Item/";
+        Assert.Contains(Quick + "PropItem/Icon: item_silver_pouch", screen);
+        client.Send("click " + Quick + "UseBtn");
+        client.Screen(s => s.Contains(Batch + "Input/Num: 1"));
+        client.Send("click " + Batch + "OkBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +100") && !s.Contains(Quick));
+        Assert.Null(FindCell(screen, Bag, "item_silver_pouch"));
 
         // The elixir needs level 30: the server refuses it with the game's message.
-        UseMenu(client, Bag + "Cell(Clone)#6", "Elixir of Might", "Btn(Clone)");
+        UseMenu(client, CellOf(client, Bag, "item_elixir"), "Elixir of Might", "Btn(Clone)");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
 
         // Twenty iron ore recycled for two silver each, after the game's question.
-        UseMenu(client, Bag + "Cell(Clone)#7", "Iron Ore", "Btn(Clone)#2");
+        string ore = CellOf(client, Bag, "item_iron_ore");
+        UseMenu(client, ore, "Iron Ore", "Btn(Clone)#2");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        string screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
-        Assert.DoesNotContain(Bag + "Cell(Clone)#7/PropItem", screen);
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
+        Assert.DoesNotContain(ore + "/PropItem", screen);
 
-        // Sorting again closes the gap: the jade and the two goods move up a cell.
+        // Sorting again closes the gaps of the pouches and the ore: the jade moves up, no empty cell before it.
+        string jade = FindCell(screen, Bag, "item_jade_shard");
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#7/PropItem(Clone)/Num: 10") && !s.Contains(Bag + "Cell(Clone)#10/PropItem"));
+        screen = client.Screen(s => FindCell(s, Bag, "item_jade_shard") != jade);
+        Assert.True(Number(FindCell(screen, Bag, "item_jade_shard")) < Number(FirstFree(screen, Bag)));
 
         // The first locked cell offers five more for silver.
-        Assert.Contains(Bag + "Cell(Clone)#31/Lock/Label: Locked", client.Screen(s => true));
-        client.Send("click " + Bag + "Cell(Clone)#31");
+        string locked = FirstLocked(client.Screen(s => true), Bag);
+        int first = Number(locked);
+        client.Send("click " + locked);
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Desc: Spend 50"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
         screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(130095)));
-        Assert.DoesNotContain(Bag + "Cell(Clone)#35/Lock", screen);
-        Assert.Contains(Bag + "Cell(Clone)#36/Lock/Label: Locked", screen);
+        Assert.Equal(Bag + "Cell(Clone)#" + (first + 5), FirstLocked(screen, Bag));
 
         // The elixirs go to the depot and come back.
         const string Depot = Win + "Depot/";
         client.Send("click " + Win + "DepotTab");
-        client.Screen(s => s.Contains(Depot + "BagNum: 9/35") && s.Contains(Depot + "DepotNum: 0/20"));
-        client.Send("click " + Depot + "BagCells/Wrap/Cell(Clone)#6");
+        client.Screen(s => s.Contains(Depot + "DepotNum: 1/20"));
+        client.Send("click " + CellOf(client, Depot + "BagCells/Wrap/", "item_elixir"));
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains(Depot + "DepotCells/Wrap/DepotCell(Clone)/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 1/20"));
-        client.Send("click " + Depot + "DepotCells/Wrap/DepotCell(Clone)");
+        client.Screen(s => FindCell(s, Depot + "BagCells/Wrap/", "item_elixir") == null && s.Contains(Depot + "DepotNum: 2/20"));
+        string stored = CellOf(client, Depot + "DepotCells/Wrap/", "item_elixir");
+        Assert.Contains(stored + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
+        client.Send("click " + stored);
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: Elixir of Might"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains(Depot + "BagCells/Wrap/Cell(Clone)#6/PropItem(Clone)/Num: 2") && s.Contains(Depot + "DepotNum: 0/20"));
+        client.Screen(s => s.Contains(Depot + "DepotNum: 1/20"));
+        Assert.Contains(CellOf(client, Depot + "BagCells/Wrap/", "item_elixir") + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
+        client.Send("click " + Win + "BagTab");
+        client.Screen(s => s.Contains(Win + "Package/Bag/SortBtn"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
     }
 
     [Fact]
-    public void TwoPiecesArePutOnAndTakenOff()
+    public void TwoPiecesArePutOnAndTakenOffAndTheSuitShowsWhatItTakes()
     {
         Program client = mWorld.Client;
         const string Parts = Win + "Package/LeftContent/Parts/Grid/";
         World.OpenSystem(client, "PackageWin");
-        // Sorted by item, the sword and the armor come first; each goes onto its part.
-        client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: "));
-        UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
+        // The sword and the armor each go onto their part.
+        UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Parts + "Part(Clone)\n") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10000)));
-        UseMenu(client, Bag + "Cell(Clone)#2", "Leather Armor", "Btn(Clone)");
+        UseMenu(client, CellOf(client, Bag, "equip_leather_armor"), "Leather Armor", "Btn(Clone)");
         string screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2\n"));
         Assert.Contains("button " + Parts + "Part(Clone)\n", screen);
-        Assert.Contains("button " + Bag + "Cell(Clone)#2 (disabled)", screen);
+        Assert.Null(FindCell(screen, Bag, "equip_iron_sword"));
+        Assert.Null(FindCell(screen, Bag, "equip_leather_armor"));
+
+        // The suit's tips: none yet; the next takes two parts at rank 1, which no part has.
+        const string Suit = "UIRoot/Normal/EquipSuitTipsWin(Clone)/";
+        client.Send("click " + Win + "Package/LeftContent/Suit");
+        screen = client.Screen(s => s.Contains(Suit + "Table/Bottom/Condition: Two parts at rank 1: 0/2"));
+        Assert.Contains(Suit + "Table/NextTitle/Label: Next suit: Iron Suit", screen);
+        Assert.Contains(Suit + "Table/NextAttrs/Grid/NextAttr(Clone)/Label: Attack +30", screen);
+        Assert.DoesNotContain(Suit + "Table/CurTitle", screen);
+        client.Send("click " + Suit + "CloseBtn");
+        client.Screen(s => !s.Contains(Suit));
 
         // A worn piece's tips take it off, back into the bag.
         client.Send("click " + Parts + "Part(Clone)");
@@ -111,7 +245,8 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Leather Armor"));
         client.Send("click " + Menu + "Btn(Clone)");
         screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2 (disabled)"));
-        Assert.Contains("button " + Bag + "Cell(Clone)#2\n", screen);
+        Assert.NotNull(FindCell(screen, Bag, "equip_iron_sword"));
+        Assert.NotNull(FindCell(screen, Bag, "equip_leather_armor"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -125,9 +260,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         const string Forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
         const string Page = Forge + "Strength/";
         World.OpenSystem(client, "PackageWin");
-        client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#5/PropItem(Clone)/Num: "));
-        UseMenu(client, Bag + "Cell(Clone)", "Iron Sword", "Btn(Clone)");
+        UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Win + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
@@ -161,6 +294,40 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
+    public void RubiesTakenFromTheDepotAreComposedIntoFineRubiesUntilTooFewAreLeft()
+    {
+        // A role of its own: seven rubies in its depot.
+        Program client = mWorld.Join("jeweler");
+        const string Depot = Win + "Depot/DepotCells/Wrap/";
+        const string Gem = "UIRoot/Normal/GemComposeWin(Clone)/";
+        World.OpenSystem(client, "PackageWin");
+        client.Send("click " + Win + "DepotTab");
+        UseMenu(client, CellOf(client, Depot, "gem_ruby_1"), "Ruby", "Btn(Clone)");
+        client.Screen(s => FindCell(s, Depot, "gem_ruby_1") == null);
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // The gem window lists the bag's rubies: three make a fine ruby.
+        World.OpenSystem(client, "GemComposeWin");
+        string screen = client.Screen(s => s.Contains(Gem + "Compose/Needs/Grid/Need(Clone)/PropItem/Num: 7/3"));
+        Assert.Contains(Gem + "Gems/Grid/Gem(Clone)/Name: Ruby", screen);
+        Assert.Contains(Gem + "Compose/Title/Name: Fine Ruby", screen);
+        client.Send("click " + Gem + "Compose/ComposeOnceBtn");
+        screen = client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 1") && s.Contains(Gem + "Gems/Grid/Gem(Clone)/Num: 4"));
+        Assert.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Name: Fine Ruby", screen);
+        Assert.Contains("Fine Ruby[-] x1 composed", screen);
+        // All at once: four rubies make one more, one is left.
+        client.Send("click " + Gem + "Compose/ComposeAllBtn");
+        client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 2") && s.Contains(Gem + "Compose/Needs/Grid/Need(Clone)/PropItem/Num: 1/3"));
+
+        // One ruby is too few: the game says so.
+        client.Send("click " + Gem + "Compose/ComposeOnceBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Ruby")));
+        client.Send("click " + Gem + "CloseBtn");
+        client.Screen(s => !s.Contains(Gem));
+    }
+
+    [Fact]
     public void TheGuideGradesTheWaysToGrowByTheRolesScoreAndItsGoButtonOpensTheBag()
     {
         Program client = mWorld.Client;
@@ -188,10 +355,11 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Program client = mWorld.Join("composer");
         const string Compose = "UIRoot/Normal/ItemComposeWin(Clone)/";
         World.OpenSystem(client, "PackageWin");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Num: 10"));
+        string jade = CellOf(client, Bag, "item_jade_shard");
+        Assert.Contains(jade + "/PropItem(Clone)/Num: 10", client.Screen(s => true));
 
         // The jade's tips lead to its recipe: five shards make a pendant.
-        UseMenu(client, Bag + "Cell(Clone)#4", "Jade Shard", "Btn(Clone)#3");
+        UseMenu(client, jade, "Jade Shard", "Btn(Clone)#3");
         client.Screen(s => s.Contains(Compose + "Recipes/Grid/Recipe(Clone)/Name: Jade Pendant") && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 10/5"));
         client.Send("click " + Compose + "Input/MaxBtn");
         client.Screen(s => s.Contains(Compose + "Input/Num: 2") && s.Contains(Compose + "Needs/Grid/Need(Clone)/Num: 10/10"));
@@ -204,16 +372,26 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // No jade left: the game says so and sends nothing.
         client.Send("click " + Compose + "ComposeBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(472009)));
+        // The short need tells where to get more: its way opens the activities.
+        const string Get = "UIRoot/Normal/GetItemWin(Clone)/";
+        client.Send("click " + Compose + "Needs/Grid/Need(Clone)");
+        client.Screen(s => s.Contains(Get + "Name: Jade Shard") && s.Contains(Get + "Ways/Wrap/Way(Clone)/Name: Activities"));
+        client.Send("click " + Get + "Ways/Wrap/Way(Clone)");
+        client.Screen(s => s.Contains("UIRoot/Normal/ActivityWin(Clone)/CloseBtn"));
+        client.Send("click UIRoot/Normal/ActivityWin(Clone)/CloseBtn");
+        client.Send("click " + Get + "CloseBtn");
+        client.Screen(s => !s.Contains(Get) && !s.Contains("ActivityWin(Clone)"));
         client.Send("click " + Compose + "CloseBtn");
-        client.Screen(s => !s.Contains(Compose) && s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Num: 2"));
+        client.Screen(s => !s.Contains(Compose) && FindCell(s, Bag, "item_jade_shard") == null);
+        Assert.Contains(CellOf(client, Bag, "item_jade_pendant") + "/PropItem(Clone)/Num: 2", client.Screen(s => true));
 
         // Each worn dagger decomposes into four iron ore.
-        UseMenu(client, Bag + "Cell(Clone)#9", "Worn Dagger", "Btn(Clone)#4");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 24") && s.Contains(Hint + "Template(Clone): Got [FFFFFF]Iron Ore[-] x4"));
-        UseMenu(client, Bag + "Cell(Clone)#10", "Worn Dagger", "Btn(Clone)#4");
-        string screen = client.Screen(s => s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Num: 28"));
-        Assert.Contains("button " + Bag + "Cell(Clone)#9 (disabled)", screen);
-        Assert.Contains("button " + Bag + "Cell(Clone)#10 (disabled)", screen);
+        string ore = CellOf(client, Bag, "item_iron_ore");
+        UseMenu(client, CellOf(client, Bag, "equip_worn_dagger"), "Worn Dagger", "Btn(Clone)#4");
+        client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 24") && s.Contains(Hint + "Template(Clone): Got [FFFFFF]Iron Ore[-] x4"));
+        UseMenu(client, CellOf(client, Bag, "equip_worn_dagger"), "Worn Dagger", "Btn(Clone)#4");
+        string screen = client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 28"));
+        Assert.Null(FindCell(screen, Bag, "equip_worn_dagger"));
 
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
