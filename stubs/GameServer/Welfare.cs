@@ -188,7 +188,6 @@ namespace GameServer
 		private const int FirstDayTrial = 14202;
 		private const int FirstDayAll = 14203;
 		private const int SchoolTrialActivity = 1;
-		private const int TaskFinished = 3;
 		private const int TaskCommited = 4;
 		private const int FirstDayAward = 200;
 
