@@ -56,6 +56,7 @@ namespace GameServer
 				role.AddItem(item[0], item[1]);
 			}
 			GiveStartEquipment(role);
+			GiveStartPets(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}

@@ -21,6 +21,23 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
         mClient = world.Client;
     }
 
+    /// <summary>Clicks the bag's filled cells in turn until the tips show the item; returns its cell.</summary>
+    static string ClickBagCellOf(Program client, string name)
+    {
+        const string Cells = "UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/";
+        string screen = client.Screen(s => s.Contains(Cells + "Cell(Clone)#2"));
+        for (int k = 1; ; k++)
+        {
+            string cell = Cells + (k == 1 ? "Cell(Clone)" : "Cell(Clone)#" + k);
+            Assert.Contains("button " + cell, screen);
+            if (screen.Contains("button " + cell + " (disabled)"))
+                continue;
+            client.Send("click " + cell);
+            if (client.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_")).Contains("Tips(Clone)/Name: " + name + "\n"))
+                return cell;
+        }
+    }
+
     [Fact]
     public void RenameTheRoleWithARenameCardRefusingAnEmptyAndATakenName()
     {
@@ -34,8 +51,7 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
 
         // The card's use in the bag opens the rename window.
         World.OpenSystem(mClient, "PackageWin");
-        mClient.Send("click " + Package + "Package/Bag/Cells/Wrap/Cell(Clone)#11");
-        mClient.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: " + World.TextOf(1600601)));
+        string card = ClickBagCellOf(mClient, World.TextOf(1600601));
         mClient.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
         mClient.Screen(s => s.Contains(Rename + "ConfirmBtn"));
 
@@ -50,7 +66,7 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
         string screen = mClient.Screen(s => !s.Contains(Rename) && s.Contains(Package + "Package/LeftContent/Name: Dandy"));
         Assert.Contains(World.Main + "RoleDisplay/Name: Dandy", screen);
         // The card is used up: its cell is empty.
-        Assert.Contains(Package + "Package/Bag/Cells/Wrap/Cell(Clone)#11 (disabled)", screen);
+        Assert.Contains(card + " (disabled)", screen);
 
         mClient.Send("click " + Package + "CloseBtn");
         mClient.Screen(s => !s.Contains(Package));

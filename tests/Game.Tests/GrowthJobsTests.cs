@@ -141,7 +141,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => !s.Contains(Head) && !s.Contains("PackageWin(Clone)"));
     }
 
-    [Fact(Skip = "A new role gets no pets yet: given at the start, they shift the cells the bag tests read")]
+    [Fact]
     public void PetsSummonTwoSendOneToBattleLevelAndRenameItAndDecomposeTheOther()
     {
         World.OpenSystem(mClient, "PetWin");

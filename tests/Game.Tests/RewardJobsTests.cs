@@ -199,7 +199,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         hero.Send("toggle " + Package + "AchieveTab");
         string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
         Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
-        Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(240132), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(20408), screen);
         Assert.Contains(Achieve + "Item(Clone)/Progress/Slider/Progress: 0/1", screen);
         Assert.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress: 1/10", screen);
         Assert.DoesNotContain("AwardBtn", screen);

@@ -25,6 +25,23 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         mWorld = world;
     }
 
+    /// <summary>Clicks the bag's filled cells in turn until the tips show the item; returns its cell.</summary>
+    static string ClickBagCellOf(Program client, string name)
+    {
+        const string Cells = "UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/";
+        string screen = client.Screen(s => s.Contains(Cells + "Cell(Clone)#2"));
+        for (int k = 1; ; k++)
+        {
+            string cell = Cells + (k == 1 ? "Cell(Clone)" : "Cell(Clone)#" + k);
+            Assert.Contains("button " + cell, screen);
+            if (screen.Contains("button " + cell + " (disabled)"))
+                continue;
+            client.Send("click " + cell);
+            if (client.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_")).Contains("Tips(Clone)/Name: " + name + "\n"))
+                return cell;
+        }
+    }
+
     [Fact]
     public void TheMapShowsTheCurrentMapAndTransfersToAnotherMapTheRoleMayEnter()
     {
@@ -153,10 +170,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         // The other role wears its sword.
         const string Bag = "UIRoot/Normal/PackageWin(Clone)/";
         World.OpenSystem(mate, "PackageWin");
-        mate.Send("click " + Bag + "Package/Bag/SortBtn");
-        mate.Screen(s => s.Contains(Bag + "Package/Bag/Cells/Wrap/Cell(Clone)#3/PropItem(Clone)/Num: "));
-        mate.Send("click " + Bag + "Package/Bag/Cells/Wrap/Cell(Clone)");
-        mate.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_EquipTips(Clone)/Name: Iron Sword"));
+        ClickBagCellOf(mate, "Iron Sword");
         mate.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
         mate.Screen(s => s.Contains("button " + Bag + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
         mate.Send("click " + Bag + "CloseBtn");
