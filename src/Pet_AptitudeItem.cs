@@ -70,7 +70,7 @@ public class Pet_AptitudeItem : UIViewModelBase
         {
             case ShowType.IN_PET:
                 {
-                    SetLabelData(mTipsLab, data.CalcCurAndCulture());
+                    SetLabelData(mTipsLab, data.CalcCurAndCulture().ToString());
                 }
                 break;
             case ShowType.IN_POLISH:

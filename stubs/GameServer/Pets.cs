@@ -1,6 +1,6 @@
 // Stand-in for the game's server: pets. A pet item of the bag is summoned by using it (the bag's
-// use answer hands it here); the summoned pets go into battle and rest, gain levels, take a name
-// and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
+// use answer hands it here); the summoned pets go into battle and rest, gain levels, take a name,
+// are cultured and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -18,6 +18,20 @@ namespace GameServer
 
 		/// <summary>The experience each level needs to reach the next (the pet exp sheet); the top level needs none.</summary>
 		private static readonly long[] gPetLevelExp = { 100, 200, 400 };
+
+		/// <summary>Each pet's aptitudes as it is summoned (the pet sheet's aptitude_list, in its order).</summary>
+		private static readonly Dictionary<int, long[]> gPetAptitudes = new Dictionary<int, long[]>
+		{
+			{ 1101, new long[] { 900, 700 } },
+			{ 1102, new long[] { 1100, 1000 } },
+		};
+
+		/// <summary>The cultures a pet of each level may have had (the pet exp sheet's develop_times).</summary>
+		private static readonly long[] gPetDevelopTimes = { 1, 1, 2, 3 };
+
+		/// <summary>What one culture costs (the pet sheet's develop_consume) and adds to each aptitude.</summary>
+		private const int PetDevelopItem = 160101;
+		private const long PetDevelopAdd = 20;
 
 		/// <summary>The pet exp pill (an item of the level-up kind) and the experience one gives.</summary>
 		private const int PetExpPill = 160102;
@@ -58,6 +72,15 @@ namespace GameServer
 			info.total_score = PetScore(pet.cfgId, pet.level);
 			info.show_attr = new List<long>();
 			info.aptitude_list = new List<pet_aptitude>();
+			foreach (long value in gPetAptitudes[pet.cfgId])
+			{
+				pet_aptitude aptitude = new pet_aptitude();
+				aptitude.pri_value = value;
+				aptitude.add_value = pet.developTimes * PetDevelopAdd;
+				aptitude.wash_value = 0;
+				info.aptitude_list.Add(aptitude);
+			}
+			info.develop_times = pet.developTimes;
 			return info;
 		}
 
@@ -214,6 +237,36 @@ namespace GameServer
 			{
 				pet.exp = 0;
 			}
+			rsp.errno = 0;
+			PushPet(pet);
+		}
+
+		/// <summary>
+		/// Cultures a pet: once, or (one key) as often as its level and the bag allow; each culture takes
+		/// its cost from the bag and raises every aptitude.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_pet_develop.Tag)]
+		private void PetDevelop(game_c2s_pet_develop.request req, game_c2s_pet_develop.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			long allowed = gPetDevelopTimes[pet.level - 1];
+			if (pet.developTimes >= allowed)
+			{
+				rsp.errno = ErrorCode.ERR_PET_APTITUDE_MAX;
+				return;
+			}
+			long times = req.is_onekey == 1 ? System.Math.Min(allowed - pet.developTimes, mRole.CountOf(PetDevelopItem)) : 1;
+			if (times < 1 || !mRole.TakeItem(PetDevelopItem, times))
+			{
+				rsp.errno = ErrorCode.ERR_PET_ITEM_NOT_ENOUGH;
+				return;
+			}
+			pet.developTimes += times;
 			rsp.errno = 0;
 			PushPet(pet);
 		}

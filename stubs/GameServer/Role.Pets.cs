@@ -11,6 +11,8 @@ namespace GameServer
 		public string name = string.Empty;
 		public long level = 1;
 		public long exp;
+		/// <summary>How often it was cultured.</summary>
+		public long developTimes;
 	}
 
 	public sealed partial class Role

@@ -142,7 +142,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void PetsSummonTwoSendOneToBattleLevelAndRenameItAndDecomposeTheOther()
+    public void PetsSummonTwoSendOneToBattleLevelRenameDecomposeAndCulture()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -195,6 +195,23 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: ") && s.Contains(World.TextOf(1601041)));
         mClient.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         mClient.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
+
+        // Culturing with the essence: at level 3 twice, each raising every aptitude by 20.
+        const string Culture = "UIRoot/Normal/PetAptitudeCultureWin(Clone)/";
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: Pebble"));
+        mClient.Send("click " + Pet + "Pet/Content/CultureBtn");
+        screen = mClient.Screen(s => s.Contains(Culture + "Costs/Grid/Cost(Clone)/Num: 2/1"));
+        Assert.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)/Name: " + World.TextOf(1601051), screen);
+        Assert.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)/Value: 1100", screen);
+        mClient.Send("click " + Culture + "CultureBtn");
+        mClient.Screen(s => s.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)/Value: 1120") && s.Contains(Culture + "Count: Cultured 1 times"));
+        mClient.Send("click " + Culture + "CultureBtn");
+        mClient.Screen(s => s.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)#2/Value: 1040") && s.Contains(Culture + "Costs/Grid/Cost(Clone)/Num: 0/1"));
+        mClient.Send("click " + Culture + "CultureBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240050)));
+        mClient.Send("click " + Culture + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Culture));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
     }
