@@ -1,6 +1,6 @@
 // Stand-in for the game's server: pets. A pet item of the bag is summoned by using it (the bag's
 // use answer hands it here); the summoned pets go into battle and rest, gain levels, take a name,
-// are cultured and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
+// are cultured, learn skills from books and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -33,6 +33,12 @@ namespace GameServer
 		private const int PetDevelopItem = 160101;
 		private const long PetDevelopAdd = 20;
 
+		/// <summary>The skills a pet learns from a book (the skill sheet's pet skills): skill id, the book it takes.</summary>
+		private static readonly Dictionary<int, int> gPetSkillBooks = new Dictionary<int, int>
+		{
+			{ 1603001, 160103 },
+		};
+
 		/// <summary>The pet exp pill (an item of the level-up kind) and the experience one gives.</summary>
 		private const int PetExpPill = 160102;
 		private const long PetExpPillExp = 100;
@@ -42,7 +48,7 @@ namespace GameServer
 			return gPets.ContainsKey(cfgId);
 		}
 
-		/// <summary>A new role finds one of each pet in its bag, to summon, and three exp pills.</summary>
+		/// <summary>A new role finds one of each pet in its bag, to summon, three exp pills and a skill book.</summary>
 		private static void GiveStartPets(Role role)
 		{
 			foreach (int cfgId in gPets.Keys)
@@ -50,6 +56,7 @@ namespace GameServer
 				role.AddItem(cfgId, 1);
 			}
 			role.AddItem(PetExpPill, 3);
+			role.AddItem(gPetSkillBooks[1603001], 1);
 		}
 
 		private static long PetScore(int cfgId, long level)
@@ -81,6 +88,8 @@ namespace GameServer
 				info.aptitude_list.Add(aptitude);
 			}
 			info.develop_times = pet.developTimes;
+			info.skill_box = new List<skillply>();
+			info.passive_skill_box = pet.skills.Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = 0 }).ToList();
 			return info;
 		}
 
@@ -267,6 +276,27 @@ namespace GameServer
 				return;
 			}
 			pet.developTimes += times;
+			rsp.errno = 0;
+			PushPet(pet);
+		}
+
+		/// <summary>A pet learns a skill it lacks for the skill's book from the bag.</summary>
+		[Answers(GameProtocol.game_c2s_learn_pet_skill.Tag)]
+		private void LearnPetSkill(game_c2s_learn_pet_skill.request req, game_c2s_learn_pet_skill.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			int skillId = (int)req.skill_id;
+			if (pet == null || !gPetSkillBooks.ContainsKey(skillId) || pet.skills.Contains(skillId))
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (!mRole.TakeItem(gPetSkillBooks[skillId], 1))
+			{
+				rsp.errno = ErrorCode.ERR_PET_ITEM_NOT_ENOUGH;
+				return;
+			}
+			pet.skills.Add(skillId);
 			rsp.errno = 0;
 			PushPet(pet);
 		}

@@ -13,6 +13,8 @@ namespace GameServer
 		public long exp;
 		/// <summary>How often it was cultured.</summary>
 		public long developTimes;
+		/// <summary>The (passive) skills it learnt, in the order learnt.</summary>
+		public readonly List<int> skills = new List<int>();
 	}
 
 	public sealed partial class Role

@@ -142,7 +142,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void PetsSummonTwoSendOneToBattleLevelRenameDecomposeAndCulture()
+    public void PetsSummonTwoSendOneToBattleLevelRenameDecomposeCultureAndLearnASkill()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -212,6 +212,20 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240050)));
         mClient.Send("click " + Culture + "CloseBtn");
         mClient.Screen(s => !s.Contains(Culture));
+
+        // Learning a skill: the passive Thick hide, for the bag's book.
+        const string Learn = "UIRoot/Normal/PetLearnSkillWin(Clone)/";
+        mClient.Send("click " + Pet + "Pet/Content/LearnSkillBtn");
+        mClient.Screen(s => s.Contains(Learn + "PassiveTab: off"));
+        mClient.Send("click " + Learn + "PassiveTab");
+        screen = mClient.Screen(s => s.Contains(Learn + "Skill/Name: " + World.TextOf(1601061)));
+        Assert.Contains(Learn + "Skill/State: " + World.TextOf(240069), screen);
+        Assert.Contains(Learn + "List/Grid/Item(Clone)/Count: 1", screen);
+        Assert.DoesNotContain(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level", screen);
+        mClient.Send("click " + Learn + "Skill/LearnBtn");
+        mClient.Screen(s => s.Contains(Learn + "Skill/State: " + World.TextOf(240068)) && s.Contains(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level: Lv.1"));
+        mClient.Send("click " + Learn + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
     }
