@@ -1,6 +1,7 @@
 // Stand-in for the game's server: pets. A pet item of the bag is summoned by using it (the bag's
-// use answer hands it here); the summoned pets go into battle and rest, gain levels, take a name,
-// are cultured, learn skills from books and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
+// use answer hands it here); the summoned pets go into battle, stand by and rest, gain levels,
+// take a name, are cultured, learn skills from books and are decomposed into what the pet table
+// gives back. What a role has is in Role.Pets.cs.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -108,7 +109,7 @@ namespace GameServer
 			data.unlock_box_count = role.petCells;
 			data.pet_list = role.pets.Select(MakePetInfo).ToList();
 			data.fighting_pet_guid = role.fightingPet;
-			data.second_pet_guid = string.Empty;
+			data.second_pet_guid = role.secondPet;
 			return data;
 		}
 
@@ -139,7 +140,7 @@ namespace GameServer
 		{
 			GameS2CSprotoType.game_s2c_update_pet_data.request push = new GameS2CSprotoType.game_s2c_update_pet_data.request();
 			push.fighting_pet_guid = mRole.fightingPet;
-			push.second_pet_guid = string.Empty;
+			push.second_pet_guid = mRole.secondPet;
 			push.unlock_box_count = mRole.petCells;
 			Push(GameS2CProtocol.game_s2c_update_pet_data.Tag, push);
 		}
@@ -159,6 +160,10 @@ namespace GameServer
 				return;
 			}
 			mRole.fightingPet = pet.guid;
+			if (mRole.secondPet == pet.guid)
+			{
+				mRole.secondPet = string.Empty;
+			}
 			rsp.errno = 0;
 			PushPetData();
 		}
@@ -167,12 +172,39 @@ namespace GameServer
 		private void PetRest(game_c2s_pet_rest.request req, game_c2s_pet_rest.response rsp)
 		{
 			Pet pet = FindPet(req.pet_guid);
-			if (pet == null || mRole.fightingPet != pet.guid)
+			if (pet == null || (mRole.fightingPet != pet.guid && mRole.secondPet != pet.guid))
 			{
 				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
 				return;
 			}
-			mRole.fightingPet = string.Empty;
+			if (mRole.fightingPet == pet.guid)
+			{
+				mRole.fightingPet = string.Empty;
+			}
+			else
+			{
+				mRole.secondPet = string.Empty;
+			}
+			rsp.errno = 0;
+			PushPetData();
+		}
+
+		/// <summary>A pet not in battle stands by (the second pet), in place of the one standing by before.</summary>
+		[Answers(GameProtocol.game_c2s_set_second_pet.Tag)]
+		private void SetSecondPet(game_c2s_set_second_pet.request req, game_c2s_set_second_pet.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (mRole.fightingPet == pet.guid)
+			{
+				rsp.errno = ErrorCode.ERR_PET_IS_FIGHTING;
+				return;
+			}
+			mRole.secondPet = pet.guid;
 			rsp.errno = 0;
 			PushPetData();
 		}
@@ -311,7 +343,7 @@ namespace GameServer
 				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
 				return;
 			}
-			if (mRole.fightingPet == pet.guid)
+			if (mRole.fightingPet == pet.guid || mRole.secondPet == pet.guid)
 			{
 				rsp.errno = ErrorCode.ERR_PET_IS_FIGHTING;
 				return;

@@ -23,6 +23,8 @@ namespace GameServer
 		public readonly List<Pet> pets = new List<Pet>();
 		/// <summary>The pet in battle; empty for none.</summary>
 		public string fightingPet = string.Empty;
+		/// <summary>The pet standing by (the second pet); empty for none.</summary>
+		public string secondPet = string.Empty;
 		/// <summary>The pet cells the role has unlocked.</summary>
 		public long petCells = 3;
 	}

@@ -142,7 +142,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void PetsSummonTwoSendOneToBattleLevelRenameDecomposeCultureAndLearnASkill()
+    public void PetsSummonTwoSendOneToBattleStandByLevelRenameDecomposeCultureAndLearnASkill()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -162,8 +162,15 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(Pet + "Left/Base/Score: Score 350", screen);
         Assert.Contains(Pet + "Pet/Content/Level: Lv.1", screen);
 
-        mClient.Send("click " + Pet + "Pet/Content/BattleBtn");
-        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
+        // Into battle from the standby window, while no pet is in battle: the pet window closes.
+        const string Embattle = "UIRoot/Normal/PetEmbattleWin(Clone)/";
+        mClient.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        mClient.Screen(s => s.Contains(Embattle + "Fight/None") && s.Contains(Embattle + "FightBtn"));
+        mClient.Send("click " + Embattle + "FightBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && !s.Contains(Pet) && !s.Contains(Embattle));
+        World.OpenSystem(mClient, "PetWin");
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
 
         // Levelling with the bag's three exp pills: one pill for level 2, two more for level 3.
         const string UpLv = "UIRoot/Normal/PetUpLvWin(Clone)/";
@@ -185,6 +192,18 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("input " + Rename + "Input Pebble");
         mClient.Send("click " + Rename + "OkBtn");
         mClient.Screen(s => !s.Contains(Rename) && s.Contains(Pet + "Left/Base/Name: Pebble") && s.Contains(World.TextOf(10135)));
+
+        // Standing by: the other pet stands by the one in battle, then rests.
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)#2");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601001)));
+        mClient.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        mClient.Screen(s => s.Contains(Embattle + "Fight/Have/Name: Pebble") && s.Contains(Embattle + "Substitute/None"));
+        mClient.Send("click " + Embattle + "SubstituteBtn");
+        mClient.Screen(s => !s.Contains(Embattle) && s.Contains("/PetItem(Clone)/Substitute: Standby") && s.Contains(Pet + "Pet/Content/RestBtn"));
+        mClient.Send("click " + Pet + "Pet/Content/RestBtn");
+        mClient.Screen(s => s.Contains(World.TextOf(240056)) && !s.Contains("/PetItem(Clone)/Substitute: Standby"));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: Pebble"));
 
         // Decomposing: not the pet in battle; the other one leaves its cell for what the pet table gives.
         mClient.Send("click " + Pet + "Pet/Content/DecomposeBtn");
