@@ -100,6 +100,7 @@ namespace GameServer
 			}
 			data.equip_part = parts;
 			data.equip_suit = 0;
+			data.fashion_box = FashionBox(role);
 			return data;
 		}
 

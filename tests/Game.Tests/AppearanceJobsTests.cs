@@ -6,7 +6,7 @@ public class AppearanceWorld : World
 }
 
 /// <summary>
-/// The appearance jobs from the main window: renaming the role.
+/// The appearance jobs from the main window: renaming the role, fashions.
 /// </summary>
 public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
 {
@@ -70,5 +70,32 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
 
         mClient.Send("click " + Package + "CloseBtn");
         mClient.Screen(s => !s.Contains(Package));
+    }
+
+    [Fact]
+    public void FashionsUnlockTwoForIronOrePutOneOnAndTakeItOff()
+    {
+        const string Win = "UIRoot/Normal/ApperanceWin(Clone)/";
+        World.OpenSystem(mClient, "ApperanceWin");
+        mClient.Send("click " + Win + "Menu/Grid/MenuItem(Clone)");
+        // The school's plain robe is owned; the crimson and the jade robe are locked.
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#2/Attr/Lock") && s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Lock"));
+        mClient.Send("click " + Win + "Items/Grid/Item(Clone)#2");
+        string screen = mClient.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604002)));
+        Assert.Contains(Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: 20/3", screen);
+        mClient.Send("click " + Win + "Full/Cmds/Req/UnlockBtn");
+        mClient.Screen(s => s.Contains(Hint + ": " + World.TextOf(250040)) && s.Contains(Win + "Full/Cmds/Req/TakeOnBtn") && !s.Contains(Win + "Items/Grid/Item(Clone)#2/Attr/Lock"));
+        mClient.Send("click " + Win + "Items/Grid/Item(Clone)#3");
+        mClient.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604003)) && s.Contains(Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: 17/4"));
+        mClient.Send("click " + Win + "Full/Cmds/Req/UnlockBtn");
+        mClient.Screen(s => !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Lock") && s.Contains(Win + "Full/Cmds/Req/TakeOnBtn"));
+
+        // The jade robe is worn, then taken off: the plain robe is worn again.
+        mClient.Send("click " + Win + "Full/Cmds/Req/TakeOnBtn");
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn") && s.Contains(Win + "Full/Cmds/Req/TakeOffBtn"));
+        mClient.Send("click " + Win + "Full/Cmds/Req/TakeOffBtn");
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)/Attr/Worn") && !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn"));
+        mClient.Send("click " + Win + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Win));
     }
 }
