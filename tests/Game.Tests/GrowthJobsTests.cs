@@ -199,7 +199,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Pet + "Pet/Content/EmbattleBtn");
         mClient.Screen(s => s.Contains(Embattle + "Fight/Have/Name: Pebble") && s.Contains(Embattle + "Substitute/None"));
         mClient.Send("click " + Embattle + "SubstituteBtn");
-        mClient.Screen(s => !s.Contains(Embattle) && s.Contains("/PetItem(Clone)/Substitute: Standby") && s.Contains(Pet + "Pet/Content/RestBtn"));
+        mClient.Screen(s => !s.Contains(Embattle) && s.Contains(World.TextOf(240121)) && s.Contains("/PetItem(Clone)/Substitute: Standby") && s.Contains(Pet + "Pet/Content/RestBtn"));
         mClient.Send("click " + Pet + "Pet/Content/RestBtn");
         mClient.Screen(s => s.Contains(World.TextOf(240056)) && !s.Contains("/PetItem(Clone)/Substitute: Standby"));
         mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
