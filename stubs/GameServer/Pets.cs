@@ -1,6 +1,7 @@
 // Stand-in for the game's server: pets. A pet item of the bag is summoned by using it (the bag's
-// use answer hands it here); the summoned pets go into battle and rest, gain levels, take a name
-// and are decomposed into what the pet table gives back. What a role has is in Role.Pets.cs.
+// use answer hands it here); the summoned pets go into battle, stand by and rest, gain levels,
+// take a name, are cultured, learn skills from books and are decomposed into what the pet table
+// gives back. What a role has is in Role.Pets.cs.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -19,6 +20,26 @@ namespace GameServer
 		/// <summary>The experience each level needs to reach the next (the pet exp sheet); the top level needs none.</summary>
 		private static readonly long[] gPetLevelExp = { 100, 200, 400 };
 
+		/// <summary>Each pet's aptitudes as it is summoned (the pet sheet's aptitude_list, in its order).</summary>
+		private static readonly Dictionary<int, long[]> gPetAptitudes = new Dictionary<int, long[]>
+		{
+			{ 1101, new long[] { 900, 700 } },
+			{ 1102, new long[] { 1100, 1000 } },
+		};
+
+		/// <summary>The cultures a pet of each level may have had (the pet exp sheet's develop_times).</summary>
+		private static readonly long[] gPetDevelopTimes = { 1, 1, 2, 3 };
+
+		/// <summary>What one culture costs (the pet sheet's develop_consume) and adds to each aptitude.</summary>
+		private const int PetDevelopItem = 160101;
+		private const long PetDevelopAdd = 20;
+
+		/// <summary>The skills a pet learns from a book (the skill sheet's pet skills): skill id, the book it takes.</summary>
+		private static readonly Dictionary<int, int> gPetSkillBooks = new Dictionary<int, int>
+		{
+			{ 1603001, 160103 },
+		};
+
 		/// <summary>The pet exp pill (an item of the level-up kind) and the experience one gives.</summary>
 		private const int PetExpPill = 160102;
 		private const long PetExpPillExp = 100;
@@ -28,7 +49,7 @@ namespace GameServer
 			return gPets.ContainsKey(cfgId);
 		}
 
-		/// <summary>A new role finds one of each pet in its bag, to summon, and three exp pills.</summary>
+		/// <summary>A new role finds one of each pet in its bag, to summon, three exp pills and a skill book.</summary>
 		private static void GiveStartPets(Role role)
 		{
 			foreach (int cfgId in gPets.Keys)
@@ -36,6 +57,7 @@ namespace GameServer
 				role.AddItem(cfgId, 1);
 			}
 			role.AddItem(PetExpPill, 3);
+			role.AddItem(gPetSkillBooks[1603001], 1);
 		}
 
 		private static long PetScore(int cfgId, long level)
@@ -58,6 +80,17 @@ namespace GameServer
 			info.total_score = PetScore(pet.cfgId, pet.level);
 			info.show_attr = new List<long>();
 			info.aptitude_list = new List<pet_aptitude>();
+			foreach (long value in gPetAptitudes[pet.cfgId])
+			{
+				pet_aptitude aptitude = new pet_aptitude();
+				aptitude.pri_value = value;
+				aptitude.add_value = pet.developTimes * PetDevelopAdd;
+				aptitude.wash_value = 0;
+				info.aptitude_list.Add(aptitude);
+			}
+			info.develop_times = pet.developTimes;
+			info.skill_box = new List<skillply>();
+			info.passive_skill_box = pet.skills.Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = 0 }).ToList();
 			return info;
 		}
 
@@ -76,7 +109,7 @@ namespace GameServer
 			data.unlock_box_count = role.petCells;
 			data.pet_list = role.pets.Select(MakePetInfo).ToList();
 			data.fighting_pet_guid = role.fightingPet;
-			data.second_pet_guid = string.Empty;
+			data.second_pet_guid = role.secondPet;
 			return data;
 		}
 
@@ -107,7 +140,7 @@ namespace GameServer
 		{
 			GameS2CSprotoType.game_s2c_update_pet_data.request push = new GameS2CSprotoType.game_s2c_update_pet_data.request();
 			push.fighting_pet_guid = mRole.fightingPet;
-			push.second_pet_guid = string.Empty;
+			push.second_pet_guid = mRole.secondPet;
 			push.unlock_box_count = mRole.petCells;
 			Push(GameS2CProtocol.game_s2c_update_pet_data.Tag, push);
 		}
@@ -127,6 +160,10 @@ namespace GameServer
 				return;
 			}
 			mRole.fightingPet = pet.guid;
+			if (mRole.secondPet == pet.guid)
+			{
+				mRole.secondPet = string.Empty;
+			}
 			rsp.errno = 0;
 			PushPetData();
 		}
@@ -135,12 +172,39 @@ namespace GameServer
 		private void PetRest(game_c2s_pet_rest.request req, game_c2s_pet_rest.response rsp)
 		{
 			Pet pet = FindPet(req.pet_guid);
-			if (pet == null || mRole.fightingPet != pet.guid)
+			if (pet == null || (mRole.fightingPet != pet.guid && mRole.secondPet != pet.guid))
 			{
 				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
 				return;
 			}
-			mRole.fightingPet = string.Empty;
+			if (mRole.fightingPet == pet.guid)
+			{
+				mRole.fightingPet = string.Empty;
+			}
+			else
+			{
+				mRole.secondPet = string.Empty;
+			}
+			rsp.errno = 0;
+			PushPetData();
+		}
+
+		/// <summary>A pet not in battle stands by (the second pet), in place of the one standing by before.</summary>
+		[Answers(GameProtocol.game_c2s_set_second_pet.Tag)]
+		private void SetSecondPet(game_c2s_set_second_pet.request req, game_c2s_set_second_pet.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (mRole.fightingPet == pet.guid)
+			{
+				rsp.errno = ErrorCode.ERR_PET_IS_FIGHTING;
+				return;
+			}
+			mRole.secondPet = pet.guid;
 			rsp.errno = 0;
 			PushPetData();
 		}
@@ -218,6 +282,57 @@ namespace GameServer
 			PushPet(pet);
 		}
 
+		/// <summary>
+		/// Cultures a pet: once, or (one key) as often as its level and the bag allow; each culture takes
+		/// its cost from the bag and raises every aptitude.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_pet_develop.Tag)]
+		private void PetDevelop(game_c2s_pet_develop.request req, game_c2s_pet_develop.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			if (pet == null)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			long allowed = gPetDevelopTimes[pet.level - 1];
+			if (pet.developTimes >= allowed)
+			{
+				rsp.errno = ErrorCode.ERR_PET_APTITUDE_MAX;
+				return;
+			}
+			long times = req.is_onekey == 1 ? System.Math.Min(allowed - pet.developTimes, mRole.CountOf(PetDevelopItem)) : 1;
+			if (times < 1 || !mRole.TakeItem(PetDevelopItem, times))
+			{
+				rsp.errno = ErrorCode.ERR_PET_ITEM_NOT_ENOUGH;
+				return;
+			}
+			pet.developTimes += times;
+			rsp.errno = 0;
+			PushPet(pet);
+		}
+
+		/// <summary>A pet learns a skill it lacks for the skill's book from the bag.</summary>
+		[Answers(GameProtocol.game_c2s_learn_pet_skill.Tag)]
+		private void LearnPetSkill(game_c2s_learn_pet_skill.request req, game_c2s_learn_pet_skill.response rsp)
+		{
+			Pet pet = FindPet(req.pet_guid);
+			int skillId = (int)req.skill_id;
+			if (pet == null || !gPetSkillBooks.ContainsKey(skillId) || pet.skills.Contains(skillId))
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (!mRole.TakeItem(gPetSkillBooks[skillId], 1))
+			{
+				rsp.errno = ErrorCode.ERR_PET_ITEM_NOT_ENOUGH;
+				return;
+			}
+			pet.skills.Add(skillId);
+			rsp.errno = 0;
+			PushPet(pet);
+		}
+
 		/// <summary>Decomposing a pet that is not in battle gives what the pet table says.</summary>
 		[Answers(GameProtocol.game_c2s_pet_destroy.Tag)]
 		private void PetDestroy(game_c2s_pet_destroy.request req, game_c2s_pet_destroy.response rsp)
@@ -228,7 +343,7 @@ namespace GameServer
 				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
 				return;
 			}
-			if (mRole.fightingPet == pet.guid)
+			if (mRole.fightingPet == pet.guid || mRole.secondPet == pet.guid)
 			{
 				rsp.errno = ErrorCode.ERR_PET_IS_FIGHTING;
 				return;

@@ -11,6 +11,10 @@ namespace GameServer
 		public string name = string.Empty;
 		public long level = 1;
 		public long exp;
+		/// <summary>How often it was cultured.</summary>
+		public long developTimes;
+		/// <summary>The (passive) skills it learnt, in the order learnt.</summary>
+		public readonly List<int> skills = new List<int>();
 	}
 
 	public sealed partial class Role
@@ -19,6 +23,8 @@ namespace GameServer
 		public readonly List<Pet> pets = new List<Pet>();
 		/// <summary>The pet in battle; empty for none.</summary>
 		public string fightingPet = string.Empty;
+		/// <summary>The pet standing by (the second pet); empty for none.</summary>
+		public string secondPet = string.Empty;
 		/// <summary>The pet cells the role has unlocked.</summary>
 		public long petCells = 3;
 	}

@@ -6,7 +6,7 @@ public class AppearanceWorld : World
 }
 
 /// <summary>
-/// The appearance jobs from the main window: renaming the role.
+/// The appearance jobs from the main window: renaming the role, fashions.
 /// </summary>
 public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
 {
@@ -19,6 +19,23 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
     public AppearanceJobsTests(AppearanceWorld world)
     {
         mClient = world.Client;
+    }
+
+    /// <summary>Clicks the bag's filled cells in turn until the tips show the item; returns its cell.</summary>
+    static string ClickBagCellOf(Program client, string name)
+    {
+        const string Cells = "UIRoot/Normal/PackageWin(Clone)/Package/Bag/Cells/Wrap/";
+        string screen = client.Screen(s => s.Contains(Cells + "Cell(Clone)#2"));
+        for (int k = 1; ; k++)
+        {
+            string cell = Cells + (k == 1 ? "Cell(Clone)" : "Cell(Clone)#" + k);
+            Assert.Contains("button " + cell, screen);
+            if (screen.Contains("button " + cell + " (disabled)"))
+                continue;
+            client.Send("click " + cell);
+            if (client.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_")).Contains("Tips(Clone)/Name: " + name + "\n"))
+                return cell;
+        }
     }
 
     [Fact]
@@ -34,8 +51,7 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
 
         // The card's use in the bag opens the rename window.
         World.OpenSystem(mClient, "PackageWin");
-        mClient.Send("click " + Package + "Package/Bag/Cells/Wrap/Cell(Clone)#11");
-        mClient.Screen(s => s.Contains("TipsWin(Clone)/Table/TipsWin_ItemTips(Clone)/Name: " + World.TextOf(1600601)));
+        string card = ClickBagCellOf(mClient, World.TextOf(1600601));
         mClient.Send("click UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/Btn(Clone)");
         mClient.Screen(s => s.Contains(Rename + "ConfirmBtn"));
 
@@ -50,9 +66,36 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
         string screen = mClient.Screen(s => !s.Contains(Rename) && s.Contains(Package + "Package/LeftContent/Name: Dandy"));
         Assert.Contains(World.Main + "RoleDisplay/Name: Dandy", screen);
         // The card is used up: its cell is empty.
-        Assert.Contains(Package + "Package/Bag/Cells/Wrap/Cell(Clone)#11 (disabled)", screen);
+        Assert.Contains(card + " (disabled)", screen);
 
         mClient.Send("click " + Package + "CloseBtn");
         mClient.Screen(s => !s.Contains(Package));
+    }
+
+    [Fact]
+    public void FashionsUnlockTwoForIronOrePutOneOnAndTakeItOff()
+    {
+        const string Win = "UIRoot/Normal/ApperanceWin(Clone)/";
+        World.OpenSystem(mClient, "ApperanceWin");
+        mClient.Send("click " + Win + "Menu/Grid/MenuItem(Clone)");
+        // The school's plain robe is owned; the crimson and the jade robe are locked.
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#2/Attr/Lock") && s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Lock"));
+        mClient.Send("click " + Win + "Items/Grid/Item(Clone)#2");
+        string screen = mClient.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604002)));
+        Assert.Contains(Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: 20/3", screen);
+        mClient.Send("click " + Win + "Full/Cmds/Req/UnlockBtn");
+        mClient.Screen(s => s.Contains(Hint + ": " + World.TextOf(250040)) && s.Contains(Win + "Full/Cmds/Req/TakeOnBtn") && !s.Contains(Win + "Items/Grid/Item(Clone)#2/Attr/Lock"));
+        mClient.Send("click " + Win + "Items/Grid/Item(Clone)#3");
+        mClient.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604003)) && s.Contains(Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: 17/4"));
+        mClient.Send("click " + Win + "Full/Cmds/Req/UnlockBtn");
+        mClient.Screen(s => !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Lock") && s.Contains(Win + "Full/Cmds/Req/TakeOnBtn"));
+
+        // The jade robe is worn, then taken off: the plain robe is worn again.
+        mClient.Send("click " + Win + "Full/Cmds/Req/TakeOnBtn");
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn") && s.Contains(Win + "Full/Cmds/Req/TakeOffBtn"));
+        mClient.Send("click " + Win + "Full/Cmds/Req/TakeOffBtn");
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)/Attr/Worn") && !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn"));
+        mClient.Send("click " + Win + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Win));
     }
 }

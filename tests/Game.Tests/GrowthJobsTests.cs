@@ -141,8 +141,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => !s.Contains(Head) && !s.Contains("PackageWin(Clone)"));
     }
 
-    [Fact(Skip = "A new role gets no pets yet: given at the start, they shift the cells the bag tests read")]
-    public void PetsSummonTwoSendOneToBattleLevelAndRenameItAndDecomposeTheOther()
+    [Fact]
+    public void PetsSummonTwoSendOneToBattleStandByLevelRenameDecomposeCultureAndLearnASkill()
     {
         World.OpenSystem(mClient, "PetWin");
         // Three empty pet cells: an empty one opens the bag's pets to summon, the higher quality first.
@@ -162,8 +162,15 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(Pet + "Left/Base/Score: Score 350", screen);
         Assert.Contains(Pet + "Pet/Content/Level: Lv.1", screen);
 
-        mClient.Send("click " + Pet + "Pet/Content/BattleBtn");
-        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
+        // Into battle from the standby window, while no pet is in battle: the pet window closes.
+        const string Embattle = "UIRoot/Normal/PetEmbattleWin(Clone)/";
+        mClient.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        mClient.Screen(s => s.Contains(Embattle + "Fight/None") && s.Contains(Embattle + "FightBtn"));
+        mClient.Send("click " + Embattle + "FightBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && !s.Contains(Pet) && !s.Contains(Embattle));
+        World.OpenSystem(mClient, "PetWin");
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
 
         // Levelling with the bag's three exp pills: one pill for level 2, two more for level 3.
         const string UpLv = "UIRoot/Normal/PetUpLvWin(Clone)/";
@@ -186,6 +193,18 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Rename + "OkBtn");
         mClient.Screen(s => !s.Contains(Rename) && s.Contains(Pet + "Left/Base/Name: Pebble") && s.Contains(World.TextOf(10135)));
 
+        // Standing by: the other pet stands by the one in battle, then rests.
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)#2");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601001)));
+        mClient.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        mClient.Screen(s => s.Contains(Embattle + "Fight/Have/Name: Pebble") && s.Contains(Embattle + "Substitute/None"));
+        mClient.Send("click " + Embattle + "SubstituteBtn");
+        mClient.Screen(s => !s.Contains(Embattle) && s.Contains(World.TextOf(240121)) && s.Contains("/PetItem(Clone)/Substitute: Standby") && s.Contains(Pet + "Pet/Content/RestBtn"));
+        mClient.Send("click " + Pet + "Pet/Content/RestBtn");
+        mClient.Screen(s => s.Contains(World.TextOf(240056)) && !s.Contains("/PetItem(Clone)/Substitute: Standby"));
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: Pebble"));
+
         // Decomposing: not the pet in battle; the other one leaves its cell for what the pet table gives.
         mClient.Send("click " + Pet + "Pet/Content/DecomposeBtn");
         mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240057)));
@@ -195,6 +214,37 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: ") && s.Contains(World.TextOf(1601041)));
         mClient.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         mClient.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
+
+        // Culturing with the essence: at level 3 twice, each raising every aptitude by 20.
+        const string Culture = "UIRoot/Normal/PetAptitudeCultureWin(Clone)/";
+        mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: Pebble"));
+        mClient.Send("click " + Pet + "Pet/Content/CultureBtn");
+        screen = mClient.Screen(s => s.Contains(Culture + "Costs/Grid/Cost(Clone)/Num: 2/1"));
+        Assert.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)/Name: " + World.TextOf(1601051), screen);
+        Assert.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)/Value: 1100", screen);
+        mClient.Send("click " + Culture + "CultureBtn");
+        mClient.Screen(s => s.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)/Value: 1120") && s.Contains(Culture + "Count: Cultured 1 times"));
+        mClient.Send("click " + Culture + "CultureBtn");
+        mClient.Screen(s => s.Contains(Culture + "Aptitudes/Grid/Aptitude(Clone)#2/Value: 1040") && s.Contains(Culture + "Costs/Grid/Cost(Clone)/Num: 0/1"));
+        mClient.Send("click " + Culture + "CultureBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240050)));
+        mClient.Send("click " + Culture + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Culture));
+
+        // Learning a skill: the passive Thick hide, for the bag's book.
+        const string Learn = "UIRoot/Normal/PetLearnSkillWin(Clone)/";
+        mClient.Send("click " + Pet + "Pet/Content/LearnSkillBtn");
+        mClient.Screen(s => s.Contains(Learn + "PassiveTab: off"));
+        mClient.Send("click " + Learn + "PassiveTab");
+        screen = mClient.Screen(s => s.Contains(Learn + "Skill/Name: " + World.TextOf(1601061)));
+        Assert.Contains(Learn + "Skill/State: " + World.TextOf(240069), screen);
+        Assert.Contains(Learn + "List/Grid/Item(Clone)/Count: 1", screen);
+        Assert.DoesNotContain(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level", screen);
+        mClient.Send("click " + Learn + "Skill/LearnBtn");
+        mClient.Screen(s => s.Contains(Learn + "Skill/State: " + World.TextOf(240068)) && s.Contains(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level: Lv.1"));
+        mClient.Send("click " + Learn + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
     }
