@@ -2,7 +2,8 @@
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
 // cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
-// the guild's skills, the leader giving members titles, and leaving. A change of the guild is pushed to every member's client.
+// the guild's skills, the leader giving members titles and
+// setting their rights, and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,6 +30,8 @@ namespace GameServer
 		public readonly Dictionary<string, long> titles = new Dictionary<string, long>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
+		/// <summary>Role uid to the rights the leader set for it (conf_cli_league_right); others have their title's first ones.</summary>
+		public readonly Dictionary<string, List<long>> rights = new Dictionary<string, List<long>>();
 	}
 
 	/// <summary>The guilds of the server, shared by every role.</summary>
@@ -53,6 +56,51 @@ namespace GameServer
 		public const long MemberTitle = 6;
 		/// <summary>The titles the leader may give a member.</summary>
 		public static readonly long[] GivenTitles = { 2 };
+
+		/// <summary>The rights of conf_cli_league_right: an id to its type (5 the enounce, 7 the impeachment).</summary>
+		public static readonly Dictionary<long, long> rightTypes = new Dictionary<long, long>
+		{
+			{ 1, 1 }, { 2, 2 }, { 3, 3 }, { 4, 4 }, { 5, 5 }, { 6, 6 }, { 7, 7 },
+		};
+
+		/// <summary>The rights a title always has (the title sheet's forever_right_list).</summary>
+		public static readonly Dictionary<long, long[]> titleRights = new Dictionary<long, long[]>
+		{
+			{ LeaderTitle, new long[] { 1, 2, 3, 4, 5, 6 } },
+			{ 2, new long[] { 1, 2, 7 } },
+			{ MemberTitle, new long[0] },
+		};
+
+		/// <summary>The rights the leader may set for a title's members, each with whether it starts given (set_right_list).</summary>
+		public static readonly Dictionary<long, Dictionary<long, bool>> settableRights = new Dictionary<long, Dictionary<long, bool>>
+		{
+			{ LeaderTitle, new Dictionary<long, bool>() },
+			{ 2, new Dictionary<long, bool> { { 3, true }, { 5, false }, { 6, false } } },
+			{ MemberTitle, new Dictionary<long, bool> { { 5, false } } },
+		};
+
+		public static long TitleOf(Guild guild, Role role)
+		{
+			long title;
+			return guild.leader == role ? LeaderTitle : guild.titles.TryGetValue(role.uid, out title) ? title : MemberTitle;
+		}
+
+		/// <summary>The rights set for the role, else the ones its title starts with.</summary>
+		public static List<long> RightsOf(Guild guild, Role role)
+		{
+			List<long> set;
+			if (guild.rights.TryGetValue(role.uid, out set))
+			{
+				return set;
+			}
+			return settableRights[TitleOf(guild, role)].Where(x => x.Value).Select(x => x.Key).ToList();
+		}
+
+		/// <summary>Whether the role's title or its set rights hold a right of the type.</summary>
+		public static bool HasRight(Guild guild, Role role, long type)
+		{
+			return titleRights[TitleOf(guild, role)].Concat(RightsOf(guild, role)).Any(x => rightTypes[x] == type);
+		}
 
 		/// <summary>
 		/// A donation (conf_cli_league_supply): the special shop entry it is bought as, the item and
@@ -151,6 +199,7 @@ namespace GameServer
 			guild.members.Remove(role);
 			guild.joinTimes.Remove(role.uid);
 			guild.titles.Remove(role.uid);
+			guild.rights.Remove(role.uid);
 			role.guild = null;
 			if (guild.members.Count == 0)
 			{
@@ -280,12 +329,11 @@ namespace GameServer
 			league_member member = new league_member();
 			member.role_uid = role.uid;
 			member.is_online = OnlineRoles().Contains(role) ? 1 : 0;
-			long title;
-			member.title = guild.leader == role ? Guilds.LeaderTitle : guild.titles.TryGetValue(role.uid, out title) ? title : Guilds.MemberTitle;
+			member.title = Guilds.TitleOf(guild, role);
 			member.level = role.level;
 			member.player_career = role.career;
 			member.player_name = role.name;
-			member.right_list = new List<long>();
+			member.right_list = new List<long>(Guilds.RightsOf(guild, role));
 			member.week_offer = 0;
 			member.histroy_offer = 0;
 			member.week_score = 0;
@@ -485,6 +533,37 @@ namespace GameServer
 			{
 				guild.titles.Remove(target.uid);
 			}
+			guild.rights.Remove(target.uid);
+			PushMember(guild, target);
+		}
+
+		/// <summary>
+		/// The leader sets the rights a member has of those its title lets be set; every member's client
+		/// is told the member's rights.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_set_league_right.Tag)]
+		private void SetLeagueRight(game_c2s_set_league_right.request req, game_c2s_set_league_right.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Role target = guild.members.Find(x => x.uid == req.target_uid);
+			if (target == null || target == guild.leader)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			Dictionary<long, bool> settable = Guilds.settableRights[Guilds.TitleOf(guild, target)];
+			guild.rights[target.uid] = (req.right_list ?? new List<long>()).Where(settable.ContainsKey).Distinct().ToList();
+			PushMember(guild, target);
+		}
+
+		/// <summary>Tells every member's client the member's title and rights.</summary>
+		private void PushMember(Guild guild, Role target)
+		{
 			GameS2CSprotoType.game_s2c_update_league_member.request update = new GameS2CSprotoType.game_s2c_update_league_member.request();
 			update.member = GuildMember(guild, target);
 			foreach (Role member in guild.members)
@@ -566,15 +645,22 @@ namespace GameServer
 			PushGuild(guild);
 		}
 
+		/// <summary>The leader, or a member with the enounce's right, changes the enounce.</summary>
 		[Answers(GameProtocol.game_c2s_set_league_enounce.Tag)]
 		private void SetLeagueEnounce(game_c2s_set_league_enounce.request req, game_c2s_set_league_enounce.response rsp)
 		{
-			Guild guild;
-			rsp.errno = LeaderGuild(out guild);
-			if (rsp.errno != 0)
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
 			{
+				rsp.errno = Guilds.ErrNoGuild;
 				return;
 			}
+			if (!Guilds.HasRight(guild, mRole, 5))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
 			guild.enounce = req.enounce ?? string.Empty;
 			PushGuild(guild);
 		}

@@ -236,6 +236,28 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + title + "SetTitleBtn");
             founder.Screen(s => s.Contains(Hint + World.TextOf(290904)) && !s.Contains("GangSetTitleWin(Clone)") && s.Contains(second + "Title: Elder"));
 
+            // The elder may not change the enounce; the leader gives it that right in the rights
+            // window (GangSetRightWin), and it changes the enounce.
+            const string right = "UIRoot/Normal/GangSetRightWin(Clone)/";
+            member.Send("click " + SelfGang + "InfoTab");
+            member.Screen(s => s.Contains(SelfGang + "Info/EnounceBtn"));
+            member.Send("click " + SelfGang + "Info/EnounceBtn");
+            member.Screen(s => s.Contains(Hint + World.TextOf(290909)));
+            founder.Send("click " + SelfGang + "Member/MemberContent/SetRightBtn");
+            founder.Screen(s => s.Contains(right + "Types/Grid/TypeItem(Clone)/Members/Grid/MemberItem(Clone)/Name: Leader"));
+            founder.Send("click " + right + "Types/Grid/TypeItem(Clone)/Members/Grid/MemberItem(Clone)");
+            founder.Screen(s => s.Contains(right + "Groups/Grid/GroupItem(Clone)#2/Rights/Grid/RightItem(Clone)/Name: " + World.TextOf(9210125)));
+            founder.Send("toggle " + right + "Groups/Grid/GroupItem(Clone)#2/Rights/Grid/RightItem(Clone)/Toggle");
+            founder.Send("click " + right + "SaveBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(290602)));
+            founder.Send("click " + right + "CloseBtn");
+            member.Send("click " + SelfGang + "Info/EnounceBtn");
+            member.Screen(s => s.Contains(Enounce + "ModifyEnounceBtn"));
+            member.Send("input " + Enounce + "EnounceInput Elders speak");
+            member.Send("click " + Enounce + "ModifyEnounceBtn");
+            founder.Send("click " + SelfGang + "InfoTab");
+            founder.Screen(s => s.Contains(SelfGang + "Info/EnounceLab: Elders speak"));
+
             // The member leaves the guild.
             member.Send("click " + SelfGang + "MemberTab");
             member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
