@@ -258,6 +258,15 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + SelfGang + "InfoTab");
             founder.Screen(s => s.Contains(SelfGang + "Info/EnounceLab: Elders speak"));
 
+            // The titles window (GangTitleWin) shows who holds each title.
+            const string titles = "UIRoot/Normal/GangTitleWin(Clone)/";
+            founder.Send("click " + SelfGang + "Info/TitleBtn");
+            string held = founder.Screen(s => s.Contains(titles + "Elder1/Name: Leader"));
+            Assert.Contains(titles + "Leader/Name: Founder", held);
+            Assert.Contains(titles + "Elder1/Title: Elder", held);
+            Assert.Contains(titles + "Elder2/Name: " + World.TextOf(290500), held);
+            founder.Send("click " + titles + "CloseBtn");
+
             // The member leaves the guild.
             member.Send("click " + SelfGang + "MemberTab");
             member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
