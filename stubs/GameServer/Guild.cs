@@ -3,7 +3,7 @@
 // and the client is told its guild), applying to guilds, the members, renaming the guild for its
 // cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
 // the guild's skills, the leader giving members titles and
-// setting their rights, and leaving. A change of the guild is pushed to every member's client.
+// setting their rights, a vote to replace the leader, and leaving. A change of the guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -32,6 +32,11 @@ namespace GameServer
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
 		/// <summary>Role uid to the rights the leader set for it (conf_cli_league_right); others have their title's first ones.</summary>
 		public readonly Dictionary<string, List<long>> rights = new Dictionary<string, List<long>>();
+		/// <summary>When the running vote to replace the leader ends (Unix seconds); 0 when none runs.</summary>
+		public long voteEnd;
+		/// <summary>The role that started the vote, and each voter's choice (1 for, 0 against, 2 abstain).</summary>
+		public string voteStarter;
+		public readonly Dictionary<string, long> votes = new Dictionary<string, long>();
 	}
 
 	/// <summary>The guilds of the server, shared by every role.</summary>
@@ -54,6 +59,9 @@ namespace GameServer
 		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
 		public const long LeaderTitle = 1;
 		public const long MemberTitle = 6;
+		/// <summary>How long a vote to replace the leader runs, and how long a voter must have been a member.</summary>
+		public const long VoteMinutes = 720;
+		public const long VoteJoinMinutes = 720;
 		/// <summary>The titles the leader may give a member.</summary>
 		public static readonly long[] GivenTitles = { 2 };
 
@@ -245,6 +253,20 @@ namespace GameServer
 			info.active_point = 0;
 			info.apply_list = guild.applicants.Select(GuildApplicant).ToList();
 			info.map_uid = string.Empty;
+			if (guild.voteEnd > DateTimeOffset.UtcNow.ToUnixTimeSeconds())
+			{
+				info.vote_info = new league_vote_info
+				{
+					end_time = guild.voteEnd,
+					yes_votes = guild.votes.Values.Count(x => x == 1),
+					no_votes = guild.votes.Values.Count(x => x == 0),
+					other_votes = guild.votes.Values.Count(x => x == 2),
+					vote_role_list = guild.votes.Keys.ToList(),
+					valid_votes = guild.members.Count - 1,
+					start_uid = guild.voteStarter,
+					target_uid = guild.leader.uid,
+				};
+			}
 			return info;
 		}
 
@@ -682,6 +704,62 @@ namespace GameServer
 			gone.out_type = 2;
 			gone.args = new List<string> { guild.name };
 			Push(GameS2CProtocol.game_s2c_del_league.Tag, gone);
+			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// A member with the impeachment's right, not the leader, starts a vote to replace the leader, its
+		/// own vote for it; every member's client is told the vote.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_start_league_vote.Tag)]
+		private void StartLeagueVote(game_c2s_start_league_vote.request req, game_c2s_start_league_vote.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			if (guild.leader == mRole || !Guilds.HasRight(guild, mRole, 7) || guild.voteEnd > now)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			guild.voteEnd = now + Guilds.VoteMinutes * 60;
+			guild.voteStarter = mRole.uid;
+			guild.votes.Clear();
+			guild.votes[mRole.uid] = 1;
+			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// A member of long enough standing votes once in the running vote; once more than half of the
+		/// other members are for it, the starter leads the guild.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_league_vote.Tag)]
+		private void LeagueVote(game_c2s_league_vote.request req, game_c2s_league_vote.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			long joined;
+			if (guild == null || guild.voteEnd <= now || guild.votes.ContainsKey(mRole.uid)
+				|| !guild.joinTimes.TryGetValue(mRole.uid, out joined) || now - joined < Guilds.VoteJoinMinutes * 60)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			guild.votes[mRole.uid] = req.vote_opt;
+			Role starter = guild.members.Find(x => x.uid == guild.voteStarter);
+			if (starter != null && guild.votes.Values.Count(x => x == 1) * 2 > guild.members.Count - 1)
+			{
+				guild.titles.Remove(starter.uid);
+				guild.rights.Remove(starter.uid);
+				guild.leader = starter;
+				guild.voteEnd = 0;
+			}
 			PushGuild(guild);
 		}
 

@@ -267,6 +267,23 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             Assert.Contains(titles + "Elder2/Name: " + World.TextOf(290500), held);
             founder.Send("click " + titles + "CloseBtn");
 
+            // The leader cannot impeach itself; the elder starts the vote to replace it, and the
+            // leader's vote window (ImpeachVoteWin) shows the vote.
+            const string vote = "UIRoot/Normal/ImpeachVoteWin(Clone)/";
+            founder.Send("click " + SelfGang + "Info/Impeach/ImpeachBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(292116)));
+            member.Send("click " + SelfGang + "Info/Impeach/ImpeachBtn");
+            member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(292111)));
+            member.Send("click " + Confirm + "RightBtn");
+            member.Screen(s => s.Contains(Hint + World.TextOf(292125)) && s.Contains(SelfGang + "Info/Impeach/VoteBtn"));
+            founder.Screen(s => s.Contains(SelfGang + "Info/Impeach/VoteBtn"));
+            founder.Send("click " + SelfGang + "Info/Impeach/VoteBtn");
+            string running = founder.Screen(s => s.Contains(vote + "AgreeLab: " + string.Format(World.TextOf(9210186), 1)));
+            Assert.Contains(vote + "VoteHintLab: " + string.Format(World.TextOf(9210188), "Elder", "Leader", "Founder"), running);
+            Assert.Contains(vote + "DisagreeLab: " + string.Format(World.TextOf(9210185), 0), running);
+            Assert.Contains(vote + "ValidVotesLab: " + string.Format(World.TextOf(9210187), 1), running);
+            founder.Send("click " + vote + "CloseBtn");
+
             // The member leaves the guild.
             member.Send("click " + SelfGang + "MemberTab");
             member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
