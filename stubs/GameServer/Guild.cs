@@ -1,6 +1,6 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
-// and the client is told its guild), applying to guilds, the members, renaming the guild for its
+// and the client is told its guild), applying to guilds, the members and the guild's events, renaming the guild for its
 // cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
 // the guild's skills, the leader giving members titles and
 // setting their rights, a vote to replace the leader, and leaving. A change of the guild is pushed to every member's client.
@@ -37,6 +37,13 @@ namespace GameServer
 		/// <summary>The role that started the vote, and each voter's choice (1 for, 0 against, 2 abstain).</summary>
 		public string voteStarter;
 		public readonly Dictionary<string, long> votes = new Dictionary<string, long>();
+		/// <summary>What happened in the guild (conf_cli_league_event's types: 1 founded, 2 joined, 3 left), the latest last.</summary>
+		public readonly List<league_event_info> events = new List<league_event_info>();
+
+		public void Log(long type, string name)
+		{
+			events.Add(new league_event_info { id = events.Count + 1, event_type = type, time = DateTimeOffset.UtcNow.ToUnixTimeSeconds(), args = new List<string> { name } });
+		}
 	}
 
 	/// <summary>The guilds of the server, shared by every role.</summary>
@@ -192,6 +199,7 @@ namespace GameServer
 
 		public static void Join(Guild guild, Role role)
 		{
+			guild.Log(guild.leader == role ? 1 : 2, role.name);
 			guild.members.Add(role);
 			guild.joinTimes[role.uid] = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 			role.guild = guild;
@@ -204,6 +212,7 @@ namespace GameServer
 		/// <summary>Takes a role out of its guild: the first member left leads, an empty guild is gone.</summary>
 		public static void Leave(Guild guild, Role role)
 		{
+			guild.Log(3, role.name);
 			guild.members.Remove(role);
 			guild.joinTimes.Remove(role.uid);
 			guild.titles.Remove(role.uid);
@@ -405,6 +414,18 @@ namespace GameServer
 				info.player_name = made.Value;
 				rsp.list.Add(info);
 			}
+		}
+
+		/// <summary>A page of the guild's events: those after the id asked for (is_back 1), else those before it.</summary>
+		[Answers(GameProtocol.game_c2s_get_league_event_list.Tag)]
+		private void GetLeagueEventList(game_c2s_get_league_event_list.request req, game_c2s_get_league_event_list.response rsp)
+		{
+			const int page = 20;
+			Guild guild = mRole != null ? mRole.guild : null;
+			List<league_event_info> events = guild != null ? guild.events : new List<league_event_info>();
+			rsp.event_list = req.is_back == 1
+				? events.Where(x => x.id > req.id).Take(page).ToList()
+				: events.Where(x => x.id < req.id).Reverse().Take(page).Reverse().ToList();
 		}
 
 		/// <summary>A donation takes its cost from the role's bag and adds to the guild's fund.</summary>

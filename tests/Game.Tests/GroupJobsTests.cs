@@ -292,6 +292,15 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Send("click " + Confirm + "RightBtn");
             member.Screen(s => s.Contains(Hint + World.TextOf(290132)) && !s.Contains("SelfGangWin(Clone)"));
             founder.Screen(s => !s.Contains("MemberItem(Clone)#2/Name: Leader"));
+
+            // The guild's events list its founding, the member's joining and leaving.
+            const string events = SelfGang + "Member/EventContent/Events/Grid/EventItem(Clone)";
+            founder.Send("click " + SelfGang + "MemberTab");
+            founder.Send("click " + SelfGang + "Member/EventContentTab");
+            string log = founder.Screen(s => s.Contains(events + "#3/Text: "));
+            Assert.Contains(string.Format(World.TextOf(9210191), "", "Founder").Trim(), log.Split('\n').First(x => x.Contains(events + "/Text: ")));
+            Assert.Contains(string.Format(World.TextOf(9210192), "", "Leader").Trim(), log.Split('\n').First(x => x.Contains(events + "#2/Text: ")));
+            Assert.Contains(string.Format(World.TextOf(9210193), "", "Leader").Trim(), log.Split('\n').First(x => x.Contains(events + "#3/Text: ")));
             member.Send("click " + Guilds + "CloseBtn");
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");
