@@ -128,6 +128,29 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         leader.Screen(s => s.Contains(Hint + World.TextOf(10085)));
         leader.Send("click " + Platform + "CloseBtn");
 
+        // Another role finds the team in the team list; three more roles apply and are taken in
+        // before it applies: the team is full now, and the game says so.
+        Program late = mWorld.Join("late");
+        World.OpenSystem(late, "GroupPlatformWin");
+        late.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        foreach (string name in new[] { "Third", "Fourth", "Fifth" })
+        {
+            Program other = mWorld.Join(name.ToLowerInvariant());
+            World.OpenSystem(other, "GroupPlatformWin");
+            other.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+            other.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+            other.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            member.Send("click " + MyGroup + "ApplyTab");
+            member.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: " + name));
+            member.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+            member.Send("click " + MyGroup + "MyGroupTab");
+            other.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)"));
+        }
+        member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#5/Have/Name: Fifth"));
+        late.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        late.Screen(s => s.Contains(Hint + World.TextOf(10090)));
+        late.Send("click " + Platform + "CloseBtn");
+
         // The new leader breaks the team up: both are out of it.
         member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
         member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
