@@ -6,5 +6,5 @@ public static class Tip_FuncType
     /// <summary>
     /// An invitation to join a guild.
     /// </summary>
-    public const int TIP_FUNC_GANG_INVITE = 0;
+    public const int TIP_FUNC_GANG_INVITE = 2;
 }

@@ -1,6 +1,6 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
-// and the client is told its guild), applying to guilds, the members and the guild's events, renaming the guild for its
+// and the client is told its guild), applying to guilds, inviting to a guild, the members and the guild's events, renaming the guild for its
 // cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
 // the guild's skills, the leader giving members titles and
 // setting their rights, a vote to replace the leader, and leaving. A change of the guild is pushed to every member's client.
@@ -22,6 +22,8 @@ namespace GameServer
 		public readonly List<Role> members = new List<Role>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>Uids of the roles invited to join that have not answered yet.</summary>
+		public readonly List<string> invited = new List<string>();
 		/// <summary>The buildings' level rows (conf_cli_league_building), one per building.</summary>
 		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
 		/// <summary>The donations made to the guild, the latest last.</summary>
@@ -781,6 +783,70 @@ namespace GameServer
 				guild.leader = starter;
 				guild.voteEnd = 0;
 			}
+			PushGuild(guild);
+		}
+
+		/// <summary>A member with the right to take members in invites a role in the world that is in no guild; its client is told.</summary>
+		[Answers(GameProtocol.game_c2s_league_invite.Tag)]
+		private void LeagueInvite(game_c2s_league_invite.request req, game_c2s_league_invite.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			if (!Guilds.HasRight(guild, mRole, 3))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			Role target = OnlineRoles().Find(x => x.uid == req.invited_role_uid);
+			if (target == null || target.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			rsp.errno = 0;
+			if (!guild.invited.Contains(target.uid))
+			{
+				guild.invited.Add(target.uid);
+			}
+			GameS2CSprotoType.game_s2c_league_invite.request invite = new GameS2CSprotoType.game_s2c_league_invite.request();
+			invite.league_uid = guild.uid;
+			invite.league_name = guild.name;
+			invite.invite_uid = mRole.uid;
+			invite.invite_name = mRole.name;
+			PushToRole(target.uid, GameS2CProtocol.game_s2c_league_invite.Tag, invite);
+		}
+
+		/// <summary>The invited role answers: operate type 1 joins the guild if it has room, any other declines.</summary>
+		[Answers(GameProtocol.game_c2s_deal_league_invite.Tag)]
+		private void DealLeagueInvite(game_c2s_deal_league_invite.request req, game_c2s_deal_league_invite.response rsp)
+		{
+			Guild guild = Guilds.all.Find(x => x.uid == req.league_uid);
+			if (mRole == null || guild == null || !guild.invited.Remove(mRole.uid))
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			if (req.opreate_type != 1)
+			{
+				rsp.errno = 0;
+				return;
+			}
+			if (mRole.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			if (guild.members.Count >= Guilds.MaxMembers)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			Guilds.Join(guild, mRole);
 			PushGuild(guild);
 		}
 

@@ -398,6 +398,44 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(World.TextOf(10137)));
             founder.Send("click UIRoot/Normal/GangShopWin(Clone)/CloseBtn");
             founder.Screen(s => !s.Contains("GangShopWin(Clone)"));
+
+            // The invitation window (GangInviteWin) lists friends in the world of level 25 in no
+            // guild: none at first. Once a role of that level makes the leader its friend from the
+            // chat, it is invited; its main window shows the invitation, which asks it, and it joins.
+            const string invite = "UIRoot/Normal/GangInviteWin(Clone)/";
+            const string chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+            founder.Send("click " + SelfGang + "MemberTab");
+            founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/InviteBtn"));
+            founder.Send("click " + SelfGang + "Member/MemberContent/InviteBtn");
+            founder.Screen(s => s.Contains(invite + "TipsLab: " + World.TextOf(290705)));
+            founder.Send("click " + invite + "CloseBtn");
+            using (Program recruit = DebugClient("recruit"))
+            {
+                SetLevel(recruit, 25);
+                founder.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+                founder.Screen(s => s.Contains(chat + "Input/Keyboard/SendBtn"));
+                founder.Send("input " + chat + "Input/Keyboard/Text join the Larks");
+                founder.Send("click " + chat + "Input/Keyboard/SendBtn");
+                founder.Send("click " + chat + "CloseBtn");
+                recruit.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+                recruit.Send("click " + LineOf(recruit.Screen(s => LineOf(s, chat, "/Head/Name: Shopper") != null), chat, "/Head/Name: Shopper") + "/Head");
+                const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)";
+                recruit.Send("click " + LineOf(recruit.Screen(s => LineOf(s, menu, "/Name: " + World.TextOf(200110)) != null), menu, "/Name: " + World.TextOf(200110)));
+                recruit.Screen(s => s.Contains(Hint + World.TextOf(10075)));
+                recruit.Send("click " + chat + "CloseBtn");
+                founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/InviteBtn") && !s.Contains("ChatMainWin(Clone)"));
+                founder.Send("click " + SelfGang + "Member/MemberContent/InviteBtn");
+                founder.Screen(s => s.Contains(invite + "Friends/Grid/FriendItem(Clone)/Info/") && s.Contains("/Name: Recruit"));
+                founder.Send("click " + invite + "Friends/Grid/FriendItem(Clone)/InviteBtn");
+                recruit.Screen(s => s.Contains(World.Main + "TipsView/GangInvite/Child/Btn"));
+                recruit.Send("click " + World.Main + "TipsView/GangInvite/Child/Btn");
+                recruit.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(290701), "Shopper", "Larks")));
+                recruit.Send("click " + Confirm + "RightBtn");
+                recruit.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290703), "Larks")));
+                founder.Send("click " + invite + "CloseBtn");
+                founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Recruit"));
+                recruit.Send("quit");
+            }
             founder.Send("quit");
         }
     }
@@ -414,6 +452,33 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         client.Send("click " + gm + "SendBtn");
         client.Screen(s => s.Contains("+" + count));
         client.Send("click " + test + "OpenBtn");
+    }
+
+    /// <summary>Sets the debug client's role's level through its test window's setlevel command.</summary>
+    static void SetLevel(Program client, int level)
+    {
+        const string test = "UIRoot/Normal/TestView(Clone)/";
+        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+        client.Send("click " + test + "OpenBtn");
+        client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)/Label: setlevel"));
+        client.Send("click " + gm + "Cmds/CmdBtn(Clone)");
+        client.Send("input " + gm + "Param " + level);
+        client.Send("click " + gm + "SendBtn");
+        client.Screen(s => s.Contains("Lv." + level) || s.Contains(": " + level));
+        client.Send("click " + test + "OpenBtn");
+    }
+
+    /// <summary>The path of the last node under the prefix whose line ends with the ending, without it.</summary>
+    static string LineOf(string screen, string prefix, string ending)
+    {
+        string found = null;
+        foreach (string line in screen.Split('\n'))
+        {
+            int at = line.IndexOf(prefix);
+            if (at >= 0 && line.TrimEnd().EndsWith(ending))
+                found = line.Substring(at, line.TrimEnd().Length - ending.Length - at);
+        }
+        return found;
     }
 
     /// <summary>The client's role founds a guild of the name from the guild list's create page.</summary>
