@@ -1,9 +1,10 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
-// and the client is told its guild), applying to guilds, inviting to a guild, the members and the guild's events, renaming the guild for its
-// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
-// the guild's skills, the leader giving members titles and
-// setting their rights, a vote to replace the leader, and leaving. A change of the guild is pushed to every member's client.
+// and the client is told its guild), applying to guilds, inviting to a guild, the members and the
+// guild's events, renaming the guild for its cost, changing the enounce, donating to its fund,
+// upgrading its buildings from the fund, training the guild's skills, the leader giving members
+// titles and setting their rights, a vote to replace the leader, and leaving. A change of the guild
+// is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
