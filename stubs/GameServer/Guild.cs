@@ -1,8 +1,10 @@
 // Stand-in for the game's server: guilds. The guild list a page at a time, a guild looked up by its
 // number or name, creating a guild with a name and an enounce for its cost (its creator leads it,
-// and the client is told its guild), applying to guilds, the members, renaming the guild for its
-// cost, changing the enounce, donating to its fund, upgrading its buildings from the fund, training
-// the guild's skills, the leader giving members titles, and leaving. A change of the guild is pushed to every member's client.
+// and the client is told its guild), applying to guilds, inviting to a guild, the members and the
+// guild's events, renaming the guild for its cost, changing the enounce, donating to its fund,
+// upgrading its buildings from the fund, training the guild's skills, the leader giving members
+// titles and setting their rights, a vote to replace the leader, and leaving. A change of the guild
+// is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,6 +23,8 @@ namespace GameServer
 		public readonly List<Role> members = new List<Role>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>Uids of the roles invited to join that have not answered yet.</summary>
+		public readonly List<string> invited = new List<string>();
 		/// <summary>The buildings' level rows (conf_cli_league_building), one per building.</summary>
 		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
 		/// <summary>The donations made to the guild, the latest last.</summary>
@@ -29,6 +33,20 @@ namespace GameServer
 		public readonly Dictionary<string, long> titles = new Dictionary<string, long>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
 		public readonly Dictionary<string, long> joinTimes = new Dictionary<string, long>();
+		/// <summary>Role uid to the rights the leader set for it (conf_cli_league_right); others have their title's first ones.</summary>
+		public readonly Dictionary<string, List<long>> rights = new Dictionary<string, List<long>>();
+		/// <summary>When the running vote to replace the leader ends (Unix seconds); 0 when none runs.</summary>
+		public long voteEnd;
+		/// <summary>The role that started the vote, and each voter's choice (1 for, 0 against, 2 abstain).</summary>
+		public string voteStarter;
+		public readonly Dictionary<string, long> votes = new Dictionary<string, long>();
+		/// <summary>What happened in the guild (conf_cli_league_event's types: 1 founded, 2 joined, 3 left), the latest last.</summary>
+		public readonly List<league_event_info> events = new List<league_event_info>();
+
+		public void Log(long type, string name)
+		{
+			events.Add(new league_event_info { id = events.Count + 1, event_type = type, time = DateTimeOffset.UtcNow.ToUnixTimeSeconds(), args = new List<string> { name } });
+		}
 	}
 
 	/// <summary>The guilds of the server, shared by every role.</summary>
@@ -51,8 +69,56 @@ namespace GameServer
 		/// <summary>The titles of conf_cli_league_title: the leader and a member.</summary>
 		public const long LeaderTitle = 1;
 		public const long MemberTitle = 6;
+		/// <summary>How long a vote to replace the leader runs, and how long a voter must have been a member.</summary>
+		public const long VoteMinutes = 720;
+		public const long VoteJoinMinutes = 720;
 		/// <summary>The titles the leader may give a member.</summary>
 		public static readonly long[] GivenTitles = { 2 };
+
+		/// <summary>The rights of conf_cli_league_right: an id to its type (5 the enounce, 7 the impeachment).</summary>
+		public static readonly Dictionary<long, long> rightTypes = new Dictionary<long, long>
+		{
+			{ 1, 1 }, { 2, 2 }, { 3, 3 }, { 4, 4 }, { 5, 5 }, { 6, 6 }, { 7, 7 },
+		};
+
+		/// <summary>The rights a title always has (the title sheet's forever_right_list).</summary>
+		public static readonly Dictionary<long, long[]> titleRights = new Dictionary<long, long[]>
+		{
+			{ LeaderTitle, new long[] { 1, 2, 3, 4, 5, 6 } },
+			{ 2, new long[] { 1, 2, 7 } },
+			{ MemberTitle, new long[0] },
+		};
+
+		/// <summary>The rights the leader may set for a title's members, each with whether it starts given (set_right_list).</summary>
+		public static readonly Dictionary<long, Dictionary<long, bool>> settableRights = new Dictionary<long, Dictionary<long, bool>>
+		{
+			{ LeaderTitle, new Dictionary<long, bool>() },
+			{ 2, new Dictionary<long, bool> { { 3, true }, { 5, false }, { 6, false } } },
+			{ MemberTitle, new Dictionary<long, bool> { { 5, false } } },
+		};
+
+		public static long TitleOf(Guild guild, Role role)
+		{
+			long title;
+			return guild.leader == role ? LeaderTitle : guild.titles.TryGetValue(role.uid, out title) ? title : MemberTitle;
+		}
+
+		/// <summary>The rights set for the role, else the ones its title starts with.</summary>
+		public static List<long> RightsOf(Guild guild, Role role)
+		{
+			List<long> set;
+			if (guild.rights.TryGetValue(role.uid, out set))
+			{
+				return set;
+			}
+			return settableRights[TitleOf(guild, role)].Where(x => x.Value).Select(x => x.Key).ToList();
+		}
+
+		/// <summary>Whether the role's title or its set rights hold a right of the type.</summary>
+		public static bool HasRight(Guild guild, Role role, long type)
+		{
+			return titleRights[TitleOf(guild, role)].Concat(RightsOf(guild, role)).Any(x => rightTypes[x] == type);
+		}
 
 		/// <summary>
 		/// A donation (conf_cli_league_supply): the special shop entry it is bought as, the item and
@@ -136,6 +202,7 @@ namespace GameServer
 
 		public static void Join(Guild guild, Role role)
 		{
+			guild.Log(guild.leader == role ? 1 : 2, role.name);
 			guild.members.Add(role);
 			guild.joinTimes[role.uid] = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 			role.guild = guild;
@@ -148,9 +215,11 @@ namespace GameServer
 		/// <summary>Takes a role out of its guild: the first member left leads, an empty guild is gone.</summary>
 		public static void Leave(Guild guild, Role role)
 		{
+			guild.Log(3, role.name);
 			guild.members.Remove(role);
 			guild.joinTimes.Remove(role.uid);
 			guild.titles.Remove(role.uid);
+			guild.rights.Remove(role.uid);
 			role.guild = null;
 			if (guild.members.Count == 0)
 			{
@@ -196,6 +265,20 @@ namespace GameServer
 			info.active_point = 0;
 			info.apply_list = guild.applicants.Select(GuildApplicant).ToList();
 			info.map_uid = string.Empty;
+			if (guild.voteEnd > DateTimeOffset.UtcNow.ToUnixTimeSeconds())
+			{
+				info.vote_info = new league_vote_info
+				{
+					end_time = guild.voteEnd,
+					yes_votes = guild.votes.Values.Count(x => x == 1),
+					no_votes = guild.votes.Values.Count(x => x == 0),
+					other_votes = guild.votes.Values.Count(x => x == 2),
+					vote_role_list = guild.votes.Keys.ToList(),
+					valid_votes = guild.members.Count - 1,
+					start_uid = guild.voteStarter,
+					target_uid = guild.leader.uid,
+				};
+			}
 			return info;
 		}
 
@@ -280,12 +363,11 @@ namespace GameServer
 			league_member member = new league_member();
 			member.role_uid = role.uid;
 			member.is_online = OnlineRoles().Contains(role) ? 1 : 0;
-			long title;
-			member.title = guild.leader == role ? Guilds.LeaderTitle : guild.titles.TryGetValue(role.uid, out title) ? title : Guilds.MemberTitle;
+			member.title = Guilds.TitleOf(guild, role);
 			member.level = role.level;
 			member.player_career = role.career;
 			member.player_name = role.name;
-			member.right_list = new List<long>();
+			member.right_list = new List<long>(Guilds.RightsOf(guild, role));
 			member.week_offer = 0;
 			member.histroy_offer = 0;
 			member.week_score = 0;
@@ -335,6 +417,18 @@ namespace GameServer
 				info.player_name = made.Value;
 				rsp.list.Add(info);
 			}
+		}
+
+		/// <summary>A page of the guild's events: those after the id asked for (is_back 1), else those before it.</summary>
+		[Answers(GameProtocol.game_c2s_get_league_event_list.Tag)]
+		private void GetLeagueEventList(game_c2s_get_league_event_list.request req, game_c2s_get_league_event_list.response rsp)
+		{
+			const int page = 20;
+			Guild guild = mRole != null ? mRole.guild : null;
+			List<league_event_info> events = guild != null ? guild.events : new List<league_event_info>();
+			rsp.event_list = req.is_back == 1
+				? events.Where(x => x.id > req.id).Take(page).ToList()
+				: events.Where(x => x.id < req.id).Reverse().Take(page).Reverse().ToList();
 		}
 
 		/// <summary>A donation takes its cost from the role's bag and adds to the guild's fund.</summary>
@@ -485,6 +579,37 @@ namespace GameServer
 			{
 				guild.titles.Remove(target.uid);
 			}
+			guild.rights.Remove(target.uid);
+			PushMember(guild, target);
+		}
+
+		/// <summary>
+		/// The leader sets the rights a member has of those its title lets be set; every member's client
+		/// is told the member's rights.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_set_league_right.Tag)]
+		private void SetLeagueRight(game_c2s_set_league_right.request req, game_c2s_set_league_right.response rsp)
+		{
+			Guild guild;
+			rsp.errno = LeaderGuild(out guild);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			Role target = guild.members.Find(x => x.uid == req.target_uid);
+			if (target == null || target == guild.leader)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			Dictionary<long, bool> settable = Guilds.settableRights[Guilds.TitleOf(guild, target)];
+			guild.rights[target.uid] = (req.right_list ?? new List<long>()).Where(settable.ContainsKey).Distinct().ToList();
+			PushMember(guild, target);
+		}
+
+		/// <summary>Tells every member's client the member's title and rights.</summary>
+		private void PushMember(Guild guild, Role target)
+		{
 			GameS2CSprotoType.game_s2c_update_league_member.request update = new GameS2CSprotoType.game_s2c_update_league_member.request();
 			update.member = GuildMember(guild, target);
 			foreach (Role member in guild.members)
@@ -566,15 +691,22 @@ namespace GameServer
 			PushGuild(guild);
 		}
 
+		/// <summary>The leader, or a member with the enounce's right, changes the enounce.</summary>
 		[Answers(GameProtocol.game_c2s_set_league_enounce.Tag)]
 		private void SetLeagueEnounce(game_c2s_set_league_enounce.request req, game_c2s_set_league_enounce.response rsp)
 		{
-			Guild guild;
-			rsp.errno = LeaderGuild(out guild);
-			if (rsp.errno != 0)
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
 			{
+				rsp.errno = Guilds.ErrNoGuild;
 				return;
 			}
+			if (!Guilds.HasRight(guild, mRole, 5))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
 			guild.enounce = req.enounce ?? string.Empty;
 			PushGuild(guild);
 		}
@@ -596,6 +728,126 @@ namespace GameServer
 			gone.out_type = 2;
 			gone.args = new List<string> { guild.name };
 			Push(GameS2CProtocol.game_s2c_del_league.Tag, gone);
+			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// A member with the impeachment's right, not the leader, starts a vote to replace the leader, its
+		/// own vote for it; every member's client is told the vote.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_start_league_vote.Tag)]
+		private void StartLeagueVote(game_c2s_start_league_vote.request req, game_c2s_start_league_vote.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			if (guild.leader == mRole || !Guilds.HasRight(guild, mRole, 7) || guild.voteEnd > now)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			guild.voteEnd = now + Guilds.VoteMinutes * 60;
+			guild.voteStarter = mRole.uid;
+			guild.votes.Clear();
+			guild.votes[mRole.uid] = 1;
+			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// A member of long enough standing votes once in the running vote; once more than half of the
+		/// other members are for it, the starter leads the guild.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_league_vote.Tag)]
+		private void LeagueVote(game_c2s_league_vote.request req, game_c2s_league_vote.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+			long joined;
+			if (guild == null || guild.voteEnd <= now || guild.votes.ContainsKey(mRole.uid)
+				|| !guild.joinTimes.TryGetValue(mRole.uid, out joined) || now - joined < Guilds.VoteJoinMinutes * 60)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			guild.votes[mRole.uid] = req.vote_opt;
+			Role starter = guild.members.Find(x => x.uid == guild.voteStarter);
+			if (starter != null && guild.votes.Values.Count(x => x == 1) * 2 > guild.members.Count - 1)
+			{
+				guild.titles.Remove(starter.uid);
+				guild.rights.Remove(starter.uid);
+				guild.leader = starter;
+				guild.voteEnd = 0;
+			}
+			PushGuild(guild);
+		}
+
+		/// <summary>A member with the right to take members in invites a role in the world that is in no guild; its client is told.</summary>
+		[Answers(GameProtocol.game_c2s_league_invite.Tag)]
+		private void LeagueInvite(game_c2s_league_invite.request req, game_c2s_league_invite.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			if (!Guilds.HasRight(guild, mRole, 3))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			Role target = OnlineRoles().Find(x => x.uid == req.invited_role_uid);
+			if (target == null || target.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			rsp.errno = 0;
+			if (!guild.invited.Contains(target.uid))
+			{
+				guild.invited.Add(target.uid);
+			}
+			GameS2CSprotoType.game_s2c_league_invite.request invite = new GameS2CSprotoType.game_s2c_league_invite.request();
+			invite.league_uid = guild.uid;
+			invite.league_name = guild.name;
+			invite.invite_uid = mRole.uid;
+			invite.invite_name = mRole.name;
+			PushToRole(target.uid, GameS2CProtocol.game_s2c_league_invite.Tag, invite);
+		}
+
+		/// <summary>The invited role answers: operate type 1 joins the guild if it has room, any other declines.</summary>
+		[Answers(GameProtocol.game_c2s_deal_league_invite.Tag)]
+		private void DealLeagueInvite(game_c2s_deal_league_invite.request req, game_c2s_deal_league_invite.response rsp)
+		{
+			Guild guild = Guilds.all.Find(x => x.uid == req.league_uid);
+			if (mRole == null || guild == null || !guild.invited.Remove(mRole.uid))
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			if (req.opreate_type != 1)
+			{
+				rsp.errno = 0;
+				return;
+			}
+			if (mRole.guild != null)
+			{
+				rsp.errno = Guilds.ErrInGuild;
+				return;
+			}
+			if (guild.members.Count >= Guilds.MaxMembers)
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			Guilds.Join(guild, mRole);
 			PushGuild(guild);
 		}
 

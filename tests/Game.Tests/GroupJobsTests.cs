@@ -128,6 +128,29 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         leader.Screen(s => s.Contains(Hint + World.TextOf(10085)));
         leader.Send("click " + Platform + "CloseBtn");
 
+        // Another role finds the team in the team list; three more roles apply and are taken in
+        // before it applies: the team is full now, and the game says so.
+        Program late = mWorld.Join("late");
+        World.OpenSystem(late, "GroupPlatformWin");
+        late.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+        foreach (string name in new[] { "Third", "Fourth", "Fifth" })
+        {
+            Program other = mWorld.Join(name.ToLowerInvariant());
+            World.OpenSystem(other, "GroupPlatformWin");
+            other.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
+            other.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+            other.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            member.Send("click " + MyGroup + "ApplyTab");
+            member.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: " + name));
+            member.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+            member.Send("click " + MyGroup + "MyGroupTab");
+            other.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)"));
+        }
+        member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#5/Have/Name: Fifth"));
+        late.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
+        late.Screen(s => s.Contains(Hint + World.TextOf(10090)));
+        late.Send("click " + Platform + "CloseBtn");
+
         // The new leader breaks the team up: both are out of it.
         member.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
         member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
@@ -236,6 +259,54 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + title + "SetTitleBtn");
             founder.Screen(s => s.Contains(Hint + World.TextOf(290904)) && !s.Contains("GangSetTitleWin(Clone)") && s.Contains(second + "Title: Elder"));
 
+            // The elder may not change the enounce; the leader gives it that right in the rights
+            // window (GangSetRightWin), and it changes the enounce.
+            const string right = "UIRoot/Normal/GangSetRightWin(Clone)/";
+            member.Send("click " + SelfGang + "InfoTab");
+            member.Screen(s => s.Contains(SelfGang + "Info/EnounceBtn"));
+            member.Send("click " + SelfGang + "Info/EnounceBtn");
+            member.Screen(s => s.Contains(Hint + World.TextOf(290909)));
+            founder.Send("click " + SelfGang + "Member/MemberContent/SetRightBtn");
+            founder.Screen(s => s.Contains(right + "Types/Grid/TypeItem(Clone)/Members/Grid/MemberItem(Clone)/Name: Leader"));
+            founder.Send("click " + right + "Types/Grid/TypeItem(Clone)/Members/Grid/MemberItem(Clone)");
+            founder.Screen(s => s.Contains(right + "Groups/Grid/GroupItem(Clone)#2/Rights/Grid/RightItem(Clone)/Name: " + World.TextOf(9210125)));
+            founder.Send("toggle " + right + "Groups/Grid/GroupItem(Clone)#2/Rights/Grid/RightItem(Clone)/Toggle");
+            founder.Send("click " + right + "SaveBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(290602)));
+            founder.Send("click " + right + "CloseBtn");
+            member.Send("click " + SelfGang + "Info/EnounceBtn");
+            member.Screen(s => s.Contains(Enounce + "ModifyEnounceBtn"));
+            member.Send("input " + Enounce + "EnounceInput Elders speak");
+            member.Send("click " + Enounce + "ModifyEnounceBtn");
+            founder.Send("click " + SelfGang + "InfoTab");
+            founder.Screen(s => s.Contains(SelfGang + "Info/EnounceLab: Elders speak"));
+
+            // The titles window (GangTitleWin) shows who holds each title.
+            const string titles = "UIRoot/Normal/GangTitleWin(Clone)/";
+            founder.Send("click " + SelfGang + "Info/TitleBtn");
+            string held = founder.Screen(s => s.Contains(titles + "Elder1/Name: Leader"));
+            Assert.Contains(titles + "Leader/Name: Founder", held);
+            Assert.Contains(titles + "Elder1/Title: Elder", held);
+            Assert.Contains(titles + "Elder2/Name: " + World.TextOf(290500), held);
+            founder.Send("click " + titles + "CloseBtn");
+
+            // The leader cannot impeach itself; the elder starts the vote to replace it, and the
+            // leader's vote window (ImpeachVoteWin) shows the vote.
+            const string vote = "UIRoot/Normal/ImpeachVoteWin(Clone)/";
+            founder.Send("click " + SelfGang + "Info/Impeach/ImpeachBtn");
+            founder.Screen(s => s.Contains(Hint + World.TextOf(292116)));
+            member.Send("click " + SelfGang + "Info/Impeach/ImpeachBtn");
+            member.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(292111)));
+            member.Send("click " + Confirm + "RightBtn");
+            member.Screen(s => s.Contains(Hint + World.TextOf(292125)) && s.Contains(SelfGang + "Info/Impeach/VoteBtn"));
+            founder.Screen(s => s.Contains(SelfGang + "Info/Impeach/VoteBtn"));
+            founder.Send("click " + SelfGang + "Info/Impeach/VoteBtn");
+            string running = founder.Screen(s => s.Contains(vote + "AgreeLab: " + string.Format(World.TextOf(9210186), 1)));
+            Assert.Contains(vote + "VoteHintLab: " + string.Format(World.TextOf(9210188), "Elder", "Leader", "Founder"), running);
+            Assert.Contains(vote + "DisagreeLab: " + string.Format(World.TextOf(9210185), 0), running);
+            Assert.Contains(vote + "ValidVotesLab: " + string.Format(World.TextOf(9210187), 1), running);
+            founder.Send("click " + vote + "CloseBtn");
+
             // The member leaves the guild.
             member.Send("click " + SelfGang + "MemberTab");
             member.Screen(s => s.Contains(SelfGang + "Member/MemberContent/QuitGangBtn"));
@@ -244,6 +315,15 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Send("click " + Confirm + "RightBtn");
             member.Screen(s => s.Contains(Hint + World.TextOf(290132)) && !s.Contains("SelfGangWin(Clone)"));
             founder.Screen(s => !s.Contains("MemberItem(Clone)#2/Name: Leader"));
+
+            // The guild's events list its founding, the member's joining and leaving.
+            const string events = SelfGang + "Member/EventContent/Events/Grid/EventItem(Clone)";
+            founder.Send("click " + SelfGang + "MemberTab");
+            founder.Send("click " + SelfGang + "Member/EventContentTab");
+            string log = founder.Screen(s => s.Contains(events + "#3/Text: "));
+            Assert.Contains(string.Format(World.TextOf(9210191), "", "Founder").Trim(), log.Split('\n').First(x => x.Contains(events + "/Text: ")));
+            Assert.Contains(string.Format(World.TextOf(9210192), "", "Leader").Trim(), log.Split('\n').First(x => x.Contains(events + "#2/Text: ")));
+            Assert.Contains(string.Format(World.TextOf(9210193), "", "Leader").Trim(), log.Split('\n').First(x => x.Contains(events + "#3/Text: ")));
             member.Send("click " + Guilds + "CloseBtn");
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");
@@ -318,6 +398,44 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(World.TextOf(10137)));
             founder.Send("click UIRoot/Normal/GangShopWin(Clone)/CloseBtn");
             founder.Screen(s => !s.Contains("GangShopWin(Clone)"));
+
+            // The invitation window (GangInviteWin) lists friends in the world of level 25 in no
+            // guild: none at first. Once a role of that level makes the leader its friend from the
+            // chat, it is invited; its main window shows the invitation, which asks it, and it joins.
+            const string invite = "UIRoot/Normal/GangInviteWin(Clone)/";
+            const string chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+            founder.Send("click " + SelfGang + "MemberTab");
+            founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/InviteBtn"));
+            founder.Send("click " + SelfGang + "Member/MemberContent/InviteBtn");
+            founder.Screen(s => s.Contains(invite + "TipsLab: " + World.TextOf(290705)));
+            founder.Send("click " + invite + "CloseBtn");
+            using (Program recruit = DebugClient("recruit"))
+            {
+                SetLevel(recruit, 25);
+                founder.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+                founder.Screen(s => s.Contains(chat + "Input/Keyboard/SendBtn"));
+                founder.Send("input " + chat + "Input/Keyboard/Text join the Larks");
+                founder.Send("click " + chat + "Input/Keyboard/SendBtn");
+                founder.Send("click " + chat + "CloseBtn");
+                recruit.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+                recruit.Send("click " + LineOf(recruit.Screen(s => LineOf(s, chat, "/Head/Name: Shopper") != null), chat, "/Head/Name: Shopper") + "/Head");
+                const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)";
+                recruit.Send("click " + LineOf(recruit.Screen(s => LineOf(s, menu, "/Name: " + World.TextOf(200110)) != null), menu, "/Name: " + World.TextOf(200110)));
+                recruit.Screen(s => s.Contains(Hint + World.TextOf(10075)));
+                recruit.Send("click " + chat + "CloseBtn");
+                founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/InviteBtn") && !s.Contains("ChatMainWin(Clone)"));
+                founder.Send("click " + SelfGang + "Member/MemberContent/InviteBtn");
+                founder.Screen(s => s.Contains(invite + "Friends/Grid/FriendItem(Clone)/Info/") && s.Contains("/Name: Recruit"));
+                founder.Send("click " + invite + "Friends/Grid/FriendItem(Clone)/InviteBtn");
+                recruit.Screen(s => s.Contains(World.Main + "TipsView/GangInvite/Child/Btn"));
+                recruit.Send("click " + World.Main + "TipsView/GangInvite/Child/Btn");
+                recruit.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(290701), "Shopper", "Larks")));
+                recruit.Send("click " + Confirm + "RightBtn");
+                recruit.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290703), "Larks")));
+                founder.Send("click " + invite + "CloseBtn");
+                founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Recruit"));
+                recruit.Send("quit");
+            }
             founder.Send("quit");
         }
     }
@@ -334,6 +452,33 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         client.Send("click " + gm + "SendBtn");
         client.Screen(s => s.Contains("+" + count));
         client.Send("click " + test + "OpenBtn");
+    }
+
+    /// <summary>Sets the debug client's role's level through its test window's setlevel command.</summary>
+    static void SetLevel(Program client, int level)
+    {
+        const string test = "UIRoot/Normal/TestView(Clone)/";
+        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+        client.Send("click " + test + "OpenBtn");
+        client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)/Label: setlevel"));
+        client.Send("click " + gm + "Cmds/CmdBtn(Clone)");
+        client.Send("input " + gm + "Param " + level);
+        client.Send("click " + gm + "SendBtn");
+        client.Screen(s => s.Contains("Lv." + level) || s.Contains(": " + level));
+        client.Send("click " + test + "OpenBtn");
+    }
+
+    /// <summary>The path of the last node under the prefix whose line ends with the ending, without it.</summary>
+    static string LineOf(string screen, string prefix, string ending)
+    {
+        string found = null;
+        foreach (string line in screen.Split('\n'))
+        {
+            int at = line.IndexOf(prefix);
+            if (at >= 0 && line.TrimEnd().EndsWith(ending))
+                found = line.Substring(at, line.TrimEnd().Length - ending.Length - at);
+        }
+        return found;
     }
 
     /// <summary>The client's role founds a guild of the name from the guild list's create page.</summary>
