@@ -138,9 +138,9 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains(Shop) && s.Contains("button " + free + " (disabled)"));
 
-        // Sorted by item: the sword and the armor come first.
+        // Sorted by item: the two pets, then the sword and the armor.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: equip_leather_armor"));
+        client.Screen(s => s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: pet_tortoise") && s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Icon: equip_leather_armor"));
 
         // Two of the three silver pouches opened at once: one is left, and their silver shows as gained.
         const string Batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
