@@ -37,6 +37,11 @@ public class FriendSendGiftWin : WindowModel
         fm = friend;
     }
 
+    public void OnSendItemClicked(ItemModelBase item)
+    {
+        im = item;
+    }
+
     private void OnSendGiftBtnClicked(ButtonModel btn)
     {
         // A friend must be picked before an item; each missing choice shows its own hint.
@@ -51,5 +56,7 @@ public class FriendSendGiftWin : WindowModel
             UIDefWinService.ShowPopHintByTextId(200064);
             return;
         }
+
+        GameFacade.QuestSendItem(fm.uid, im.uid);
     }
 }

@@ -20,6 +20,7 @@ public class FriendSendGiftWin_FriendItem : UIViewModelBase
             Debug.Log("好友数据不存在！");
             return;
         }
+        if (fm.objLiteModel != null) playerName.SetTextByStr(fm.objLiteModel.playerName);
     }
 
     protected override void OnClick()

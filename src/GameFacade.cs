@@ -2078,6 +2078,16 @@ public static partial class GameFacade
         });
     }
 
+    public static void QuestSendItem(string roleUid, string itemGuid, RequestResponseHandler rsp = null)
+    {
+        ExecuteAction(delegate() {
+            GameSocialSendItemRequest req = NetService.instance.gameRequester.GetSocialSendItemRequest();
+            req.param.role_uid = roleUid;
+            req.param.itemguid = itemGuid;
+            req.Send(rsp);
+        });
+    }
+
     #endregion
     #region 任务
 

@@ -1,6 +1,7 @@
 // Stand-in for the game's server: friends. A role searches another by name, keeps it as a friend
 // (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
-// once. Flowers sent to a friend leave the bag and deepen the friendship on both sides.
+// once. Flowers sent to a friend leave the bag and deepen the friendship on both sides; an item
+// given to a friend moves, one piece, from the giver's bag to the friend's.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -60,7 +61,7 @@ namespace GameServer
 					data.social_list.Add(SocialInfo(other, relation.Value, mRole.DegreeTo(other.uid)));
 				}
 			}
-			data.send_item_count = 0;
+			data.send_item_count = mRole.sentItems;
 			rsp.errno = 0;
 			rsp.social = data;
 		}
@@ -180,6 +181,28 @@ namespace GameServer
 			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
 			social.social = SocialInfo(other, Role.Friend, degree);
 			Push(GameS2CProtocol.game_s2c_update_social.Tag, social);
+			rsp.errno = 0;
+		}
+
+		/// <summary>Gives a friend one piece of a stack of the bag, up to the client's limit of gifts (two).</summary>
+		[Answers(GameProtocol.game_c2s_social_send_item.Tag)]
+		private void SendItem(game_c2s_social_send_item.request req, game_c2s_social_send_item.response rsp)
+		{
+			Role other = mRole != null ? Accounts.FindRole(req.role_uid) : null;
+			BagItem item = other != null ? mRole.FindItem(req.itemguid) : null;
+			if (item == null || item.packageType != Role.BagPackage || mRole.RelationTo(other.uid) != Role.Friend || mRole.sentItems >= 2)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (other.AddItem(item.cfgId, 1) == null)
+			{
+				rsp.errno = ErrorCode.ERR_PACKAGE_IS_FULL;
+				return;
+			}
+			mRole.TakeFrom(item, 1);
+			mRole.sentItems++;
+			PushBag(other);
 			rsp.errno = 0;
 		}
 	}

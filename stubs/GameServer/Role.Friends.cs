@@ -16,6 +16,9 @@ namespace GameServer
 		/// <summary>The friendship degree with each other role, by role uid: the same on both sides.</summary>
 		public readonly Dictionary<string, long> degrees = new Dictionary<string, long>();
 
+		/// <summary>How many items the role has given to friends.</summary>
+		public int sentItems;
+
 		public long DegreeTo(string roleUid)
 		{
 			long degree;
