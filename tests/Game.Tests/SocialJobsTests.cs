@@ -213,7 +213,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     }
 
     [Fact]
-    public void AnotherRoleIsFoundByNameTalkedToPrivatelyAndAddedAsAFriendAndAnEmptyNameShowsTheGamesMessage()
+    public void AnotherRoleIsFoundByNameTalkedToPrivatelyAddedAsAFriendAndSentFlowersAndGiftsAndAnEmptyNameShowsTheGamesMessage()
     {
         const string meet = "UIRoot/Normal/FriendNewWin(Clone)/Meet/";
         const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
@@ -222,6 +222,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         const string flowers = "UIRoot/Normal/SendFlowersWin(Clone)/Flowers/Wrap/Flower(Clone)/";
         const string batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
         const string buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
+        const string gift = "UIRoot/Normal/FriendSendGiftWin(Clone)/";
         Program me = mWorld.Client;
         Program other = mWorld.Other;
         // Three roses from the shop, for the friend later.
@@ -279,6 +280,20 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         World.OpenSystem(me, "FriendNewWin");
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
         me.Screen(s => s.Contains(contacts + "Type(Clone)/Name: Friends") && s.Contains(contacts + "Type(Clone)/Friends/Grid/Friend(Clone)/Name: Mate"));
+        // The gift page: with no friend picked the game says so; then a jade shard (a gift, worth
+        // friendship) and an iron ore go to the friend, one piece each.
+        me.Send("click " + MenuItem(me.Screen(s => true), "Send a gift"));
+        me.Screen(s => s.Contains(gift + "Gifts/Grid/Gift(Clone)/Friendship: " + World.TextOf(200017).Replace("{0}", "2")) && s.Contains(gift + "Gifts/Grid/Gift(Clone)/Num: 10") && s.Contains(gift + "Items/Grid/Item(Clone)/Num: 20"));
+        me.Send("click " + gift + "SendGiftBtn");
+        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200063)));
+        me.Send("click " + gift + "Friends/Grid/Friend(Clone)");
+        me.Send("click " + gift + "Gifts/Grid/Gift(Clone)");
+        me.Send("click " + gift + "SendGiftBtn");
+        me.Screen(s => s.Contains(gift + "Gifts/Grid/Gift(Clone)/Num: 9"));
+        me.Send("click " + gift + "Items/Grid/Item(Clone)");
+        me.Send("click " + gift + "SendGiftBtn");
+        me.Screen(s => s.Contains(gift + "Items/Grid/Item(Clone)/Num: 19"));
+        me.Send("click " + gift + "CloseBtn");
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
 
@@ -287,6 +302,9 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         World.OpenSystem(other, "FriendNewWin");
         other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
         other.Screen(s => s.Contains(contacts + "Type(Clone)/Friends/Grid/Friend(Clone)/Name: Social"));
+        other.Send("click " + MenuItem(other.Screen(s => true), "Send a gift"));
+        other.Screen(s => s.Contains(gift + "Friends/Grid/Friend(Clone)/Name: Social") && s.Contains(gift + "Gifts/Grid/Gift(Clone)/Num: 11") && s.Contains(gift + "Items/Grid/Item(Clone)/Num: 21"));
+        other.Send("click " + gift + "CloseBtn");
         other.Send("click " + MenuItem(other.Screen(s => MenuItem(s, "Find") != null), "Find"));
         other.Send("input " + meet + "Input soc");
         other.Send("click " + meet + "SearchBtn");
