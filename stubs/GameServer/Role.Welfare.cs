@@ -22,5 +22,9 @@ namespace GameServer
 		public readonly HashSet<int> firstDayTaken = new HashSet<int>();
 		/// <summary>The seven-day targets' aims whose awards were taken.</summary>
 		public readonly SortedSet<int> aimsTaken = new SortedSet<int>();
+		/// <summary>The day the sign-in and draw below are of; whether the role signed in that day, and the prize it drew (-1: none).</summary>
+		public DateTime dailyLotteryDate;
+		public bool signedToday;
+		public int dailyDrawn = -1;
 	}
 }

@@ -80,6 +80,7 @@ namespace GameServer
 			mRole.offlineExp += rsp.exp;
 			PushSevenDay();
 			PushLevelGifts();
+			PushDailyLottery();
 			PushLuckyDraw();
 			PushAims();
 		}

@@ -151,6 +151,18 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click " + allTurned + "CloseBtn");
         client.Send("click " + draw + "CloseBtn");
 
+        // The daily sign-in: signed once a day (a second time shows the game's message), then one draw shows its prize.
+        const string sign = Welfare + "Pages/DailyLottery/";
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#4");
+        client.Screen(s => s.Contains(sign + "CheckInBtn/Label: " + World.TextOf(340017)));
+        client.Send("click " + sign + "CheckInBtn");
+        client.Screen(s => s.Contains(sign + "CheckInBtn/Label: " + World.TextOf(340018)));
+        client.Send("click " + sign + "CheckInBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(20171)));
+        client.Send("click " + sign + "LotteryBtn");
+        screen = client.Screen(s => s.Contains(sign + "Prize: You drew Silver Coin x"));
+        Assert.Contains("/Drawn/Label: " + World.TextOf(260254), screen);
+
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
 
