@@ -74,6 +74,7 @@ namespace GameServer
 			long minutes = mRole.leftAt == DateTime.MinValue ? 0 : (long)Math.Ceiling((now - mRole.leftAt).TotalMinutes);
 			mRole.leftAt = DateTime.MinValue;
 			mRole.loginDates.Add(now.Date);
+			mRole.onlineSince = now;
 			rsp.errno = 0;
 			rsp.offline_min = minutes;
 			rsp.exp = minutes * OfflineExpPerMinute * mRole.level;
@@ -81,6 +82,7 @@ namespace GameServer
 			PushSevenDay();
 			PushLevelGifts();
 			PushDailyLottery();
+			PushOnlineGifts();
 			PushLuckyDraw();
 			PushAims();
 		}

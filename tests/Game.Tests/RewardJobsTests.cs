@@ -163,6 +163,16 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         screen = client.Screen(s => s.Contains(sign + "Prize: You drew Silver Coin x"));
         Assert.Contains("/Drawn/Label: " + World.TextOf(260254), screen);
 
+        // The three-day online gifts: one not reached yet shows the game's message, a reached one is taken.
+        const string online = Welfare + "Pages/OnLineGift/List/Grid/";
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#5");
+        client.Screen(s => s.Contains(online + "Item(Clone)#3/Time: After 900 s online"));
+        client.Send("click " + online + "Item(Clone)#2/GetBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(20172)));
+        client.Send("click " + online + "Item(Clone)/GetBtn");
+        screen = client.Screen(s => s.Contains(online + "Item(Clone)#3/Taken/Label"));
+        Assert.Contains(online + "Item(Clone)#3/Time: After 5 s online", screen);
+
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
 
