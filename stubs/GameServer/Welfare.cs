@@ -74,12 +74,15 @@ namespace GameServer
 			long minutes = mRole.leftAt == DateTime.MinValue ? 0 : (long)Math.Ceiling((now - mRole.leftAt).TotalMinutes);
 			mRole.leftAt = DateTime.MinValue;
 			mRole.loginDates.Add(now.Date);
+			mRole.onlineSince = now;
 			rsp.errno = 0;
 			rsp.offline_min = minutes;
 			rsp.exp = minutes * OfflineExpPerMinute * mRole.level;
 			mRole.offlineExp += rsp.exp;
 			PushSevenDay();
 			PushLevelGifts();
+			PushDailyLottery();
+			PushOnlineGifts();
 			PushLuckyDraw();
 			PushAims();
 		}

@@ -151,6 +151,28 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click " + allTurned + "CloseBtn");
         client.Send("click " + draw + "CloseBtn");
 
+        // The daily sign-in: signed once a day (a second time shows the game's message), then one draw shows its prize.
+        const string sign = Welfare + "Pages/DailyLottery/";
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#4");
+        client.Screen(s => s.Contains(sign + "CheckInBtn/Label: " + World.TextOf(340017)));
+        client.Send("click " + sign + "CheckInBtn");
+        client.Screen(s => s.Contains(sign + "CheckInBtn/Label: " + World.TextOf(340018)));
+        client.Send("click " + sign + "CheckInBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(20171)));
+        client.Send("click " + sign + "LotteryBtn");
+        screen = client.Screen(s => s.Contains(sign + "Prize: You drew Silver Coin x"));
+        Assert.Contains("/Drawn/Label: " + World.TextOf(260254), screen);
+
+        // The three-day online gifts: one not reached yet shows the game's message, a reached one is taken.
+        const string online = Welfare + "Pages/OnLineGift/List/Grid/";
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#5");
+        client.Screen(s => s.Contains(online + "Item(Clone)#3/Time: After 900 s online"));
+        client.Send("click " + online + "Item(Clone)#2/GetBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(20172)));
+        client.Send("click " + online + "Item(Clone)/GetBtn");
+        screen = client.Screen(s => s.Contains(online + "Item(Clone)#3/Taken/Label"));
+        Assert.Contains(online + "Item(Clone)#3/Time: After 5 s online", screen);
+
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
 
