@@ -38,6 +38,9 @@ public class PlayerTalismanModel:ItemModelBase{
 
 	static int maxTaliCount = 6;
 
+	//已装备的法宝，按装备栏位置
+	public static List<PlayerTalismanModel> worn = new List<PlayerTalismanModel>();
+
 
 	protected override void DoCfgLoaded ()
 	{
@@ -92,6 +95,8 @@ public class PlayerTalismanModel:ItemModelBase{
 		recoinTimes = (int)datum.recoin_times;
 		// The server position is 1-based; it is stored 0-based and clamped at 0.
 		recoinPos = Mathf.Max ((int)datum.recoin_tip_pos - 1, 0);
+		if(datum.HasExtra_attr)
+			entries = datum.extra_attr.ConvertAll(x => new AttrEntryInfoModel(x));
 	}
 	
 	public OperationResult CheckCanEquip()
@@ -112,6 +117,7 @@ public class PlayerTalismanModel:ItemModelBase{
 	}
 	public void Drop()
     {
+		GameFacade.QuestTalismanDrop(worn.IndexOf(this) + 1);
     }
 
 	public bool hasUnIdentifyEntry()

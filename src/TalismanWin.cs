@@ -200,17 +200,25 @@ public class TalismanWin : WindowModel
 
     //更新装备的法宝
     void UpdateWearTalismain()
-    {        
+    {
+        List<PlayerTalismanModel> worn = PlayerTalismanModel.worn;
+        for (int i = 0; i < mWearTalismanList.Length; i++)
+        {
+            mWearTalismanList[i].datum = i < worn.Count ? worn[i] : null;
+        }
     }
 
     void UpdateNotWearTalisman(bool isAutoSel,bool isSetPos=false)
     {
+        List<ItemModelBase> items = PackageService.GetAllNormalItemModel().FindAll(x => x is PlayerTalismanModel && !((PlayerTalismanModel)x).equipped);
+        mNotWearItemListBoardAdapter.SetData(items.ConvertAll(x => (PlayerTalismanModel)x), isAutoSel);
     }
 
     //更新未装备的法宝列表
     void UpdateNotWearTalisman()
     {
-         
+        UpdateNotWearTalisman(false);
+        UpdateDisplay();
     }
 
     //更新图鉴法宝列表
@@ -338,6 +346,14 @@ public class TalismanWin : WindowModel
     //顶部
     void UpdateTopContent()
     {
+        if (mTalismanItem == null)
+        {
+            mTalismanItem = UIService.AddObject(mTalismanItemWidget.gameObject, prefabPropItem).GetComponent<Package_PropItem>();
+        }
+        mTalismanItem.datum = mSelTalisman;
+        mtalismanNameLab.SetTextByStr(mSelTalisman != null ? mSelTalisman.nameText.finalText : string.Empty);
+        mTalismanPowerLab.SetTextByStr(mSelTalisman != null ? mSelTalisman.fightPower.ToString() : string.Empty);
+        mTalismanNeedLvLab.SetTextByStr(mSelTalisman != null ? mSelTalisman.use_level.ToString() : string.Empty);
     }
 
     //额外属性
@@ -357,6 +373,23 @@ public class TalismanWin : WindowModel
     //基本属性
     void UpdateBaseAttr()
     {
+        List<AttrInfo> attrs = null;
+        if (mSelTalisman != null)
+        {
+            attrs = new List<AttrInfo>();
+            int[,] pairs = { { mSelTalisman.attrType1, mSelTalisman.attrValue1 }, { mSelTalisman.attrType2, mSelTalisman.attrValue2 }, { mSelTalisman.attrType3, mSelTalisman.attrValue3 }, { mSelTalisman.attrType4, mSelTalisman.attrValue4 } };
+            for (int i = 0; i < 4; i++)
+            {
+                if (pairs[i, 0] > 0)
+                {
+                    AttrInfo attr = new AttrInfo();
+                    attr.attrId = pairs[i, 0];
+                    attr.CalcuAttrValue = pairs[i, 1];
+                    attrs.Add(attr);
+                }
+            }
+        }
+        mBaseAttrListBoardAdapter.SetData(attrs);
     }
 
     //套装属性
@@ -410,7 +443,22 @@ public class TalismanWin : WindowModel
 
     public void OnClickDecomposeBtn(ButtonModel btn)
     {
-
+        if (mSelTalisman != null)
+        {
+            OperationResult result = mSelTalisman.CheckCanDecompose();
+            if (result.success)
+            {
+                mSelTalisman.Decompose();
+            }
+            else
+            {
+                UILogicService.ShowOperationResultTips(result);
+            }
+        }
+        else
+        {
+            UIDefWinService.ShowPopHintByTextId(10037);
+        }
     }
 
     //鉴定
@@ -472,12 +520,20 @@ public class TalismanWin : WindowModel
     #region 法宝操作
     public void WearTalismanSucc()
     {
+        mSelTalisman.equipped = true;
+        PlayerTalismanModel.worn.Add(mSelTalisman);
+        UpdateWearTalismain();
+        UpdateNotWearTalisman();
         UIDefWinService.ShowPopHintByTextId(10038);       
     }
 
     //卸下法宝
     public void DropTalismanSucc()
     {        
+        mSelTalisman.equipped = false;
+        PlayerTalismanModel.worn.Remove(mSelTalisman);
+        UpdateWearTalismain();
+        UpdateNotWearTalisman();
         UIDefWinService.ShowPopHintByTextId(10040);        
     }
 
@@ -520,7 +576,10 @@ public class TalismanWin : WindowModel
 
     void SetDefaultSelTalismain()
     {
-        
+        if (mSelTalisman == null && mWearTalismanList.Length > 0)
+        {
+            mWearTalismanList[0].SelToggle();
+        }
     }
 
     #endregion

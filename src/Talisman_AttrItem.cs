@@ -38,7 +38,7 @@ public class Talisman_AttrItem : UIViewModelBase
                 }
                 else
                 {
-                    attrLab.SetColor(Color.white);
+                    attrLab.SetTextByStr(UIPropService.GetAttrInfoListContentStr(entryModel.values, ","));
                 }
             }
             else

@@ -58,6 +58,7 @@ namespace GameServer
 			GiveStartEquipment(role);
 			GiveStartPets(role);
 			GiveStartGems(role);
+			GiveStartTalismans(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}
@@ -66,6 +67,11 @@ namespace GameServer
 		private static xitem MakeXItem(Role role, BagItem bagItem)
 		{
 			xitem x = new xitem();
+			if (IsTalismanItem(bagItem.cfgId))
+			{
+				x.talisman_item = MakeTalismanItem(role, bagItem);
+				return x;
+			}
 			if (bagItem.isEquip)
 			{
 				x.equipt_item = MakeEquiptItem(role, bagItem);

@@ -1,0 +1,149 @@
+// Stand-in for the game's server: the talisman. Puts a talisman of the bag on (into the next slot)
+// and takes a slot's talisman off, appraises a talisman's entries for the talisman sheet's cost
+// and decomposes one into what the sheet gives back (its own small table mirrors the sheet); a new
+// role's bag holds three talismans. A changed talisman goes back to the client as a bag update.
+using System.Collections.Generic;
+using System.Linq;
+using GameSprotoType;
+
+namespace GameServer
+{
+	public sealed partial class GameSession
+	{
+		/// <summary>The talisman sheet's rows: use level, extra entries, appraise cost and decompose return (item id, count).</summary>
+		private sealed class TalismanRow
+		{
+			public int useLevel;
+			public int entries;
+			public int[] appraise;
+			public int[][] decompose;
+		}
+
+		private static readonly Dictionary<int, TalismanRow> gTalismans = new Dictionary<int, TalismanRow>
+		{
+			{ 1901001, new TalismanRow { useLevel = 1, entries = 2, appraise = new[] { 30003, 2 }, decompose = new[] { new[] { 30004, 5 }, new[] { 20001, 50 } } } },
+			{ 1901002, new TalismanRow { useLevel = 1, entries = 2, appraise = new[] { 30003, 2 }, decompose = new[] { new[] { 30004, 3 } } } },
+			{ 1901003, new TalismanRow { useLevel = 30, entries = 2, appraise = new[] { 30003, 4 }, decompose = new[] { new[] { 30004, 8 } } } },
+		};
+
+		/// <summary>The extra entry sheet's ids that an appraisal draws from, in turn.</summary>
+		private static readonly long[] gTalismanEntryLib = { 1902001, 1902002, 1902003 };
+
+		private const int TalismanSlots = 6;
+
+		public static bool IsTalismanItem(int cfgId)
+		{
+			return gTalismans.ContainsKey(cfgId);
+		}
+
+		private static void GiveStartTalismans(Role role)
+		{
+			foreach (KeyValuePair<int, TalismanRow> row in gTalismans)
+			{
+				BagItem item = role.AddItem(row.Key, 1);
+				role.talismanEntries[item.guid] = Enumerable.Repeat(0L, row.Value.entries).ToList();
+			}
+		}
+
+		/// <summary>A talisman as the client reads it, with its extra entries.</summary>
+		private static talisman_item MakeTalismanItem(Role role, BagItem item)
+		{
+			talisman_item t = new talisman_item();
+			t.guid = item.guid;
+			t.itemid = item.cfgId;
+			t.count = 1;
+			t.bind = item.bind ? 1 : 0;
+			t.src = 0;
+			List<long> entries;
+			role.talismanEntries.TryGetValue(item.guid, out entries);
+			t.extra_attr = (entries ?? new List<long>()).Select(x => new equipt_tip { tip_id = x }).ToList();
+			t.recoin_times = 0;
+			return t;
+		}
+
+		/// <summary>A talisman of this role's bag, or null.</summary>
+		private BagItem FindTalisman(string guid)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(guid) : null;
+			return item != null && item.packageType == Role.BagPackage && IsTalismanItem(item.cfgId) ? item : null;
+		}
+
+		[Answers(GameProtocol.game_c2s_talisman_up.Tag)]
+		private void TalismanUp(game_c2s_talisman_up.request req, game_c2s_talisman_up.response rsp)
+		{
+			BagItem item = FindTalisman(req.itemguid);
+			if (item == null || mRole.wornTalismans.Contains(item.guid) || mRole.wornTalismans.Count >= TalismanSlots)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			if (mRole.level < gTalismans[item.cfgId].useLevel)
+			{
+				rsp.errno = ErrorCode.ERR_LEVEL_IS_NOT_ENOUGH;
+				return;
+			}
+			mRole.wornTalismans.Add(item.guid);
+			rsp.errno = 0;
+		}
+
+		[Answers(GameProtocol.game_c2s_talisman_drop.Tag)]
+		private void TalismanDrop(game_c2s_talisman_drop.request req, game_c2s_talisman_drop.response rsp)
+		{
+			if (mRole == null || req.talisman_pos < 1 || req.talisman_pos > mRole.wornTalismans.Count)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			mRole.wornTalismans.RemoveAt((int)req.talisman_pos - 1);
+			rsp.errno = 0;
+		}
+
+		/// <summary>Gives each entry not yet appraised an entry of the library, for the sheet's cost.</summary>
+		[Answers(GameProtocol.game_c2s_talisman_appraise.Tag)]
+		private void TalismanAppraise(game_c2s_talisman_appraise.request req, game_c2s_talisman_appraise.response rsp)
+		{
+			BagItem item = FindTalisman(req.itemguid);
+			List<long> entries = item != null ? mRole.talismanEntries[item.guid] : null;
+			if (entries == null || !entries.Contains(0))
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			int[] cost = gTalismans[item.cfgId].appraise;
+			if (!mRole.TakeItem(cost[0], cost[1]))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			for (int i = 0; i < entries.Count; i++)
+			{
+				if (entries[i] == 0)
+				{
+					entries[i] = gTalismanEntryLib[(item.cfgId + i) % gTalismanEntryLib.Length];
+				}
+			}
+			mRole.Changed(item);
+			rsp.errno = 0;
+			rsp.extra_extra_list = entries.Select(x => new equipt_tip { tip_id = x }).ToList();
+		}
+
+		/// <summary>Takes a talisman not worn from the bag and gives what the sheet returns for it.</summary>
+		[Answers(GameProtocol.game_c2s_talisman_decompose.Tag)]
+		private void TalismanDecompose(game_c2s_talisman_decompose.request req, game_c2s_talisman_decompose.response rsp)
+		{
+			BagItem item = FindTalisman(req.itemguid);
+			if (item == null || mRole.wornTalismans.Contains(item.guid))
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			mRole.RemoveItem(item);
+			mRole.talismanEntries.Remove(item.guid);
+			foreach (int[] give in gTalismans[item.cfgId].decompose)
+			{
+				mRole.AddItem(give[0], give[1]);
+			}
+			rsp.errno = 0;
+		}
+	}
+}
