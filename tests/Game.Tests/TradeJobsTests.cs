@@ -287,4 +287,41 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
     }
+
+    [Fact]
+    public void TheTalismanIsAppraisedPutOnDecomposedAndTakenOff()
+    {
+        const string Win = "UIRoot/Normal/TalismanWin(Clone)/";
+        const string Hint = "UIRoot/Normal/DefPopHintWin(Clone)/Hints/";
+        const string List = Win + "NotWear/Grid/NotWearItem(Clone)";
+        Program client = mWorld.Client;
+        World.OpenSystem(client, "TalismanWin");
+        // The bag's three talismans; the first is chosen, its entries not yet appraised.
+        client.Screen(s => s.Contains(Win + "Attr/Name: Jade Talisman") && s.Contains(List + "#3/PropItem(Clone)/Icon: talisman_dragon")
+            && s.Contains(Win + "Attr/Base/Grid/AttrItem(Clone)/Lab: Attack +20") && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)/Lab: " + World.TextOf(150009)));
+        client.Send("click " + Win + "Attr/AppraisalBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
+        client.Send("click " + Win + "Attr/WearBtn");
+        client.Screen(s => s.Contains(World.TextOf(10038)) && s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && s.Contains(Win + "Attr/UnloadBtn") && !s.Contains(List + "#3"));
+
+        // The dragon talisman needs level 30.
+        client.Send("click " + List + "#2");
+        client.Screen(s => s.Contains(Win + "Attr/Name: Dragon Talisman"));
+        client.Send("click " + Win + "Attr/WearBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): Requires level 30."));
+
+        // Decomposing the bronze one gives the sheet's jade shards.
+        client.Send("click " + List);
+        client.Screen(s => s.Contains(Win + "Attr/Name: Bronze Talisman"));
+        client.Send("click " + Win + "Attr/DecomposeBtn");
+        client.Screen(s => s.Contains(World.TextOf(10042)) && s.Contains("Jade Shard[-][/url][-] x3") && !s.Contains(List + "#2"));
+
+        client.Send("click " + Win + "Wear/Slot1");
+        client.Screen(s => s.Contains(Win + "Attr/Name: Jade Talisman") && s.Contains(Win + "Attr/UnloadBtn"));
+        client.Send("click " + Win + "Attr/UnloadBtn");
+        client.Screen(s => s.Contains(World.TextOf(10040)) && !s.Contains(Win + "Wear/Slot1/Icon") && s.Contains(List + "#2/PropItem(Clone)/Icon: talisman_dragon"));
+
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
+    }
 }
