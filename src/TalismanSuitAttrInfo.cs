@@ -9,13 +9,13 @@ public class TalismanSuitAttrInfo : LiteModelBase
     public TalismanSuitAttrInfo() { }
 
     /// <summary>
-    /// Always false here; suit activation is not computed by this model.
+    /// Active once the worn talismans of the suit's classify reach needCount.
     /// </summary>
     public bool actived
     {
         get
         {
-            return false;
+            return PlayerTalismanModel.worn.FindAll(x => x.classify == classify).Count >= needCount;
         }
     }
 }

@@ -395,6 +395,19 @@ public class TalismanWin : WindowModel
     //套装属性
     void UpdateSuitAttr()
     {
+        PlayerTalismanSuitCfg suit = mSelTalisman != null ? SetService.FindElseCreatePlayerTalismanSuitCfg(mSelTalisman.classify, mSelTalisman.classify) : null;
+        if (suit != null)
+        {
+            int count = PlayerTalismanModel.worn.FindAll(x => x.classify == suit.classify).Count;
+            mTalismanSuitNameLab.SetText(suit.nameText);
+            mTalismanActiveLab.SetTextByStr(count + "/" + suit.maxTaliCount);
+        }
+        else
+        {
+            mTalismanSuitNameLab.SetTextByStr(string.Empty);
+            mTalismanActiveLab.SetTextByStr(string.Empty);
+        }
+        mSuitAttrListBoardAdapter.SetData(suit != null ? suit.attrs : null);
     }
 
 

@@ -302,7 +302,8 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Send("click " + Win + "Attr/AppraisalBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
         client.Send("click " + Win + "Attr/WearBtn");
-        client.Screen(s => s.Contains(World.TextOf(10038)) && s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && s.Contains(Win + "Attr/UnloadBtn") && !s.Contains(List + "#3"));
+        client.Screen(s => s.Contains(World.TextOf(10038)) && s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && s.Contains(Win + "Attr/UnloadBtn") && !s.Contains(List + "#3")
+            && s.Contains(Win + "Attr/SuitActive: 1/4"));
 
         // The dragon talisman needs level 30.
         client.Send("click " + List + "#2");
