@@ -1,6 +1,6 @@
 // Stand-in for the game's server: the talisman. Puts a talisman of the bag on (into the next slot)
-// and takes a slot's talisman off, appraises a talisman's entries for the talisman sheet's cost
-// and decomposes one into what the sheet gives back (its own small table mirrors the sheet); a new
+// and takes a slot's talisman off, appraises a talisman's entries and recasts one of them (the
+// first recast chooses which, later ones keep to it) for the talisman sheet's costs, and decomposes one into what the sheet gives back (its own small table mirrors the sheet); a new
 // role's bag holds three talismans. A changed talisman goes back to the client as a bag update.
 using System.Collections.Generic;
 using System.Linq;
@@ -16,14 +16,15 @@ namespace GameServer
 			public int useLevel;
 			public int entries;
 			public int[] appraise;
+			public int[] recoin;
 			public int[][] decompose;
 		}
 
 		private static readonly Dictionary<int, TalismanRow> gTalismans = new Dictionary<int, TalismanRow>
 		{
-			{ 1901001, new TalismanRow { useLevel = 1, entries = 2, appraise = new[] { 30003, 2 }, decompose = new[] { new[] { 30004, 5 }, new[] { 20001, 50 } } } },
-			{ 1901002, new TalismanRow { useLevel = 1, entries = 2, appraise = new[] { 30003, 2 }, decompose = new[] { new[] { 30004, 3 } } } },
-			{ 1901003, new TalismanRow { useLevel = 30, entries = 2, appraise = new[] { 30003, 4 }, decompose = new[] { new[] { 30004, 8 } } } },
+			{ 1901001, new TalismanRow { useLevel = 1, entries = 2, appraise = new[] { 30003, 2 }, recoin = new[] { 30003, 1 }, decompose = new[] { new[] { 30004, 5 }, new[] { 20001, 50 } } } },
+			{ 1901002, new TalismanRow { useLevel = 1, entries = 2, appraise = new[] { 30003, 2 }, recoin = new[] { 30003, 1 }, decompose = new[] { new[] { 30004, 3 } } } },
+			{ 1901003, new TalismanRow { useLevel = 30, entries = 2, appraise = new[] { 30003, 4 }, recoin = new[] { 30003, 2 }, decompose = new[] { new[] { 30004, 8 } } } },
 		};
 
 		/// <summary>The extra entry sheet's ids that an appraisal draws from, in turn.</summary>
@@ -57,7 +58,12 @@ namespace GameServer
 			List<long> entries;
 			role.talismanEntries.TryGetValue(item.guid, out entries);
 			t.extra_attr = (entries ?? new List<long>()).Select(x => new equipt_tip { tip_id = x }).ToList();
-			t.recoin_times = 0;
+			int[] recoin;
+			if (role.talismanRecoins.TryGetValue(item.guid, out recoin))
+			{
+				t.recoin_times = recoin[0];
+				t.recoin_tip_pos = recoin[1];
+			}
 			return t;
 		}
 
@@ -127,6 +133,37 @@ namespace GameServer
 			rsp.extra_extra_list = entries.Select(x => new equipt_tip { tip_id = x }).ToList();
 		}
 
+		/// <summary>Gives an appraised entry another entry of the library, for the sheet's cost.</summary>
+		[Answers(GameProtocol.game_c2s_talisman_recoin.Tag)]
+		private void TalismanRecoin(game_c2s_talisman_recoin.request req, game_c2s_talisman_recoin.response rsp)
+		{
+			BagItem item = FindTalisman(req.itemguid);
+			List<long> entries = item != null ? mRole.talismanEntries[item.guid] : null;
+			int[] recoin;
+			if (item == null || !mRole.talismanRecoins.TryGetValue(item.guid, out recoin))
+			{
+				recoin = new[] { 0, (int)req.pos };
+			}
+			if (entries == null || entries.Contains(0) || req.pos != recoin[1] || req.pos < 1 || req.pos > entries.Count)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+				return;
+			}
+			int[] cost = gTalismans[item.cfgId].recoin;
+			if (!mRole.TakeItem(cost[0], cost[1]))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			int at = (int)req.pos - 1;
+			entries[at] = gTalismanEntryLib[(System.Array.IndexOf(gTalismanEntryLib, entries[at]) + 1) % gTalismanEntryLib.Length];
+			recoin[0]++;
+			mRole.talismanRecoins[item.guid] = recoin;
+			mRole.Changed(item);
+			rsp.errno = 0;
+			rsp.new_extra = new equipt_tip { tip_id = entries[at] };
+		}
+
 		/// <summary>Takes a talisman not worn from the bag and gives what the sheet returns for it.</summary>
 		[Answers(GameProtocol.game_c2s_talisman_decompose.Tag)]
 		private void TalismanDecompose(game_c2s_talisman_decompose.request req, game_c2s_talisman_decompose.response rsp)
@@ -139,6 +176,7 @@ namespace GameServer
 			}
 			mRole.RemoveItem(item);
 			mRole.talismanEntries.Remove(item.guid);
+			mRole.talismanRecoins.Remove(item.guid);
 			foreach (int[] give in gTalismans[item.cfgId].decompose)
 			{
 				mRole.AddItem(give[0], give[1]);

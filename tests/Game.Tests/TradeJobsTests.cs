@@ -289,7 +289,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     }
 
     [Fact]
-    public void TheTalismanIsAppraisedPutOnDecomposedAndTakenOff()
+    public void TheTalismanIsAppraisedRecastPutOnDecomposedAndTakenOff()
     {
         const string Win = "UIRoot/Normal/TalismanWin(Clone)/";
         const string Hint = "UIRoot/Normal/DefPopHintWin(Clone)/Hints/";
@@ -301,6 +301,14 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
             && s.Contains(Win + "Attr/Base/Grid/AttrItem(Clone)/Lab: Attack +20") && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)/Lab: " + World.TextOf(150009)));
         client.Send("click " + Win + "Attr/AppraisalBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
+        // Recasting the second entry gives it another one.
+        client.Send("click " + Win + "RecastTab");
+        client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
+        client.Send("click " + Win + "Recast/Entries/Grid/AttrItem(Clone)#2");
+        client.Send("click " + Win + "Recast/RecastBtn");
+        client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193)));
+        client.Send("click " + Win + "AttrTab");
+        client.Screen(s => s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193)));
         client.Send("click " + Win + "Attr/WearBtn");
         client.Screen(s => s.Contains(World.TextOf(10038)) && s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && s.Contains(Win + "Attr/UnloadBtn") && !s.Contains(List + "#3")
             && s.Contains(Win + "Attr/SuitActive: 1/4"));
