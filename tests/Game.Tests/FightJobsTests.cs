@@ -196,4 +196,73 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
     }
+
+    [Fact]
+    public void AGoblinTravelsRestsIsWashedAndDecomposed()
+    {
+        Program client = mWorld.Client;
+        const string Goblin = "UIRoot/Normal/GoblinWin(Clone)/";
+        const string Box = Goblin + "Package/Left/Grid/";
+        const string Shown = Goblin + "Package/Content/Preview/";
+        World.OpenSystem(client, "GoblinWin");
+        // The box holds the role's two goblins, the better one chosen first; two cells are free, the rest locked.
+        string screen = client.Screen(s => s.Contains(Shown + "Name: " + World.TextOf(310302)) && s.Contains(Box + "Item(Clone)#5/Lock/Label"));
+        Assert.Contains(Box + "Item(Clone)#3/Add/Label: +", screen);
+        Assert.Contains(Shown + "Intimacy: Intimacy 0", screen);
+
+        // It sets out; a travelling goblin can't be decomposed.
+        client.Send("click " + Goblin + "Package/Content/TravelBtn");
+        screen = client.Screen(s => s.Contains(Goblin + "Main/Travel/Name: " + World.TextOf(310302)) && s.Contains(Goblin + "Package/Content/RestBtn"));
+        Assert.Contains(Box + "Item(Clone)/Travel/Label: Travelling", screen);
+        Assert.Contains(Goblin + "Main/Info/Status: [508CFF][" + World.TextOf(310302) + "][-] is travelling.", screen);
+        client.Send("click " + Goblin + "Package/Content/DecomposeBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20515)));
+
+        // Called back to rest, it brings intimacy and its travel's award, taken once.
+        client.Send("click " + Goblin + "Package/Content/RestBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Call [508CFF][" + World.TextOf(310302) + "][-] back"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Goblin + "Main/Info/AwardBtn") && s.Contains(Shown + "Intimacy: Intimacy 1"));
+        Assert.DoesNotContain(Goblin + "Main/Travel/Name", screen);
+        client.Send("click " + Goblin + "Main/Info/AwardBtn");
+        const string Award = "UIRoot/Normal/CommonGetAwardWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Award + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin"));
+        Assert.Contains(Award + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 100", screen);
+        Assert.Contains(Award + "Desc: [508CFF][" + World.TextOf(310302) + "][-] came back after ", screen);
+        client.Send("click " + Award + "OkBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100") && !s.Contains(Goblin + "Main/Info/AwardBtn"));
+
+        // The other goblin is washed, and the wash saved.
+        client.Send("click " + Box + "Item(Clone)#2");
+        client.Screen(s => s.Contains(Shown + "Name: " + World.TextOf(310301)) && s.Contains(Shown + "Character: Main character: " + World.TextOf(310316) + " 6"));
+        client.Send("click " + Goblin + "Package/Content/WashBtn");
+        const string Wash = "UIRoot/Normal/GoblinWashWin(Clone)/";
+        client.Screen(s => s.Contains(Wash + "WashBtn"));
+        client.Send("click " + Wash + "WashBtn");
+        screen = client.Screen(s => s.Contains(Wash + "SaveBtn"));
+        Assert.Contains(Wash + "Preview/Wash/Character: Washed: " + World.TextOf(310312) + " 10", screen);
+        Assert.Contains(Wash + "Preview/Wash/Value2: +5", screen);
+        client.Send("click " + Wash + "SaveBtn");
+        client.Screen(s => s.Contains(Shown + "Character: Main character: " + World.TextOf(310312) + " 10"));
+        client.Send("click " + Wash + "CloseBtn");
+
+        // Decomposed, it gives what the goblin sheet says, less the cost.
+        client.Send("click " + Goblin + "Package/Content/DecomposeBtn");
+        const string Decompose = "UIRoot/Normal/GoblinDecomposeWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Decompose + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin"));
+        Assert.Contains(Decompose + "Goblin/Name: " + World.TextOf(310301), screen);
+        Assert.Contains(Decompose + "Consume/Num: 50", screen);
+        client.Send("click " + Decompose + "DecomposeBtn");
+        screen = client.Screen(s => !s.Contains("GoblinDecomposeWin(Clone)") && s.Contains(": " + World.TextOf(430136)) && s.Contains(Box + "Item(Clone)#2/Add/Label"));
+        Assert.Contains("Silver Coin +150", screen);
+
+        // A locked cell is unlocked for silver.
+        client.Send("click " + Box + "Item(Clone)#5");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 100"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        client.Screen(s => !s.Contains("CommonCostItemDefaultWin(Clone)") && s.Contains(": " + World.TextOf(430130)) && s.Contains(Box + "Item(Clone)#5/Add/Label"));
+
+        client.Send("click " + Goblin + "CloseBtn");
+        client.Screen(s => !s.Contains("GoblinWin(Clone)"));
+    }
 }
