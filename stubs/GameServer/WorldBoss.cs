@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the world bosses. Each boss of the server's boss sheet is alive
-// until a role kills it; the list tells each one's state and its killer's name.
+// until a role kills it; the list tells each one's state and its killer's name. The demon kings
+// roam field maps: their list tells, per map line, the demon kings and monsters left.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -20,6 +21,13 @@ namespace GameServer
 			new Boss { id = 1 },
 			new Boss { id = 2 },
 		};
+
+		/// <summary>The field maps' demon kings and monsters left: map id, line, kings, monsters.</summary>
+		public static readonly List<long[]> DemonKings = new List<long[]>
+		{
+			new long[] { 11007, 1, 1, 12 },
+			new long[] { 11008, 1, 2, 6 },
+		};
 	}
 
 	public sealed partial class GameSession
@@ -34,6 +42,23 @@ namespace GameServer
 				info.id = boss.id;
 				info.is_alive = boss.alive;
 				info.killer_name = boss.killerName;
+				rsp.list.Add(info);
+			}
+		}
+	
+		[Answers(GameProtocol.game_c2s_boss2_list.Tag)]
+		private void DemonKingList(game_c2s_boss2_list.request req, game_c2s_boss2_list.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.list = new List<boss_map_info>();
+			foreach (long[] map in WorldBosses.DemonKings)
+			{
+				boss_map_info info = new boss_map_info();
+				info.map_id = map[0];
+				info.map_uid = map[0] + map[1].ToString("D2");
+				info.line_id = map[1];
+				info.boss_count = map[2];
+				info.monster_count = map[3];
 				rsp.list.Add(info);
 			}
 		}

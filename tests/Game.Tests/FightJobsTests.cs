@@ -112,7 +112,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     }
 
     [Fact]
-    public void TheWorldBossesShowTheirStateAndTimeAndGoToTheirMap()
+    public void TheWorldBossesAndDemonKingsShowTheirStateAndGoToTheirMap()
     {
         Program client = mWorld.Client;
         const string Bosses = "UIRoot/Normal/WorldBossWin(Clone)/Bosses/Grid/";
@@ -141,11 +141,27 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // Back to the main city, where the other jobs start.
         const string Map = "UIRoot/Normal/MapWin(Clone)/";
-        World.OpenSystem(client, "MapWin");
-        client.Send("click " + Map + "WorldBtn");
-        client.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene/Name"));
-        client.Send("click " + Map + "WorldMap/Scenes/Scene");
-        client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+        System.Action backToCity = () =>
+        {
+            World.OpenSystem(client, "MapWin");
+            client.Send("click " + Map + "WorldBtn");
+            client.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene/Name"));
+            client.Send("click " + Map + "WorldMap/Scenes/Scene");
+            client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+        };
+        backToCity();
+
+        // The demon kings' list tells, per field map and line, the kings and monsters left; Go takes the role there.
+        const string Kings = "UIRoot/Normal/DemonKingWin(Clone)/List/Wrap/";
+        World.OpenSystem(client, "DemonKingWin");
+        screen = client.Screen(s => s.Contains(Kings + "Item(Clone)#2/Grid/Monsters"));
+        Assert.Contains(Kings + "Item(Clone)/Map: " + World.TextOf(1100701) + ", line 1", screen);
+        Assert.Contains(Kings + "Item(Clone)/Grid/Kings: Demon kings left: 1", screen);
+        Assert.Contains(Kings + "Item(Clone)/Grid/Monsters: Monsters left: 12", screen);
+        Assert.Contains(Kings + "Item(Clone)#2/Grid/Kings: Demon kings left: 2", screen);
+        client.Send("click " + Kings + "Item(Clone)/GotoBtn");
+        client.Screen(s => !s.Contains("DemonKingWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
+        backToCity();
     }
     [Fact]
     public void TheArenaIsSignedInToCancelledFoughtAndRecorded()
