@@ -19,6 +19,7 @@ namespace GameServer
 		private static readonly Dictionary<int, int> BattleLevels = new Dictionary<int, int>
 		{
 			{ 1, 1 },
+			{ 3, 1 },
 			{ 4, 1 },
 		};
 

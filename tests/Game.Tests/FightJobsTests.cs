@@ -269,8 +269,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Decompose + "Goblin/Name: " + World.TextOf(310301), screen);
         Assert.Contains(Decompose + "Consume/Num: 50", screen);
         client.Send("click " + Decompose + "DecomposeBtn");
-        screen = client.Screen(s => !s.Contains("GoblinDecomposeWin(Clone)") && s.Contains(": " + World.TextOf(430136)) && s.Contains(Box + "Item(Clone)#2/Add/Label"));
-        Assert.Contains("Silver Coin +150", screen);
+        client.Screen(s => !s.Contains("GoblinDecomposeWin(Clone)") && s.Contains(": " + World.TextOf(430136)) && s.Contains(Box + "Item(Clone)#2/Add/Label") && s.Contains("Silver Coin +150"));
 
         // A locked cell is unlocked for silver.
         client.Send("click " + Box + "Item(Clone)#5");
@@ -280,5 +279,36 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         client.Send("click " + Goblin + "CloseBtn");
         client.Screen(s => !s.Contains("GoblinWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheGreatBattlefieldIsSignedInOnceAndCancelled()
+    {
+        Program client = mWorld.Client;
+        const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
+        const string Times = Great + "Times/Grid/";
+        World.OpenSystem(client, "BattleFieldWin");
+        client.Screen(s => s.Contains("BattleItem(Clone)#3/Name: " + World.TextOf(310351)));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        // The server's list of the day's times: none signed in yet.
+        string screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignInBtn"));
+        Assert.Contains(Times + "TimeItem(Clone)#2/SignTime: Sign-in 20:00~20:25", screen);
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", screen);
+        Assert.Contains(Great + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin", screen);
+
+        // Signed in to one time, the role counts there and may cancel it.
+        client.Send("click " + Times + "TimeItem(Clone)#2/SignInBtn");
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/CancelBtn"));
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 1", screen);
+        Assert.Contains(Times + "TimeItem(Clone)/Signed: 0", screen);
+
+        // A second time the same day is refused.
+        client.Send("click " + Times + "TimeItem(Clone)/SignInBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20133)));
+
+        client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
+        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
     }
 }
