@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the goblin. A role's goblins (two at the start) travel one at a
 // time; resting the travelling one ends its travel with an award by the minutes it was away
-// (silver), intimacy and goblin experience; the award is taken apart. A wash gives new character
+// (silver), intimacy and goblin experience, and it rests a while before it may travel again; the
+// award is taken apart. A wash gives new character
 // values for silver, kept only when saved; decomposing one (not travelling) gives what the goblin
 // sheet says; a goblin box cell is unlocked for silver. What a role has is in Role.Goblin.cs.
 using System;
@@ -26,6 +27,8 @@ namespace GameServer
 		private const long TravelSilverPerMinute = 100;
 		private const long TravelExpPerMinute = 10;
 		private const long TravelIntimacy = 1;
+		/// <summary>How long a goblin called back rests before it may travel again.</summary>
+		private const long GoblinRestMs = 60000;
 		/// <summary>The goblin box's cells at most, and the silver for unlocking one (the package sheet's type 8).</summary>
 		private const long MaxGoblinCells = 10;
 		private const long GoblinCellPrice = 100;
@@ -128,6 +131,11 @@ namespace GameServer
 				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
 				return;
 			}
+			if (UnixMs < goblin.restUntil)
+			{
+				rsp.errno = ErrorCode.ERR_GOBLIN_CD_TIEM_ERR;
+				return;
+			}
 			mRole.travelGoblin = goblin.guid;
 			mRole.travelSince = UnixMs;
 			rsp.errno = 0;
@@ -150,6 +158,7 @@ namespace GameServer
 			mRole.travelAward.Clear();
 			mRole.travelAward.Add(new long[] { Role.SilverCoin, minutes * TravelSilverPerMinute });
 			goblin.intimacy += TravelIntimacy;
+			goblin.restUntil = UnixMs + GoblinRestMs;
 			mRole.goblinExp += minutes * TravelExpPerMinute;
 			while (mRole.goblinExp >= GoblinLevelExp)
 			{

@@ -13,6 +13,8 @@ namespace GameServer
 		public List<long> washed;
 		public long washes;
 		public long intimacy;
+		/// <summary>Until when (ms) it rests after a travel.</summary>
+		public long restUntil;
 	}
 
 	public sealed partial class Role

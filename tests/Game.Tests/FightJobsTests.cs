@@ -248,6 +248,11 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Award + "OkBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100") && !s.Contains(Goblin + "Main/Info/AwardBtn"));
 
+        // Just back, it rests before it travels again.
+        client.Send("click " + Goblin + "Package/Content/TravelBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20502)));
+        Assert.DoesNotContain(Goblin + "Main/Travel/Name", client.Screen(s => true));
+
         // The other goblin is washed, and the wash saved.
         client.Send("click " + Box + "Item(Clone)#2");
         client.Screen(s => s.Contains(Shown + "Name: " + World.TextOf(310301)) && s.Contains(Shown + "Character: Main character: " + World.TextOf(310316) + " 6"));
