@@ -252,6 +252,7 @@ namespace GameServer
 				break;
 			case GameProtocol.game_c2s_load_map_ok.Tag:
 				PushVisualEquipment();
+				PushWorldBossRank();
 				break;
 			case GameProtocol.game_c2s_logout.Tag:
 				if (mAccount != null)

@@ -1,7 +1,12 @@
 // Stand-in for the game's server: the world bosses. Each boss of the server's boss sheet is alive
-// until a role kills it; the list tells each one's state and its killer's name. The demon kings
+// until a role kills it; the list tells each one's state and its killer's name. A role coming onto
+// a boss's map is told how far each league there (a guild, or a role of none) has fought the boss:
+// its roles' power against the boss's life. The demon kings
 // roam field maps: their list tells, per map line, the demon kings and monsters left.
+using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
 using GameSprotoType;
 
 namespace GameServer
@@ -12,15 +17,22 @@ namespace GameServer
 		public sealed class Boss
 		{
 			public int id;
+			public int mapId;
+			/// <summary>When in the day it is out (the boss sheet's time), in minutes from midnight.</summary>
+			public int outFrom;
+			public int outTo;
 			public string killerName = string.Empty;
 			public bool alive = true;
 		}
 
 		public static readonly List<Boss> All = new List<Boss>
 		{
-			new Boss { id = 1 },
-			new Boss { id = 2 },
+			new Boss { id = 1, mapId = 11007, outFrom = 0, outTo = 23 * 60 + 59 },
+			new Boss { id = 2, mapId = 11006, outFrom = 0, outTo = 1 },
 		};
+
+		/// <summary>A boss's life, in power: progress is the leagues' power against it, in hundredths of a percent.</summary>
+		public const long BossLife = 5000;
 
 		/// <summary>The field maps' demon kings and monsters left: map id, line, kings, monsters.</summary>
 		public static readonly List<long[]> DemonKings = new List<long[]>
@@ -60,6 +72,63 @@ namespace GameServer
 				info.boss_count = map[2];
 				info.monster_count = map[3];
 				rsp.list.Add(info);
+			}
+		}
+	
+		private Timer mBossTimer;
+
+		/// <summary>
+		/// Once the role has loaded the map of a living boss that is out now, it is told every two seconds, while it stays
+		/// there, the leagues on the map and how far each has fought the boss.
+		/// </summary>
+		private void PushWorldBossRank()
+		{
+			if (mBossTimer != null)
+			{
+				mBossTimer.Dispose();
+				mBossTimer = null;
+			}
+			if (BossOnMap() != null)
+			{
+				mBossTimer = new Timer(_ => TellWorldBossRank(), null, 0, 2000);
+			}
+		}
+
+		private WorldBosses.Boss BossOnMap()
+		{
+			int now = (int)DateTime.Now.TimeOfDay.TotalMinutes;
+			return mRole != null ? WorldBosses.All.Find(x => x.alive && x.mapId == mRole.mapId && x.outFrom <= now && now <= x.outTo) : null;
+		}
+
+		private void TellWorldBossRank()
+		{
+			lock (Accounts.Sync)
+			{
+				WorldBosses.Boss boss = BossOnMap();
+				lock (gSessions)
+				{
+					if (boss == null || !gSessions.Contains(this))
+					{
+						mBossTimer?.Dispose();
+						return;
+					}
+				}
+				GameS2CSprotoType.game_s2c_world_boss_league_rank.request push = new GameS2CSprotoType.game_s2c_world_boss_league_rank.request();
+				push.list = OnlineRoles().FindAll(x => x.mapId == boss.mapId)
+					.GroupBy(x => x.guild != null ? x.guild.name : x.name)
+					.Select(x => new GameS2CSprotoType.world_boss_league_info
+					{
+						league_name = x.Key,
+						value = Math.Min(10000, x.Sum(r => r.Power) * 10000 / WorldBosses.BossLife),
+					}).ToList();
+				try
+				{
+					Deliver(GameS2CProtocol.game_s2c_world_boss_league_rank.Tag, push);
+				}
+				catch (Exception e) when (e is System.IO.IOException || e is ObjectDisposedException)
+				{
+					Console.WriteLine("{0} error: {1}", mName, e.Message);
+				}
 			}
 		}
 	}

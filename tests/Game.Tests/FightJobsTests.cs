@@ -138,6 +138,12 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
+        // There the fight's progress shows: each league on the map (the role, in no guild) by its power against the boss's life.
+        const string Progress = "UIRoot/Normal/WorldBossProgressWin(Clone)/Content/Leagues/Grid/League(Clone)/";
+        screen = client.Screen(s => s.Contains(Progress + "Name: Fighter"));
+        Assert.Contains(Progress + "Progress: 20%", screen);
+        client.Send("click UIRoot/Normal/WorldBossProgressWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WorldBossProgressWin(Clone)"));
 
         // Back to the main city, where the other jobs start.
         const string Map = "UIRoot/Normal/MapWin(Clone)/";
