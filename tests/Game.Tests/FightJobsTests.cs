@@ -170,12 +170,14 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         backToCity();
     }
     [Fact]
-    public void TheArenaIsSignedInToCancelledFoughtAndRecorded()
+    public void TheBattlefieldsAreSignedInToCancelledFoughtAndRecorded()
     {
         Program client = mWorld.Client;
         const string Arena = "UIRoot/Normal/BattleFieldWin(Clone)/Content3V3/";
         World.OpenSystem(client, "BattleFieldWin");
-        // The server's list opens the arena: its tier and the buttons to sign in.
+        // The server's list of battlefields; the first is the arena: its tier and the buttons to sign in.
+        client.Screen(s => s.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name"));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)");
         string screen = client.Screen(s => s.Contains(Arena + "SelfBtn") && s.Contains(Arena + "Tier: Tier " + World.TextOf(310247)));
         Assert.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name: " + World.TextOf(310241), screen);
         Assert.Contains(Arena + "Next: 1000 points to " + World.TextOf(310248), screen);
@@ -214,6 +216,29 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Record + "Win/Rank: Won (wins 1)", screen);
         client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)"));
+
+        // The great battlefield lists the day's sign-in times from the server.
+        const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
+        const string Times = Great + "Times/Grid/";
+        client.Screen(s => s.Contains("BattleItem(Clone)#3/Name: " + World.TextOf(310351)));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignInBtn"));
+        Assert.Contains(Times + "TimeItem(Clone)#2/SignTime: Sign-in 20:00~20:25", screen);
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", screen);
+        Assert.Contains(Great + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin", screen);
+
+        // Signed in to one time, the role counts there and may cancel it.
+        client.Send("click " + Times + "TimeItem(Clone)#2/SignInBtn");
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/CancelBtn"));
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 1", screen);
+        Assert.Contains(Times + "TimeItem(Clone)/Signed: 0", screen);
+
+        // A second time the same day is refused.
+        client.Send("click " + Times + "TimeItem(Clone)/SignInBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20133)));
+
+        client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
+        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
 
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
@@ -290,36 +315,5 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         client.Send("click " + Goblin + "CloseBtn");
         client.Screen(s => !s.Contains("GoblinWin(Clone)"));
-    }
-
-    [Fact]
-    public void TheGreatBattlefieldIsSignedInOnceAndCancelled()
-    {
-        Program client = mWorld.Client;
-        const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
-        const string Times = Great + "Times/Grid/";
-        World.OpenSystem(client, "BattleFieldWin");
-        client.Screen(s => s.Contains("BattleItem(Clone)#3/Name: " + World.TextOf(310351)));
-        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
-        // The server's list of the day's times: none signed in yet.
-        string screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignInBtn"));
-        Assert.Contains(Times + "TimeItem(Clone)#2/SignTime: Sign-in 20:00~20:25", screen);
-        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", screen);
-        Assert.Contains(Great + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin", screen);
-
-        // Signed in to one time, the role counts there and may cancel it.
-        client.Send("click " + Times + "TimeItem(Clone)#2/SignInBtn");
-        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/CancelBtn"));
-        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 1", screen);
-        Assert.Contains(Times + "TimeItem(Clone)/Signed: 0", screen);
-
-        // A second time the same day is refused.
-        client.Send("click " + Times + "TimeItem(Clone)/SignInBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20133)));
-
-        client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
-        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
-        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
-        client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
     }
 }
