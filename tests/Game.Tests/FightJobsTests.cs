@@ -112,7 +112,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     }
 
     [Fact]
-    public void TheWorldBossesShowTheirStateAndTimeAndGoToTheirMap()
+    public void TheWorldBossesAndDemonKingsShowTheirStateAndGoToTheirMap()
     {
         Program client = mWorld.Client;
         const string Bosses = "UIRoot/Normal/WorldBossWin(Clone)/Bosses/Grid/";
@@ -138,22 +138,46 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
+        // There the fight's progress shows: each league on the map (the role, in no guild) by its power against the boss's life.
+        const string Progress = "UIRoot/Normal/WorldBossProgressWin(Clone)/Content/Leagues/Grid/League(Clone)/";
+        screen = client.Screen(s => s.Contains(Progress + "Name: Fighter"));
+        Assert.Contains(Progress + "Progress: 20%", screen);
+        client.Send("click UIRoot/Normal/WorldBossProgressWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WorldBossProgressWin(Clone)"));
 
         // Back to the main city, where the other jobs start.
         const string Map = "UIRoot/Normal/MapWin(Clone)/";
-        World.OpenSystem(client, "MapWin");
-        client.Send("click " + Map + "WorldBtn");
-        client.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene/Name"));
-        client.Send("click " + Map + "WorldMap/Scenes/Scene");
-        client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+        System.Action backToCity = () =>
+        {
+            World.OpenSystem(client, "MapWin");
+            client.Send("click " + Map + "WorldBtn");
+            client.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene/Name"));
+            client.Send("click " + Map + "WorldMap/Scenes/Scene");
+            client.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+        };
+        backToCity();
+
+        // The demon kings' list tells, per field map and line, the kings and monsters left; Go takes the role there.
+        const string Kings = "UIRoot/Normal/DemonKingWin(Clone)/List/Wrap/";
+        World.OpenSystem(client, "DemonKingWin");
+        screen = client.Screen(s => s.Contains(Kings + "Item(Clone)#2/Grid/Monsters"));
+        Assert.Contains(Kings + "Item(Clone)/Map: " + World.TextOf(1100701) + ", line 1", screen);
+        Assert.Contains(Kings + "Item(Clone)/Grid/Kings: Demon kings left: 1", screen);
+        Assert.Contains(Kings + "Item(Clone)/Grid/Monsters: Monsters left: 12", screen);
+        Assert.Contains(Kings + "Item(Clone)#2/Grid/Kings: Demon kings left: 2", screen);
+        client.Send("click " + Kings + "Item(Clone)/GotoBtn");
+        client.Screen(s => !s.Contains("DemonKingWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
+        backToCity();
     }
     [Fact]
-    public void TheArenaIsSignedInToCancelledFoughtAndRecorded()
+    public void TheBattlefieldsAreSignedInToCancelledFoughtAndRecorded()
     {
         Program client = mWorld.Client;
         const string Arena = "UIRoot/Normal/BattleFieldWin(Clone)/Content3V3/";
         World.OpenSystem(client, "BattleFieldWin");
-        // The server's list opens the arena: its tier and the buttons to sign in.
+        // The server's list of battlefields; the first is the arena: its tier and the buttons to sign in.
+        client.Screen(s => s.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name"));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)");
         string screen = client.Screen(s => s.Contains(Arena + "SelfBtn") && s.Contains(Arena + "Tier: Tier " + World.TextOf(310247)));
         Assert.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name: " + World.TextOf(310241), screen);
         Assert.Contains(Arena + "Next: 1000 points to " + World.TextOf(310248), screen);
@@ -193,7 +217,103 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)"));
 
+        // The great battlefield lists the day's sign-in times from the server.
+        const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
+        const string Times = Great + "Times/Grid/";
+        client.Screen(s => s.Contains("BattleItem(Clone)#3/Name: " + World.TextOf(310351)));
+        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignInBtn"));
+        Assert.Contains(Times + "TimeItem(Clone)#2/SignTime: Sign-in 20:00~20:25", screen);
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", screen);
+        Assert.Contains(Great + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin", screen);
+
+        // Signed in to one time, the role counts there and may cancel it.
+        client.Send("click " + Times + "TimeItem(Clone)#2/SignInBtn");
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/CancelBtn"));
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 1", screen);
+        Assert.Contains(Times + "TimeItem(Clone)/Signed: 0", screen);
+
+        // A second time the same day is refused.
+        client.Send("click " + Times + "TimeItem(Clone)/SignInBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20133)));
+
+        client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
+        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
+
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
+    }
+
+    [Fact]
+    public void AGoblinTravelsRestsIsWashedAndDecomposed()
+    {
+        Program client = mWorld.Client;
+        const string Goblin = "UIRoot/Normal/GoblinWin(Clone)/";
+        const string Box = Goblin + "Package/Left/Grid/";
+        const string Shown = Goblin + "Package/Content/Preview/";
+        World.OpenSystem(client, "GoblinWin");
+        // The box holds the role's two goblins, the better one chosen first; two cells are free, the rest locked.
+        string screen = client.Screen(s => s.Contains(Shown + "Name: " + World.TextOf(310302)) && s.Contains(Box + "Item(Clone)#5/Lock/Label"));
+        Assert.Contains(Box + "Item(Clone)#3/Add/Label: +", screen);
+        Assert.Contains(Shown + "Intimacy: Intimacy 0", screen);
+
+        // It sets out; a travelling goblin can't be decomposed.
+        client.Send("click " + Goblin + "Package/Content/TravelBtn");
+        screen = client.Screen(s => s.Contains(Goblin + "Main/Travel/Name: " + World.TextOf(310302)) && s.Contains(Goblin + "Package/Content/RestBtn"));
+        Assert.Contains(Box + "Item(Clone)/Travel/Label: Travelling", screen);
+        Assert.Contains(Goblin + "Main/Info/Status: [508CFF][" + World.TextOf(310302) + "][-] is travelling.", screen);
+        client.Send("click " + Goblin + "Package/Content/DecomposeBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20515)));
+
+        // Called back to rest, it brings intimacy and its travel's award, taken once.
+        client.Send("click " + Goblin + "Package/Content/RestBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Call [508CFF][" + World.TextOf(310302) + "][-] back"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Goblin + "Main/Info/AwardBtn") && s.Contains(Shown + "Intimacy: Intimacy 1"));
+        Assert.DoesNotContain(Goblin + "Main/Travel/Name", screen);
+        client.Send("click " + Goblin + "Main/Info/AwardBtn");
+        const string Award = "UIRoot/Normal/CommonGetAwardWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Award + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin"));
+        Assert.Contains(Award + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 100", screen);
+        Assert.Contains(Award + "Desc: [508CFF][" + World.TextOf(310302) + "][-] came back after ", screen);
+        client.Send("click " + Award + "OkBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100") && !s.Contains(Goblin + "Main/Info/AwardBtn"));
+
+        // Just back, it rests before it travels again.
+        client.Send("click " + Goblin + "Package/Content/TravelBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20502)));
+        Assert.DoesNotContain(Goblin + "Main/Travel/Name", client.Screen(s => true));
+
+        // The other goblin is washed, and the wash saved.
+        client.Send("click " + Box + "Item(Clone)#2");
+        client.Screen(s => s.Contains(Shown + "Name: " + World.TextOf(310301)) && s.Contains(Shown + "Character: Main character: " + World.TextOf(310316) + " 6"));
+        client.Send("click " + Goblin + "Package/Content/WashBtn");
+        const string Wash = "UIRoot/Normal/GoblinWashWin(Clone)/";
+        client.Screen(s => s.Contains(Wash + "WashBtn"));
+        client.Send("click " + Wash + "WashBtn");
+        screen = client.Screen(s => s.Contains(Wash + "SaveBtn"));
+        Assert.Contains(Wash + "Preview/Wash/Character: Washed: " + World.TextOf(310312) + " 10", screen);
+        Assert.Contains(Wash + "Preview/Wash/Value2: +5", screen);
+        client.Send("click " + Wash + "SaveBtn");
+        client.Screen(s => s.Contains(Shown + "Character: Main character: " + World.TextOf(310312) + " 10"));
+        client.Send("click " + Wash + "CloseBtn");
+
+        // Decomposed, it gives what the goblin sheet says, less the cost.
+        client.Send("click " + Goblin + "Package/Content/DecomposeBtn");
+        const string Decompose = "UIRoot/Normal/GoblinDecomposeWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Decompose + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin"));
+        Assert.Contains(Decompose + "Goblin/Name: " + World.TextOf(310301), screen);
+        Assert.Contains(Decompose + "Consume/Num: 50", screen);
+        client.Send("click " + Decompose + "DecomposeBtn");
+        client.Screen(s => !s.Contains("GoblinDecomposeWin(Clone)") && s.Contains(": " + World.TextOf(430136)) && s.Contains(Box + "Item(Clone)#2/Add/Label") && s.Contains("Silver Coin +150"));
+
+        // A locked cell is unlocked for silver.
+        client.Send("click " + Box + "Item(Clone)#5");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 100"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        client.Screen(s => !s.Contains("CommonCostItemDefaultWin(Clone)") && s.Contains(": " + World.TextOf(430130)) && s.Contains(Box + "Item(Clone)#5/Add/Label"));
+
+        client.Send("click " + Goblin + "CloseBtn");
+        client.Screen(s => !s.Contains("GoblinWin(Clone)"));
     }
 }
