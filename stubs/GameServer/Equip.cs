@@ -78,6 +78,10 @@ namespace GameServer
 				p.equip_item = MakeEquiptItem(role, worn);
 			}
 			p.level = role.StrenLevel(part);
+			if (gPartHoles.ContainsKey(part))
+			{
+				p.hole_list = MakeHoles(role, part);
+			}
 			p.rank = 0;
 			p.breach_times = 0;
 			p.stren_times = 0;

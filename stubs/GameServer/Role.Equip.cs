@@ -1,5 +1,5 @@
 // Stand-in for the game's server: what a role wears, kept in memory: a piece on each of its eight
-// parts and each part's strengthen level.
+// parts, each part's strengthen level and the gems set in its holes.
 using System.Collections.Generic;
 
 namespace GameServer
@@ -12,6 +12,8 @@ namespace GameServer
 		public readonly Dictionary<int, BagItem> equipped = new Dictionary<int, BagItem>();
 		/// <summary>Each part's strengthen level; it stays with the part when pieces change.</summary>
 		public readonly Dictionary<int, int> strenLevels = new Dictionary<int, int>();
+		/// <summary>The gem set in each hole of a part (part * 10 + hole): its item id and gathered exp.</summary>
+		public readonly Dictionary<int, int[]> holes = new Dictionary<int, int[]>();
 
 		public int StrenLevel(int part)
 		{

@@ -253,15 +253,18 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
-    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShort()
+    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShortAndAGemIsSetAndTakenOff()
     {
-        // A role of its own: twenty iron ore and a thousand silver, the sword worn.
+        // A role of its own: twenty iron ore and a thousand silver, the sword worn, the rubies taken from the depot.
         Program client = mWorld.Join("forger");
         const string Forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
         const string Page = Forge + "Strength/";
         World.OpenSystem(client, "PackageWin");
         UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Win + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
+        client.Send("click " + Win + "DepotTab");
+        UseMenu(client, CellOf(client, Win + "Depot/DepotCells/Wrap/", "gem_ruby_1"), "Ruby", "Btn(Clone)");
+        client.Screen(s => FindCell(s, Win + "Depot/DepotCells/Wrap/", "gem_ruby_1") == null);
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
 
@@ -288,6 +291,22 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Page + "Bottom/StrenBtn");
         screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
         Assert.Contains(Page + "Current: Rank 0 level 2", screen);
+
+        // The inlay tab: the sword's first hole is empty, the bag's seven rubies are offered.
+        const string Inlay = Forge + "Inlay/";
+        const string Hole = Inlay + "Holes/Hole1/Have/";
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#3");
+        client.Screen(s => s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x7") && s.Contains(Inlay + "Holes/Hole1/Add/Label"));
+        // One is set after the game's question: the hole shows it and its attribute, six are left.
+        client.Send("click " + Inlay + "Types/Grid/Type(Clone)/Stones/Grid/Stone(Clone)");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(140079)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Hole + "Name: Lv.1") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10030)));
+        Assert.Contains(Hole + "Desc: Attack +10", screen);
+        Assert.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem (set)", screen);
+        // Taken off, it is back in the bag.
+        client.Send("click " + Hole + "DropBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x7"));
 
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
