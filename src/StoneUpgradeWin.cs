@@ -12,9 +12,44 @@ public class StoneUpgradeWin : WindowModel
     /// </summary>
     Dictionary<string, int> mConsumes = new Dictionary<string, int>();
 
+    /// <summary>
+    /// The hole's gem, and the bag's gems of its type that can feed it.
+    /// </summary>
+    public EquipmentForgeWin_StoneUpgradeItem gemItem;
+    public EquipmentForgeWin_Inlay_StoneItem_Adapter stoneAdapter;
+
     public StoneHoleModel hole
     {
         get { return datumAs<StoneHoleModel>(); }
+    }
+
+    protected override void Awake()
+    {
+        base.Awake();
+        SetService.gStoneHoleModelSet.onDataChangeEvts += Refresh;
+    }
+
+    protected override void OnDestroy()
+    {
+        SetService.gStoneHoleModelSet.onDataChangeEvts -= Refresh;
+        base.OnDestroy();
+    }
+
+    protected override void DoUpdateView()
+    {
+        base.DoUpdateView();
+        StoneHoleModel h = hole;
+        PlayerGemStoneModel gem = h != null ? h.item : null;
+        SetViewDatum(gemItem, gem);
+        EquipPartStoneTypeModel type = gem != null ? h.stoneTypeList.Find(x => x.stoneType == gem.subType) : null;
+        if (type != null)
+        {
+            type.SetHaveStoneCount();
+        }
+        if (stoneAdapter != null)
+        {
+            stoneAdapter.SetParam(type);
+        }
     }
 
     protected override void DoDatumChanged(ModelBase oldDatum)

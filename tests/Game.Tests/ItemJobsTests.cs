@@ -253,7 +253,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
-    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShortAndAGemIsSetAndTakenOff()
+    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShortAndAGemIsSetUpgradedAndTakenOff()
     {
         // A role of its own: twenty iron ore and a thousand silver, the sword worn, the rubies taken from the depot.
         Program client = mWorld.Join("forger");
@@ -304,9 +304,22 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         screen = client.Screen(s => s.Contains(Hole + "Name: Lv.1") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10030)));
         Assert.Contains(Hole + "Desc: Attack +10", screen);
         Assert.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem (set)", screen);
-        // Taken off, it is back in the bag.
+        // Three rubies fed to it make it a fine ruby: its attribute rises.
+        const string Up = "UIRoot/Normal/StoneUpgradeWin(Clone)/";
+        client.Send("click " + Hole + "LvUpBtn");
+        client.Screen(s => s.Contains(Up + "Gem/Name: Ruby") && s.Contains(Up + "Stones/Grid/Stone(Clone)/Have/Count/Num: 0"));
+        for (int k = 1; k <= 3; k++)
+        {
+            client.Send("click " + Up + "Stones/Grid/Stone(Clone)/Have/Count/AddBtn");
+            client.Screen(s => s.Contains(Up + "Stones/Grid/Stone(Clone)/Have/Count/Num: " + k));
+        }
+        client.Send("click " + Up + "UpgradeBtn");
+        client.Screen(s => s.Contains(Up + "Gem/Name: Fine Ruby") && s.Contains(Up + "Gem/Desc: Attack +30"));
+        client.Send("click " + Up + "CloseBtn");
+        client.Screen(s => !s.Contains(Up) && s.Contains(Hole + "Name: Lv.2") && s.Contains(Hole + "Desc: Attack +30"));
+        // Taken off, it is back in the bag beside the three rubies left.
         client.Send("click " + Hole + "DropBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x7"));
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x4"));
 
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
