@@ -60,7 +60,7 @@ namespace GameServer
 				attrs.Add(a);
 			}
 			e.base_attr = attrs;
-			e.fixed_attr = new List<equipt_tip>();
+			e.fixed_attr = MakeEntries(role, item);
 			e.random_attr = new List<equipt_tip>();
 			e.wash_times = 0;
 			e.is_recast = 0;

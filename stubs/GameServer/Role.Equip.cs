@@ -1,5 +1,6 @@
 // Stand-in for the game's server: what a role wears, kept in memory: a piece on each of its eight
-// parts, each part's strengthen level and the gems set in its holes.
+// parts, each part's strengthen level, the gems set in its holes and the values polish gave the
+// pieces' entries.
 using System.Collections.Generic;
 
 namespace GameServer
@@ -14,6 +15,9 @@ namespace GameServer
 		public readonly Dictionary<int, int> strenLevels = new Dictionary<int, int>();
 		/// <summary>The gem set in each hole of a part (part * 10 + hole): its item id and gathered exp.</summary>
 		public readonly Dictionary<int, int[]> holes = new Dictionary<int, int[]>();
+		/// <summary>The value polish gave each piece's entry (by the piece's guid), and the roll waiting to replace it.</summary>
+		public readonly Dictionary<string, int> entryValues = new Dictionary<string, int>();
+		public readonly Dictionary<string, int> washRolls = new Dictionary<string, int>();
 
 		public int StrenLevel(int part)
 		{

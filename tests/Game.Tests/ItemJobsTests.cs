@@ -253,7 +253,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
-    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShortAndAGemIsSetUpgradedAndTakenOff()
+    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShortAndAGemIsSetUpgradedAndTakenOffAndItsEntryPolished()
     {
         // A role of its own: twenty iron ore and a thousand silver, the sword worn, the rubies taken from the depot.
         Program client = mWorld.Join("forger");
@@ -320,6 +320,21 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // Taken off, it is back in the bag beside the three rubies left.
         client.Send("click " + Hole + "DropBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x4"));
+
+        // The polish tab: the sword's entry, rolled anew for two of the four ore left; the second roll replaces it.
+        const string Polish = Forge + "Polish/Can/";
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#2");
+        client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        client.Screen(s => LabelOf(s, Polish + "New/Desc") != null && s.Contains(Polish + "Cost/Prop/Num: 2/2"));
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        screen = client.Screen(s => s.Contains(Polish + "Cost/Prop/Num: 0/2"));
+        string rolled = LabelOf(screen, Polish + "New/Desc");
+        client.Send("click " + Polish + "Save/ReplaceBtn");
+        client.Screen(s => s.Contains(Polish + "Cur/Desc: " + rolled) && LabelOf(s, Polish + "New/Desc") == null);
+        // No ore left for another: the game says so.
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
 
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
