@@ -21,10 +21,10 @@ namespace GameServer
 			{ 1, new[] { 5, 15 } },
 		};
 
-		/// <summary>The equip sheet's wash consume of each piece: item id and count.</summary>
-		private static readonly Dictionary<int, int[]> gWashConsume = new Dictionary<int, int[]>
+		/// <summary>The equip sheet's wash consume of each piece: the materials it takes, item id to count (one of them).</summary>
+		private static readonly Dictionary<int, Dictionary<int, int>> gWashConsume = new Dictionary<int, Dictionary<int, int>>
 		{
-			{ 10101, new[] { 30003, 2 } },
+			{ 10101, new Dictionary<int, int> { { 30003, 2 }, { 30004, 1 } } },
 		};
 
 		private static readonly Random gWashRandom = new Random();
@@ -77,14 +77,15 @@ namespace GameServer
 		{
 			BagItem piece = mRole != null ? FindPiece(req.itemguid) : null;
 			int[] entry;
-			int[] consume;
+			Dictionary<int, int> consume;
+			int count;
 			if (piece == null || !gEquipEntry.TryGetValue(piece.cfgId, out entry) || req.extra_pos != 1
-				|| !gWashConsume.TryGetValue(piece.cfgId, out consume) || req.item_id != consume[0])
+				|| !gWashConsume.TryGetValue(piece.cfgId, out consume) || !consume.TryGetValue((int)req.item_id, out count))
 			{
 				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
 				return;
 			}
-			if (!mRole.TakeItem(consume[0], consume[1]))
+			if (!mRole.TakeItem((int)req.item_id, count))
 			{
 				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
 				return;

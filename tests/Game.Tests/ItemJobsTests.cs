@@ -335,6 +335,14 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // No ore left for another: the game says so.
         client.Send("click " + Polish + "Manual/PolishBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        // The material window offers jade instead: one shard rolls it again.
+        const string Choose = "UIRoot/Normal/EquipPolishSelectItemWin(Clone)/Items/Grid/";
+        client.Send("click " + Polish + "ChooseBtn");
+        client.Screen(s => s.Contains(Choose + "Item(Clone)/Name: Iron Ore") && s.Contains(Choose + "Item(Clone)#2/Name: Jade Shard"));
+        client.Send("click " + Choose + "Item(Clone)#2/Btn");
+        client.Screen(s => !s.Contains(Choose) && s.Contains(Polish + "Cost/Prop/Num: 10/1"));
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        client.Screen(s => LabelOf(s, Polish + "New/Desc") != null && s.Contains(Polish + "Cost/Prop/Num: 9/1"));
 
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
