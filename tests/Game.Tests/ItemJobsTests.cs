@@ -138,9 +138,11 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains(Shop) && s.Contains("button " + free + " (disabled)"));
 
-        // Sorted by item: the sword and the armor come first.
+        // Sorted by item: the armor follows the sword, the daggers come before the pouches.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: equip_leather_armor"));
+        client.Screen(s => FindCell(s, Bag, "equip_iron_sword") != null && FindCell(s, Bag, "equip_leather_armor") != null
+            && Number(FindCell(s, Bag, "equip_leather_armor")) == Number(FindCell(s, Bag, "equip_iron_sword")) + 1
+            && Number(FindCell(s, Bag, "equip_worn_dagger", 2)) < Number(FindCell(s, Bag, "item_silver_pouch")));
 
         // Two of the three silver pouches opened at once: one is left, and their silver shows as gained.
         const string Batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
