@@ -60,7 +60,7 @@ namespace GameServer
 				attrs.Add(a);
 			}
 			e.base_attr = attrs;
-			e.fixed_attr = new List<equipt_tip>();
+			e.fixed_attr = MakeEntries(role, item);
 			e.random_attr = new List<equipt_tip>();
 			e.wash_times = 0;
 			e.is_recast = 0;
@@ -78,6 +78,10 @@ namespace GameServer
 				p.equip_item = MakeEquiptItem(role, worn);
 			}
 			p.level = role.StrenLevel(part);
+			if (gPartHoles.ContainsKey(part))
+			{
+				p.hole_list = MakeHoles(role, part);
+			}
 			p.rank = 0;
 			p.breach_times = 0;
 			p.stren_times = 0;

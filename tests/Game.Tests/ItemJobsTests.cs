@@ -138,9 +138,11 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click UIRoot/Normal/ShopWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains(Shop) && s.Contains("button " + free + " (disabled)"));
 
-        // Sorted by item: the two pets, then the sword and the armor.
+        // Sorted by item: the armor follows the sword, the daggers come before the pouches.
         client.Send("click " + Win + "Package/Bag/SortBtn");
-        client.Screen(s => s.Contains(Bag + "Cell(Clone)#2/PropItem(Clone)/Icon: pet_tortoise") && s.Contains(Bag + "Cell(Clone)#3/PropItem(Clone)/Icon: equip_iron_sword") && s.Contains(Bag + "Cell(Clone)#4/PropItem(Clone)/Icon: equip_leather_armor"));
+        client.Screen(s => FindCell(s, Bag, "equip_iron_sword") != null && FindCell(s, Bag, "equip_leather_armor") != null
+            && Number(FindCell(s, Bag, "equip_leather_armor")) == Number(FindCell(s, Bag, "equip_iron_sword")) + 1
+            && Number(FindCell(s, Bag, "equip_worn_dagger", 2)) < Number(FindCell(s, Bag, "item_silver_pouch")));
 
         // Two of the three silver pouches opened at once: one is left, and their silver shows as gained.
         const string Batch = "UIRoot/Normal/CommonUseBatchItemWin(Clone)/";
@@ -253,15 +255,18 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     [Fact]
-    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShort()
+    public void AWornSwordIsStrengthenedInTheForgeUntilTheOreRunsShortAndAGemIsSetUpgradedAndTakenOffAndItsEntryPolished()
     {
-        // A role of its own: twenty iron ore and a thousand silver, the sword worn.
+        // A role of its own: twenty iron ore and a thousand silver, the sword worn, the rubies taken from the depot.
         Program client = mWorld.Join("forger");
         const string Forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
         const string Page = Forge + "Strength/";
         World.OpenSystem(client, "PackageWin");
         UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
         client.Screen(s => s.Contains("button " + Win + "Package/LeftContent/Parts/Grid/Part(Clone)\n"));
+        client.Send("click " + Win + "DepotTab");
+        UseMenu(client, CellOf(client, Win + "Depot/DepotCells/Wrap/", "gem_ruby_1"), "Ruby", "Btn(Clone)");
+        client.Screen(s => FindCell(s, Win + "Depot/DepotCells/Wrap/", "gem_ruby_1") == null);
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
 
@@ -288,6 +293,58 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Page + "Bottom/StrenBtn");
         screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
         Assert.Contains(Page + "Current: Rank 0 level 2", screen);
+
+        // The inlay tab: the sword's first hole is empty, the bag's seven rubies are offered.
+        const string Inlay = Forge + "Inlay/";
+        const string Hole = Inlay + "Holes/Hole1/Have/";
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#3");
+        client.Screen(s => s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x7") && s.Contains(Inlay + "Holes/Hole1/Add/Label"));
+        // One is set after the game's question: the hole shows it and its attribute, six are left.
+        client.Send("click " + Inlay + "Types/Grid/Type(Clone)/Stones/Grid/Stone(Clone)");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(140079)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Hole + "Name: Lv.1") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10030)));
+        Assert.Contains(Hole + "Desc: Attack +10", screen);
+        Assert.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem (set)", screen);
+        // Three rubies fed to it make it a fine ruby: its attribute rises.
+        const string Up = "UIRoot/Normal/StoneUpgradeWin(Clone)/";
+        client.Send("click " + Hole + "LvUpBtn");
+        client.Screen(s => s.Contains(Up + "Gem/Name: Ruby") && s.Contains(Up + "Stones/Grid/Stone(Clone)/Have/Count/Num: 0"));
+        for (int k = 1; k <= 3; k++)
+        {
+            client.Send("click " + Up + "Stones/Grid/Stone(Clone)/Have/Count/AddBtn");
+            client.Screen(s => s.Contains(Up + "Stones/Grid/Stone(Clone)/Have/Count/Num: " + k));
+        }
+        client.Send("click " + Up + "UpgradeBtn");
+        client.Screen(s => s.Contains(Up + "Gem/Name: Fine Ruby") && s.Contains(Up + "Gem/Desc: Attack +30"));
+        client.Send("click " + Up + "CloseBtn");
+        client.Screen(s => !s.Contains(Up) && s.Contains(Hole + "Name: Lv.2") && s.Contains(Hole + "Desc: Attack +30"));
+        // Taken off, it is back in the bag beside the three rubies left.
+        client.Send("click " + Hole + "DropBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x4"));
+
+        // The polish tab: the sword's entry, rolled anew for two of the four ore left; the second roll replaces it.
+        const string Polish = Forge + "Polish/Can/";
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#2");
+        client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        client.Screen(s => LabelOf(s, Polish + "New/Desc") != null && s.Contains(Polish + "Cost/Prop/Num: 2/2"));
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        screen = client.Screen(s => s.Contains(Polish + "Cost/Prop/Num: 0/2"));
+        string rolled = LabelOf(screen, Polish + "New/Desc");
+        client.Send("click " + Polish + "Save/ReplaceBtn");
+        client.Screen(s => s.Contains(Polish + "Cur/Desc: " + rolled) && LabelOf(s, Polish + "New/Desc") == null);
+        // No ore left for another: the game says so.
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        // The material window offers jade instead: one shard rolls it again.
+        const string Choose = "UIRoot/Normal/EquipPolishSelectItemWin(Clone)/Items/Grid/";
+        client.Send("click " + Polish + "ChooseBtn");
+        client.Screen(s => s.Contains(Choose + "Item(Clone)/Name: Iron Ore") && s.Contains(Choose + "Item(Clone)#2/Name: Jade Shard"));
+        client.Send("click " + Choose + "Item(Clone)#2/Btn");
+        client.Screen(s => !s.Contains(Choose) && s.Contains(Polish + "Cost/Prop/Num: 10/1"));
+        client.Send("click " + Polish + "Manual/PolishBtn");
+        client.Screen(s => LabelOf(s, Polish + "New/Desc") != null && s.Contains(Polish + "Cost/Prop/Num: 9/1"));
 
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
