@@ -379,6 +379,7 @@ namespace GameServer
 			p.extra.protect_mask = role.protectMask;
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
+			p.skill_box = ActiveSkillBox(role);
 			p.mission_package = new package_data();
 			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();

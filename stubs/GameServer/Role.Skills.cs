@@ -7,5 +7,7 @@ namespace GameServer
 	{
 		/// <summary>The passive (meridian) skill learned in each slot, by slot.</summary>
 		public readonly SortedDictionary<int, int> passiveSkills = new SortedDictionary<int, int> { { 1, 1601001 }, { 2, 1602001 } };
+		/// <summary>The active skills learned, in the order learned.</summary>
+		public readonly List<int> activeSkills = new List<int>();
 	}
 }

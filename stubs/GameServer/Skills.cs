@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the skill requests. A role's passive (meridian) skills go up a
 // level at a time for the silver the level costs; the new list is pushed as the role's skill box.
 // The levels and their costs are the server's own table of the skills the client's sheet names.
+// An active skill is learned once for the silver it costs, then sent in the role's skill box.
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
@@ -19,6 +20,42 @@ namespace GameServer
 			{ 1602002, new[] { 1602003, 500 } },
 		};
 		private const long ErrNotEnoughMoney = 20153;
+		/// <summary>The silver each active skill costs to learn.</summary>
+		private static readonly Dictionary<int, int> gActiveLearnCost = new Dictionary<int, int>
+		{
+			{ 1401001, 50 },
+			{ 1401002, 50 },
+			{ 1401003, 50 },
+		};
+
+		/// <summary>The role's learned active skills as the client reads them.</summary>
+		private static List<skillply> ActiveSkillBox(Role role)
+		{
+			return role.activeSkills.Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = 0 }).ToList();
+		}
+
+		[Answers(GameProtocol.game_c2s_skill_learn.Tag)]
+		private void SkillLearn(game_c2s_skill_learn.request req, game_c2s_skill_learn.response rsp)
+		{
+			int cost;
+			if (mRole == null || mRole.activeSkills.Contains((int)req.skillid) || !gActiveLearnCost.TryGetValue((int)req.skillid, out cost))
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			if (mRole.money < cost)
+			{
+				rsp.errno = ErrNotEnoughMoney;
+				return;
+			}
+			mRole.money -= cost;
+			mRole.activeSkills.Add((int)req.skillid);
+			rsp.errno = 0;
+			rsp.skill_id = req.skillid;
+			game_s2c_update_skill_box.request push = new game_s2c_update_skill_box.request();
+			push.skill_box = ActiveSkillBox(mRole);
+			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
+		}
 
 		/// <summary>The role's passive skills as the client reads them.</summary>
 		private static List<skillply> PassiveSkillBox(Role role)
