@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// The role's active skills of its career, in the active skills' order; refreshed when the skills change.
+/// The role's active skills of its career, in the active skills' order; refreshed when the skills change or one is unlocked.
 /// </summary>
 public class SkillWin_EvolutionSkillAdapterBoard : AdapterBase
 {
@@ -9,12 +9,14 @@ public class SkillWin_EvolutionSkillAdapterBoard : AdapterBase
 	{
 		base.Awake();
 		SkillService.skillSet.onDataChangeEvts += Refresh;
+		SkillService.OnFitSkillChange += Refresh;
 	}
 
 	protected override void DoOnDestroy()
 	{
 		base.DoOnDestroy();
 		SkillService.skillSet.onDataChangeEvts -= Refresh;
+		SkillService.OnFitSkillChange -= Refresh;
 	}
 
 	protected override void OnOrganizeData()
