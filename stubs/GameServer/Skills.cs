@@ -26,6 +26,7 @@ namespace GameServer
 			{ 1401001, 50 },
 			{ 1401002, 50 },
 			{ 1401003, 50 },
+			{ 1401004, 50 },
 		};
 
 		/// <summary>The role's learned active skills as the client reads them.</summary>

@@ -12,6 +12,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 {
     const string Mount = "UIRoot/Normal/MountWin(Clone)/";
     const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
+    const string Skills = "UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/";
+    const string Learn = "UIRoot/Normal/SkillLearnWin(Clone)/";
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     const string Title = "UIRoot/Normal/TitleWin(Clone)/";
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
@@ -25,9 +27,10 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void SkillsUpgradeTwoMeridianSkillsForSilverUntilItRunsShort()
+    public void SkillsUpgradeTwoMeridianSkillsAndLearnTwoSkillsForSilverUntilItRunsShort()
     {
         World.OpenSystem(mClient, "SkillWin");
+        mClient.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)");
         // The first slot is chosen: its level, this level's and the next one's effect, the cost and the silver held.
         string screen = mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 1000"));
         Assert.Contains(Meridian + "Skills/Skill1/Level: Lv.1", screen);
@@ -48,8 +51,25 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 100") && s.Contains(Meridian + "Costs/Consume1/Num: 500"));
         mClient.Send("click " + Meridian + "Costs/UpLvBtn");
         mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
+
+        // The skills page: each active skill costs 50 silver to learn; a learned one shows its level once it reaches the skill bar.
+        mClient.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        mClient.Send("click " + Skills + "SkillItem(Clone)");
+        Assert.Contains(Learn + "Costs/Grid/Cost(Clone)/Num: 100/50", mClient.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400171))));
+        mClient.Send("click " + Learn + "LearnBtn");
+        mClient.Screen(s => s.Contains(Skills + "SkillItem(Clone)/Level: Lv.1") && !s.Contains(Learn));
+        mClient.Send("click " + Skills + "SkillItem(Clone)#2");
+        Assert.Contains(Learn + "Costs/Grid/Cost(Clone)/Num: 50/50", mClient.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400172))));
+        mClient.Send("click " + Learn + "LearnBtn");
+        mClient.Screen(s => s.Contains(Skills + "SkillItem(Clone)#2/Level: Lv.1") && !s.Contains(Learn));
+        mClient.Send("click " + Skills + "SkillItem(Clone)#3");
+        Assert.DoesNotContain("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005)), mClient.Screen(s => s.Contains(Learn + "Costs/Grid/Cost(Clone)/Num: 0/50")));
+        mClient.Send("click " + Learn + "LearnBtn");
+        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))) && s.Contains(Learn));
+        mClient.Send("click " + Learn + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
-        mClient.Screen(s => !s.Contains(Meridian));
+        mClient.Screen(s => !s.Contains(Skills));
     }
 
     [Fact]
