@@ -2,7 +2,9 @@
 // until a role kills it; the list tells each one's state and its killer's name. A role coming onto
 // a boss's map is told how far each league there (a guild, or a role of none) has fought the boss:
 // its roles' power against the boss's life. The demon kings
-// roam field maps: their list tells, per map line, the demon kings and monsters left.
+// roam field maps: their list tells, per map line, the demon kings and monsters left. The fixed-point
+// bosses of an activity type stand on map lines the same way: their list tells each line's bosses and
+// monsters left.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -40,6 +42,12 @@ namespace GameServer
 			new long[] { 11007, 1, 1, 12 },
 			new long[] { 11008, 1, 2, 6 },
 		};
+
+		/// <summary>The fixed-point bosses per activity type: map id, line, bosses, monsters left.</summary>
+		public static readonly Dictionary<int, List<long[]>> FixedPoint = new Dictionary<int, List<long[]>>
+		{
+			{ 12, new List<long[]> { new long[] { 11007, 2, 2, 5 }, new long[] { 11008, 1, 1, 0 } } },
+		};
 	}
 
 	public sealed partial class GameSession
@@ -75,6 +83,29 @@ namespace GameServer
 			}
 		}
 	
+		[Answers(GameProtocol.game_c2s_activity_boss_list.Tag)]
+		private void FixedPointBossList(game_c2s_activity_boss_list.request req, game_c2s_activity_boss_list.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.activity_type = req.activity_type;
+			rsp.list = new List<boss_map_info>();
+			List<long[]> maps;
+			if (!WorldBosses.FixedPoint.TryGetValue((int)req.activity_type, out maps))
+			{
+				return;
+			}
+			foreach (long[] map in maps.Where(x => x[2] + x[3] > 0))
+			{
+				boss_map_info info = new boss_map_info();
+				info.map_id = map[0];
+				info.map_uid = map[0] + map[1].ToString("D2");
+				info.line_id = map[1];
+				info.boss_count = map[2];
+				info.monster_count = map[3];
+				rsp.list.Add(info);
+			}
+		}
+
 		private Timer mBossTimer;
 
 		/// <summary>
