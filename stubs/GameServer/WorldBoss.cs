@@ -46,7 +46,7 @@ namespace GameServer
 		/// <summary>The fixed-point bosses per activity type: map id, line, bosses, monsters left.</summary>
 		public static readonly Dictionary<int, List<long[]>> FixedPoint = new Dictionary<int, List<long[]>>
 		{
-			{ 12, new List<long[]> { new long[] { 11007, 2, 2, 5 }, new long[] { 11008, 1, 1, 0 } } },
+			{ 12, new List<long[]> { new long[] { 11007, 2, 2, 5 }, new long[] { 11009, 1, 1, 0 } } },
 		};
 	}
 

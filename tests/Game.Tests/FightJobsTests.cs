@@ -168,6 +168,26 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Kings + "Item(Clone)/GotoBtn");
         client.Screen(s => !s.Contains("DemonKingWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         backToCity();
+
+        // The fixed-point bosses are an activity: its Go lists, per map line, the bosses and monsters left, and the main
+        // window's tip counts them all; Go takes the role to the line's map.
+        const string Fixed = "UIRoot/Normal/FixedPointBossWin(Clone)/List/Wrap/";
+        World.OpenSystem(client, "ActivityWin");
+        string item = client.Screen(s => s.Contains("/Name: " + World.TextOf(310360))).Split('\n')
+            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(310360)));
+        client.Send("click " + item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        screen = client.Screen(s => s.Contains(Fixed + "Item(Clone)#2/Grid/Bosses"));
+        Assert.Contains(Fixed + "Item(Clone)/Map: " + World.TextOf(1100701) + ", line 2", screen);
+        Assert.Contains(Fixed + "Item(Clone)/Grid/Bosses: Bosses left: 2", screen);
+        Assert.Contains(Fixed + "Item(Clone)/Grid/Monsters: Monsters left: 5", screen);
+        Assert.Contains(Fixed + "Item(Clone)#2/Map: " + World.TextOf(1100901) + ", line 1", screen);
+        Assert.DoesNotContain(Fixed + "Item(Clone)#2/Grid/Monsters", screen);
+        Assert.Matches(Regex.Escape(World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)") + "(#[0-9]+)?/Child/Count/Label: 8", screen);
+        client.Send("click " + Fixed + "Item(Clone)#2/GotoBtn");
+        client.Screen(s => !s.Contains("FixedPointBossWin(Clone)") && !s.Contains(World.Main + "QuickRidingBtn"));
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("ActivityWin(Clone)"));
+        backToCity();
     }
     [Fact]
     public void TheBattlefieldsAreSignedInToCancelledFoughtAndRecorded()
