@@ -24,12 +24,7 @@ public class LevelGiftAdapter : AdapterBase
         if (allGiftList != null)
         {
             List<LevelGiftModel> gifts = new List<LevelGiftModel>(allGiftList);
-            List<LevelGiftModel> hadGetList = gifts.FindAll(x => x.hadGet);
-            gifts.RemoveAll(x => x.hadGet);
-
-            gifts.Sort((x, y) => x.level.CompareTo(y.level));
-            hadGetList.Sort((x, y) => x.level.CompareTo(y.level));
-            gifts.AddRange(hadGetList);
+            gifts.Sort((x, y) => x.hadGet != y.hadGet ? x.hadGet.CompareTo(y.hadGet) : x.level.CompareTo(y.level));
             data = gifts.ConvertAll(x => x as ModelBase);
         }
         else

@@ -54,6 +54,7 @@ namespace GameServer
 		private const int TaskAcceptable = 1;
 		private const int TaskAccepted = 2;
 		private const int TaskFinished = 3;
+		private const int TaskCommited = 4;
 		/// <summary>The error codes (conf_cli_define_ErrorCode) of the task answers.</summary>
 		private const int ErrTaskLevel = 14003;
 		private const int ErrTaskState = 14004;

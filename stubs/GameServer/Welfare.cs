@@ -191,7 +191,6 @@ namespace GameServer
 		private const int FirstDayTrial = 14202;
 		private const int FirstDayAll = 14203;
 		private const int SchoolTrialActivity = 1;
-		private const int TaskCommited = 4;
 		private const int FirstDayAward = 200;
 
 		/// <summary>A first-day target as the client's task list holds it: its progress and state.</summary>
