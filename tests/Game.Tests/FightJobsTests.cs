@@ -189,13 +189,9 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => !s.Contains("ActivityWin(Clone)"));
         backToCity();
 
-        // Beside them the great battlefield, open in the battle list, has its tip (the last with no count): it opens its activity's window.
-        const string Tip = World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)";
-        screen = client.Screen(s => s.Contains(Tip + "#3/Child/Btn"));
-        string tip = Enumerable.Range(1, 3).Select(k => Tip + (k > 1 ? "#" + k : ""))
-            .Last(p => screen.Contains(p + "/Child/Btn") && !screen.Contains(p + "/Child/Count"));
-        client.Send("click " + tip + "/Child/Btn");
-        screen = client.Screen(s => s.Contains("ShortTargetWin(Clone)/Activity/Title: " + World.TextOf(310351)));
+        // Beside them the great battlefield, open in the battle list, has its tip (one with no count): it opens its activity's window.
+        client.Screen(s => s.Contains(World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)#3/Child/Btn"));
+        screen = World.OpenTip(client, World.TextOf(310351));
         Assert.Contains("ShortTargetWin(Clone)/Activity/Awards/Grid/Award(Clone)/PropItem(Clone)/Num: 2000", screen);
         client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));

@@ -248,12 +248,8 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("ActivityEnterWin(Clone)"));
 
-        // The matrix trial opened as the role came in: its tip on the main window (the first with no boss count) opens its window too.
-        screen = client.Screen(s => s.Contains(World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)/Child/Btn"));
-        string tip = Enumerable.Range(1, 3).Select(k => World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)" + (k > 1 ? "#" + k : ""))
-            .First(p => screen.Contains(p + "/Child/Btn") && !screen.Contains(p + "/Child/Count"));
-        client.Send("click " + tip + "/Child/Btn");
-        screen = client.Screen(s => s.Contains(target + "Activity/Title: " + World.TextOf(260195)));
+        // The matrix trial opened as the role came in: its tip on the main window (one with no boss count) opens its window too.
+        screen = World.OpenTip(client, World.TextOf(260195));
         Assert.Contains(target + "Activity/Desc: " + World.TextOf(260197), screen);
         client.Send("click " + target + "CloseBtn");
         client.Screen(s => !s.Contains("ShortTargetWin(Clone)"));

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 
 /// <summary>
 /// A server stand-in on the test's own ports and a client logged in with an account of its own,
@@ -86,6 +87,27 @@ public abstract class World : IDisposable
                 return row.Substring("button ".Length, row.IndexOf(' ', "button ".Length) - "button ".Length);
         }
         return null;
+    }
+
+    /// <summary>
+    /// Clicks the main window's fixed-boss tips that show no count, in turn, until one opens the
+    /// activity window with the given title, and returns the screen with that window.
+    /// </summary>
+    public static string OpenTip(Program client, string title)
+    {
+        const string tip = Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)";
+        const string window = "UIRoot/Normal/ShortTargetWin(Clone)/";
+        string screen = client.Screen(s => s.Contains(tip + "/Child/Btn"));
+        foreach (string path in Enumerable.Range(1, 3).Select(k => tip + (k > 1 ? "#" + k : "")).Where(p => screen.Contains(p + "/Child/Btn") && !screen.Contains(p + "/Child/Count")))
+        {
+            client.Send("click " + path + "/Child/Btn");
+            string opened = client.Screen(s => s.Contains(window + "Activity/Title: "));
+            if (opened.Contains(window + "Activity/Title: " + title))
+                return opened;
+            client.Send("click " + window + "CloseBtn");
+            client.Screen(s => !s.Contains(window));
+        }
+        throw new Xunit.Sdk.XunitException("no tip opens " + title);
     }
 
     /// <summary>The English text of a text id, from the shipped text sheet (one cell per line).</summary>
