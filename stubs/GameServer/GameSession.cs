@@ -380,6 +380,7 @@ namespace GameServer
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.skill_box = ActiveSkillBox(role);
+			p.skill_fit = SkillFit(role);
 			p.mission_package = new package_data();
 			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();

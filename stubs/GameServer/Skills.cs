@@ -1,7 +1,8 @@
 // Stand-in for the game's server: the skill requests. A role's passive (meridian) skills go up a
 // level at a time for the silver the level costs; the new list is pushed as the role's skill box.
 // The levels and their costs are the server's own table of the skills the client's sheet names.
-// An active skill is learned once for the silver it costs, then sent in the role's skill box.
+// An active skill is learned once for the silver it costs, then sent in the role's skill box and
+// put on its slot of the skill bar.
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
@@ -20,14 +21,21 @@ namespace GameServer
 			{ 1602002, new[] { 1602003, 500 } },
 		};
 		private const long ErrNotEnoughMoney = 20153;
-		/// <summary>The silver each active skill costs to learn.</summary>
-		private static readonly Dictionary<int, int> gActiveLearnCost = new Dictionary<int, int>
+		/// <summary>Each active skill: the silver it costs to learn and its slot of the skill bar.</summary>
+		private static readonly Dictionary<int, int[]> gActiveSkills = new Dictionary<int, int[]>
 		{
-			{ 1401001, 50 },
-			{ 1401002, 50 },
-			{ 1401003, 50 },
-			{ 1401004, 50 },
+			{ 1401001, new[] { 50, 1 } },
+			{ 1401002, new[] { 50, 2 } },
+			{ 1401003, new[] { 50, 3 } },
+			{ 1401004, new[] { 50, 4 } },
 		};
+		private const int SkillBarSlots = 4;
+
+		/// <summary>The skill bar: slot by slot the learned skill that goes there, 0 for an empty slot.</summary>
+		private static List<long> SkillFit(Role role)
+		{
+			return Enumerable.Range(1, SkillBarSlots).Select(slot => (long)role.activeSkills.FirstOrDefault(id => gActiveSkills[id][1] == slot)).ToList();
+		}
 
 		/// <summary>The role's learned active skills as the client reads them.</summary>
 		private static List<skillply> ActiveSkillBox(Role role)
@@ -38,23 +46,24 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_skill_learn.Tag)]
 		private void SkillLearn(game_c2s_skill_learn.request req, game_c2s_skill_learn.response rsp)
 		{
-			int cost;
-			if (mRole == null || mRole.activeSkills.Contains((int)req.skillid) || !gActiveLearnCost.TryGetValue((int)req.skillid, out cost))
+			int[] skill;
+			if (mRole == null || mRole.activeSkills.Contains((int)req.skillid) || !gActiveSkills.TryGetValue((int)req.skillid, out skill))
 			{
 				rsp.errno = ErrUnknown;
 				return;
 			}
-			if (mRole.money < cost)
+			if (mRole.money < skill[0])
 			{
 				rsp.errno = ErrNotEnoughMoney;
 				return;
 			}
-			mRole.money -= cost;
+			mRole.money -= skill[0];
 			mRole.activeSkills.Add((int)req.skillid);
 			rsp.errno = 0;
 			rsp.skill_id = req.skillid;
 			game_s2c_update_skill_box.request push = new game_s2c_update_skill_box.request();
 			push.skill_box = ActiveSkillBox(mRole);
+			push.skill_fit = SkillFit(mRole);
 			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
 		}
 

@@ -14,6 +14,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
     const string Skills = "UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/";
     const string Learn = "UIRoot/Normal/SkillLearnWin(Clone)/";
+    const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     const string Title = "UIRoot/Normal/TitleWin(Clone)/";
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
@@ -69,7 +70,11 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Learn + "CloseBtn");
         mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
-        mClient.Screen(s => !s.Contains(Skills));
+        // The skill bar: the two learned skills in their slots, the others still locked at their level.
+        string bar = mClient.Screen(s => !s.Contains(Skills) && !s.Contains(SkillBar + "Skill1/OpenLv") && !s.Contains(SkillBar + "Skill2/OpenLv"));
+        Assert.Contains(SkillBar + "Skill1/Icon: skill_1401001", bar);
+        Assert.Contains(SkillBar + "Skill2/Icon: skill_1401002", bar);
+        Assert.Contains(SkillBar + "Skill3/OpenLv: Lv.1", bar);
     }
 
     [Fact]
