@@ -1,0 +1,75 @@
+// Stand-in for the game's server: the monsters of its maps. Each map keeps its monsters in memory,
+// placed from the server's own table (the client's monster sheet names them); a role that loads the
+// map is shown the ones alive. A skill's hit takes the skill's damage from its target's hit points,
+// and a monster at 0 dies and leaves the view of every role on the map.
+using System.Collections.Generic;
+using System.Linq;
+using GameS2CSprotoType;
+using GameSprotoType;
+
+namespace GameServer
+{
+	/// <summary>A monster of a map and what is left of its hit points.</summary>
+	public sealed class Monster
+	{
+		public string uid;
+		public int cfgId;
+		public int level;
+		public long hp;
+		public long maxHp;
+		public int posX;
+		public int posZ;
+	}
+
+	/// <summary>The monsters alive on each map.</summary>
+	public static class Monsters
+	{
+		/// <summary>The monsters placed on each map: monster id, level, hit points, x and z (hundredths of a metre).</summary>
+		private static readonly Dictionary<int, int[][]> gPlaced = new Dictionary<int, int[][]>
+		{
+			{ 11006, new[] { new[] { 1200101, 3, 300, 300, 300 } } },
+		};
+		/// <summary>The camp of the map's monsters; a role stands in camp 0.</summary>
+		public const int Camp = 1;
+		private static readonly Dictionary<int, List<Monster>> gAlive = new Dictionary<int, List<Monster>>();
+		private static long gNextId = 1;
+
+		/// <summary>The monsters alive on a map; the first look at a map places its monsters.</summary>
+		public static List<Monster> OnMap(int mapId)
+		{
+			List<Monster> alive;
+			if (!gAlive.TryGetValue(mapId, out alive))
+			{
+				int[][] placed;
+				alive = gPlaced.TryGetValue(mapId, out placed)
+					? placed.Select(x => new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = x[0], level = x[1], hp = x[2], maxHp = x[2], posX = x[3], posZ = x[4] }).ToList()
+					: new List<Monster>();
+				gAlive[mapId] = alive;
+			}
+			return alive;
+		}
+	}
+
+	public sealed partial class GameSession
+	{
+		/// <summary>The monsters alive on the role's map come into its view.</summary>
+		private void PushMonsters()
+		{
+			if (mRole == null)
+			{
+				return;
+			}
+			game_s2c_object_spawn.request spawn = new game_s2c_object_spawn.request();
+			spawn.object_list = new object_list();
+			spawn.object_list.bioticor_list = Monsters.OnMap(mRole.mapId).Select(x => new bioticor_visual
+			{
+				role_uid = x.uid,
+				basic = new basicply_visual { level = x.level, hp = x.hp, max_hp = x.maxHp },
+				extra = new extraply_visual { camp = Monsters.Camp },
+				pos = new position { map_id = mRole.mapId, pos_x = x.posX, pos_y = 0, pos_z = x.posZ },
+				cfg_info = new cfg_infob { id = x.cfgId },
+			}).ToList();
+			Push(GameS2CProtocol.game_s2c_object_spawn.Tag, spawn);
+		}
+	}
+}
