@@ -253,6 +253,7 @@ namespace GameServer
 			case GameProtocol.game_c2s_load_map_ok.Tag:
 				PushVisualEquipment();
 				PushWorldBossRank();
+				PushFightingData();
 				PushMonsters();
 				break;
 			case GameProtocol.game_c2s_logout.Tag:

@@ -1,11 +1,13 @@
 // Stand-in for the game's server: the monsters of its maps. Each map keeps its monsters in memory,
 // placed from the server's own table (the client's monster sheet names them); a role that loads the
 // map is shown the ones alive. A skill's hit takes the skill's damage from its target's hit points,
-// and a monster at 0 dies and leaves the view of every role on the map.
+// and a monster at 0 dies and leaves the view of every role on the map. A role on the map is told
+// that it may move and fight, and its hit points.
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
 using GameSprotoType;
+using Sproto;
 
 namespace GameServer
 {
@@ -52,6 +54,30 @@ namespace GameServer
 
 	public sealed partial class GameSession
 	{
+		/// <summary>What a role on a map may do (the ability mask a role starts with): move (bit 0), use skills (1), normal attacks (5), and bit 9.</summary>
+		private const long RoleAbility = 1 << 0 | 1 << 1 | 1 << 5 | 1 << 9;
+
+		/// <summary>A role's hit points, full (the level its basic data gives).</summary>
+		private const long RoleHp = 100;
+
+		/// <summary>The role's fighting data on its map: it may move and fight, at full hit points.</summary>
+		private void PushFightingData()
+		{
+			if (mRole == null)
+			{
+				return;
+			}
+			game_s2c_update_fighting_data.request fighting = new game_s2c_update_fighting_data.request();
+			fighting.role_uid = mRole.uid;
+			fighting.fight_data = new fight_data_info { ability = RoleAbility };
+			Push(GameS2CProtocol.game_s2c_update_fighting_data.Tag, fighting);
+			game_s2c_update_HP.request hp = new game_s2c_update_HP.request();
+			hp.role_uid = mRole.uid;
+			hp.hp = RoleHp;
+			hp.max_hp = RoleHp;
+			Push(GameS2CProtocol.game_s2c_update_HP.Tag, hp);
+		}
+
 		/// <summary>The monsters alive on the role's map come into its view.</summary>
 		private void PushMonsters()
 		{
@@ -70,6 +96,43 @@ namespace GameServer
 				cfg_info = new cfg_infob { id = x.cfgId },
 			}).ToList();
 			Push(GameS2CProtocol.game_s2c_object_spawn.Tag, spawn);
+		}
+
+		/// <summary>
+		/// A monster of the role's map takes the damage: every role on the map sees its hit points,
+		/// and at 0 it dies and leaves their view.
+		/// </summary>
+		private void HitMonster(string uid, long damage)
+		{
+			List<Monster> alive = Monsters.OnMap(mRole.mapId);
+			Monster monster = alive.Find(x => x.uid == uid);
+			if (monster == null)
+			{
+				return;
+			}
+			monster.hp = System.Math.Max(0, monster.hp - damage);
+			game_s2c_update_HP.request hp = new game_s2c_update_HP.request();
+			hp.role_uid = monster.uid;
+			hp.hp = monster.hp;
+			hp.max_hp = monster.maxHp;
+			PushToMap(GameS2CProtocol.game_s2c_update_HP.Tag, hp);
+			if (monster.hp == 0)
+			{
+				alive.Remove(monster);
+				game_s2c_object_dead.request dead = new game_s2c_object_dead.request();
+				dead.object_uid = monster.uid;
+				PushToMap(GameS2CProtocol.game_s2c_object_dead.Tag, dead);
+			}
+		}
+
+		/// <summary>Pushes to this role and to every other role on its map.</summary>
+		private void PushToMap(int tag, SprotoTypeBase message)
+		{
+			Push(tag, message);
+			foreach (Role role in OnlineRoles().Where(x => x != mRole && x.mapId == mRole.mapId))
+			{
+				PushToRole(role.uid, tag, message);
+			}
 		}
 	}
 }

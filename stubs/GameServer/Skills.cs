@@ -21,14 +21,19 @@ namespace GameServer
 			{ 1602002, new[] { 1602003, 500 } },
 		};
 		private const long ErrNotEnoughMoney = 20153;
-		/// <summary>Each active skill: the silver it costs to learn and its slot of the skill bar.</summary>
+		/// <summary>
+		/// Each active skill: the silver it costs to learn, its slot of the skill bar, the damage of a
+		/// hit and its cooldown in seconds.
+		/// </summary>
 		private static readonly Dictionary<int, int[]> gActiveSkills = new Dictionary<int, int[]>
 		{
-			{ 1401001, new[] { 50, 1 } },
-			{ 1401002, new[] { 50, 2 } },
-			{ 1401003, new[] { 50, 3 } },
-			{ 1401004, new[] { 50, 4 } },
+			{ 1401001, new[] { 50, 1, 200, 5 } },
+			{ 1401002, new[] { 50, 2, 150, 8 } },
+			{ 1401003, new[] { 50, 3, 250, 10 } },
+			{ 1401004, new[] { 50, 4, 300, 12 } },
 		};
+		/// <summary>The normal attack every role has: its damage and cooldown in seconds.</summary>
+		private static readonly KeyValuePair<int, int[]> gNormalAttack = new KeyValuePair<int, int[]>(1400001, new[] { 50, 1 });
 		private const int SkillBarSlots = 4;
 
 		/// <summary>The skill bar: slot by slot the learned skill that goes there, 0 for an empty slot.</summary>
@@ -130,6 +135,48 @@ namespace GameServer
 			push.passive_skill_box = PassiveSkillBox(mRole);
 			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
 			PushTitlesEarnedSince(earned);
+		}
+
+		/// <summary>
+		/// A learned skill (or the normal attack) that is not cooling down hits its targets on the
+		/// role's map for its damage; the role is told when the skill is ready again.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_use_skill.Tag)]
+		private void UseSkill(game_c2s_use_skill.request req)
+		{
+			int skillId = (int)req.skill_id;
+			int[] skill;
+			int damage, cd;
+			if (skillId == gNormalAttack.Key)
+			{
+				damage = gNormalAttack.Value[0];
+				cd = gNormalAttack.Value[1];
+			}
+			else if (mRole != null && mRole.activeSkills.Contains(skillId) && gActiveSkills.TryGetValue(skillId, out skill))
+			{
+				damage = skill[2];
+				cd = skill[3];
+			}
+			else
+			{
+				return;
+			}
+			long readyAt;
+			if (mRole == null || mRole.skillReadyAt.TryGetValue(skillId, out readyAt) && readyAt > UnixMs)
+			{
+				return;
+			}
+			mRole.skillReadyAt[skillId] = UnixMs + cd * 1000L;
+			game_s2c_update_skill.request update = new game_s2c_update_skill.request();
+			update.skill = new skillply { id = skillId, vaild_cd_time = mRole.skillReadyAt[skillId], level_plus = 0, is_lock = 0 };
+			Push(GameS2CProtocol.game_s2c_update_skill.Tag, update);
+			if (req.HasDst_list)
+			{
+				foreach (string uid in req.dst_list)
+				{
+					HitMonster(uid, damage);
+				}
+			}
 		}
 	}
 }

@@ -15,6 +15,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Skills = "UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/";
     const string Learn = "UIRoot/Normal/SkillLearnWin(Clone)/";
     const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
+    const string Target = "UIRoot/Normal/MainWin(Clone)/TargetRoleView/Target/";
     const string Vip = "UIRoot/Normal/VipWin(Clone)/";
     const string Title = "UIRoot/Normal/TitleWin(Clone)/";
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
@@ -28,7 +29,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     }
 
     [Fact]
-    public void SkillsUpgradeTwoMeridianSkillsAndLearnTwoSkillsForSilverUntilItRunsShort()
+    public void SkillsUpgradeTwoMeridianSkillsLearnTwoSkillsForSilverUntilItRunsShortAndUseThemOnAMonster()
     {
         World.OpenSystem(mClient, "SkillWin");
         mClient.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)");
@@ -75,6 +76,15 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(SkillBar + "Skill1/Icon: skill_1401001", bar);
         Assert.Contains(SkillBar + "Skill2/Icon: skill_1401002", bar);
         Assert.Contains(SkillBar + "Skill3/OpenLv: Lv.1", bar);
+
+        // In the world: the next target is the wild boar beside the role. The first skill hits it and
+        // cools down; the second one's hit kills it and it leaves the screen.
+        mClient.Send("click " + SkillBar + "ChangeBtn");
+        Assert.Contains(Target + "Level: 3", mClient.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601081))));
+        mClient.Send("click " + SkillBar + "Skill1");
+        Assert.Contains(Target + "Name: ", mClient.Screen(s => s.Contains(SkillBar + "Skill1/CDTime: ")));
+        mClient.Send("click " + SkillBar + "Skill2");
+        mClient.Screen(s => s.Contains(SkillBar + "Skill2/CDTime: ") && !s.Contains(Target));
     }
 
     [Fact]
