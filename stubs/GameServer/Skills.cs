@@ -2,7 +2,8 @@
 // level at a time for the silver the level costs; the new list is pushed as the role's skill box.
 // The levels and their costs are the server's own table of the skills the client's sheet names.
 // An active skill is learned once for the silver it costs, then sent in the role's skill box and
-// put on its slot of the skill bar.
+// put on its slot of the skill bar. A learned skill (or the normal attack) used in the world hits its
+// targets for its damage and then cools down for its time (the server's own table).
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
