@@ -2,7 +2,7 @@
 // placed from the server's own table (the client's monster sheet names them); a role that loads the
 // map is shown the ones alive. A skill's hit takes the skill's damage from its target's hit points,
 // and a monster at 0 dies and leaves the view of every role on the map. A role on the map is told
-// that it may move and fight, and its hit points.
+// that it may fight, and its hit points.
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
@@ -54,13 +54,16 @@ namespace GameServer
 
 	public sealed partial class GameSession
 	{
-		/// <summary>What a role on a map may do (the ability mask a role starts with): move (bit 0), use skills (1), normal attacks (5), and bit 9.</summary>
-		private const long RoleAbility = 1 << 0 | 1 << 1 | 1 << 5 | 1 << 9;
+		/// <summary>
+		/// What a role on a map may do, as bits of its ability mask: use skills (bit 1) and normal
+		/// attacks (bit 5). Moving (bit 0) is not granted: the stand-in keeps no paths of its maps.
+		/// </summary>
+		private const long RoleAbility = 1 << 1 | 1 << 5;
 
 		/// <summary>A role's hit points, full (the level its basic data gives).</summary>
 		private const long RoleHp = 100;
 
-		/// <summary>The role's fighting data on its map: it may move and fight, at full hit points.</summary>
+		/// <summary>The role's fighting data on its map: it may fight, at full hit points.</summary>
 		private void PushFightingData()
 		{
 			if (mRole == null)
