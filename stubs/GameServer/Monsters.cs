@@ -60,7 +60,7 @@ namespace GameServer
 		/// </summary>
 		private const long RoleAbility = 1 << 1 | 1 << 5;
 
-		/// <summary>A role's hit points, full (the level its basic data gives).</summary>
+		/// <summary>A role's hit points, full, as its basic data sends them.</summary>
 		private const long RoleHp = 100;
 
 		/// <summary>The role's fighting data on its map: it may fight, at full hit points.</summary>
