@@ -253,6 +253,8 @@ namespace GameServer
 			case GameProtocol.game_c2s_load_map_ok.Tag:
 				PushVisualEquipment();
 				PushWorldBossRank();
+				PushFightingData();
+				PushMonsters();
 				break;
 			case GameProtocol.game_c2s_logout.Tag:
 				if (mAccount != null)
@@ -380,6 +382,7 @@ namespace GameServer
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
 			p.skill_box = ActiveSkillBox(role);
+			p.skill_fit = SkillFit(role);
 			p.mission_package = new package_data();
 			p.equip = MakeEquipData(role);
 			p.equipment = new equipment_visual();

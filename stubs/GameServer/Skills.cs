@@ -1,7 +1,9 @@
 // Stand-in for the game's server: the skill requests. A role's passive (meridian) skills go up a
 // level at a time for the silver the level costs; the new list is pushed as the role's skill box.
 // The levels and their costs are the server's own table of the skills the client's sheet names.
-// An active skill is learned once for the silver it costs, then sent in the role's skill box.
+// An active skill is learned once for the silver it costs, then sent in the role's skill box and
+// put on its slot of the skill bar. A learned skill (or the normal attack) used in the world hits its
+// targets for its damage and then cools down for its time (the server's own table).
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
@@ -20,14 +22,26 @@ namespace GameServer
 			{ 1602002, new[] { 1602003, 500 } },
 		};
 		private const long ErrNotEnoughMoney = 20153;
-		/// <summary>The silver each active skill costs to learn.</summary>
-		private static readonly Dictionary<int, int> gActiveLearnCost = new Dictionary<int, int>
+		/// <summary>
+		/// Each active skill: the silver it costs to learn, its slot of the skill bar, the damage of a
+		/// hit and its cooldown in seconds.
+		/// </summary>
+		private static readonly Dictionary<int, int[]> gActiveSkills = new Dictionary<int, int[]>
 		{
-			{ 1401001, 50 },
-			{ 1401002, 50 },
-			{ 1401003, 50 },
-			{ 1401004, 50 },
+			{ 1401001, new[] { 50, 1, 200, 5 } },
+			{ 1401002, new[] { 50, 2, 150, 8 } },
+			{ 1401003, new[] { 50, 3, 250, 10 } },
+			{ 1401004, new[] { 50, 4, 300, 12 } },
 		};
+		/// <summary>The normal attack every role has: its damage and cooldown in seconds.</summary>
+		private static readonly KeyValuePair<int, int[]> gNormalAttack = new KeyValuePair<int, int[]>(1400001, new[] { 50, 1 });
+		private const int SkillBarSlots = 4;
+
+		/// <summary>The skill bar: slot by slot the learned skill that goes there, 0 for an empty slot.</summary>
+		private static List<long> SkillFit(Role role)
+		{
+			return Enumerable.Range(1, SkillBarSlots).Select(slot => (long)role.activeSkills.FirstOrDefault(id => gActiveSkills[id][1] == slot)).ToList();
+		}
 
 		/// <summary>The role's learned active skills as the client reads them.</summary>
 		private static List<skillply> ActiveSkillBox(Role role)
@@ -38,23 +52,24 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_skill_learn.Tag)]
 		private void SkillLearn(game_c2s_skill_learn.request req, game_c2s_skill_learn.response rsp)
 		{
-			int cost;
-			if (mRole == null || mRole.activeSkills.Contains((int)req.skillid) || !gActiveLearnCost.TryGetValue((int)req.skillid, out cost))
+			int[] skill;
+			if (mRole == null || mRole.activeSkills.Contains((int)req.skillid) || !gActiveSkills.TryGetValue((int)req.skillid, out skill))
 			{
 				rsp.errno = ErrUnknown;
 				return;
 			}
-			if (mRole.money < cost)
+			if (mRole.money < skill[0])
 			{
 				rsp.errno = ErrNotEnoughMoney;
 				return;
 			}
-			mRole.money -= cost;
+			mRole.money -= skill[0];
 			mRole.activeSkills.Add((int)req.skillid);
 			rsp.errno = 0;
 			rsp.skill_id = req.skillid;
 			game_s2c_update_skill_box.request push = new game_s2c_update_skill_box.request();
 			push.skill_box = ActiveSkillBox(mRole);
+			push.skill_fit = SkillFit(mRole);
 			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
 		}
 
@@ -121,6 +136,48 @@ namespace GameServer
 			push.passive_skill_box = PassiveSkillBox(mRole);
 			Push(GameS2CProtocol.game_s2c_update_skill_box.Tag, push);
 			PushTitlesEarnedSince(earned);
+		}
+
+		/// <summary>
+		/// A learned skill (or the normal attack) that is not cooling down hits its targets on the
+		/// role's map for its damage; the role is told when the skill is ready again.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_use_skill.Tag)]
+		private void UseSkill(game_c2s_use_skill.request req)
+		{
+			int skillId = (int)req.skill_id;
+			int[] skill;
+			int damage, cd;
+			if (skillId == gNormalAttack.Key)
+			{
+				damage = gNormalAttack.Value[0];
+				cd = gNormalAttack.Value[1];
+			}
+			else if (mRole != null && mRole.activeSkills.Contains(skillId) && gActiveSkills.TryGetValue(skillId, out skill))
+			{
+				damage = skill[2];
+				cd = skill[3];
+			}
+			else
+			{
+				return;
+			}
+			long readyAt;
+			if (mRole == null || mRole.skillReadyAt.TryGetValue(skillId, out readyAt) && readyAt > UnixMs)
+			{
+				return;
+			}
+			mRole.skillReadyAt[skillId] = UnixMs + cd * 1000L;
+			game_s2c_update_skill.request update = new game_s2c_update_skill.request();
+			update.skill = new skillply { id = skillId, vaild_cd_time = mRole.skillReadyAt[skillId], level_plus = 0, is_lock = 0 };
+			Push(GameS2CProtocol.game_s2c_update_skill.Tag, update);
+			if (req.HasDst_list)
+			{
+				foreach (string uid in req.dst_list)
+				{
+					HitMonster(uid, damage);
+				}
+			}
 		}
 	}
 }
