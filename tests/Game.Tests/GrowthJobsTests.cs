@@ -77,12 +77,12 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(SkillBar + "Skill2/Icon: skill_1401002", bar);
         Assert.Contains(SkillBar + "Skill3/OpenLv: Lv.1", bar);
 
-        // In the world: the next target is the wild boar beside the role. The first skill hits it and
-        // cools down; the second one's hit kills it and it leaves the screen.
+        // In the world: the next target is the wild boar beside the role. The first skill cools down and
+        // takes its damage off the boar's hit points; the second one's hit kills it and it leaves the screen.
         mClient.Send("click " + SkillBar + "ChangeBtn");
-        Assert.Contains(Target + "Level: 3", mClient.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601081))));
+        Assert.Contains(Target + "Hp: 300/300", mClient.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601081)) && s.Contains(Target + "Level: 3")));
         mClient.Send("click " + SkillBar + "Skill1");
-        Assert.Contains(Target + "Name: ", mClient.Screen(s => s.Contains(SkillBar + "Skill1/CDTime: ")));
+        mClient.Screen(s => s.Contains(SkillBar + "Skill1/CDTime: ") && s.Contains(Target + "Hp: 100/300"));
         mClient.Send("click " + SkillBar + "Skill2");
         mClient.Screen(s => s.Contains(SkillBar + "Skill2/CDTime: ") && !s.Contains(Target));
     }
