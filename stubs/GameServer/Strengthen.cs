@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the strengthen guide's scores. The stronger list holds one score
 // per way of growing, computed from what the role has: its worn pieces (their base attributes),
-// its parts' strengthen levels and its level; the client adds slots 1 and 6 for the total.
+// its parts' strengthen levels and its level (the role's power, a thousand a level); the client adds
+// slots 1 and 6 for the total.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -31,7 +32,7 @@ namespace GameServer
 			{
 				list[1] += level * 50;
 			}
-			list[5] = mRole.level * 100;
+			list[5] = mRole.Power;
 			rsp.errno = 0;
 			rsp.list = new List<long>(list);
 		}

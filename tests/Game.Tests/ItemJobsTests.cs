@@ -390,9 +390,10 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Program client = mWorld.Client;
         const string Guide = "UIRoot/Normal/StrengthenWin(Clone)/";
         World.OpenSystem(client, "StrengthenWin");
-        // A level 1 role wearing nothing: 100 for its level, 0 for its equipment.
+        // A level 1 role wearing nothing: its power of 1000 for its level, 0 for its equipment; the main window shows the same score.
         string screen = client.Screen(s => s.Contains(Guide + "Ways/Grid/Way(Clone)#2/Grade: Good"));
-        Assert.Contains(Guide + "Score/Power: 100", screen);
+        Assert.Contains(Guide + "Score/Power: 1000", screen);
+        Assert.Contains(World.Main + "RoleDisplay/Score/Label: 1000", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Name: Equipment", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Grade: Weak", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)#2/Name: Character level", screen);
