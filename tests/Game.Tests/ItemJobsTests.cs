@@ -326,7 +326,9 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // The polish tab: the sword's entry, rolled anew for two of the four ore left; the second roll replaces it.
         const string Polish = Forge + "Polish/Can/";
         client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#2");
-        client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        screen = client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Name: Iron Sword", screen);
+        Assert.DoesNotContain(Forge + "Parts/Grid/Part(Clone)/Level", screen);
         client.Send("click " + Polish + "Manual/PolishBtn");
         client.Screen(s => LabelOf(s, Polish + "New/Desc") != null && s.Contains(Polish + "Cost/Prop/Num: 2/2"));
         client.Send("click " + Polish + "Manual/PolishBtn");
