@@ -326,7 +326,9 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         // The polish tab: the sword's entry, rolled anew for two of the four ore left; the second roll replaces it.
         const string Polish = Forge + "Polish/Can/";
         client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#2");
-        client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        screen = client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Name: Iron Sword", screen);
+        Assert.DoesNotContain(Forge + "Parts/Grid/Part(Clone)/Level", screen);
         client.Send("click " + Polish + "Manual/PolishBtn");
         client.Screen(s => LabelOf(s, Polish + "New/Desc") != null && s.Contains(Polish + "Cost/Prop/Num: 2/2"));
         client.Send("click " + Polish + "Manual/PolishBtn");
@@ -390,9 +392,10 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Program client = mWorld.Client;
         const string Guide = "UIRoot/Normal/StrengthenWin(Clone)/";
         World.OpenSystem(client, "StrengthenWin");
-        // A level 1 role wearing nothing: 100 for its level, 0 for its equipment.
+        // A level 1 role wearing nothing: its power of 1000 for its level, 0 for its equipment; the main window shows the same score.
         string screen = client.Screen(s => s.Contains(Guide + "Ways/Grid/Way(Clone)#2/Grade: Good"));
-        Assert.Contains(Guide + "Score/Power: 100", screen);
+        Assert.Contains(Guide + "Score/Power: 1000", screen);
+        Assert.Contains(World.Main + "RoleDisplay/Score/Label: 1000", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Name: Equipment", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Grade: Weak", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)#2/Name: Character level", screen);
