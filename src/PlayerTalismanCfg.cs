@@ -27,7 +27,7 @@ public class AttrEntryModel : ModelBase
 
 /// <summary>
 /// One attribute entry on a talisman. values holds one AttrInfo per nonzero attribute type in the
-/// config, with only attrId set.
+/// config, with the value the server gave it.
 /// </summary>
 public class AttrEntryInfoModel : LiteModelBase
 {
@@ -76,6 +76,19 @@ public class AttrEntryInfoModel : LiteModelBase
             AttrInfo attr2 = new AttrInfo();
             attr2.attrId = cfg.attrType2;
             this.values.Add(attr2);
+        }
+
+        // The values the server gave the entry's attributes.
+        if (netData.HasArgs)
+        {
+            for (int i = 0; i < netData.args.Count; i++)
+            {
+                AttrInfo attr = this.values.Find(x => x.attrId == netData.args[i].attr_type);
+                if (attr != null)
+                {
+                    attr.CalcuAttrValue = netData.args[i].attr_value;
+                }
+            }
         }
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the talisman. Puts a talisman of the bag on (into the next slot)
 // and takes a slot's talisman off, appraises a talisman's entries and recasts one of them (the
 // first recast chooses which, later ones keep to it) for the talisman sheet's costs, and decomposes one into what the sheet gives back (its own small table mirrors the sheet); a new
-// role's bag holds three talismans. A changed talisman goes back to the client as a bag update.
+// role's bag holds three talismans; an entry carries its attribute's value. A changed talisman goes back to the client as a bag update.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -30,6 +30,14 @@ namespace GameServer
 		/// <summary>The extra entry sheet's ids that an appraisal draws from, in turn.</summary>
 		private static readonly long[] gTalismanEntryLib = { 1902001, 1902002, 1902003 };
 
+		/// <summary>Each entry's attribute type (as the entry sheet has it) and the value it gives.</summary>
+		private static readonly Dictionary<long, int[]> gTalismanEntryAttrs = new Dictionary<long, int[]>
+		{
+			{ 1902001, new[] { 1, 12 } },
+			{ 1902002, new[] { 2, 8 } },
+			{ 1902003, new[] { 6, 60 } },
+		};
+
 		private const int TalismanSlots = 6;
 
 		public static bool IsTalismanItem(int cfgId)
@@ -46,6 +54,18 @@ namespace GameServer
 			}
 		}
 
+		/// <summary>An extra entry as the client reads it: its id and its attribute's value (none before it is appraised).</summary>
+		private static equipt_tip MakeTalismanTip(long entryId)
+		{
+			equipt_tip tip = new equipt_tip { tip_id = entryId };
+			int[] attr;
+			if (gTalismanEntryAttrs.TryGetValue(entryId, out attr))
+			{
+				tip.args = new List<attribute> { new attribute { attr_type = attr[0], attr_value = attr[1] } };
+			}
+			return tip;
+		}
+
 		/// <summary>A talisman as the client reads it, with its extra entries.</summary>
 		private static talisman_item MakeTalismanItem(Role role, BagItem item)
 		{
@@ -57,7 +77,7 @@ namespace GameServer
 			t.src = 0;
 			List<long> entries;
 			role.talismanEntries.TryGetValue(item.guid, out entries);
-			t.extra_attr = (entries ?? new List<long>()).Select(x => new equipt_tip { tip_id = x }).ToList();
+			t.extra_attr = (entries ?? new List<long>()).Select(MakeTalismanTip).ToList();
 			int[] recoin;
 			if (role.talismanRecoins.TryGetValue(item.guid, out recoin))
 			{
@@ -130,7 +150,7 @@ namespace GameServer
 			}
 			mRole.Changed(item);
 			rsp.errno = 0;
-			rsp.extra_extra_list = entries.Select(x => new equipt_tip { tip_id = x }).ToList();
+			rsp.extra_extra_list = entries.Select(MakeTalismanTip).ToList();
 		}
 
 		/// <summary>Gives an appraised entry another entry of the library, for the sheet's cost.</summary>
@@ -161,7 +181,7 @@ namespace GameServer
 			mRole.talismanRecoins[item.guid] = recoin;
 			mRole.Changed(item);
 			rsp.errno = 0;
-			rsp.new_extra = new equipt_tip { tip_id = entries[at] };
+			rsp.new_extra = MakeTalismanTip(entries[at]);
 		}
 
 		/// <summary>Takes a talisman not worn from the bag and gives what the sheet returns for it.</summary>

@@ -300,15 +300,15 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Screen(s => s.Contains(Win + "Attr/Name: Jade Talisman") && s.Contains(List + "#3/PropItem(Clone)/Icon: talisman_dragon")
             && s.Contains(Win + "Attr/Base/Grid/AttrItem(Clone)/Lab: Attack +20") && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)/Lab: " + World.TextOf(150009)));
         client.Send("click " + Win + "Attr/AppraisalBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
-        // Recasting the second entry gives it another one.
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192) + " +8"));
+        // Recasting the second entry (picked by a click) gives it another one, with its value.
         client.Send("click " + Win + "RecastTab");
         client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
         client.Send("click " + Win + "Recast/Entries/Grid/AttrItem(Clone)#2");
         client.Send("click " + Win + "Recast/RecastBtn");
-        client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193)));
+        client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193) + " +60") && s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)/Lab: " + World.TextOf(1400191) + " +12"));
         client.Send("click " + Win + "AttrTab");
-        client.Screen(s => s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193)));
+        client.Screen(s => s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193) + " +60"));
         client.Send("click " + Win + "Attr/WearBtn");
         client.Screen(s => s.Contains(World.TextOf(10038)) && s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && s.Contains(Win + "Attr/UnloadBtn") && !s.Contains(List + "#3")
             && s.Contains(Win + "Attr/SuitActive: 1/4"));
