@@ -33,13 +33,13 @@ namespace GameServer
 		{
 			new Event { id = 1901, name = "Harvest Festival", desc = "Monsters drop twice the loot while the festival lasts.", page = 1, startDays = -1, endDays = 6 },
 			new Event { id = 1902, name = "Market Days", desc = "Stalls pay no fee for a week.", page = 1, startDays = 2, endDays = 9 },
-			new Event { id = 1903, name = "Festival Shop", desc = "Two offers, once each, for gold.", page = 3, startDays = -1, endDays = 6, shop = "1904,20001,3,100,0,1;1905,20001,4,80,0,1" },
+			new Event { id = 1903, name = "Festival Shop", desc = "Two offers, once each, for silver coins.", page = 3, startDays = -1, endDays = 6, shop = "1904,20001,3,100,0,1;1905,20001,4,80,0,1" },
 		};
 
 		/// <summary>The gift codes given on the command line.</summary>
 		public static readonly HashSet<string> GiftCodes = new HashSet<string>(StringComparer.Ordinal);
-		/// <summary>What a gift code gives: gold, and a lucky charm.</summary>
-		public const int GiftGold = 5;
+		/// <summary>What a gift code gives: silver coins, and a lucky charm.</summary>
+		public const int GiftCoins = 5;
 		public const int GiftItemId = 1010002;
 
 		/// <summary>The event's config as the game's operation table row, a JSON object.</summary>
@@ -102,7 +102,7 @@ namespace GameServer
 				return;
 			}
 			game_s2c_update_item.request update = Role.NewUpdate();
-			mRole.AddMoney(Role.Gold, Operation.GiftGold, update);
+			mRole.AddMoney(Role.SilverCoin, Operation.GiftCoins, update);
 			mRole.AddItem(Operation.GiftItemId, 1, update);
 			rsp.errno = 0;
 			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);

@@ -18,8 +18,7 @@ namespace GameServer
 
 	public sealed partial class Role
 	{
-		/// <summary>The money item ids: the coin the exchange takes, and the silver the shops and the market count in.</summary>
-		public const int Gold = 20001;
+		/// <summary>The silver the shops and the market count in: a currency of its own beside the bag's silver coin (SilverCoin), which the exchange takes for it.</summary>
 		public const int Silver = 20003;
 
 		/// <summary>The carried bag's stacks.</summary>

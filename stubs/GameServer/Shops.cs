@@ -68,7 +68,7 @@ namespace GameServer
 		/// <summary>By exchange id, as in the client's exchange sheet.</summary>
 		public static readonly Dictionary<int, Exchange> Exchanges = new Dictionary<int, Exchange>
 		{
-			{ Role.Silver, new Exchange { needItemId = Role.Gold, needCount = 1, getItemId = Role.Silver, getCount = 10, maxTimes = 10 } },
+			{ Role.Silver, new Exchange { needItemId = Role.SilverCoin, needCount = 1, getItemId = Role.Silver, getCount = 10, maxTimes = 10 } },
 		};
 
 		/// <summary>
@@ -77,8 +77,8 @@ namespace GameServer
 		/// </summary>
 		public static readonly Dictionary<int, Goods> SpecialOffers = new Dictionary<int, Goods>
 		{
-			{ 1904, new Goods { itemId = 1010002, itemCount = 2, currency = Role.Gold, price = 3, everLimit = 1 } },
-			{ 1905, new Goods { itemId = 1010003, itemCount = 1, currency = Role.Gold, price = 4, everLimit = 1 } },
+			{ 1904, new Goods { itemId = 1010002, itemCount = 2, currency = Role.SilverCoin, price = 3, everLimit = 1 } },
+			{ 1905, new Goods { itemId = 1010003, itemCount = 1, currency = Role.SilverCoin, price = 4, everLimit = 1 } },
 		};
 
 		/// <summary>How many of each row all roles have bought.</summary>

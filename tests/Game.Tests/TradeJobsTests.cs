@@ -47,9 +47,9 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Send("click " + Buy + "Right/BuyBtn");
         client.Screen(s => s.Contains(string.Format(World.TextOf(10023), World.TextOf(1900003))));
 
-        // The silver's add button exchanges gold for it: one gold, ten silver.
+        // The silver's add button exchanges the bag's silver coins for it: one coin, ten silver.
         client.Send("click " + Buy + "Right/Money/AddBtn");
-        client.Screen(s => s.Contains("CoinExchangeWin(Clone)/Get/Num: 10"));
+        client.Screen(s => s.Contains("CoinExchangeWin(Clone)/Get/Num: 10") && s.Contains("CoinExchangeWin(Clone)/Need/Icon: item_silver_coin"));
         client.Send("click UIRoot/Normal/CoinExchangeWin(Clone)/ExchangeBtn");
         client.Screen(s => !s.Contains("CoinExchangeWin(Clone)") && s.Contains(Buy + "Right/Money/Num: 20"));
 
@@ -76,13 +76,13 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#2");
         client.Screen(s => s.Contains(Win + "Pages/Event/Name: Market Days") && s.Contains(Win + "Pages/Event/Desc: Stalls pay no fee for a week."));
 
-        // The festival's shop sells each offer once, for gold.
+        // The festival's shop sells each offer once, for silver coins.
         const string Offer = Win + "Pages/Shop/Offers/Offer1/";
         client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#3");
         string shop = client.Screen(s => s.Contains(Win + "Pages/Shop/Name: Festival Shop") && s.Contains(Offer + "Have/Num: ") && s.Contains(Offer + "BuyBtn"));
-        int gold = int.Parse(shop.Substring(shop.IndexOf(Offer + "Have/Num: ") + (Offer + "Have/Num: ").Length).Split('\n')[0].Trim());
+        int coins = int.Parse(shop.Substring(shop.IndexOf(Offer + "Have/Num: ") + (Offer + "Have/Num: ").Length).Split('\n')[0].Trim());
         client.Send("click " + Offer + "BuyBtn");
-        client.Screen(s => s.Contains(Offer + "Have/Num: " + (gold - 3)) && s.Contains(Offer + "Bought/Label: " + World.TextOf(1900064)) && !s.Contains(Offer + "BuyBtn"));
+        client.Screen(s => s.Contains(Offer + "Have/Num: " + (coins - 3)) && s.Contains(Offer + "Bought/Label: " + World.TextOf(1900064)) && !s.Contains(Offer + "BuyBtn"));
 
         // A code the server was not given is refused; its own code gives the gift.
         client.Send("click " + Win + "Menu/Grid/MenuItem(Clone)#4");
