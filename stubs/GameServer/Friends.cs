@@ -1,7 +1,8 @@
 // Stand-in for the game's server: friends. A role searches another by name, keeps it as a friend
 // (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
 // once. Flowers sent to a friend leave the bag and deepen the friendship on both sides; an item
-// given to a friend moves, one piece, from the giver's bag to the friend's.
+// given to a friend moves, one piece, from the giver's bag to the friend's. A role's new level reaches
+// the clients of the roles that know it.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -41,6 +42,27 @@ namespace GameServer
 			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
 			social.social = SocialInfo(mRole, other.RelationTo(mRole.uid), other.DegreeTo(mRole.uid));
 			PushToRole(other.uid, GameS2CProtocol.game_s2c_update_social.Tag, social);
+		}
+
+		/// <summary>Tells the clients of the online roles that know this one its name, level and guild (after its level changes).</summary>
+		private void PushInfoToKnowers()
+		{
+			GameS2CSprotoType.game_s2c_update_social_info.request update = new GameS2CSprotoType.game_s2c_update_social_info.request();
+			update.social = new social_info2();
+			update.social.role_uid = mRole.uid;
+			update.social.player_name = mRole.name;
+			update.social.level = mRole.level;
+			update.social.league_uid = mRole.guild != null ? mRole.guild.uid : string.Empty;
+			update.social.league_name = mRole.guild != null ? mRole.guild.name : string.Empty;
+			update.social.vip_level = 0;
+			update.social.head_icon = string.Empty;
+			foreach (Role other in OnlineRoles())
+			{
+				if (other.RelationTo(mRole.uid) != 0)
+				{
+					PushToRole(other.uid, GameS2CProtocol.game_s2c_update_social_info.Tag, update);
+				}
+			}
 		}
 
 		[Answers(GameProtocol.game_c2s_player_social.Tag)]

@@ -190,6 +190,7 @@ namespace GameServer
 				GameS2CSprotoType.game_s2c_object_levelup.request levelup = new GameS2CSprotoType.game_s2c_object_levelup.request();
 				levelup.role_uid = mRole.uid;
 				Push(GameS2CProtocol.game_s2c_object_levelup.Tag, levelup);
+				PushInfoToKnowers();
 			}
 			if (def.eventType == CarryTable.EventType)
 			{
