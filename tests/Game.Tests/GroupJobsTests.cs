@@ -254,7 +254,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + second.TrimEnd('/'));
             founder.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(9210181)));
             founder.Send("click " + menu + "Menu/Grid/MenuItem(Clone)");
-            founder.Screen(s => s.Contains(title + "ContentLab: Leader is") && s.Contains(title + "Titles/Grid/TitleItem(Clone)#2/Name: Elder"));
+            founder.Screen(s => s.Contains(title + "ContentLab: " + string.Format(World.TextOf(9210182), "Leader", World.TextOf(9210112))) && s.Contains(title + "Titles/Grid/TitleItem(Clone)#2/Name: Elder"));
             founder.Send("click " + title + "Titles/Grid/TitleItem(Clone)#2");
             founder.Send("click " + title + "SetTitleBtn");
             founder.Screen(s => s.Contains(Hint + World.TextOf(290904)) && !s.Contains("GangSetTitleWin(Clone)") && s.Contains(second + "Title: Elder"));
@@ -305,6 +305,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             Assert.Contains(vote + "VoteHintLab: " + string.Format(World.TextOf(9210188), "Elder", "Leader", "Founder"), running);
             Assert.Contains(vote + "DisagreeLab: " + string.Format(World.TextOf(9210185), 0), running);
             Assert.Contains(vote + "ValidVotesLab: " + string.Format(World.TextOf(9210187), 1), running);
+            Assert.Matches(@"\d\dh\d\dm\d\ds$", running.Split('\n').First(x => x.Contains(vote + "TimeLab: ")).TrimEnd());
             founder.Send("click " + vote + "CloseBtn");
 
             // The member leaves the guild.
@@ -400,8 +401,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => !s.Contains("GangShopWin(Clone)"));
 
             // The invitation window (GangInviteWin) lists friends in the world of level 25 in no
-            // guild: none at first. Once a role of that level makes the leader its friend from the
-            // chat, it is invited; its main window shows the invitation, which asks it, and it joins.
+            // guild: none at first. Once a role makes the leader its friend from the chat and then
+            // reaches that level, it is invited; its main window shows the invitation, which asks it,
+            // and it joins.
             const string invite = "UIRoot/Normal/GangInviteWin(Clone)/";
             const string chat = "UIRoot/Normal/ChatMainWin(Clone)/";
             founder.Send("click " + SelfGang + "MemberTab");
@@ -411,7 +413,6 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + invite + "CloseBtn");
             using (Program recruit = DebugClient("recruit"))
             {
-                SetLevel(recruit, 25);
                 founder.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
                 founder.Screen(s => s.Contains(chat + "Input/Keyboard/SendBtn"));
                 founder.Send("input " + chat + "Input/Keyboard/Text join the Larks");
@@ -423,6 +424,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
                 recruit.Send("click " + LineOf(recruit.Screen(s => LineOf(s, menu, "/Name: " + World.TextOf(200110)) != null), menu, "/Name: " + World.TextOf(200110)));
                 recruit.Screen(s => s.Contains(Hint + World.TextOf(10075)));
                 recruit.Send("click " + chat + "CloseBtn");
+                SetLevel(recruit, 25);
                 founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/InviteBtn") && !s.Contains("ChatMainWin(Clone)"));
                 founder.Send("click " + SelfGang + "Member/MemberContent/InviteBtn");
                 founder.Screen(s => s.Contains(invite + "Friends/Grid/FriendItem(Clone)/Info/") && s.Contains("/Name: Recruit"));
