@@ -78,14 +78,14 @@ public class SevenTargetWin : WindowModel
     /// </summary>
     private void OnOpen()
     {
-        // Picks the day item to select on open: the item before the first all-done entry, or the
-        // last item when none is all-done. An all-done first entry selects nothing.
+        // Picks the day item to select on open: the item before the first day still locked (the
+        // role's current day), or the last item when none is locked.
         List<SevenTargetModel> aimList = TargetService.GetAllSevenTarget();
         // Indexes sevenTargetItemList with the same index, so that list must hold at least as many
         // items as GetAllSevenTarget returns.
         for (int i = 0, len = aimList.Count; i < len; i++)
         {
-            if (aimList[i].currType == SevenTargetType.allDone)
+            if (aimList[i].currType == SevenTargetType.unlocking)
             {
                 if (i - 1 >= 0)
                 {

@@ -360,10 +360,10 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         const string aims = target + "Aims/List/Grid/";
         Program client = mWorld.Client;
         World.OpenSystem(client, "SevenTargetWin");
-        client.Screen(s => s.Contains(target + "Days/Day1/Name"));
-        client.Send("click " + target + "Days/Day1");
-        // The first day's aims: the role's level reaches the first, not yet the second.
+        // The window opens on the role's day, the first: its aims, the role's level reaching the first, not yet the second.
         string screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Desc"));
+        Assert.Contains(target + "Days/Day1: on", screen);
+        Assert.Contains("button " + target + "Days/Day2/Lock\n", screen.Replace("\r", ""));
         Assert.Contains(aims + "AimItem(Clone)/Desc: " + World.TextOf(260302) + " (1/10)", screen);
         Assert.Contains(aims + "AimItem(Clone)/GotoBtn", screen);
         Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + " (1/1)", screen);
