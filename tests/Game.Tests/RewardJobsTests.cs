@@ -95,6 +95,9 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         Assert.Contains(Rank + "Right/List/Grid/Row(Clone)/Name: Rival", screen);
         Assert.Contains(Rank + "Right/List/Grid/Row(Clone)#2/Name: Reward", screen);
         Assert.Contains(Rank + "Right/Mine/Name: Reward", screen);
+        // The school column names the role's school (chosen at random on creating it).
+        string school = screen.Replace("\r", "").Split('\n').First(l => l.Contains(Rank + "Right/Mine/School: "));
+        Assert.Contains(school.Substring(school.IndexOf(": ") + 2), new[] { World.TextOf(1001001), World.TextOf(1001003), World.TextOf(1001005) });
 
         // A row's name opens that role's info.
         client.Send("click " + Rank + "Right/List/Grid/Row(Clone)/Name");
