@@ -109,9 +109,9 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains(Mount + "Level/Right/Cmds/TakeOffBtn"));
 
         // Each jade shard of the bag adds 10 to the rank value: two fill rank 1's 20, one-key spends three more to the top.
-        Assert.Contains(Mount + "Rank/Upgrade/Prop/Name: " + World.TextOf(1500004), mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/Prop/Name")));
+        Assert.Contains(Mount + "Rank/Upgrade/Prop/Num: 10/1", mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/Prop/Name: " + World.TextOf(1500004))));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/UpBtn");
-        mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/UpgradeVal: 10"));
+        mClient.Screen(s => s.Contains(Mount + "Rank/Upgrade/UpgradeVal: 10") && s.Contains(Mount + "Rank/Upgrade/Prop/Num: 9/1"));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/UpBtn");
         Assert.Contains(Mount + "Rank/Speed: Speed +15%", mClient.Screen(s => s.Contains(Mount + "Rank/CurrRank: Rank 2")));
         mClient.Send("click " + Mount + "Rank/Upgrade/CostAndUp/OneKeyUpBtn");
