@@ -40,6 +40,14 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // The first question: its right option scores ten.
         client.Screen(s => s.Contains(Quiz + "Have/Content: How many seasons has a year?"));
+        // Meanwhile the world's chat lines fly over it.
+        client.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        client.Screen(s => s.Contains("ChatMainWin(Clone)/Input/Keyboard/SendBtn"));
+        client.Send("input UIRoot/Normal/ChatMainWin(Clone)/Input/Keyboard/Text Four, surely");
+        client.Send("click UIRoot/Normal/ChatMainWin(Clone)/Input/Keyboard/SendBtn");
+        client.Screen(s => s.Contains("QuestionBarrageWin(Clone)/Barrage/Container/Lane/Item(Clone)/Label: Four, surely"));
+        client.Send("click UIRoot/Normal/ChatMainWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("ChatMainWin(Clone)"));
         client.Send("click " + Quiz + "Have/Answers/Grid/AnswerItem(Clone)#3");
         string screen = client.Screen(s => s.Contains(Quiz + "Have/Num: Question 2"));
         Assert.Contains(Hint + "Template(Clone): " + World.TextOf(310117), screen);
