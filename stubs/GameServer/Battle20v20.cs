@@ -70,9 +70,14 @@ namespace GameServer
 		private void SignIn20v20(game_c2s_20v20_sign_in.request req, game_c2s_20v20_sign_in.response rsp)
 		{
 			List<string> signed;
-			if (mRole == null || !GreatBattlefield.Signed.TryGetValue(req.id, out signed) || GreatBattlefield.Signed.Values.Any(x => x.Contains(mRole.uid)))
+			if (mRole == null || !GreatBattlefield.Signed.TryGetValue(req.id, out signed))
 			{
 				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			if (GreatBattlefield.Signed.Values.Any(x => x.Contains(mRole.uid)))
+			{
+				rsp.errno = ErrorCode.ERR_PVP_20_AREAY_SIGNED;
 				return;
 			}
 			if (mRole.level < BattleLevels[3])

@@ -61,7 +61,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         client.Send("click UIRoot/Normal/QuestionWin(Clone)/CloseBtn");
         client.Send("click " + Activity + "CloseBtn");
-        client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+        client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("QuestionBarrageWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
     }
 
     [Fact]
@@ -270,7 +270,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // A second time the same day is refused.
         client.Send("click " + Times + "TimeItem(Clone)/SignInBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20133)));
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20305)));
 
         client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
         client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
