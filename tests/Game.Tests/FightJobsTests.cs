@@ -130,7 +130,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         string screen = client.Screen(s => s.Contains(Bosses + "BossItem(Clone)#2/Name") && s.Contains(Boss + "Name: " + World.TextOf(310231)));
         Assert.Contains(Bosses + "BossItem(Clone)/Name: " + World.TextOf(310231), screen);
         Assert.Contains(Bosses + "BossItem(Clone)/Alive/Label: " + World.TextOf(310224), screen);
-        Assert.Contains(Bosses + "BossItem(Clone)#2/Wait/Time: Appears in ", screen);
+        Assert.Matches(Regex.Escape(Bosses + "BossItem(Clone)#2/Wait/Time: Appears in ") + "[0-9]{2}h[0-9]{2}m[0-9]{2}s", screen);
         Assert.Contains(Bosses + "BossItem(Clone)#2/LevelLimit/Label: " + World.TextOf(310226), screen);
         Assert.Contains(Boss + "Map: " + World.TextOf(1100701), screen);
         Assert.Contains(Boss + "Times/Grid/TimeItem(Clone)/Time: 00:00~23:59", screen);
@@ -310,7 +310,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         const string Award = "UIRoot/Normal/CommonGetAwardWin(Clone)/";
         screen = client.Screen(s => s.Contains(Award + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin"));
         Assert.Contains(Award + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 100", screen);
-        Assert.Contains(Award + "Desc: [508CFF][" + World.TextOf(310302) + "][-] came back after ", screen);
+        Assert.Matches(Regex.Escape(Award + "Desc: [508CFF][" + World.TextOf(310302) + "][-] came back after ") + "[0-9]{2}h[0-9]{2}m[0-9]{2}s: ", screen);
         client.Send("click " + Award + "OkBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100") && !s.Contains(Goblin + "Main/Info/AwardBtn"));
 
