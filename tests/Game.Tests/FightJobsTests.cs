@@ -40,6 +40,14 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // The first question: its right option scores ten.
         client.Screen(s => s.Contains(Quiz + "Have/Content: How many seasons has a year?"));
+        // Meanwhile the world's chat lines fly over it.
+        client.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        client.Screen(s => s.Contains("ChatMainWin(Clone)/Input/Keyboard/SendBtn"));
+        client.Send("input UIRoot/Normal/ChatMainWin(Clone)/Input/Keyboard/Text Four, surely");
+        client.Send("click UIRoot/Normal/ChatMainWin(Clone)/Input/Keyboard/SendBtn");
+        client.Screen(s => s.Contains("QuestionBarrageWin(Clone)/Barrage/Container/Lane/Item(Clone)/Label: Four, surely"));
+        client.Send("click UIRoot/Normal/ChatMainWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("ChatMainWin(Clone)"));
         client.Send("click " + Quiz + "Have/Answers/Grid/AnswerItem(Clone)#3");
         string screen = client.Screen(s => s.Contains(Quiz + "Have/Num: Question 2"));
         Assert.Contains(Hint + "Template(Clone): " + World.TextOf(310117), screen);
@@ -53,7 +61,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         client.Send("click UIRoot/Normal/QuestionWin(Clone)/CloseBtn");
         client.Send("click " + Activity + "CloseBtn");
-        client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+        client.Screen(s => !s.Contains("QuestionWin(Clone)") && !s.Contains("QuestionBarrageWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
     }
 
     [Fact]
@@ -122,7 +130,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         string screen = client.Screen(s => s.Contains(Bosses + "BossItem(Clone)#2/Name") && s.Contains(Boss + "Name: " + World.TextOf(310231)));
         Assert.Contains(Bosses + "BossItem(Clone)/Name: " + World.TextOf(310231), screen);
         Assert.Contains(Bosses + "BossItem(Clone)/Alive/Label: " + World.TextOf(310224), screen);
-        Assert.Contains(Bosses + "BossItem(Clone)#2/Wait/Time: Appears in ", screen);
+        Assert.Matches(Regex.Escape(Bosses + "BossItem(Clone)#2/Wait/Time: Appears in ") + "[0-9]{2}h[0-9]{2}m[0-9]{2}s", screen);
         Assert.Contains(Bosses + "BossItem(Clone)#2/LevelLimit/Label: " + World.TextOf(310226), screen);
         Assert.Contains(Boss + "Map: " + World.TextOf(1100701), screen);
         Assert.Contains(Boss + "Times/Grid/TimeItem(Clone)/Time: 00:00~23:59", screen);
@@ -262,7 +270,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // A second time the same day is refused.
         client.Send("click " + Times + "TimeItem(Clone)/SignInBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20133)));
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20305)));
 
         client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
         client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
@@ -302,7 +310,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         const string Award = "UIRoot/Normal/CommonGetAwardWin(Clone)/";
         screen = client.Screen(s => s.Contains(Award + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin"));
         Assert.Contains(Award + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 100", screen);
-        Assert.Contains(Award + "Desc: [508CFF][" + World.TextOf(310302) + "][-] came back after ", screen);
+        Assert.Matches(Regex.Escape(Award + "Desc: [508CFF][" + World.TextOf(310302) + "][-] came back after ") + "[0-9]{2}h[0-9]{2}m[0-9]{2}s: ", screen);
         client.Send("click " + Award + "OkBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100") && !s.Contains(Goblin + "Main/Info/AwardBtn"));
 
