@@ -59,6 +59,7 @@ namespace GameServer
 			GiveStartPets(role);
 			GiveStartGems(role);
 			GiveStartTalismans(role);
+			GiveStartTowerTickets(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}

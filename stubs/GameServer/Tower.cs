@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the tower. A challenge fights the floor above the highest cleared
-// one plainly: the role's power against the floor's recommended power. A win clears the floor and
+// one plainly: the role's power against the floor's recommended power. Each challenge takes one of the
+// day's tower tickets from the bag (a new role holds the day's tickets). A win clears the floor and
 // gives its first award; a loss tells how much of the guardian's life was left (in hundredths of a
 // percent) this time and at best. A quick challenge, once a day, sweeps the cleared floors for
 // their normal awards. The role's tower progress also comes with its delayed data at login.
@@ -26,6 +27,18 @@ namespace GameServer
 			new TowerFloor { layer = 3, recommendPower = 3000, firstAward = new[] { Role.SilverCoin, 1200 }, normalAward = new[] { Role.SilverCoin, 200 } },
 		};
 
+		/// <summary>The tower ticket (the tower activity's item) and how many a day brings.</summary>
+		private const int TowerTicket = 210101;
+		private const int TowerTicketsADay = 5;
+		/// <summary>Error number the client's error sheet gives a message for: no ticket left.</summary>
+		private const int ErrTowerCountNotEnough = 20359;
+
+		/// <summary>A new role's day of tower tickets.</summary>
+		public static void GiveStartTowerTickets(Role role)
+		{
+			role.AddItem(TowerTicket, TowerTicketsADay);
+		}
+
 		[Answers(GameProtocol.game_c2s_tower_challenge.Tag)]
 		private void TowerChallenge(game_c2s_tower_challenge.request req, game_c2s_tower_challenge.response rsp)
 		{
@@ -35,7 +48,14 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
+			if (!mRole.TakeItem(TowerTicket, 1))
+			{
+				rsp.errno = ErrTowerCountNotEnough;
+				return;
+			}
 			rsp.errno = 0;
+			// The ticket's change comes before the fight's result, so the tries shown count it.
+			PushBagChanges();
 			// The floor's fight is played where the role stands: leaving it (ask_leave_map, as from a
 			// copy) puts the role back on the same place.
 			mRole.copyFromMap = mRole.mapId;

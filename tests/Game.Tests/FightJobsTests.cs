@@ -70,7 +70,8 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Program client = mWorld.Client;
         World.OpenSystem(client, "TowerWin");
         // The first floor asks less power than the role has: it is cleared, with its first award.
-        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800"));
+        // Each challenge takes one of the day's five tickets.
+        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800") && s.Contains(Tower + "Tries: Tries 0/5"));
         client.Send("click " + Tower + "ChallengeBtn");
         string screen = client.Screen(s => s.Contains("TowerSuccWin(Clone)/One/Layer: 1"));
         Assert.DoesNotContain("TowerWin(Clone)", screen);
@@ -80,6 +81,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/TowerSuccWin(Clone)/Normal/NextBtn");
         screen = client.Screen(s => s.Contains("TowerFailWin(Clone)/CurrRate: 34%"));
         Assert.Contains("TowerFailWin(Clone)/MinRate: 34%", screen);
+        Assert.Contains("TowerFailWin(Clone)/AgainBtn/Tries: Tries 2/5", screen);
         client.Send("click UIRoot/Normal/TowerFailWin(Clone)/LeaveBtn");
         client.Screen(s => !s.Contains("TowerFailWin(Clone)"));
 
@@ -87,7 +89,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         World.OpenSystem(client, "TowerWin");
         client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn"));
         client.Send("click " + Tower + "QuickBtn");
-        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn"));
+        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn") && s.Contains(Tower + "Tries: Tries 2/5"));
         Assert.DoesNotContain(Tower + "QuickBtn", screen);
         client.Screen(s => s.Contains("Silver Coin +100"));
 
