@@ -12,7 +12,7 @@ public class SampleCopyItemAdapter : AdapterBase
         // Every change to the copy set refreshes both the list and the remaining-count label; the
         // handler is removed in OnDestroy to match.
         SampleCopyService.gSampleCopySet.onDataChangeEvts += DoRefresh;
-
+        RefreshLeftTime();
     }
 
     protected override void OnDestroy()

@@ -5,7 +5,7 @@ using UnityEngine;
 public class SampleCopyService : Singleton<SampleCopyService>, IServiceUpdatedCfg, IService 
 {
 	/// <summary>
-	/// Shared counter; nothing in this service reads or updates it.
+	/// Tries left today of all copies: the copy tickets in the bag, kept by UpdateCopies.
 	/// </summary>
 	public static int AllCopyleftTime = 0;
 
@@ -21,7 +21,7 @@ public class SampleCopyService : Singleton<SampleCopyService>, IServiceUpdatedCf
 
     void Start()
     {
-
+        PackageService.mPackageItemModelSet.onDataChangeEvts += UpdateCopies;
     }
 
     void Update()
@@ -30,5 +30,7 @@ public class SampleCopyService : Singleton<SampleCopyService>, IServiceUpdatedCf
     }
     public static void UpdateCopies()
     {
+        AllCopyleftTime = (int)PackageService.GetItemCountById(Formula.FMA_SPECIAL_ITEM_COPY_TIMES, itemBindType.all, true);
+        gSampleCopySet.NotifyDataChange();
     }
 }

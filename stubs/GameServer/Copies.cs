@@ -1,7 +1,8 @@
-// Stand-in for the game's server: the material copies. Each copy is a map of its own, entered a few
-// times a day: entering uses a try and starts the copy's timer on the client (whose button leaves);
-// leaving puts the role back where it stood. A sweep uses a try too and gives the copy's award at
-// once. A copy with no tries left refuses both (ERR_MAP_ENTRY_TIMES_LIMITED).
+// Stand-in for the game's server: the material copies. Each copy is a map of its own; the tries are
+// the day's copy tickets in the bag (a new role holds the day's two): entering uses one and starts the
+// copy's timer on the client (whose button leaves); leaving puts the role back where it stood. A
+// sweep uses one too and gives the copy's award at once. With no ticket left both are refused
+// (ERR_MAP_ENTRY_TIMES_LIMITED).
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -10,7 +11,9 @@ namespace GameServer
 	/// <summary>The copies the server runs: the sweep of each (by its map id) and its award.</summary>
 	public static class Copies
 	{
-		public const int TriesPerDay = 2;
+		/// <summary>The copy ticket (the client's FMA_SPECIAL_ITEM_COPY_TIMES) and how many a day brings.</summary>
+		public const int Ticket = 20027;
+		public const int TicketsADay = 2;
 		/// <summary>The error code (ERR_MAP_ENTRY_TIMES_LIMITED) of a copy with no tries left.</summary>
 		public const int ErrNoTries = 20194;
 
@@ -30,16 +33,22 @@ namespace GameServer
 
 	public sealed partial class GameSession
 	{
-		/// <summary>
-		/// Whether the role may go into the map: any map not a copy, or a copy with a try left.
-		/// </summary>
-		private bool CopyMayEnter(int mapId)
+		/// <summary>A new role's day of copy tickets.</summary>
+		public static void GiveStartCopyTickets(Role role)
 		{
-			return !Copies.Awards.ContainsKey(mapId) || mRole.CopyTriesLeft(mapId) > 0;
+			role.AddItem(Copies.Ticket, Copies.TicketsADay);
 		}
 
 		/// <summary>
-		/// On entering a copy from outside: remembers where the role stood and uses a try.
+		/// Whether the role may go into the map: any map not a copy, or a copy with a ticket left.
+		/// </summary>
+		private bool CopyMayEnter(int mapId)
+		{
+			return !Copies.Awards.ContainsKey(mapId) || mRole.CountOf(Copies.Ticket) > 0;
+		}
+
+		/// <summary>
+		/// On entering a copy from outside: remembers where the role stood and uses a ticket.
 		/// </summary>
 		private void EnterCopy(int mapId)
 		{
@@ -52,7 +61,7 @@ namespace GameServer
 			mRole.copyFromY = mRole.posY;
 			mRole.copyFromZ = mRole.posZ;
 			mRole.copyFromDirect = mRole.direct;
-			mRole.UseCopyTry(mapId);
+			mRole.TakeItem(Copies.Ticket, 1);
 		}
 
 		/// <summary>Once in a copy, the client starts the copy's timer (StartTimerCmd, 706).</summary>
@@ -107,13 +116,12 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			if (mRole.CopyTriesLeft((int)req.sweep_id) <= 0)
+			if (!mRole.TakeItem(Copies.Ticket, 1))
 			{
 				rsp.errno = Copies.ErrNoTries;
 				return;
 			}
 			rsp.errno = 0;
-			mRole.UseCopyTry((int)req.sweep_id);
 			mRole.AddItem(award[0], award[1]);
 		}
 	}

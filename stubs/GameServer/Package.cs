@@ -60,6 +60,7 @@ namespace GameServer
 			GiveStartGems(role);
 			GiveStartTalismans(role);
 			GiveStartTowerTickets(role);
+			GiveStartCopyTickets(role);
 			role.changedItems.Clear();
 			role.removedItems.Clear();
 		}

@@ -17,6 +17,17 @@ namespace GameServer
 		public long restUntil;
 	}
 
+	/// <summary>An adventure of a travel: the adventure sheet's row, its state, when (s), its award, its hint bought.</summary>
+	public sealed class GoblinAdventure
+	{
+		public string guid;
+		public long id;
+		public long status;
+		public long time;
+		public long[] reward;
+		public bool tipped;
+	}
+
 	public sealed partial class Role
 	{
 		/// <summary>The goblins of the goblin box; a new role brings two.</summary>
@@ -30,5 +41,14 @@ namespace GameServer
 		public long travelSince;
 		/// <summary>The award of the last travel, waiting to be taken: item id, count.</summary>
 		public readonly List<long[]> travelAward = new List<long[]>();
+		/// <summary>The hour the travels begin.</summary>
+		public long goblinTravelHour = 8;
+		/// <summary>The day (days since 1970) of the last lot drawn, its rank (1 best) and whether it is signed.</summary>
+		public long lotDay = -1;
+		public long lotRank;
+		public bool lotSigned;
+		public readonly List<GoblinAdventure> adventures = new List<GoblinAdventure>();
+		/// <summary>The goblins found: item id, when (s).</summary>
+		public readonly List<long[]> foundGoblins = GameSession.StartFoundGoblins();
 	}
 }

@@ -69,6 +69,7 @@ namespace GameServer
 		public static readonly Dictionary<int, Exchange> Exchanges = new Dictionary<int, Exchange>
 		{
 			{ Role.Silver, new Exchange { needItemId = Role.SilverCoin, needCount = 1, getItemId = Role.Silver, getCount = 10, maxTimes = 10 } },
+			{ 3, new Exchange { needItemId = Role.SilverCoin, needCount = 10, getItemId = 20049, getCount = 1, maxTimes = 100 } }, // the goblins' travel hours
 		};
 
 		/// <summary>
