@@ -418,9 +418,9 @@ namespace GameServer
 
 		/// <summary>
 		/// Puts the role on its map: the client loads the map named here and then shows the world.
-		/// The map uid ends in the two-digit line number.
+		/// The map uid ends in the two-digit line number. now: sent at once, not after the answer.
 		/// </summary>
-		private void PushLoadZone()
+		private void PushLoadZone(bool now = false)
 		{
 			if (mRole == null)
 			{
@@ -440,7 +440,14 @@ namespace GameServer
 			zone.camp = 0;
 			zone.map_uid = mMapUid;
 			zone.map_name = string.Empty;
-			Push(GameS2CProtocol.game_s2c_load_zone.Tag, zone);
+			if (now)
+			{
+				Deliver(GameS2CProtocol.game_s2c_load_zone.Tag, zone);
+			}
+			else
+			{
+				Push(GameS2CProtocol.game_s2c_load_zone.Tag, zone);
+			}
 		}
 
 		/// <summary>

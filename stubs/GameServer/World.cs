@@ -18,6 +18,8 @@ namespace GameServer
 			{ 11011, 40 },
 			{ 12001, 1 },
 			{ 12002, 1 },
+			{ 13001, 1 },
+			{ 13002, 20 },
 		};
 
 		/// <summary>Players allowed on one line of a map.</summary>

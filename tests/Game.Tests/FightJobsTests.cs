@@ -332,7 +332,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Wash + "Preview/Wash/Character: Washed: " + World.TextOf(310312) + " 10", screen);
         Assert.Contains(Wash + "Preview/Wash/Value2: +5", screen);
         client.Send("click " + Wash + "SaveBtn");
-        client.Screen(s => s.Contains(Shown + "Character: Main character: " + World.TextOf(310312) + " 10"));
+        client.Screen(s => s.Contains(Shown + "Character: Main character: " + World.TextOf(310312) + " 10") && s.Contains(Wash + "Preview/Character: Main character: " + World.TextOf(310312) + " 10"));
         client.Send("click " + Wash + "CloseBtn");
 
         // Decomposed, it gives what the goblin sheet says, less the cost.
@@ -350,6 +350,109 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
         client.Screen(s => !s.Contains("CommonCostItemDefaultWin(Clone)") && s.Contains(": " + World.TextOf(430130)) && s.Contains(Box + "Item(Clone)#5/Add/Label"));
 
+        client.Send("click " + Goblin + "CloseBtn");
+        client.Screen(s => !s.Contains("GoblinWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheGoblinsDrawALotMeetAnAdventureLevelUpSetTheirTimeAndListTheFoundOnes()
+    {
+        // A role of its own, whose goblins no other job has sent out.
+        Program client = mWorld.Join("gobby");
+        const string Goblin = "UIRoot/Normal/GoblinWin(Clone)/";
+        const string Lot = Goblin + "Main/Lot/";
+        const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        World.OpenSystem(client, "GoblinWin");
+        client.Screen(s => s.Contains(Goblin + "Package/Content/Preview/Name: " + World.TextOf(310302)));
+
+        // The lot is drawn only while a goblin travels.
+        client.Send("click " + Lot + "None/DrawBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20488)));
+
+        // The chosen goblin's details: its main character and what its level and character bring.
+        const string Desc = "UIRoot/Normal/GoblinDescWin(Clone)/";
+        client.Send("click " + Goblin + "Package/Content/InfoBtn");
+        string screen = client.Screen(s => s.Contains(Desc + "GreatLot: Great fortune chance 70.00%"));
+        Assert.Contains(Desc + "Character: Main character: " + World.TextOf(310311) + " 6", screen);
+        Assert.Contains(Desc + "Award: Travel award +2.00%", screen);
+        client.Send("click " + Desc + "CloseBtn");
+
+        // On its travels it finds a treasure map: its hint is bought for silver, the adventure given up.
+        const string Adventure = "UIRoot/Normal/GoblinAdventureWin(Clone)/Content/";
+        client.Send("click " + Goblin + "Package/Content/TravelBtn");
+        client.Screen(s => s.Contains(Goblin + "Package/Content/RestBtn"));
+        client.Send("click " + Goblin + "Main/AdventureBtn");
+        screen = client.Screen(s => s.Contains(Adventure + "RightBtn/Label: " + World.TextOf(431043)));
+        Assert.Contains(Adventure + "Type: " + World.TextOf(431041), screen);
+        Assert.Contains(Adventure + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 50", screen);
+        client.Send("click " + Adventure + "RightBtn");
+        client.Screen(s => s.Contains(Confirm + "Desc: Buy the hint for 20"));
+        client.Send("click " + Confirm + "RightBtn");
+        client.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(431052)) && s.Contains(Hint + "Template(Clone): " + World.TextOf(430197)));
+        client.Send("click " + Confirm + "CenterBtn");
+        client.Send("click " + Goblin + "Main/AdventureBtn");
+        client.Screen(s => s.Contains(Adventure + "LeftBtn"));
+        client.Send("click " + Adventure + "LeftBtn");
+        client.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(430188)));
+        client.Send("click " + Confirm + "RightBtn");
+        client.Screen(s => !s.Contains("CommonPopConfirmWin(Clone)"));
+        client.Send("click " + Goblin + "Main/AdventureBtn");
+        Assert.DoesNotContain("GoblinAdventureWin(Clone)", client.Screen(s => true));
+
+        // The day's lot, by the goblins' level and the traveller's character: fair fortune; signed,
+        // it raises the travel's award.
+        client.Send("click " + Lot + "None/DrawBtn");
+        client.Screen(s => s.Contains(Lot + "Have/New/Rank: " + World.TextOf(431012)));
+        client.Send("click " + Lot + "Have/New/LookBtn");
+        client.Screen(s => s.Contains(Lot + "Have/Signed/Fortune: Travel awards +5% today."));
+        client.Send("click " + Goblin + "Package/Content/RestBtn");
+        client.Send("click " + Confirm + "RightBtn");
+        client.Screen(s => s.Contains(Goblin + "Main/Info/AwardBtn"));
+        client.Send("click " + Goblin + "Main/Info/AwardBtn");
+        const string Award = "UIRoot/Normal/CommonGetAwardWin(Clone)/Awards/Grid/";
+        screen = client.Screen(s => s.Contains(Award + "AwardItem(Clone)#2/Name: " + World.TextOf(431061)));
+        Assert.Contains(Award + "AwardItem(Clone)/Prop/PropItem(Clone)/Num: 105", screen);
+        client.Send("click UIRoot/Normal/CommonGetAwardWin(Clone)/OkBtn");
+
+        // The travel's biscuit raises the goblins a level; with none left the game says so.
+        const string LvUp = "UIRoot/Normal/GoblinLvUpWin(Clone)/";
+        client.Send("click " + Goblin + "Main/LvUpBtn");
+        screen = client.Screen(s => s.Contains(LvUp + "Items/Grid/Item(Clone)/Prop/Name: " + World.TextOf(431061)) && s.Contains(LvUp + "Exp: Exp 10/100"));
+        Assert.Contains(LvUp + "Level: Goblin level 1", screen);
+        Assert.Contains(LvUp + "Next/Have/Award: 4.00", screen);
+        client.Send("click " + LvUp + "UpLvOneBtn");
+        client.Screen(s => s.Contains(LvUp + "Level: Goblin level 2") && s.Contains(LvUp + "Curr/Have/Award: 4.00"));
+        client.Send("click " + LvUp + "UpLvOneBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20137)));
+        client.Send("click " + LvUp + "CloseBtn");
+
+        // The hour the travels begin, and travel hours bought for silver.
+        const string Setting = "UIRoot/Normal/GoblinSettingWin(Clone)/";
+        const string Number = "UIRoot/Normal/CommonNumberInputWin(Clone)/";
+        client.Send("click " + Goblin + "Main/SetBtn");
+        client.Screen(s => s.Contains(Setting + "Time: Travel time 8:00~20:00"));
+        client.Send("click " + Setting + "SetTimeBtn");
+        client.Screen(s => s.Contains(Number + "Input/Num: 8"));
+        client.Send("click " + Number + "Input/AddBtn");
+        client.Send("click " + Number + "Input/AddBtn");
+        client.Send("click " + Number + "OkBtn");
+        client.Screen(s => s.Contains(Setting + "Time: Travel time 10:00~22:00") && s.Contains(": The goblins travel from 10:00 to 22:00."));
+        client.Send("click " + Setting + "Input/AddBtn");
+        client.Send("click " + Setting + "Input/AddBtn");
+        client.Send("click " + Setting + "OkBtn");
+        client.Screen(s => !s.Contains("GoblinSettingWin(Clone)") && s.Contains(": You bought 2 travel hours: 2 held."));
+
+        // The goblins found, and who found them; a goblin's page.
+        const string Map = Goblin + "Map/";
+        client.Send("click " + Goblin + "MapTab");
+        screen = client.Screen(s => s.Contains(Map + "Player: Found by Gobby"));
+        Assert.Contains(Map + "Found: Goblins found 2/3", screen);
+        Assert.Contains(Map + "Name: [50C850]" + World.TextOf(310301) + "[-]", screen);
+        client.Send("click " + Map + "Grid/Item(Clone)#2");
+        client.Screen(s => s.Contains(Map + "Name: [508CFF]" + World.TextOf(310302) + "[-]"));
+        client.Send("click " + Map + "InfoBtn");
+        client.Screen(s => s.Contains("GoblinMapInfoWin(Clone)/Preview/Desc: " + World.TextOf(310304)));
+        client.Send("click UIRoot/Normal/GoblinMapInfoWin(Clone)/CloseBtn");
         client.Send("click " + Goblin + "CloseBtn");
         client.Screen(s => !s.Contains("GoblinWin(Clone)"));
     }
