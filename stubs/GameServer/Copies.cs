@@ -11,7 +11,7 @@ using GameSprotoType;
 
 namespace GameServer
 {
-	/// <summary>The copies the server runs: the sweep of each (by its map id) and its award.</summary>
+	/// <summary>The copies the server runs: the material copies with their sweeps and awards, and the team copies.</summary>
 	public static class Copies
 	{
 		/// <summary>The copy ticket (the client's FMA_SPECIAL_ITEM_COPY_TIMES) and how many a day brings.</summary>
