@@ -30,7 +30,7 @@ public class MarketWin_Auction_WorldAuction_AuctionView : WrapContentItemView
             SetLabelData(nameLab, model.itemNameText);
             SetLabelColor(nameLab, model.itemColor);
             count = MarketService.GetAuctionItemSellCountByAuctionId((int)model.cfgId);
-            SetLabelData(countLab, count);
+            SetLabelData(countLab, new List<object>() { count });
             // The colour ids change depending on whether any are for sale.
             SetLabelColor(countLab, count > 0 ? haveSellColorId : noSellColorId);
         }

@@ -2,7 +2,8 @@
 // own protocol table (GameProtocol), answers it with its response type, and pushes what the
 // client waits for with the server-to-client table (GameS2CProtocol). Login, roles and entering
 // the world are answered here; each job area answers its requests in a partial file of its own,
-// with methods marked [Answers]. Other requests get an empty response of their type.
+// with methods marked [Answers]. Other requests are unanswered: they fail (the error sheet's
+// ERR_UNKOWN), and the server says so.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +29,8 @@ namespace GameServer
 		private Account mAccount;
 		private Role mRole;
 		private string mMapUid;
+		/// <summary>The errno of a request with no answer: ERR_UNKOWN's value in conf_cli_define_ErrorCode (text 20102).</summary>
+		private const long ErrUnanswered = 1;
 		/// <summary>
 		/// The client only hands a push on when its header has a session, so pushes get their own.
 		/// </summary>
@@ -279,6 +282,16 @@ namespace GameServer
 						Console.WriteLine("{0} {1} failed: {2}", mName, method.Name, e.InnerException);
 					}
 				}
+				else
+				{
+					// A request the server has no answer for fails, as the error sheet's ERR_UNKOWN.
+					Console.WriteLine("{0} request {1} unanswered", mName, tag);
+					PropertyInfo errno = response != null ? response.GetType().GetProperty("errno") : null;
+					if (errno != null)
+					{
+						errno.SetValue(response, ErrUnanswered);
+					}
+				}
 				break;
 			}
 		}
@@ -332,6 +345,11 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
+			if (Accounts.AllRoles().Any(x => x.name == req.player_name))
+			{
+				rsp.errno = ErrorCode.ERR_ROLENAME_IS_EXISTED;
+				return;
+			}
 			Role role = Accounts.CreateRole(mAccount, req.player_name, (int)req.player_career, (int)req.player_sex);
 			Console.WriteLine("{0} role {1} '{2}' created", mName, role.uid, role.name);
 			rsp.errno = 0;
@@ -352,6 +370,11 @@ namespace GameServer
 			mMapUid = null;
 			rsp.errno = 0;
 			rsp.player = MakePlayer(role);
+			List<string> clientData = ClientDataOf(role);
+			if (clientData != null)
+			{
+				rsp.player.client_data = clientData;
+			}
 			rsp.show_map_id = role.mapId;
 		}
 

@@ -3,7 +3,10 @@
 // price buys it at once: the buyer's money goes to the seller, less the deal tax, and the goods to
 // the buyer's bag. A lower bid holds the bidder's money until a higher one returns it. The seller can
 // take an unsold listing off (the goods go back to its bag, a held bid back to its bidder). Each deal
-// is kept in both roles' records.
+// is kept in both roles' records. Putting up costs the listing fee. The goods of one auction row are
+// found a page at a time, and how many each row has up. A monster killed by a guild's member leaves
+// its spoils to the guild's auction, where only its members bid; what they pay goes to the guild's
+// fund, and the guild's deals are its auction history.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,19 +17,37 @@ namespace GameServer
 {
 	public static class Market
 	{
-		/// <summary>The auction rows of the client's auction sheet: item, money, average price.</summary>
+		/// <summary>The auction rows of the client's auction sheet: item, kind, money, average price.</summary>
 		public sealed class AuctionRow
 		{
 			public int itemId;
+			public int subType;
 			public int currency;
 			public long averagePrice;
 		}
 
 		public static readonly Dictionary<int, AuctionRow> AuctionRows = new Dictionary<int, AuctionRow>
 		{
-			{ 1901, new AuctionRow { itemId = 1010003, currency = Role.Silver, averagePrice = 10 } },
-			{ 1902, new AuctionRow { itemId = 1010004, currency = Role.Silver, averagePrice = 30 } },
+			{ 1901, new AuctionRow { itemId = 1010003, subType = 1, currency = Role.Silver, averagePrice = 10 } },
+			{ 1902, new AuctionRow { itemId = 1010004, subType = 1, currency = Role.Silver, averagePrice = 30 } },
 		};
+
+		/// <summary>The auction rows a monster leaves to its killer's guild, by monster id: the wild boar's pendant and scroll.</summary>
+		public static readonly Dictionary<int, int[]> Spoils = new Dictionary<int, int[]>
+		{
+			{ 1200101, new[] { 1901, 1902 } },
+		};
+
+		/// <summary>The fixed price against the start price (the client's FMA_AUCTION_BIT_PRICE_MULTIPLE).</summary>
+		public const int BiteMultiple = 3;
+		/// <summary>
+		/// The listing fee, in the fee money (the client's FMA_AUCTION_POUNDAGE_ITEM_ID): a percent of the
+		/// price asked (FMA_AUCTION_POUNDAGE_PERCENT), within FMA_AUCTION_POUNDAGE_MIN and _MAX.
+		/// </summary>
+		public const int FeeItem = 20002;
+		public const int FeePercent = 100;
+		public const int FeeMin = 100;
+		public const int FeeMax = 10000;
 
 		/// <summary>Percent of a deal the market keeps (the client's FMA_AUCTION_DEAL_TAX).</summary>
 		public const int DealTax = 5;
@@ -47,10 +68,48 @@ namespace GameServer
 			public long price;
 			public long bitePrice;
 			public Role bidder;
+			/// <summary>The guild whose auction holds it (no seller then); null for the world's.</summary>
+			public Guild guild;
 		}
 
 		/// <summary>The listings on sale, newest last.</summary>
 		public static readonly List<Auction> Auctions = new List<Auction>();
+		/// <summary>Each guild's auction deals, the latest last.</summary>
+		private static readonly Dictionary<Guild, List<AuctionDeal>> gGuildDeals = new Dictionary<Guild, List<AuctionDeal>>();
+
+		public static List<AuctionDeal> GuildDealsOf(Guild guild)
+		{
+			List<AuctionDeal> deals;
+			if (!gGuildDeals.TryGetValue(guild, out deals))
+			{
+				deals = gGuildDeals[guild] = new List<AuctionDeal>();
+			}
+			return deals;
+		}
+
+		public static long Fee(long price)
+		{
+			return Math.Min(Math.Max((price * FeePercent + 99) / 100, FeeMin), FeeMax);
+		}
+
+		/// <summary>A monster's spoils go up at its killer's guild's auction, one lot each, at the row's average price.</summary>
+		public static void PutUpSpoils(Guild guild, int monsterId)
+		{
+			int[] rows;
+			if (guild == null || !Spoils.TryGetValue(monsterId, out rows))
+			{
+				return;
+			}
+			long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+			foreach (int row in rows)
+			{
+				Auction lot = new Auction { uid = NewUid("A"), auctionId = row, guild = guild, startMs = now, endMs = now + Hours * 3600000L };
+				lot.item = new TradeItem { guid = lot.uid + "-item", itemId = AuctionRows[row].itemId, count = 1 };
+				lot.price = AuctionRows[row].averagePrice;
+				lot.bitePrice = lot.price * BiteMultiple;
+				Auctions.Add(lot);
+			}
+		}
 		private static long gNextUid = 1;
 
 		public static string NewUid(string kind)
@@ -115,12 +174,19 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
+			long fee = Market.Fee(req.price * req.count);
+			if (mRole.MoneyOf(Market.FeeItem) < fee)
+			{
+				rsp.errno = ErrShopNotEnoughMoney;
+				return;
+			}
 			game_s2c_update_item.request update = Role.NewUpdate();
 			if (!mRole.TakeItem(stack.itemId, req.count, update))
 			{
 				rsp.errno = ErrNotEnoughItems;
 				return;
 			}
+			mRole.AddMoney(Market.FeeItem, -fee, update);
 			Market.Auction auction = new Market.Auction();
 			auction.uid = Market.NewUid("A");
 			auction.auctionId = (int)req.auction_id;
@@ -147,7 +213,7 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_get_auction_recently_list.Tag)]
 		private void AuctionRecentlyList(game_c2s_get_auction_recently_list.request req, game_c2s_get_auction_recently_list.response rsp)
 		{
-			List<Market.Auction> latest = Enumerable.Reverse(Market.Auctions).ToList();
+			List<Market.Auction> latest = Enumerable.Reverse(Market.Auctions).Where(x => x.guild == null).ToList();
 			int pages = Math.Max(1, (latest.Count + Market.PageSize - 1) / Market.PageSize);
 			int page = (int)Math.Min(Math.Max(req.page, 1), pages);
 			rsp.errno = 0;
@@ -184,7 +250,7 @@ namespace GameServer
 		private void AuctionBidder(game_c2s_auction_bidder.request req, game_c2s_auction_bidder.response rsp)
 		{
 			Market.Auction auction = Market.Auctions.Find(x => x.uid == req.auction_uid);
-			if (mRole == null || auction == null)
+			if (mRole == null || auction == null || auction.guild != null && auction.guild != mRole.guild)
 			{
 				rsp.errno = ErrAuctionGone;
 				return;
@@ -223,10 +289,16 @@ namespace GameServer
 			mRole.AddItem(auction.item.itemId, auction.item.count, update);
 			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 			long tax = price * Market.DealTax / 100;
+			long now = UnixMs;
+			if (auction.guild != null)
+			{
+				auction.guild.money += price - tax;
+				Market.GuildDealsOf(auction.guild).Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = price - tax, tax = tax, other = mRole, count = auction.item.count });
+				return;
+			}
 			game_s2c_update_item.request paid = Role.NewUpdate();
 			auction.seller.AddMoney(currency, price - tax, paid);
 			PushToRole(auction.seller.uid, GameS2CProtocol.game_s2c_update_item.Tag, paid);
-			long now = UnixMs;
 			auction.seller.auctionDeals.Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = price - tax, tax = tax, other = mRole, count = auction.item.count });
 			mRole.auctionDeals.Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = -price, tax = 0, other = auction.seller, count = auction.item.count });
 		}
@@ -253,14 +325,67 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_get_player_auction_history.Tag)]
 		private void PlayerAuctionHistory(game_c2s_get_player_auction_history.request req, game_c2s_get_player_auction_history.response rsp)
 		{
-			rsp.list = new List<auction_deal_info>();
-			if (mRole == null)
+			rsp.list = mRole != null ? DealInfos(mRole.auctionDeals, req.time, req.is_back) : new List<auction_deal_info>();
+		}
+
+		/// <summary>This role's guild's deals, newest first, with who bought: those before the time given, or after it.</summary>
+		[Answers(GameProtocol.game_c2s_get_leauge_auction_history.Tag)]
+		private void LeagueAuctionHistory(game_c2s_get_leauge_auction_history.request req, game_c2s_get_leauge_auction_history.response rsp)
+		{
+			if (mRole == null || mRole.guild == null)
 			{
+				rsp.errno = Guilds.ErrNoGuild;
 				return;
 			}
-			foreach (AuctionDeal deal in Enumerable.Reverse(mRole.auctionDeals))
+			rsp.errno = 0;
+			rsp.list = DealInfos(Market.GuildDealsOf(mRole.guild), req.time, req.is_back);
+		}
+
+		/// <summary>A page of the listings of one auction row, cheapest first; with is_league, the lots of the role's guild.</summary>
+		[Answers(GameProtocol.game_c2s_get_auction_list.Tag)]
+		private void AuctionList(game_c2s_get_auction_list.request req, game_c2s_get_auction_list.response rsp)
+		{
+			List<Market.Auction> lots = req.is_league != 0
+				? Market.Auctions.Where(x => x.guild != null && mRole != null && x.guild == mRole.guild).ToList()
+				: Market.Auctions.Where(x => x.guild == null && x.auctionId == req.auction_id).OrderBy(x => x.price).ToList();
+			int pages = Math.Max(1, (lots.Count + Market.PageSize - 1) / Market.PageSize);
+			int page = (int)Math.Min(Math.Max(req.page, 1), pages);
+			rsp.total_page = pages;
+			rsp.list = lots.Skip((page - 1) * Market.PageSize).Take(Market.PageSize).Select(AuctionInfo).ToList();
+		}
+
+		/// <summary>How many of each auction row of one kind are up at the world's auction (kind 0: of every kind).</summary>
+		[Answers(GameProtocol.game_c2s_auction_info_list.Tag)]
+		private void AuctionInfoList(game_c2s_auction_info_list.request req, game_c2s_auction_info_list.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.list = Market.AuctionRows.Where(x => req.auction_sub_type == 0 || x.Value.subType == req.auction_sub_type).Select(x => AuctionCount(x.Key)).ToList();
+		}
+
+		[Answers(GameProtocol.game_c2s_auction_id_info_list.Tag)]
+		private void AuctionIdInfoList(game_c2s_auction_id_info_list.request req, game_c2s_auction_id_info_list.response rsp)
+		{
+			rsp.list = (req.auction_id_list ?? new List<long>()).Where(x => Market.AuctionRows.ContainsKey((int)x)).Select(x => AuctionCount((int)x)).ToList();
+		}
+
+		private static generral_data AuctionCount(int auctionId)
+		{
+			generral_data data = new generral_data();
+			data.id = auctionId;
+			data.value = Market.Auctions.Where(x => x.guild == null && x.auctionId == auctionId).Sum(x => x.item.count);
+			return data;
+		}
+
+		/// <summary>
+		/// Deals as the records show them, newest first, their times in seconds (as the client shows
+		/// them): those before the time given (is_back 1), or after it.
+		/// </summary>
+		private static List<auction_deal_info> DealInfos(List<AuctionDeal> deals, long time, long isBack)
+		{
+			List<auction_deal_info> list = new List<auction_deal_info>();
+			foreach (AuctionDeal deal in Enumerable.Reverse(deals))
 			{
-				if (req.time != 0 && (req.is_back != 0 ? deal.timeMs >= req.time : deal.timeMs <= req.time))
+				if (time != 0 && (isBack != 0 ? deal.timeMs / 1000 >= time : deal.timeMs / 1000 <= time))
 				{
 					continue;
 				}
@@ -268,7 +393,7 @@ namespace GameServer
 				info.deal_uid = deal.uid;
 				info.auction_id = deal.auctionId;
 				info.final_price = deal.finalPrice;
-				info.time = deal.timeMs;
+				info.time = deal.timeMs / 1000;
 				info.income = deal.income;
 				info.tax = deal.tax;
 				info.player_name = deal.other.name;
@@ -276,8 +401,9 @@ namespace GameServer
 				info.player_career = deal.other.career;
 				info.player_level = deal.other.level;
 				info.count = deal.count;
-				rsp.list.Add(info);
+				list.Add(info);
 			}
+			return list;
 		}
 
 		/// <summary>Gives a held bid back to its bidder.</summary>
@@ -303,7 +429,7 @@ namespace GameServer
 			info.price = auction.price;
 			info.bite_price = auction.bitePrice;
 			info.xitem = Role.XItem(auction.item);
-			info.role_uid = auction.seller.uid;
+			info.role_uid = auction.seller != null ? auction.seller.uid : string.Empty;
 			info.bidder_uid = auction.bidder != null ? auction.bidder.uid : string.Empty;
 			return info;
 		}

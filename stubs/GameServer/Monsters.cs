@@ -1,7 +1,8 @@
 // Stand-in for the game's server: the monsters of its maps. Each map keeps its monsters in memory,
 // placed from the server's own table (the client's monster sheet names them); a role that loads the
 // map is shown the ones alive. A skill's hit takes the skill's damage from its target's hit points,
-// and a monster at 0 dies and leaves the view of every role on the map. A role on the map is told
+// and a monster at 0 dies and leaves the view of every role on the map (its spoils go to its killer's
+// guild's auction, Market.cs). A role on the map is told
 // that it may fight, and its hit points.
 using System.Collections.Generic;
 using System.Linq;
@@ -122,6 +123,7 @@ namespace GameServer
 			if (monster.hp == 0)
 			{
 				alive.Remove(monster);
+				Market.PutUpSpoils(mRole.guild, monster.cfgId);
 				game_s2c_object_dead.request dead = new game_s2c_object_dead.request();
 				dead.object_uid = monster.uid;
 				PushToMap(GameS2CProtocol.game_s2c_object_dead.Tag, dead);

@@ -20,6 +20,7 @@ namespace GameServer
 			new[] { 30003, 20 },   // iron ore
 			new[] { 30004, 10 },   // jade shard
 			new[] { 20003, 60 },   // silver, that the shops and the market count in
+			new[] { 20002, 250 },  // copper, that the market takes its listing fees in
 			new[] { 1010003, 1 },  // two goods to trade
 			new[] { 1010004, 1 },
 		};

@@ -1,8 +1,8 @@
 // Stand-in for the game's server: the market's stalls. What a role puts up on its booths (taken
 // from its bag) is kept in memory for every role to find under the goods' stall row; a buyer pays
 // the asked price per item, the seller gets it less the deal tax, the goods go to the buyer's bag.
-// The seller can take unsold goods off (back to its bag). Each deal is kept in both roles' records;
-// a role can follow goods it likes.
+// The seller can take unsold goods off (back to its bag). Putting up costs the listing fee. Each deal
+// is kept in both roles' records; a role can follow goods it likes.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -36,6 +36,19 @@ namespace GameServer
 		public const int Minutes = 2880;
 		/// <summary>Goods per page (the client's FMA_STALL_PAGE_COUNT).</summary>
 		public const int PageSize = 10;
+		/// <summary>
+		/// The fee for putting goods up, in the client's FMA_STALL_ITEM_ID: a percent of their price
+		/// (FMA_STALL_ON_SALE_POUNDAGE), within FMA_STALL_ON_SALE_POUNDAGE_MIN and _MAX.
+		/// </summary>
+		public const int FeeItem = 20002;
+		public const int FeePercent = 1;
+		public const int FeeMin = 10;
+		public const int FeeMax = 10000;
+
+		public static long Fee(long price)
+		{
+			return Math.Min(Math.Max((price * FeePercent + 99) / 100, FeeMin), FeeMax);
+		}
 
 		public sealed class Goods
 		{
@@ -156,12 +169,19 @@ namespace GameServer
 				rsp.errno = ErrStallFull;
 				return;
 			}
+			long fee = Stalls.Fee(req.price * req.count);
+			if (mRole.MoneyOf(Stalls.FeeItem) < fee)
+			{
+				rsp.errno = ErrShopNotEnoughMoney;
+				return;
+			}
 			game_s2c_update_item.request update = Role.NewUpdate();
 			if (!mRole.TakeItem(stack.itemId, req.count, update))
 			{
 				rsp.errno = ErrNotEnoughItems;
 				return;
 			}
+			mRole.AddMoney(Stalls.FeeItem, -fee, update);
 			Stalls.Goods goods = new Stalls.Goods();
 			goods.uid = Market.NewUid("S");
 			goods.stallId = (int)req.stallid;

@@ -172,6 +172,162 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         }
     }
     [Fact]
+    public void TheWorldAuctionListsAKindsGoodsTakesABidAndTheListingFee()
+    {
+        const string Market = "UIRoot/Normal/MarketWin(Clone)/Auction/";
+        const string Kinds = Market + "World/";
+        const string Lots = Kinds + "Detail/";
+        const string Mine = Market + "Self/OnSale/";
+        const string Sale = "UIRoot/Normal/MarketOnOffSaleWin(Clone)/Right/";
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        // A new role puts up its pendant and its scroll; each listing costs 100 of its 250 copper.
+        Program seller = mWorld.Join("hawker");
+        World.OpenSystem(seller, "MarketWin");
+        seller.Screen(s => s.Contains(Market + "SelfToggle"));
+        seller.Send("toggle " + Market + "SelfToggle");
+        seller.Send("toggle " + Market + "Self/OnSaleToggle");
+        seller.Screen(s => s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#2"));
+        foreach (string goods in new[] { "Jade Pendant", "Silk Scroll" })
+        {
+            seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
+            seller.Screen(s => s.Contains(Sale + "Name: " + goods) && s.Contains(Sale + "AuctionOnSale/Fee/Num: 100"));
+            seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+            seller.Screen(s => !s.Contains(Sale) && s.Contains("/Have/Name: " + goods));
+        }
+
+        // Another role finds both under their kind, each with how many are up; the scroll's lots show its price.
+        Program buyer = mWorld.Join("collector");
+        World.OpenSystem(buyer, "MarketWin");
+        buyer.Screen(s => s.Contains(Kinds + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1900071)));
+        buyer.Send("click " + Kinds + "Menu/Grid/MenuItem(Clone)");
+        buyer.Screen(s => s.Contains(Kinds + "Goods/Grid/Good(Clone)/Name: Jade Pendant") && s.Contains(Kinds + "Goods/Grid/Good(Clone)#2/Count: " + string.Format(World.TextOf(1900070), 1))
+            && !s.Contains(Kinds + "Latest/"));
+        buyer.Send("click " + Kinds + "Goods/Grid/Good(Clone)#2");
+        buyer.Screen(s => s.Contains(Lots + "Items/Grid/AuctionItem(Clone)/Name: Silk Scroll") && s.Contains(Lots + "Items/Grid/AuctionItem(Clone)/Price/Num: 30") && !s.Contains(Kinds + "Goods/"));
+        // A bid 5% over the price holds the buyer's money and tops the lot.
+        buyer.Send("click " + Lots + "Items/Grid/AuctionItem(Clone)");
+        buyer.Send("click " + Lots + "Bottom/BidBtn");
+        buyer.Screen(s => s.Contains(Bid + "Offer/Num: 31"));
+        buyer.Send("click " + Bid + "BidBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(320070)) && !s.Contains(Bid) && s.Contains(Lots + "Items/Grid/AuctionItem(Clone)/Price/Num: 31") && s.Contains(Lots + "Items/Grid/AuctionItem(Clone)/Top"));
+        // The 29 silver left is too little for the pendant's fixed 30.
+        buyer.Send("click " + Kinds + "Menu/Grid/MenuItem(Clone)");
+        buyer.Screen(s => s.Contains(Kinds + "Goods/Grid/Good(Clone)/Name: Jade Pendant"));
+        buyer.Send("click " + Kinds + "Goods/Grid/Good(Clone)");
+        buyer.Screen(s => s.Contains(Lots + "Items/Grid/AuctionItem(Clone)/Name: Jade Pendant"));
+        buyer.Send("click " + Lots + "Items/Grid/AuctionItem(Clone)");
+        buyer.Send("click " + Lots + "Bottom/BidBtn");
+        buyer.Screen(s => s.Contains(Bid + "BiteBtn"));
+        buyer.Send("click " + Bid + "BiteBtn");
+        buyer.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        buyer.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(1900014)));
+        buyer.Send("click " + Bid + "CloseBtn");
+
+        // The seller takes both off (the scroll, bid on, after the game's question); putting one up
+        // again needs 100 copper, and 50 are left.
+        seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Jade Pendant"));
+        seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)#2"));
+        seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
+        seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll"));
+        seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
+        seller.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        seller.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#2"));
+        seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
+        seller.Screen(s => s.Contains(Sale + "AuctionOnSale/Fee/Num: 100"));
+        seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+        seller.Screen(s => s.Contains(World.TextOf(1900014)));
+        seller.Send("click UIRoot/Normal/MarketOnOffSaleWin(Clone)/CloseBtn");
+
+        foreach (Program client in new[] { seller, buyer })
+        {
+            client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+            client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        }
+    }
+
+    [Fact]
+    public void TheGuildAuctionSellsTheSpoilsOfAMembersKillToTheMembersAndKeepsItsHistory()
+    {
+        const string Gang = "UIRoot/Normal/MarketWin(Clone)/Auction/Gang/";
+        const string Lots = Gang + "Current/Items/Grid/AuctionItem(Clone)";
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string Gm = "UIRoot/Normal/TestView(Clone)/Content/Panel/GMCmdWin(Clone)/";
+        const string Guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
+        const string Skills = "UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/";
+        const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
+        // A role in debug mode gets the guild's cost from its test window and founds a guild.
+        Program chief = mWorld.Join("chief", true);
+        chief.Send("click UIRoot/Normal/TestView(Clone)/OpenBtn");
+        chief.Screen(s => s.Contains(Gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        chief.Send("click " + Gm + "Cmds/CmdBtn(Clone)#2");
+        chief.Send("input " + Gm + "Param 20004 50");
+        chief.Send("click " + Gm + "SendBtn");
+        chief.Screen(s => s.Contains("+50"));
+        chief.Send("click UIRoot/Normal/TestView(Clone)/OpenBtn");
+        World.OpenSystem(chief, "GangPlatformWin");
+        chief.Screen(s => s.Contains(Guilds + "CreateGangTab"));
+        chief.Send("click " + Guilds + "CreateGangTab");
+        chief.Send("input " + Guilds + "CreateGang/NameInput Merchants");
+        chief.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+        chief.Screen(s => s.Contains(Confirm + "RightBtn"));
+        chief.Send("click " + Confirm + "RightBtn");
+        chief.Screen(s => s.Contains("SelfGangWin(Clone)/Info/NameLab: Merchants"));
+        chief.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
+
+        // It learns two skills and kills the wild boar: the boar's pendant and scroll go up at the guild's auction.
+        World.OpenSystem(chief, "SkillWin");
+        chief.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        foreach (string skill in new[] { "SkillItem(Clone)", "SkillItem(Clone)#2" })
+        {
+            chief.Send("click " + Skills + skill);
+            chief.Screen(s => s.Contains("SkillLearnWin(Clone)/LearnBtn"));
+            chief.Send("click UIRoot/Normal/SkillLearnWin(Clone)/LearnBtn");
+            chief.Screen(s => s.Contains(Skills + skill + "/Level: Lv.1") && !s.Contains("SkillLearnWin(Clone)"));
+        }
+        chief.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        chief.Screen(s => !s.Contains("SkillWin(Clone)") && !s.Contains(SkillBar + "Skill2/OpenLv"));
+        chief.Send("click " + SkillBar + "ChangeBtn");
+        chief.Screen(s => s.Contains("TargetRoleView/Target/Hp: 300/300"));
+        chief.Send("click " + SkillBar + "Skill1");
+        chief.Screen(s => s.Contains("TargetRoleView/Target/Hp: 100/300"));
+        chief.Send("click " + SkillBar + "Skill2");
+        chief.Screen(s => !s.Contains("TargetRoleView/Target/"));
+
+        // The guild's page lists both lots; the scroll's fixed 90 is more than the 60 silver held.
+        World.OpenSystem(chief, "MarketWin");
+        chief.Screen(s => s.Contains("MarketWin(Clone)/Auction/GangToggle"));
+        chief.Send("toggle UIRoot/Normal/MarketWin(Clone)/Auction/GangToggle");
+        chief.Screen(s => s.Contains(Lots + "/Name: Jade Pendant") && s.Contains(Lots + "#2/Name: Silk Scroll") && s.Contains(Lots + "#2/Bite/Num: 90"));
+        chief.Send("click " + Lots + "#2");
+        chief.Send("click " + Gang + "Current/Bottom/BidBtn");
+        chief.Screen(s => s.Contains(Bid + "BiteBtn"));
+        chief.Send("click " + Bid + "BiteBtn");
+        chief.Screen(s => s.Contains(Confirm + "RightBtn"));
+        chief.Send("click " + Confirm + "RightBtn");
+        chief.Screen(s => s.Contains(World.TextOf(1900014)));
+        chief.Send("click " + Bid + "CloseBtn");
+        // The pendant's 30 it pays: the lot leaves the guild's page and shows in its history.
+        chief.Send("click " + Lots);
+        chief.Send("click " + Gang + "Current/Bottom/BidBtn");
+        chief.Screen(s => s.Contains(Bid + "Bite/Num: 30"));
+        chief.Send("click " + Bid + "BiteBtn");
+        chief.Screen(s => s.Contains(Confirm + "RightBtn"));
+        chief.Send("click " + Confirm + "RightBtn");
+        chief.Screen(s => s.Contains(World.TextOf(320073)) && s.Contains(Lots + "/Name: Silk Scroll") && !s.Contains(Lots + "#2"));
+        chief.Send("toggle " + Gang + "HistoryToggle");
+        chief.Screen(s => s.Contains(Gang + "History/Records/Grid/Record(Clone)/Name: Jade Pendant") && s.Contains(Gang + "History/Records/Grid/Record(Clone)/Price: 30")
+            && s.Contains(Gang + "History/Records/Grid/Record(Clone)/Buyer: Chief"));
+
+        chief.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+        chief.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
     public void TheStallsSellWhatOneRolePutsUpToAnotherAndShowTheDeal()
     {
         const string Stall = "UIRoot/Normal/MarketWin(Clone)/Stall/";

@@ -198,9 +198,12 @@ public class UICamera : MonoBehaviour
     }
 
     // A full click on the object: press, release, then the click events (global first, then OnClick).
+    // Only a collider that is on takes a click: a disabled button (its collider turned off) gets none.
     public static void Click(GameObject go)
     {
         if (go == null) return;
+        Collider collider = go.GetComponent<Collider>();
+        if (collider != null && !collider.enabled) return;
         MouseOrTouch touch = mMouse;
         MouseOrTouch prevTouch = currentTouch;
         int prevID = currentTouchID;
