@@ -17,4 +17,8 @@ public enum PlayerClientDataType
     /// Options of the automatic checks ("key:value;...").
     /// </summary>
     AutoCheckCondOption = 3,
+    /// <summary>
+    /// The talismans worn, by guid in slot order ("guid;guid;...").
+    /// </summary>
+    WornTalismans = 4,
 }

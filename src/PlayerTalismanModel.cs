@@ -97,6 +97,50 @@ public class PlayerTalismanModel:ItemModelBase{
 		recoinPos = Mathf.Max ((int)datum.recoin_tip_pos - 1, 0);
 		if(datum.HasExtra_attr)
 			entries = datum.extra_attr.ConvertAll(x => new AttrEntryInfoModel(x));
+		fightPower = CalcFightPower();
+		// A talisman worn when the player was last in the world (its client data) is worn again, in its slot.
+		List<string> wornGuids = GetWornGuids();
+		if(wornGuids.Contains(uid) && !worn.Contains(this)) {
+			equipped = true;
+			worn.Add(this);
+			worn.Sort((l, r) => wornGuids.IndexOf(l.uid).CompareTo(wornGuids.IndexOf(r.uid)));
+		}
+	}
+
+	/// <summary>
+	/// The score of its base attributes and its appraised entries, by the attribute score sheet's
+	/// weights, rounded up.
+	/// </summary>
+	int CalcFightPower()
+	{
+		float value = 0f;
+		int[,] pairs = { { attrType1, attrValue1 }, { attrType2, attrValue2 }, { attrType3, attrValue3 }, { attrType4, attrValue4 } };
+		for(int i = 0; i < 4; i++) {
+			if(pairs[i, 0] > 0) {
+				AttrInfo attr = new AttrInfo();
+				attr.attrId = pairs[i, 0];
+				attr.CalcuAttrValue = pairs[i, 1];
+				value += attr.ScoreValue;
+			}
+		}
+		for(int i = 0; i < entries.Count; i++) {
+			for(int j = 0; j < entries[i].values.Count; j++) {
+				value += entries[i].values[j].ScoreValue;
+			}
+		}
+		return Mathf.CeilToInt(value);
+	}
+
+	static List<string> GetWornGuids()
+	{
+		string data = ClientDataService.instance != null ? ClientDataService.instance.GetData(PlayerClientDataType.WornTalismans) : null;
+		return string.IsNullOrEmpty(data) ? new List<string>() : new List<string>(data.Split(';'));
+	}
+
+	/// <summary>The worn talismans, kept by the server as the player's client data.</summary>
+	public static void SaveWorn()
+	{
+		ClientDataService.instance.SaveData(PlayerClientDataType.WornTalismans, string.Join(";", worn.ConvertAll(x => x.uid).ToArray()), null);
 	}
 	
 	public OperationResult CheckCanEquip()

@@ -535,6 +535,7 @@ public class TalismanWin : WindowModel
     {
         mSelTalisman.equipped = true;
         PlayerTalismanModel.worn.Add(mSelTalisman);
+        PlayerTalismanModel.SaveWorn();
         UpdateWearTalismain();
         UpdateNotWearTalisman();
         UIDefWinService.ShowPopHintByTextId(10038);       
@@ -545,6 +546,7 @@ public class TalismanWin : WindowModel
     {        
         mSelTalisman.equipped = false;
         PlayerTalismanModel.worn.Remove(mSelTalisman);
+        PlayerTalismanModel.SaveWorn();
         UpdateWearTalismain();
         UpdateNotWearTalisman();
         UIDefWinService.ShowPopHintByTextId(10040);        

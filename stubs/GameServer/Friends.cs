@@ -2,9 +2,10 @@
 // (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
 // once. Flowers sent to a friend leave the bag and deepen the friendship on both sides; an item
 // given to a friend moves, one piece, from the giver's bag to the friend's. A role's new level reaches
-// the clients of the roles that know it.
+// the clients of the roles that know it; how the roles it knows are now (online, level, map) is asked too.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GameSprotoType;
 
 namespace GameServer
@@ -106,6 +107,26 @@ namespace GameServer
 				}
 			}
 			rsp.errno = 0;
+		}
+
+		/// <summary>How the roles asked for are now: name, level, guild, whether in the world and on which map.</summary>
+		[Answers(GameProtocol.game_c2s_get_social_vary_info.Tag)]
+		private void SocialVaryInfo(game_c2s_get_social_vary_info.request req, game_c2s_get_social_vary_info.response rsp)
+		{
+			rsp.ret_list = new List<social_vary_info>();
+			List<Role> online = OnlineRoles();
+			foreach (Role other in (req.role_list ?? new List<string>()).Select(Accounts.FindRole).Where(x => x != null))
+			{
+				social_vary_info info = new social_vary_info();
+				info.role_uid = other.uid;
+				info.player_name = other.name;
+				info.level = other.level;
+				info.league_name = other.guild != null ? other.guild.name : string.Empty;
+				info.is_online = online.Contains(other);
+				info.map_id = other.mapId;
+				rsp.ret_list.Add(info);
+			}
+			rsp.errno = mRole != null ? 0 : 1;
 		}
 
 		/// <summary>

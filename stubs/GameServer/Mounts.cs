@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the mount requests. A role unlocks mounts, chooses the one it
 // rides, mounts and gets off (the change is pushed as the role's riding mount), and raises its
 // mount rank with rank materials from its bag. The mounts and ranks are the server's own table of the ones
-// the client's sheets name.
+// the client's sheets name. The material copies found are asked for too.
 using System.Collections.Generic;
 using GameS2CSprotoType;
 using GameSprotoType;
@@ -177,6 +177,17 @@ namespace GameServer
 			push.old_mount = old;
 			push.cur_mount = cur;
 			Push(GameS2CProtocol.game_s2c_update_riding_mount.Tag, push);
+		}
+
+		/// <summary>
+		/// The material copies a role has found, by type (the client asks for every type as it enters
+		/// the world): none, as no material copy (conf_cli_materials_materials) is set up to be found.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_get_xmaterial_list.Tag)]
+		private void XmaterialList(game_c2s_get_xmaterial_list.request req, game_c2s_get_xmaterial_list.response rsp)
+		{
+			rsp.errno = mRole != null ? 0 : 1;
+			rsp.list = new List<xmaterial_data>();
 		}
 	}
 }

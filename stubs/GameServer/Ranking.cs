@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the ranking lists. A list ranks the roles in the world by its
-// value, highest first (ties by name); the asking role's own row comes with the page.
+// value, highest first (ties by name); the asking role's own row comes with the page. The rows at
+// given ranks of a list are asked for too (the battlefields' awards by rank).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,6 +29,12 @@ namespace GameServer
 				int trials;
 				role.activityUsed.TryGetValue(1, out trials);
 				return trials;
+			case 6:
+				// The duel's list (BattleExplainModel's list of a battlefield other than the arena): its wins.
+				return role.arenaWins;
+			case 8:
+				// The arena's list: its score.
+				return role.arenaScore;
 			default:
 				return -1;
 			}
@@ -56,9 +63,7 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			List<Role> ranked = OnlineRoles()
-				.Where(x => req.sub_type == 0 || x.career == req.sub_type)
-				.OrderByDescending(x => RankValue(req.type, x)).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
+			List<Role> ranked = Ranked(req.type, req.sub_type);
 			rsp.errno = 0;
 			rsp.list = new List<rank_row>();
 			for (int i = (int)Math.Max(0, req.begin_id); i < ranked.Count && rsp.list.Count < RankPage; i++)
@@ -67,6 +72,30 @@ namespace GameServer
 			}
 			int self = ranked.IndexOf(mRole);
 			rsp.self_info = RankRow(req.type, mRole, self + 1);
+		}
+
+		/// <summary>The rows of a list at the ranks asked for (from 1); a rank past the list's end has none.</summary>
+		[Answers(GameProtocol.game_c2s_rank_data.Tag)]
+		private void RankData(game_c2s_rank_data.request req, game_c2s_rank_data.response rsp)
+		{
+			rsp.type = req.type;
+			rsp.sub_type = req.sub_type;
+			if (mRole == null || RankValue(req.type, mRole) < 0)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			List<Role> ranked = Ranked(req.type, req.sub_type);
+			rsp.errno = 0;
+			rsp.list = (req.rank_list ?? new List<long>()).Where(x => x >= 1 && x <= ranked.Count).Select(x => RankRow(req.type, ranked[(int)x - 1], (int)x)).ToList();
+		}
+
+		/// <summary>The roles in the world of the career given (0: every one), by the list's value.</summary>
+		private static List<Role> Ranked(long type, long career)
+		{
+			return OnlineRoles()
+				.Where(x => career == 0 || x.career == career)
+				.OrderByDescending(x => RankValue(type, x)).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
 		}
 	}
 }

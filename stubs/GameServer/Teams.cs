@@ -513,5 +513,28 @@ namespace GameServer
 				PushTeamTo(member);
 			}
 		}
+
+		/// <summary>
+		/// The leader starts or stops its team's matching (operator 0), a role of no team its own
+		/// (operator 1, as a role matching for a team): the client hears the state.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_set_group_auto_match.Tag)]
+		private void SetGroupAutoMatch(game_c2s_set_group_auto_match.request req, game_c2s_set_group_auto_match.response rsp)
+		{
+			Team team = null;
+			rsp.errno = req.operator_type == 0 ? LeaderTeam(out team) : 0;
+			if (rsp.errno != 0 || mRole == null)
+			{
+				rsp.errno = rsp.errno != 0 ? rsp.errno : Teams.ErrNoTeam;
+				return;
+			}
+			GameS2CSprotoType.game_s2c_update_auto_match_status.request status = new GameS2CSprotoType.game_s2c_update_auto_match_status.request();
+			status.status = req.set_type != 0 ? 1 : 0;
+			Push(GameS2CProtocol.game_s2c_update_auto_match_status.Tag, status);
+			foreach (Role member in team != null ? team.members.Where(x => x != mRole) : Enumerable.Empty<Role>())
+			{
+				PushToRole(member.uid, GameS2CProtocol.game_s2c_update_auto_match_status.Tag, status);
+			}
+		}
 	}
 }

@@ -40,4 +40,40 @@ public class LoginTests
             client.Send("quit");
         }
     }
+
+    [Fact]
+    public void ANewRoleMayNotTakeTheNameOfAnotherRole()
+    {
+        using (var server = new Program("stubs/GameServer", "GameServer.dll", "7313 7314"))
+        {
+            foreach (string account in new[] { "carol", "dave" })
+            {
+                string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(data);
+                string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+                File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7314/"));
+                using (var client = new Program("host", "Game.dll", data, 10000))
+                {
+                    client.Screen(s => s.Contains(Login + "LoginBtn"));
+                    client.Send("input " + Login + "Account " + account);
+                    client.Send("input " + Login + "Password secret");
+                    client.Send("click " + Login + "LoginBtn");
+                    client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+                    client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+                    client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+                    // Carol's role takes the name; Dave's role may not, and takes its own.
+                    client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Carol");
+                    client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+                    if (account == "dave")
+                    {
+                        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20110)) && s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+                        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Dave");
+                        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+                    }
+                    client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+                    client.Send("quit");
+                }
+            }
+        }
+    }
 }

@@ -445,6 +445,32 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     }
 
     [Fact]
+    public void WornTalismansShowTheirPowerAndStayWornOnLoggingInAgain()
+    {
+        const string Win = "UIRoot/Normal/TalismanWin(Clone)/";
+        const string List = Win + "NotWear/Grid/NotWearItem(Clone)";
+        Program client = mWorld.Join("wearer");
+        World.OpenSystem(client, "TalismanWin");
+        // The jade talisman's power: its attack 20 and life 100 by the attribute score sheet.
+        client.Screen(s => s.Contains(Win + "Attr/Name: Jade Talisman") && s.Contains(Win + "Attr/Power: 120"));
+        client.Send("click " + Win + "Attr/WearBtn");
+        client.Screen(s => s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && !s.Contains(List + "#3"));
+        client.Send("click " + List);
+        client.Screen(s => s.Contains(Win + "Attr/Name: Bronze Talisman") && s.Contains(Win + "Attr/Power: 95"));
+        client.Send("click " + Win + "Attr/WearBtn");
+        client.Screen(s => s.Contains(Win + "Wear/Slot2/Icon: talisman_bronze") && !s.Contains(List + "#2"));
+        client.Send("click " + Win + "CloseBtn");
+
+        // A new start of the client logs in again: both are still worn, in their slots.
+        Program again = mWorld.Return("wearer");
+        World.OpenSystem(again, "TalismanWin");
+        again.Screen(s => s.Contains(Win + "Wear/Slot1/Icon: talisman_jade") && s.Contains(Win + "Wear/Slot2/Icon: talisman_bronze")
+            && s.Contains(List + "/PropItem(Clone)/Icon: talisman_dragon") && !s.Contains(List + "#2"));
+        again.Send("click " + Win + "CloseBtn");
+        again.Screen(s => !s.Contains(Win) && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
     public void TheTalismanIsAppraisedRecastPutOnDecomposedAndTakenOff()
     {
         const string Win = "UIRoot/Normal/TalismanWin(Clone)/";

@@ -43,10 +43,33 @@ public abstract class World : IDisposable
     /// </summary>
     public Program Join(string account, bool debug = false)
     {
+        Program client = LogIn(account, debug);
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+        return client;
+    }
+
+    /// <summary>A client of its own that logs in with an account that has a role and enters the world with it.</summary>
+    public Program Return(string account)
+    {
+        Program client = LogIn(account, false);
+        client.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
+        client.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
+        client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains("SelectRoleWin"));
+        return client;
+    }
+
+    /// <summary>A client of its own with a data folder of its own, logged in with the account and past the server screen.</summary>
+    Program LogIn(string account, bool debug)
+    {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
         string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
-        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (mPort + 1) + "/").Replace("\"debugMode\": false", "\"debugMode\": " + (debug ? "true" : "false")));
+        if (debug)
+            setting = setting.Replace("\"debugMode\": false", "\"debugMode\": true");
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (mPort + 1) + "/"));
         var client = new Program("host", "Game.dll", data, 10000);
         mClients.Add(client);
         const string login = "UIRoot/Normal/LoginView(Clone)/";
@@ -56,10 +79,6 @@ public abstract class World : IDisposable
         client.Send("click " + login + "LoginBtn");
         client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
-        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
-        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
-        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
-        client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
         return client;
     }
 
