@@ -133,6 +133,10 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(Vip + "GiftBag/BuyBtn (disabled)", screen);
         Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600221), screen);
         Assert.Contains(Vip + "Privilege/GetBtn (disabled)", screen);
+        // A greyed button takes no click: nothing is bought and nothing is asked of the server.
+        mClient.Send("click " + Vip + "GiftBag/BuyBtn");
+        mClient.Send("wait 1");
+        Assert.DoesNotContain("DefPopHintWin", mClient.Screen(s => s.Contains(Vip + "GiftBag/BuyBtn (disabled)")));
 
         mClient.Send("click " + Vip + "GiftBag/RightBtn");
         screen = mClient.Screen(s => s.Contains(Vip + "GiftBag/Title: VIP 2 gift bag"));
