@@ -328,6 +328,33 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     }
 
     [Fact]
+    public void TheStallWindowShowsItsPartsAndTheMarketsDropDownItsPopList()
+    {
+        const string Stall = "UIRoot/Normal/StallWin(Clone)/";
+        Program client = mWorld.Client;
+        // The stall window opens on its stalls' buy page, whose list the game's code never fills (page 0).
+        World.OpenSystem(client, "StallWin");
+        client.Screen(s => s.Contains(Stall + "Baitan/BuyTab: on") && s.Contains(Stall + "Baitan/Buy/List/BuyBtn"));
+        client.Send("toggle " + Stall + "Baitan/ShowTab");
+        client.Screen(s => s.Contains(Stall + "Baitan/Show/List/Page: 0") && !s.Contains(Stall + "Baitan/Buy/"));
+        // The market page's sell part shows the dragon jade held, that its market counts in.
+        client.Send("toggle " + Stall + "YishiTab");
+        client.Screen(s => s.Contains(Stall + "Yishi/Sell/Money: 0") && !s.Contains(Stall + "Baitan/"));
+        client.Send("click " + Stall + "CloseBtn");
+        client.Screen(s => !s.Contains(Stall) && s.Contains(World.Main + "ExtendBtn"));
+
+        // The market's level drop-down opens its pop list, which a click closes.
+        World.OpenSystem(client, "MarketWin");
+        client.Screen(s => s.Contains("MarketWin(Clone)/Auction/World/Level/Label"));
+        client.Send("click UIRoot/Normal/MarketWin(Clone)/Auction/World/Level");
+        client.Screen(s => s.Contains("window UIRoot/Normal/MarketPopListWin(Clone)"));
+        client.Send("click UIRoot/Normal/MarketPopListWin(Clone)");
+        client.Screen(s => !s.Contains("MarketPopListWin(Clone)"));
+        client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
     public void TheStallsSellWhatOneRolePutsUpToAnotherAndShowTheDeal()
     {
         const string Stall = "UIRoot/Normal/MarketWin(Clone)/Stall/";
