@@ -377,7 +377,9 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Assert.Contains("Fine Ruby[-] x1 composed", screen);
         // All at once: four rubies make one more, one is left.
         client.Send("click " + Gem + "Compose/ComposeAllBtn");
-        client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 2") && s.Contains(Gem + "Compose/Needs/Grid/Need(Clone)/PropItem/Num: 1/3"));
+        // The compose buttons take clicks again once the answer is in.
+        client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 2") && s.Contains(Gem + "Compose/Needs/Grid/Need(Clone)/PropItem/Num: 1/3")
+            && !s.Contains(Gem + "Compose/ComposeOnceBtn (disabled)"));
 
         // One ruby is too few: the game says so.
         client.Send("click " + Gem + "Compose/ComposeOnceBtn");
