@@ -44,7 +44,12 @@ namespace GameServer
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 			new ActivityDef { id = 7, type = 12, openLevel = 1, maxCount = 1, pointEach = 10, maxPoint = 10, time = "00:00~24:00",
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
+			new ActivityDef { id = TowerActivity, type = 20, openLevel = 1, maxCount = TowerTicketsADay, pointEach = 0, maxPoint = 0, time = "00:00~24:00",
+				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 		};
+
+		/// <summary>The tower's activity: its tries are the day's tower tickets the role has used.</summary>
+		private const int TowerActivity = 210;
 
 		/// <summary>Activity-point rewards: id, points needed, items given.</summary>
 		private static readonly Tuple<int, int, string>[] gActiveRewards =
@@ -58,6 +63,10 @@ namespace GameServer
 		{
 			int used;
 			mRole.activityUsed.TryGetValue(def.id, out used);
+			if (def.id == TowerActivity)
+			{
+				used = (int)Math.Max(0, TowerTicketsADay - mRole.CountOf(TowerTicket));
+			}
 			bool today = def.days.Contains(DateTime.Now.DayOfWeek);
 			DateTime begin = DateTime.Today;
 			while (!def.days.Contains(begin.DayOfWeek))
@@ -112,6 +121,10 @@ namespace GameServer
 			}
 			int used;
 			mRole.activityUsed.TryGetValue(def.id, out used);
+			if (def.id == TowerActivity)
+			{
+				used = (int)Math.Max(0, TowerTicketsADay - mRole.CountOf(TowerTicket));
+			}
 			if (used >= def.maxCount)
 			{
 				rsp.errno = ErrCountNotEnough;

@@ -19,6 +19,13 @@ namespace GameServer
 		private static readonly Dictionary<int, int[]> gDecomposeGives = new Dictionary<int, int[]>
 		{
 			{ 10103, new[] { 30003, 4 } },
+			{ 10104, new[] { 30003, 10 } },
+		};
+
+		/// <summary>What decomposing a piece costs (the equip sheet's decompose consume): silver coins.</summary>
+		private static readonly Dictionary<int, int> gDecomposeSilver = new Dictionary<int, int>
+		{
+			{ 10104, 1500 },
 		};
 
 		[Answers(GameProtocol.game_c2s_compose_item.Tag)]
@@ -53,6 +60,7 @@ namespace GameServer
 		private void EquipDecompose(game_c2s_equip_decompose.request req, game_c2s_equip_decompose.response rsp)
 		{
 			List<BagItem> pieces = new List<BagItem>();
+			long silver = 0;
 			foreach (string guid in req.itemguids)
 			{
 				BagItem piece = mRole != null ? mRole.FindItem(guid) : null;
@@ -62,7 +70,15 @@ namespace GameServer
 					return;
 				}
 				pieces.Add(piece);
+				int cost;
+				silver += gDecomposeSilver.TryGetValue(piece.cfgId, out cost) ? cost : 0;
 			}
+			if (mRole.money < silver)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_MONEY;
+				return;
+			}
+			mRole.money -= silver;
 			List<get_item> got = new List<get_item>();
 			foreach (BagItem piece in pieces)
 			{

@@ -28,6 +28,7 @@ namespace GameServer
 						mRole.level = (int)a;
 						GameS2CSprotoType.game_s2c_update_basic.request basic = new GameS2CSprotoType.game_s2c_update_basic.request();
 						basic.basic = MakePlayer(mRole).basic;
+						basic.extra = MakePlayer(mRole).extra;
 						Push(GameS2CProtocol.game_s2c_update_basic.Tag, basic);
 						GameS2CSprotoType.game_s2c_object_levelup.request levelup = new GameS2CSprotoType.game_s2c_object_levelup.request();
 						levelup.role_uid = mRole.uid;

@@ -376,7 +376,7 @@ namespace GameServer
 			p.basic = basic;
 			p.extra = new extraply();
 			p.extra.cur_title = role.curTitle;
-			p.extra.total_score = role.Power;
+			p.extra.total_score = TotalScore(role);
 			p.extra.pk_mode = role.pkMode;
 			p.extra.protect_mask = role.protectMask;
 			p.special_package = MakeSpecialPackage(role);
@@ -388,6 +388,8 @@ namespace GameServer
 			p.equipment = new equipment_visual();
 			p.achieve = AchieveInfo(role);
 			p.pet_data = MakePetData(role);
+			p.show_attr = ShowAttrs(role, basic.hp);
+			p.client_data = new List<string>();
 			return p;
 		}
 

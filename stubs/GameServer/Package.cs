@@ -1,7 +1,9 @@
 // Stand-in for the game's server: the bag. Answers the bag's requests (its pages, use, recycle,
-// bind, sell, move, sort, deposit, withdraw, unlocking cells) from the role's bags in memory
-// (Role.Package.cs), and pushes what changed (game_s2c_update_item) after each answer. Its own
-// small tables say what the items of the item sheets do on the server's side.
+// bind, sell, move, sort, deposit, withdraw, unlocking cells, whether an item can be used) from the
+// role's bags in memory (Role.Package.cs), and pushes what changed (game_s2c_update_item) after
+// each answer. Its own small tables say what the items of the item sheets do on the server's side:
+// a chest gives the picks chosen of its list (shown in the award window), an experience pill
+// lengthens the role's hang experience, a ticket bundle's tickets are told in the drop window.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -22,12 +24,17 @@ namespace GameServer
 			new[] { 20003, 60 },   // silver, that the shops and the market count in
 			new[] { 1010003, 1 },  // two goods to trade
 			new[] { 1010004, 1 },
+			new[] { 30007, 2 },    // forge chests: pick two of three
+			new[] { 30008, 1 },    // an elite forge chest (level 30)
+			new[] { 21049, 2 },    // experience pills
+			new[] { 210102, 1 },   // a tower ticket bundle
 		};
 
 		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>
 		private static readonly Dictionary<int, int> gUseLevel = new Dictionary<int, int>
 		{
 			{ 30002, 30 },
+			{ 30008, 30 },
 		};
 
 		/// <summary>What using one of an item gives: item id and count.</summary>
@@ -35,6 +42,30 @@ namespace GameServer
 		{
 			{ 30001, new[] { 20001, 100 } },
 			{ 30002, new[] { 20001, 500 } },
+			{ 210102, new[] { 210101, 5 } },
+		};
+
+		/// <summary>The item sheet's mode args of the chests: how many to pick, and the list (item id, count, ...).</summary>
+		private static readonly Dictionary<int, int[]> gChestPicks = new Dictionary<int, int[]>
+		{
+			{ 30007, new[] { 2, 30003, 10, 30004, 5, 20001, 200 } },
+			{ 30008, new[] { 2, 30003, 30, 30004, 15, 20001, 600 } },
+		};
+
+		/// <summary>The mode of use_item that names the picks of a chest in its args.</summary>
+		private const int UseWithPicks = 2;
+		/// <summary>The window that shows what a chest gave (CommonGetAward2Win), opened with a client command (710).</summary>
+		private const string AwardWindow = "9902601";
+		/// <summary>The minutes an experience pill lengthens the hang experience by (the pill's item args tell them).</summary>
+		private const int PillMinutes = 60;
+		private const int ExperiencePill = 21049;
+		/// <summary>
+		/// The drop window (ComGetDropWin, client command 725) that tells what a use gave: its text, its
+		/// left button's text and the goto its button runs, by item.
+		/// </summary>
+		private static readonly Dictionary<int, string[]> gUseDropWindow = new Dictionary<int, string[]>
+		{
+			{ 210102, new[] { "2602601", "2602602", "2601" } },
 		};
 
 		/// <summary>What recycling a stack gives per piece (the recycle sheet's return).</summary>
@@ -89,6 +120,10 @@ namespace GameServer
 			it.count = bagItem.count;
 			it.bind = bagItem.bind ? 1 : 0;
 			it.src = 0;
+			if (bagItem.cfgId == ExperiencePill)
+			{
+				it.args = new List<long> { PillMinutes };
+			}
 			x.item = it;
 			return x;
 		}
@@ -209,6 +244,20 @@ namespace GameServer
 			{
 				rsp.errno = UseWithNameGiven(item, req.HasArgs && req.args.Count > 0 ? req.args[0] : null);
 			}
+			else if (req.mode == UseWithPicks)
+			{
+				rsp.errno = OpenChest(item, req.HasArgs ? req.args : new List<string>());
+			}
+			else if (item.cfgId == ExperiencePill)
+			{
+				mRole.TakeFrom(item, count);
+				mRole.hangExpUntil = System.Math.Max(mRole.hangExpUntil, UnixMs / 1000) + PillMinutes * 60 * count;
+				GameS2CSprotoType.game_s2c_update_hang_exp.request hang = new GameS2CSprotoType.game_s2c_update_hang_exp.request();
+				hang.vaild_time = mRole.hangExpUntil;
+				hang.left_exp = 0;
+				Push(GameS2CProtocol.game_s2c_update_hang_exp.Tag, hang);
+				rsp.errno = 0;
+			}
 			else if (!gUseGives.TryGetValue(item.cfgId, out gives))
 			{
 				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
@@ -219,6 +268,70 @@ namespace GameServer
 				mRole.AddItem(gives[0], gives[1] * count);
 				rsp.errno = 0;
 				rsp.is_skip_cmd = false;
+				string[] drop;
+				if (gUseDropWindow.TryGetValue(item.cfgId, out drop))
+				{
+					PushClientCmd("725", drop[0], drop[1], gives[0] + ":" + gives[1] * count, drop[2]);
+				}
+			}
+		}
+
+		/// <summary>Has the client run one command (its loader id and arguments) for the role.</summary>
+		private void PushClientCmd(string id, params string[] args)
+		{
+			GameS2CSprotoType.client_cmd cmd = new GameS2CSprotoType.client_cmd();
+			cmd.role_uid = mRole.uid;
+			cmd.id = id;
+			cmd.args = new List<string>(args);
+			GameS2CSprotoType.game_s2c_client_cmd.request push = new GameS2CSprotoType.game_s2c_client_cmd.request();
+			push.list = new List<GameS2CSprotoType.client_cmd> { cmd };
+			Push(GameS2CProtocol.game_s2c_client_cmd.Tag, push);
+		}
+
+		/// <summary>
+		/// Opens one chest for the picks named (their places in its list, from 1): exactly as many as
+		/// it gives, each once. The award window shows what they gave.
+		/// </summary>
+		private int OpenChest(BagItem chest, List<string> picks)
+		{
+			int[] list;
+			if (!gChestPicks.TryGetValue(chest.cfgId, out list))
+			{
+				return ErrorCode.ERR_NOT_MEET_CONDITION;
+			}
+			List<int> chosen = picks.Select(x => int.TryParse(x, out int k) ? k : 0).Distinct().ToList();
+			if (chosen.Count != list[0] || picks.Count != list[0] || chosen.Any(k => k < 1 || 2 * k > list.Length - 1))
+			{
+				return ErrorCode.ERR_NOT_MEET_CONDITION;
+			}
+			mRole.TakeFrom(chest, 1);
+			List<string> got = new List<string>();
+			foreach (int k in chosen)
+			{
+				mRole.AddItem(list[2 * k - 1], list[2 * k]);
+				got.Add(list[2 * k - 1] + ":" + list[2 * k]);
+			}
+			PushClientCmd("710", AwardWindow, string.Join(";", got));
+			return 0;
+		}
+
+		/// <summary>Whether a bag item can be used now: the role's level must reach the item's.</summary>
+		[Answers(GameProtocol.game_c2s_check_use_item.Tag)]
+		private void CheckUseItem(game_c2s_check_use_item.request req, game_c2s_check_use_item.response rsp)
+		{
+			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
+			int level;
+			if (item == null || item.packageType != Role.BagPackage)
+			{
+				rsp.errno = ErrorCode.ERR_ITEM_NOT_EXIST;
+			}
+			else if (gUseLevel.TryGetValue(item.cfgId, out level) && mRole.level < level)
+			{
+				rsp.errno = ErrorCode.ERR_LEVEL_IS_NOT_ENOUGH;
+			}
+			else
+			{
+				rsp.errno = 0;
 			}
 		}
 

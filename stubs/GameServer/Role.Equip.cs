@@ -1,6 +1,7 @@
 // Stand-in for the game's server: what a role wears, kept in memory: a piece on each of its eight
-// parts, each part's strengthen level, the gems set in its holes and the values polish gave the
-// pieces' entries.
+// parts, each part's strengthen level and rank, the suit, the gems set in its holes, the values
+// polish gave the pieces' entries, what a recast rolled, the pieces not yet appraised and those
+// that lost durability.
 using System.Collections.Generic;
 
 namespace GameServer
@@ -13,6 +14,15 @@ namespace GameServer
 		public readonly Dictionary<int, BagItem> equipped = new Dictionary<int, BagItem>();
 		/// <summary>Each part's strengthen level; it stays with the part when pieces change.</summary>
 		public readonly Dictionary<int, int> strenLevels = new Dictionary<int, int>();
+		/// <summary>Each part's rank; it stays with the part when pieces change.</summary>
+		public readonly Dictionary<int, int> ranks = new Dictionary<int, int>();
+		/// <summary>The suit the parts' ranks activated; 0: none.</summary>
+		public int equipSuit;
+		/// <summary>The pieces (by guid) that wait to be appraised, and the durability of those that lost some.</summary>
+		public readonly HashSet<string> unappraised = new HashSet<string>();
+		public readonly Dictionary<string, int> dury = new Dictionary<string, int>();
+		/// <summary>The value a recast rolled for a piece's entry, waiting to replace it.</summary>
+		public readonly Dictionary<string, int> recastRolls = new Dictionary<string, int>();
 		/// <summary>The gem set in each hole of a part (part * 10 + hole): its item id and gathered exp.</summary>
 		public readonly Dictionary<int, int[]> holes = new Dictionary<int, int[]>();
 		/// <summary>The value polish gave each piece's entry (by the piece's guid), and the roll waiting to replace it.</summary>
@@ -23,6 +33,12 @@ namespace GameServer
 		{
 			int level;
 			return strenLevels.TryGetValue(part, out level) ? level : 0;
+		}
+
+		public int Rank(int part)
+		{
+			int rank;
+			return ranks.TryGetValue(part, out rank) ? rank : 0;
 		}
 
 		/// <summary>Puts a bag item back into the bag, in the given cell or else the first free one.</summary>

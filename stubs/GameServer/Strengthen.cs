@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the strengthen guide's scores. The stronger list holds one score
-// per way of growing, computed from what the role has: its worn pieces (their base attributes),
-// its parts' strengthen levels and its level (the role's power, a thousand a level); the client adds
-// slots 1 and 6 for the total.
+// per way of growing, computed from what the role has: its worn pieces (their scores), its parts'
+// strengthen levels, its pieces' entries (their soul) and its level (the role's power, a thousand a
+// level); the client adds slots 1 and 6 for the total, the role's total score.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -22,11 +22,8 @@ namespace GameServer
 			long[] list = new long[StrongerSlots];
 			foreach (KeyValuePair<int, BagItem> worn in mRole.equipped)
 			{
-				int[] baseAttr;
-				if (gEquipBaseAttr.TryGetValue(worn.Value.cfgId, out baseAttr))
-				{
-					list[0] += baseAttr[1] * 10;
-				}
+				list[0] += PieceScore(worn.Value);
+				list[2] += SoulScore(mRole, worn.Value);
 			}
 			foreach (int level in mRole.strenLevels.Values)
 			{

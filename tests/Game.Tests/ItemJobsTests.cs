@@ -16,6 +16,8 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     const string Tips = "UIRoot/Normal/TipsWin(Clone)/";
     const string Menu = Tips + "Table/Menu/Btns/Grid/";
     const string Hint = "DefPopHintWin(Clone)/Hints/";
+    const string Change = "UIRoot/Normal/EquipAttrChangeWin(Clone)";
+    const string Forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
 
     readonly ItemJobsWorld mWorld;
 
@@ -24,11 +26,15 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         mWorld = world;
     }
 
-    /// <summary>Clicks a cell and a button of its tips once the tips show the item's name.</summary>
+    /// <summary>
+    /// Clicks a cell and a button of its tips once the tips show the item's name (a piece's tips show
+    /// the one worn on its part first).
+    /// </summary>
     static void UseMenu(Program client, string cell, string name, string button)
     {
         client.Send("click " + cell);
-        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: " + name) || s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: " + name));
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_ItemTips(Clone)/Name: " + name) || s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: " + name)
+            || s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)#2/Name: " + name));
         client.Send("click " + Menu + button);
     }
 
@@ -94,6 +100,18 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         return null;
     }
 
+    /// <summary>The item of a list whose label (its path below the item and its text) shows, or null.</summary>
+    static string ItemOf(string screen, string list, string label)
+    {
+        foreach (string line in screen.Split('\n'))
+        {
+            string row = line.Trim();
+            if (row.StartsWith("label  " + list) && row.EndsWith("/" + label))
+                return row.Substring("label  ".Length, row.Length - "label  ".Length - label.Length - 1);
+        }
+        return null;
+    }
+
     /// <summary>The button of the open tips' menu whose label shows the text.</summary>
     static string MenuButton(string screen, string text)
     {
@@ -104,6 +122,29 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
                 button = Menu + "Btn(Clone)#" + k;
         }
         return button;
+    }
+
+    /// <summary>Runs a GM command of the debug client's test window (its place in the list, from 1) once the screen shows what it gives.</summary>
+    static void Gm(Program client, int command, string param, string shows)
+    {
+        const string Test = "UIRoot/Normal/TestView(Clone)/";
+        const string Gm = Test + "Content/Panel/GMCmdWin(Clone)/";
+        client.Send("click " + Test + "OpenBtn");
+        client.Screen(s => s.Contains(Gm + "Cmds/CmdBtn(Clone)#3"));
+        client.Send("click " + Gm + "Cmds/CmdBtn(Clone)" + (command > 1 ? "#" + command : ""));
+        client.Send("input " + Gm + "Param " + param);
+        client.Send("click " + Gm + "SendBtn");
+        client.Screen(s => s.Contains(shows));
+        client.Send("click " + Test + "OpenBtn");
+    }
+
+    /// <summary>Puts on the bag's piece of the icon and name; the attribute change window that follows is closed.</summary>
+    static void PutOn(Program client, string icon, string name)
+    {
+        UseMenu(client, CellOf(client, Bag, icon), name, "Btn(Clone)");
+        client.Screen(s => FindCell(s, Bag, icon) == null && s.Contains(Change + "/Attrs/Grid/Attr(Clone)/Name"));
+        client.Send("click " + Change);
+        client.Screen(s => !s.Contains(Change));
     }
 
     [Fact]
@@ -453,6 +494,282 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         string screen = client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 28"));
         Assert.Null(FindCell(screen, Bag, "equip_worn_dagger"));
 
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+    }
+
+    [Fact]
+    public void AllPartsAreStrengthenedTwoRankUpAndTheirSuitComesUntilTheOreRunsShort()
+    {
+        // A role of its own, given ore and silver for six levels: sixty ore, two thousand silver.
+        Program client = mWorld.Join("breaker", true);
+        Gm(client, 2, "30003 40", "Iron Ore[-][/url][-] x40");
+        Gm(client, 3, "1000", "Silver Coin +1000");
+        World.OpenSystem(client, "PackageWin");
+        PutOn(client, "equip_iron_sword", "Iron Sword");
+        PutOn(client, "equip_leather_armor", "Leather Armor");
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // Strengthen all takes both parts to their rank's last level; the next suit wants them at rank 1.
+        const string Page = Forge + "Strength/";
+        World.OpenSystem(client, "EquipmentForgeWin");
+        client.Screen(s => s.Contains(Forge + "Tabs/Grid/Tab(Clone)/Name: Strengthen"));
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)");
+        client.Screen(s => s.Contains(Page + "Current: Rank 0 level 0"));
+        client.Send("click " + Page + "Bottom/AllStrenBtn");
+        string screen = client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 0 +3") && s.Contains(Page + "Bottom/RankBtn"));
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 0 +3", screen);
+        Assert.Contains(Hint + "Template(Clone): " + World.TextOf(140054), screen);
+        Assert.Contains(Page + "NextSuit: Two parts at rank 1: 0/2", screen);
+        Assert.Contains(Page + "Bottom/Cost/Prop/Num: 10/2", screen);
+
+        // The sword's rank rises for two jade shards, then the armor's: the suit comes.
+        client.Send("click " + Page + "Bottom/RankBtn");
+        client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 1 +0") && s.Contains(Page + "NextSuit: Two parts at rank 1: 1/2"));
+        client.Send("click " + Forge + "Parts/Grid/Part(Clone)#2");
+        client.Screen(s => s.Contains(Page + "Attrs/Attr(Clone)/Value: Defence 24"));
+        client.Send("click " + Page + "Bottom/RankBtn");
+        const string Suit = "UIRoot/Normal/SuitLvUpWin(Clone)";
+        screen = client.Screen(s => s.Contains(Suit + "/Name: Suit reached: Iron Suit") && s.Contains(Page + "Suit: Iron Suit"));
+        Assert.Contains(Suit + "/Attrs/Grid/Attr(Clone)/Label: Attack +30", screen);
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 1 +0", screen);
+        // It takes a click only after its second on the screen.
+        client.Send("wait 1");
+        client.Send("click " + Suit);
+        client.Screen(s => !s.Contains(Suit));
+
+        // The twelve ore left raise the sword one more level; then four are too few.
+        client.Send("click " + Page + "Bottom/AllStrenBtn");
+        client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 1 +1"));
+        client.Send("click " + Page + "Bottom/AllStrenBtn");
+        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        Assert.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 1 +0", screen);
+        client.Send("click " + Forge + "CloseBtn");
+        client.Screen(s => !s.Contains(Forge));
+
+        // The bag's suit tips show it as the role's.
+        World.OpenSystem(client, "PackageWin");
+        client.Send("click " + Win + "Package/LeftContent/Suit");
+        client.Screen(s => s.Contains("EquipSuitTipsWin(Clone)/Table/CurTitle/Label: Current suit: Iron Suit"));
+        client.Send("click UIRoot/Normal/EquipSuitTipsWin(Clone)/CloseBtn");
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win) && !s.Contains("EquipSuitTipsWin"));
+    }
+
+    [Fact]
+    public void ASwordShowsWhatPuttingItOnChangedItsEntryIsRecastUntilTheJadeRunsShortAndADaggerIsRepaired()
+    {
+        // A role of its own: ten jade shards, five recasts.
+        Program client = mWorld.Join("recaster");
+        World.OpenSystem(client, "PackageWin");
+        UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
+        string screen = client.Screen(s => s.Contains(Change + "/Attrs/Grid/Attr(Clone)/Right/Value: 200"));
+        Assert.Contains(Change + "/Attrs/Grid/Attr(Clone)/Name: Score", screen);
+        Assert.Contains(Change + "/Attrs/Grid/Attr(Clone)/Old/Value: 0", screen);
+        client.Send("click " + Change);
+        client.Screen(s => !s.Contains(Change));
+
+        // A worn dagger is repaired for the points it lacks; then its tips offer no repair.
+        string dagger = CellOf(client, Bag, "equip_worn_dagger");
+        client.Send("click " + dagger);
+        screen = client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)#2/Name: Worn Dagger") && s.Contains(Menu + "Btn(Clone)#4/Label"));
+        client.Send("click " + MenuButton(screen, "Repair"));
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10003), "60[FFFFFF][Silver Coin][-]", 100)));
+        client.Send("click " + dagger);
+        screen = client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)#2/Name: Worn Dagger") && s.Contains(Menu + "Btn(Clone)#4/Label"));
+        Assert.Null(MenuButton(screen, "Repair"));
+        client.Send("click " + Tips + "CloseBtn");
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // The forge's recast tab: the sword's entry is rolled anew for two jade shards, and saved.
+        const string Recast = Forge + "Recast/";
+        World.OpenSystem(client, "EquipmentForgeWin");
+        client.Screen(s => s.Contains(Forge + "Tabs/Grid/Tab(Clone)#4/Name: Recast"));
+        client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#4");
+        client.Screen(s => s.Contains(Recast + "Cur/Entries/Grid/Entry(Clone)/Attr: Attack +8") && s.Contains(Recast + "Can/Cost/Prop/Num: 10/2"));
+        client.Send("click " + Recast + "Can/RecastBtn");
+        screen = client.Screen(s => s.Contains(Recast + "Can/SaveBtn") && s.Contains(Recast + "Can/Cost/Prop/Num: 8/2"));
+        string rolled = LabelOf(screen, Recast + "New/Entries/Grid/Entry(Clone)/Attr");
+        client.Send("click " + Recast + "Can/SaveBtn");
+        client.Screen(s => s.Contains(Recast + "Cur/Entries/Grid/Entry(Clone)/Attr: " + rolled) && s.Contains(Recast + "New/None"));
+        // Four more recasts take the jade; a fifth is refused with the game's message.
+        client.Send("click " + Recast + "Can/RecastBtn");
+        for (int left = 4; left >= 0; left -= 2)
+        {
+            client.Screen(s => s.Contains(Recast + "Can/Cost/Prop/Num: " + (left + 2) + "/2") && s.Contains(Recast + "Can/ContinueBtn"));
+            client.Send("click " + Recast + "Can/ContinueBtn");
+        }
+        client.Screen(s => s.Contains(Recast + "Can/Cost/Prop/Num: 0/2"));
+        client.Send("click " + Recast + "Can/ContinueBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Jade Shard")));
+        // Its entries: the range each may roll in.
+        client.Send("click " + Recast + "Can/EntriesBtn");
+        client.Screen(s => s.Contains("CommonShowEntryWin(Clone)/Entries/Scroll/List/Grid/Entry(Clone)/Range: Attack +5~15"));
+        client.Send("click UIRoot/Normal/CommonShowEntryWin(Clone)/CloseBtn");
+        client.Send("click " + Forge + "CloseBtn");
+        client.Screen(s => !s.Contains(Forge) && !s.Contains("CommonShowEntryWin"));
+    }
+
+    [Fact]
+    public void TheDaggersAreDecomposedAtOnceTheBladeForItsSilverAndTheGuideShowsThePartsAndTheirSoul()
+    {
+        Program client = mWorld.Join("decomposer", true);
+        World.OpenSystem(client, "PackageWin");
+        PutOn(client, "equip_iron_sword", "Iron Sword");
+
+        // The blade goes to the advanced window: ten ore back for 1500 silver, which the role lacks.
+        const string Advanced = "UIRoot/Normal/AdvancedDecomposeWin(Clone)/";
+        string blade = CellOf(client, Bag, "equip_unknown_blade");
+        UseMenu(client, blade, "Unknown Blade", "Btn(Clone)#4");
+        string screen = client.Screen(s => s.Contains(Advanced + "Returns/Grid/Return(Clone)/Name: Iron Ore"));
+        Assert.Contains(Advanced + "Returns/Grid/Return(Clone)/Prop/PropItem(Clone)/Num: 10", screen);
+        Assert.Contains(Advanced + "Cost/Num: 1500", screen);
+        Assert.Contains(Advanced + "Have/Num: 1000", screen);
+        client.Send("click " + Advanced + "DecomposeBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Silver Coin")));
+        Gm(client, 3, "1000", "Silver Coin +1000");
+        client.Send("click " + Advanced + "DecomposeBtn");
+        client.Screen(s => !s.Contains(Advanced) && s.Contains("Iron Ore[-][/url][-] x10") && FindCell(s, Bag, "equip_unknown_blade") == null);
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // The white pieces, both daggers, go at once.
+        const string Auto = "UIRoot/Normal/AutoDecomposeWin(Clone)/Qualities/Grid/";
+        World.OpenSystem(client, "AutoDecomposeWin");
+        client.Screen(s => s.Contains(Auto + "Quality(Clone)/Name: White pieces") && s.Contains("button " + Auto + "Quality(Clone)/DecomposeBtn\n"));
+        client.Send("click " + Auto + "Quality(Clone)/DecomposeBtn");
+        client.Screen(s => s.Contains("button " + Auto + "Quality(Clone)/DecomposeBtn (disabled)") && s.Contains(string.Format(World.TextOf(132004), "Common")));
+        client.Send("click UIRoot/Normal/AutoDecomposeWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("AutoDecomposeWin(Clone)/"));
+
+        // The guide's suit way shows the parts' ranks and levels; its soul way the entries' scores.
+        const string Guide = "UIRoot/Normal/StrengthenWin(Clone)/";
+        World.OpenSystem(client, "StrengthenWin");
+        client.Screen(s => s.Contains(Guide + "Ways/Grid/Way(Clone)#3/Name: Equipment suit") && s.Contains(Guide + "Ways/Grid/Way(Clone)#4/Name: Equipment soul"));
+        client.Send("click " + Guide + "Ways/Grid/Way(Clone)#3/GoBtn");
+        const string Parts = "UIRoot/Normal/EquipStrengthenWin(Clone)/Parts/Grid/";
+        screen = client.Screen(s => s.Contains(Parts + "Part(Clone)/Name: Iron Sword"));
+        Assert.Contains(Parts + "Part(Clone)/Level: Rank 0 +0", screen);
+        Assert.Contains(Parts + "Part(Clone)#2/Name: Armor (empty)", screen);
+        client.Send("click UIRoot/Normal/EquipStrengthenWin(Clone)/CloseBtn");
+        client.Send("click " + Guide + "Ways/Grid/Way(Clone)#4/GoBtn");
+        const string Soul = "UIRoot/Normal/EquipSoulWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Soul + "Parts/Grid/Part(Clone)/Have/Name: Iron Sword"));
+        Assert.Contains(Soul + "Total/Score: 8", screen);
+        Assert.Contains(Soul + "Total/Recommend: 20", screen);
+        Assert.Contains(Soul + "Parts/Grid/Part(Clone)#2/None/Label", screen);
+        // Its recast leads to the forge.
+        client.Send("click " + Soul + "Parts/Grid/Part(Clone)/Have/GotoBtn");
+        client.Screen(s => s.Contains(Forge + "CloseBtn"));
+        client.Send("click " + Forge + "CloseBtn");
+        client.Send("click " + Soul + "CloseBtn");
+        client.Send("click " + Guide + "CloseBtn");
+        client.Screen(s => !s.Contains(Forge) && !s.Contains(Soul) && !s.Contains(Guide));
+    }
+
+    [Fact]
+    public void AChestGivesTwoPicksTheTowerBundleItsTicketsAPillItsHourAndExperienceRaisesTheLevel()
+    {
+        Program client = mWorld.Join("opener", true);
+        World.OpenSystem(client, "PackageWin");
+        // A forge chest: two of its three picks; the second pick turns its button on.
+        const string Pick = "UIRoot/Normal/MultiSelectGiftBagWin(Clone)/";
+        UseMenu(client, CellOf(client, Bag, "item_forge_chest"), "Forge Chest", "Btn(Clone)");
+        client.Screen(s => s.Contains(Pick + "Tips: Pick 2") && s.Contains(Pick + "Gifts/Grid/Gift(Clone)#3/Count: 200"));
+        client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)/Toggle");
+        client.Screen(s => s.Contains("button " + Pick + "ConfirmBtn (disabled)"));
+        client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)#3/Toggle");
+        client.Screen(s => s.Contains("button " + Pick + "ConfirmBtn\n"));
+        client.Send("click " + Pick + "ConfirmBtn");
+        const string Got = "UIRoot/Normal/CommonGetAward2Win(Clone)/Awards/Grid/";
+        string screen = client.Screen(s => !s.Contains(Pick) && s.Contains(Got + "Award(Clone)#2/Prop/PropItem(Clone)/Name: Silver Coin"));
+        Assert.Contains(Got + "Award(Clone)/Prop/PropItem(Clone)/Name: Iron Ore", screen);
+        Assert.Contains(Got + "Award(Clone)/Prop/PropItem(Clone)/Num: 10", screen);
+        client.Screen(s => s.Contains("UIRoot/Normal/CommonGetAward2Win(Clone)/CloseBtn"));
+        client.Send("click UIRoot/Normal/CommonGetAward2Win(Clone)/CloseBtn");
+        // The elite chest is for level 30: the server's check refuses it.
+        UseMenu(client, CellOf(client, Bag, "item_elite_forge_chest"), "Elite Forge Chest", "Btn(Clone)");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
+
+        // An experience pill: its hour of hang experience counts down.
+        const string Pill = "UIRoot/Normal/ExperienceDanTipsWin(Clone)/";
+        UseMenu(client, CellOf(client, Bag, "item_experience_pill"), "Experience Pill", "Btn(Clone)");
+        client.Screen(s => s.Contains(Pill + "Duration: Each pill lasts 60 minutes") && s.Contains(Pill + "Left: Hang experience left: 00h00m00s"));
+        client.Send("click " + Pill + "OpenBtn");
+        client.Screen(s => s.Contains(Pill + "Left: Hang experience left: 00h59m"));
+        client.Send("click " + Pill + "CloseBtn");
+
+        // Not enough experience for level 2; 350 make it level 3.
+        const string Info = Win + "RoleAttr/Info/";
+        client.Send("click " + Win + "AttrTab");
+        client.Screen(s => s.Contains(Info + "Exp/Lab: 0/100"));
+        client.Send("click " + Info + "UpLvBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(131027)));
+        Gm(client, 2, "20009 350", Info + "Exp/Lab: 350/100");
+        client.Send("click " + Info + "UpLvBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + string.Format(World.TextOf(131029), 3)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        screen = client.Screen(s => s.Contains(Info + "Level: Level 3") && s.Contains(Hint + "Template(Clone): " + World.TextOf(131030)));
+        Assert.Contains(Info + "Exp/Lab: 50/300", screen);
+        client.Send("click " + Win + "CloseBtn");
+        client.Screen(s => !s.Contains(Win));
+
+        // The tower's tickets: a bundle opens into five, told in the drop window, whose button goes to the tower.
+        const string Open = "UIRoot/Normal/CommonConsumeItemWin(Clone)/";
+        const string Drop = "UIRoot/Normal/ComGetDropWin(Clone)/";
+        World.OpenSystem(client, "ActivityWin");
+        string tower = null;
+        client.Screen(s => (tower = ItemOf(s, "UIRoot/Normal/ActivityWin(Clone)/List/Grid/", "Name: Tower")) != null);
+        string add = tower + "/Add/ConsumeItemAdd(Clone)";
+        client.Send("click " + add);
+        client.Screen(s => s.Contains(Open + "View/Costs/Grid/Cost(Clone)/Num: 1/1"));
+        client.Send("click " + Open + "ExchangeBtn");
+        screen = client.Screen(s => s.Contains(Drop + "Drops/Grid/Drop(Clone)/Name: Tower Ticket"));
+        Assert.Contains(Drop + "Drops/Grid/Drop(Clone)/Prop/PropItem(Clone)/Num: 5", screen);
+        client.Send("click " + Drop + "LeftBtn");
+        client.Screen(s => !s.Contains(Drop) && s.Contains("UIRoot/Normal/TowerWin(Clone)/CloseBtn"));
+        client.Send("click UIRoot/Normal/TowerWin(Clone)/CloseBtn");
+        client.Send("click " + add);
+        client.Screen(s => s.Contains(Open + "View/Costs/Grid/Cost(Clone)/Num: 0/1"));
+        client.Send("click " + Open + "ExchangeBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Tower Ticket Bundle")));
+        client.Send("click " + Open + "CancelBtn");
+        client.Send("click UIRoot/Normal/ActivityWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("ActivityWin(Clone)/") && !s.Contains(Open) && !s.Contains("TowerWin(Clone)/"));
+
+        // The lucky draw's prizes, all of them.
+        const string Draw = "UIRoot/Normal/RuYiDrawWin(Clone)/";
+        const string Prizes = "UIRoot/Normal/CommonAwardsPreviewWin(Clone)/Awards/Grid/";
+        World.OpenSystem(client, "WelfareWin");
+        client.Screen(s => s.Contains("WelfareWin(Clone)/Menu/Grid/MenuItem(Clone)#2/Name: Lucky draw"));
+        client.Send("click UIRoot/Normal/WelfareWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        client.Screen(s => s.Contains(Draw + "Cards/Grid/Card(Clone)/Cost/Num"));
+        client.Send("click " + Draw + "AllAwardsBtn");
+        screen = client.Screen(s => s.Contains(Prizes + "Award(Clone)#6/Name: Silver Coin"));
+        Assert.Contains(Prizes + "Award(Clone)/Prop/PropItem(Clone)/Num: 300", screen);
+        client.Send("click UIRoot/Normal/CommonAwardsPreviewWin(Clone)/CloseBtn");
+        client.Send("click UIRoot/Normal/WelfareWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WelfareWin(Clone)/") && !s.Contains(Prizes));
+    }
+
+    [Fact]
+    public void TheRolesScoreIsItsLevelsPowerAndTheScoresOfThePiecesItWears()
+    {
+        Program client = mWorld.Join("scorer");
+        const string Score = World.Main + "RoleDisplay/Score/Label: ";
+        World.OpenSystem(client, "PackageWin");
+        client.Screen(s => s.Contains(Score + "1000") && s.Contains(Win + "Package/LeftContent/Score/Lab: 1000"));
+        PutOn(client, "equip_iron_sword", "Iron Sword");
+        client.Screen(s => s.Contains(Score + "1200") && s.Contains(Win + "Package/LeftContent/Score/Lab: 1200"));
+        PutOn(client, "equip_leather_armor", "Leather Armor");
+        client.Screen(s => s.Contains(Score + "1350") && s.Contains(Win + "Package/LeftContent/Score/Lab: 1350"));
+        // Taken off, the sword counts no more.
+        client.Send("click " + Win + "Package/LeftContent/Parts/Grid/Part(Clone)");
+        client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Iron Sword"));
+        client.Send("click " + Menu + "Btn(Clone)");
+        client.Screen(s => s.Contains(Score + "1150") && s.Contains(Win + "Package/LeftContent/Score/Lab: 1150"));
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win));
     }
