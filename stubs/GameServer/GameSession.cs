@@ -68,6 +68,10 @@ namespace GameServer
 			{
 				gSessions.Remove(this);
 			}
+			lock (Accounts.Sync)
+			{
+				RefreshSight();
+			}
 			LeaveWorld();
 			mClient.Close();
 			Console.WriteLine("{0} closed", mName);
@@ -100,8 +104,9 @@ namespace GameServer
 				Handle(tag, request, response);
 				PushBagChanges();
 			}
-			// Pings (every 2 s) and heartbeats (every 10 s) would drown the log.
-			if (tag != GameProtocol.game_c2s_ping_game.Tag && tag != GameProtocol.game_c2s_heart_beat.Tag)
+			// Pings (every 2 s), heartbeats (every 10 s) and moves (four a second while walking) would drown the log.
+			if (tag != GameProtocol.game_c2s_ping_game.Tag && tag != GameProtocol.game_c2s_heart_beat.Tag && tag != GameProtocol.game_c2s_player_move.Tag
+				&& tag != GameProtocol.game_c2s_set_auto_fight.Tag)
 			{
 				Console.WriteLine("{0} {1} ({2}){3}", mName, name, tag, response == null ? ", no response" : string.Empty);
 			}
@@ -255,6 +260,7 @@ namespace GameServer
 				PushWorldBossRank();
 				PushFightingData();
 				PushMonsters();
+				ShowOnMap();
 				break;
 			case GameProtocol.game_c2s_logout.Tag:
 				if (mAccount != null)
@@ -263,6 +269,7 @@ namespace GameServer
 				}
 				mRole = null;
 				mMapUid = null;
+				RefreshSight();
 				break;
 			default:
 				// An [Answers] method takes the request and the response (when the request has one).
@@ -378,6 +385,7 @@ namespace GameServer
 			p.extra.cur_title = role.curTitle;
 			p.extra.total_score = role.Power;
 			p.extra.pk_mode = role.pkMode;
+			p.extra.cur_pk = role.pkValue;
 			p.extra.protect_mask = role.protectMask;
 			p.special_package = MakeSpecialPackage(role);
 			p.passive_skill_box = PassiveSkillBox(role);
@@ -401,6 +409,10 @@ namespace GameServer
 			if (req.map_id != mRole.mapId)
 			{
 				mMapUid = null;
+			}
+			if (!EnterLine(req, rsp))
+			{
+				return;
 			}
 			EnterCopy((int)req.map_id);
 			mRole.mapId = (int)req.map_id;
@@ -430,13 +442,14 @@ namespace GameServer
 			{
 				mMapUid = mRole.mapId + "01";
 			}
+			LeaveSight();
 			GameS2CSprotoType.game_s2c_load_zone.request zone = new GameS2CSprotoType.game_s2c_load_zone.request();
 			zone.map_id = mRole.mapId;
 			zone.pos_x = mRole.posX;
 			zone.pos_y = mRole.posY;
 			zone.pos_z = mRole.posZ;
 			zone.direct = mRole.direct;
-			zone.div_no = 1;
+			zone.div_no = Maps.LineOf(mRole.mapId, mMapUid);
 			zone.camp = 0;
 			zone.map_uid = mMapUid;
 			zone.map_name = string.Empty;

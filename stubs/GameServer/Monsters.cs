@@ -30,6 +30,7 @@ namespace GameServer
 		private static readonly Dictionary<int, int[][]> gPlaced = new Dictionary<int, int[][]>
 		{
 			{ 11006, new[] { new[] { 1200101, 3, 300, 300, 300 } } },
+			{ 11012, new[] { new[] { 1200201, 5, 300, 2800, 2400 } } },
 		};
 		/// <summary>The camp of the map's monsters; a role stands in camp 0.</summary>
 		public const int Camp = 1;
@@ -50,15 +51,23 @@ namespace GameServer
 			}
 			return alive;
 		}
+
+		/// <summary>Places a monster on a map later (monster id, level, hit points, x and z).</summary>
+		public static Monster Place(int mapId, int[] m)
+		{
+			Monster monster = new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = m[0], level = m[1], hp = m[2], maxHp = m[2], posX = m[3], posZ = m[4] };
+			OnMap(mapId).Add(monster);
+			return monster;
+		}
 	}
 
 	public sealed partial class GameSession
 	{
 		/// <summary>
-		/// What a role on a map may do, as bits of its ability mask: use skills (bit 1) and normal
-		/// attacks (bit 5). Moving (bit 0) is not granted: the stand-in keeps no paths of its maps.
+		/// What a role on a map may do, as bits of its ability mask: move (bit 0; the server keeps
+		/// where it walks), use skills (bit 1) and normal attacks (bit 5).
 		/// </summary>
-		private const long RoleAbility = 1 << 1 | 1 << 5;
+		private const long RoleAbility = 1 << 0 | 1 << 1 | 1 << 5;
 
 		/// <summary>A role's hit points, full, as its basic data sends them.</summary>
 		private const long RoleHp = 100;

@@ -1,4 +1,4 @@
-// Stand-in for the game's server: a role's PK mode.
+// Stand-in for the game's server: a role's PK mode and PK value.
 namespace GameServer
 {
 	public sealed partial class Role
@@ -7,5 +7,7 @@ namespace GameServer
 		public int pkMode = 1;
 		/// <summary>Bit 0: the guild's members are protected.</summary>
 		public int protectMask;
+		/// <summary>One for each role killed in a PK field, until washed away for silver.</summary>
+		public int pkValue;
 	}
 }

@@ -3,7 +3,7 @@
 // The levels and their costs are the server's own table of the skills the client's sheet names.
 // An active skill is learned once for the silver it costs, then sent in the role's skill box and
 // put on its slot of the skill bar. A learned skill (or the normal attack) used in the world hits its
-// targets for its damage and then cools down for its time (the server's own table).
+// targets (monsters, or roles in a PK field) for its damage and then cools down for its time (the server's own table).
 using System.Collections.Generic;
 using System.Linq;
 using GameS2CSprotoType;
@@ -43,10 +43,10 @@ namespace GameServer
 			return Enumerable.Range(1, SkillBarSlots).Select(slot => (long)role.activeSkills.FirstOrDefault(id => gActiveSkills[id][1] == slot)).ToList();
 		}
 
-		/// <summary>The role's learned active skills as the client reads them.</summary>
+		/// <summary>The role's normal attack and learned active skills as the client reads them.</summary>
 		private static List<skillply> ActiveSkillBox(Role role)
 		{
-			return role.activeSkills.Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = 0 }).ToList();
+			return new[] { gNormalAttack.Key }.Concat(role.activeSkills).Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = 0 }).ToList();
 		}
 
 		[Answers(GameProtocol.game_c2s_skill_learn.Tag)]
@@ -175,7 +175,7 @@ namespace GameServer
 			{
 				foreach (string uid in req.dst_list)
 				{
-					HitMonster(uid, damage);
+					HitTarget(uid, damage);
 				}
 			}
 		}

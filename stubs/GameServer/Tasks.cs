@@ -1,8 +1,10 @@
 // Stand-in for the game's server: tasks. A new role gets its first tasks; accepting checks the
 // task's level, handing in the items a task asks for takes them from the bag and finishes the
 // task, committing gives its reward (a level, silver, a caravan's awards) and the next task of
-// the chain, giving up drops a task that may be given up. Each change is pushed to the client as the
-// game's server does: the task's new state, or its removal.
+// the chain, giving up drops a task that may be given up. A task may ask the role to reach a place
+// (the server finishes it where the role walks to), run out of time (task_timeout) or ask for a
+// guild; a guide follows the one before once the role has the level. Each change is pushed to the
+// client as the game's server does: the task's new state, or its removal.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,7 +32,22 @@ namespace GameServer
 			public bool finishes;
 			/// <summary>The task accepted for the role when it is committed; 0 for none.</summary>
 			public int next;
+			/// <summary>The map the role is to reach, 0 for none; and where on it (hundredths of a metre), -1 for anywhere.</summary>
+			public int reachMap;
+			public int reachX = -1;
+			public int reachZ = -1;
+			/// <summary>Seconds the task may take once accepted; 0 for no limit.</summary>
+			public int validTime;
+			/// <summary>Given up, it may be taken again.</summary>
+			public bool repeat;
+			/// <summary>Only a guild's member may take it; the guild's number is its argument.</summary>
+			public bool guild;
+			/// <summary>A guide given once the role has the level and has followed this guide.</summary>
+			public int guideAfter;
 		}
+
+		/// <summary>How near the place a task asks for the role must come (hundredths of a metre).</summary>
+		public const int ReachRange = 300;
 
 		public static readonly Dictionary<int, Def> Defs = new Dictionary<int, Def>
 		{
@@ -43,10 +60,18 @@ namespace GameServer
 			{ 14004, new Def { minLevel = 2, canGiveUp = true } },
 			// The guide's first steps, committed by the client once they are done.
 			{ 14010, new Def { minLevel = 1 } },
+			// The guide to the function a role's second level opens, after the first steps.
+			{ 14011, new Def { minLevel = 2, guideAfter = 14010 } },
+			// Errands: scouting the Blood Plain's watchtower, the training ground's wave, a letter to the city's postbox in time.
+			{ 14030, new Def { minLevel = 1, canGiveUp = true, reachMap = 11012, reachX = 5000, reachZ = 5000, finishes = true, rewardSilver = 100 } },
+			{ 14031, new Def { minLevel = 1, canGiveUp = true, finishes = true, rewardSilver = 100 } },
+			{ 14040, new Def { minLevel = 1, canGiveUp = true, reachMap = 11006, reachX = 4000, reachZ = 4000, finishes = true, validTime = 8, repeat = true, rewardSilver = 50 } },
+			// The guild's gathering in its hall.
+			{ 14032, new Def { minLevel = 1, canGiveUp = true, reachMap = GameSession.GuildHall, finishes = true, guild = true } },
 		};
 
 		/// <summary>A new role's tasks and their states.</summary>
-		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 }, { 14010, 2 }, { 14020, 1 } };
+		public static readonly int[,] First = { { 14001, 1 }, { 14003, 2 }, { 14004, 1 }, { 14010, 2 }, { 14020, 1 }, { 14030, 1 }, { 14032, 1 }, { 14040, 1 } };
 	}
 
 	public sealed partial class GameSession
@@ -55,6 +80,7 @@ namespace GameServer
 		private const int TaskAccepted = 2;
 		private const int TaskFinished = 3;
 		private const int TaskCommited = 4;
+		private const int TaskTimeout = 5;
 		/// <summary>The error codes (conf_cli_define_ErrorCode) of the task answers.</summary>
 		private const int ErrTaskLevel = 14003;
 		private const int ErrTaskState = 14004;
@@ -98,15 +124,25 @@ namespace GameServer
 			data.process_min2 = 0;
 			data.process_max2 = 0;
 			data.finish_time = 0;
+			if (t.strArgs != null)
+			{
+				data.str_args = t.strArgs;
+			}
 			return data;
 		}
 
 		private void PushTask(RoleTask t)
 		{
+			PushTaskFrom(this, t);
+		}
+
+		/// <summary>A task's new state for this session's client, sent from the session whose request changed it.</summary>
+		private void PushTaskFrom(GameSession from, RoleTask t)
+		{
 			GameS2CSprotoType.game_s2c_update_task_info.request info = new GameS2CSprotoType.game_s2c_update_task_info.request();
 			info.task_info = ToTask(t);
 			info.server_time = UnixSeconds;
-			Push(GameS2CProtocol.game_s2c_update_task_info.Tag, info);
+			from.PushTo(this, GameS2CProtocol.game_s2c_update_task_info.Tag, info);
 		}
 
 		private void PushTaskGone(int id)
@@ -151,10 +187,63 @@ namespace GameServer
 				rsp.errno = ErrTaskLevel;
 				return;
 			}
+			if (TaskTable.Defs[t.id].guild && mRole.guild == null)
+			{
+				rsp.errno = ErrNeedGuild;
+				return;
+			}
 			rsp.errno = 0;
 			t.status = TaskAccepted;
 			t.time = UnixSeconds;
+			t.strArgs = TaskTable.Defs[t.id].guild ? new List<string> { mRole.guild.id.ToString() } : null;
 			PushTask(t);
+			ArriveAt();
+		}
+
+		/// <summary>The accepted tasks whose place the role has reached (where it walked, or its map) are finished.</summary>
+		private void ArriveAt()
+		{
+			if (mRole == null || mRole.tasks == null)
+			{
+				return;
+			}
+			foreach (RoleTask t in mRole.tasks.Values.Where(x => x.status == TaskAccepted).ToList())
+			{
+				TaskTable.Def def = TaskTable.Defs[t.id];
+				long dx = mRole.posX - def.reachX, dz = mRole.posZ - def.reachZ;
+				if (def.reachMap == mRole.mapId && mViewUid != null && (def.reachX < 0 || dx * dx + dz * dz <= (long)TaskTable.ReachRange * TaskTable.ReachRange))
+				{
+					t.status = TaskFinished;
+					PushTask(t);
+				}
+			}
+		}
+
+		/// <summary>A task whose time has run out is timed out; one with time left stays as it is.</summary>
+		[Answers(GameProtocol.game_c2s_task_timeout.Tag)]
+		private void TaskTimeoutAnswer(game_c2s_task_timeout.request req)
+		{
+			RoleTask t;
+			if (mRole == null || !Tasks().TryGetValue((int)req.taskid, out t) || t.status != TaskAccepted
+				|| TaskTable.Defs[t.id].validTime == 0 || UnixSeconds < t.time + TaskTable.Defs[t.id].validTime)
+			{
+				return;
+			}
+			t.status = TaskTimeout;
+			PushTask(t);
+		}
+
+		/// <summary>The guides the role is ready for: it has their level and has followed the guide before.</summary>
+		private void GiveGuides()
+		{
+			foreach (KeyValuePair<int, TaskTable.Def> guide in TaskTable.Defs.Where(x => x.Value.guideAfter != 0))
+			{
+				if (mRole.level >= guide.Value.minLevel && mRole.doneTasks.Contains(guide.Value.guideAfter)
+					&& !mRole.doneTasks.Contains(guide.Key) && !Tasks().ContainsKey(guide.Key))
+				{
+					PushTask(AddTask(guide.Key, TaskAccepted));
+				}
+			}
 		}
 
 		/// <summary>
@@ -177,6 +266,7 @@ namespace GameServer
 			rsp.errno = 0;
 			TaskTable.Def def = TaskTable.Defs[t.id];
 			mRole.tasks.Remove(t.id);
+			mRole.doneTasks.Add(t.id);
 			PushTaskGone(t.id);
 			GameS2CSprotoType.game_s2c_finish_task.request finish = new GameS2CSprotoType.game_s2c_finish_task.request();
 			finish.taskid = t.id;
@@ -204,6 +294,7 @@ namespace GameServer
 			{
 				PushTask(AddTask(def.next, TaskAccepted));
 			}
+			GiveGuides();
 		}
 
 		/// <summary>
@@ -249,6 +340,11 @@ namespace GameServer
 				return;
 			}
 			rsp.errno = 0;
+			if (TaskTable.Defs[t.id].repeat)
+			{
+				PushTask(AddTask(t.id, TaskAcceptable));
+				return;
+			}
 			mRole.tasks.Remove(t.id);
 			PushTaskGone(t.id);
 			if (TaskTable.Defs[t.id].eventType == CarryTable.EventType)
