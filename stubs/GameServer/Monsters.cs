@@ -30,7 +30,7 @@ namespace GameServer
 		private static readonly Dictionary<int, int[][]> gPlaced = new Dictionary<int, int[][]>
 		{
 			{ 11006, new[] { new[] { 1200101, 3, 300, 300, 300 } } },
-			{ 11012, new[] { new[] { 1200201, 5, 300, 2800, 2400 } } },
+			{ 11012, new[] { new[] { 1200201, 5, 1000, 2800, 2400 } } },
 		};
 		/// <summary>The camp of the map's monsters; a role stands in camp 0.</summary>
 		public const int Camp = 1;

@@ -227,8 +227,8 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The client has loaded the role's map: from now on it is shown to the roles near it there,
-		/// and they to it.
+		/// The client has loaded the role's map, where it stands at full hit points: from now on it is
+		/// shown to the roles near it there, and they to it; a task asking for the map is done.
 		/// </summary>
 		private void ShowOnMap()
 		{
@@ -236,8 +236,10 @@ namespace GameServer
 			{
 				return;
 			}
+			mRole.hp = RoleHp;
 			mViewUid = mMapUid;
 			RefreshSight();
+			ArriveAt();
 		}
 
 		/// <summary>

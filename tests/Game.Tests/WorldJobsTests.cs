@@ -7,7 +7,9 @@ public class WorldJobsWorld : World
 
 /// <summary>
 /// The jobs past the main city, as a user does them from the main window: the map and moving
-/// between maps, tasks and their story, the guide, the escort, another role's info.
+/// between maps, tasks and their story, the guide, the escort, another role's info; walking where
+/// others see, a map's commands, deaths and relives, lines, task tips, a new function, auto fight
+/// and PK values.
 /// </summary>
 public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 {
@@ -323,6 +325,387 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         captain.Screen(s => s.Contains(Info + "Board/Title: Mate") && !s.Contains("TargetRoleCommMenuWin"));
         captain.Send("click " + Info + "Board/CloseBtn");
         captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("MyGroupWin"));
+    }
+
+    const string PopHint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+    const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
+    const string Target = World.Main + "TargetRoleView/Target/";
+    const string Pos = World.Main + "MiniMap/Pos: ";
+    const string TrackList = World.Main + "TaskTrack/Table/";
+    const string Errands = Tasks + "Types/Table/TypeItem(Clone)#4";
+    const string Dead = "UIRoot/Normal/RoleDeadWin(Clone)/";
+    const string Cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+
+    /// <summary>The world map's Blood Plain: its hint, then the main window.</summary>
+    static void ToBloodPlain(Program client)
+    {
+        World.OpenSystem(client, "MapWin");
+        client.Screen(s => s.Contains(Map + "WorldBtn"));
+        client.Send("click " + Map + "WorldBtn");
+        client.Screen(s => s.Contains(Scenes + "Scene#4/Name: " + World.TextOf(1101201)));
+        client.Send("click " + Scenes + "Scene#4");
+        client.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101201)) && !s.Contains("MapWin(Clone)"));
+    }
+
+    /// <summary>Takes the errand of the name from the task window's Errands.</summary>
+    static void TakeErrand(Program client, string name)
+    {
+        World.OpenSystem(client, "TaskWin");
+        client.Screen(s => s.Contains(Tasks + "CanReceiveTab"));
+        client.Send("toggle " + Tasks + "CanReceiveTab");
+        client.Screen(s => s.Contains(Errands));
+        client.Send("click " + Errands);
+        string screen = client.Screen(s => LabelOf(s, Errands + "/Tasks/Grid/", name) != null);
+        client.Send("click " + LabelOf(screen, Errands + "/Tasks/Grid/", name));
+        client.Send("click " + Tasks + "GoOnBtn");
+    }
+
+    /// <summary>Clicks the task track's item of the name.</summary>
+    static void Follow(Program client, string name)
+    {
+        client.Send("click " + LabelOf(client.Screen(s => LabelOf(s, TrackList, name) != null), TrackList, name));
+    }
+
+    /// <summary>Sets the PK mode from the main window's PK button.</summary>
+    static void PKMode(Program client, int mode)
+    {
+        client.Send("click " + World.Main + "RoleDisplay/PKBtn");
+        client.Screen(s => s.Contains("PKWin(Clone)/Mode" + mode));
+        client.Send("click UIRoot/Normal/PKWin(Clone)/Mode" + mode);
+        client.Screen(s => !s.Contains("PKWin(Clone)"));
+    }
+
+    /// <summary>Learns the first skill of the skill window for its silver; it takes the skill bar's first slot.</summary>
+    static void LearnFirstSkill(Program client)
+    {
+        const string Learn = "UIRoot/Normal/SkillLearnWin(Clone)/";
+        World.OpenSystem(client, "SkillWin");
+        client.Screen(s => s.Contains("SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2"));
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/SkillItem(Clone)");
+        client.Screen(s => s.Contains(Learn + "LearnBtn"));
+        client.Send("click " + Learn + "LearnBtn");
+        client.Screen(s => !s.Contains(Learn));
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("SkillWin(Clone)") && s.Contains(SkillBar + "Skill1/Icon") && !s.Contains(SkillBar + "Skill1/OpenLv"));
+    }
+
+    /// <summary>Clicks the next target until the one of the name is chosen.</summary>
+    static void TargetRole(Program client, string name)
+    {
+        for (int k = 0; k < 3; k++)
+        {
+            client.Send("click " + SkillBar + "ChangeBtn");
+            if (client.Screen(s => s.Contains(Target + "Name: ")).Contains(Target + "Name: " + name + "\n"))
+                return;
+        }
+        throw new Xunit.Sdk.XunitException(name + " is never the next target");
+    }
+
+    [Fact]
+    public void TheServerKeepsWhereARoleWalksShowsItToThoseInSightAndAMapsCommandsRunUntilItSaysToLeave()
+    {
+        Program walker = mWorld.Client;
+        Program watcher = mWorld.Join("watcher");
+
+        // Both at the Blood Plain's gate; the watcher, free to fight, has the walker in sight.
+        ToBloodPlain(walker);
+        ToBloodPlain(watcher);
+        PKMode(watcher, 4);
+        TargetRole(watcher, "Walker");
+
+        // Riding is not allowed there: the main city's window says so.
+        World.OpenSystem(walker, "MainCityWin");
+        walker.Screen(s => s.Contains("MainCityWin(Clone)/RideBtn"));
+        walker.Send("click UIRoot/Normal/MainCityWin(Clone)/RideBtn");
+        walker.Screen(s => s.Contains(PopHint + World.TextOf(250022)));
+        walker.Send("click UIRoot/Normal/MainCityWin(Clone)/CloseBtn");
+        World.OpenSystem(walker, "WBMainWin");
+        walker.Screen(s => s.Contains("WBMainWin(Clone)/Title: " + World.TextOf(1402044)) && !s.Contains("MainCityWin(Clone)"));
+        walker.Send("click UIRoot/Normal/WBMainWin(Clone)/CloseBtn");
+
+        // The scout's errand walks the walker to the watchtower: the server, keeping where it walks,
+        // finishes the errand there (its silver), and the watcher loses it from sight.
+        TakeErrand(walker, World.TextOf(1402001));
+        Follow(walker, World.TextOf(1402001));
+        walker.Screen(s => s.Contains(Pos + "50, 50") && s.Contains(PopHint + World.TextOf(1500005) + " +100"));
+        watcher.Screen(s => !s.Contains(Target));
+
+        // The watcher walks there too and has the walker in sight again.
+        TakeErrand(watcher, World.TextOf(1402001));
+        Follow(watcher, World.TextOf(1402001));
+        watcher.Screen(s => s.Contains(Pos + "50, 50"));
+        TargetRole(watcher, "Walker");
+
+        // The Wolf Den's play mode adds its task, starts its monsters and opens its wave of bandits;
+        // fighting by itself the walker beats them, the task is done and the server tells it to leave:
+        // it is back at the main city's gate.
+        World.OpenSystem(walker, "MapWin");
+        walker.Screen(s => s.Contains(Map + "DungeonBtn"));
+        walker.Send("click " + Map + "DungeonBtn");
+        walker.Screen(s => s.Contains(Dungeons + "MapItem(Clone)/Name"));
+        walker.Send("click " + Dungeons + "MapItem(Clone)");
+        walker.Screen(s => LabelOf(s, TrackList, World.TextOf(1402002)) != null && s.Contains(Pos + "15, 15"));
+        walker.Send("click " + SkillBar + "ChangeBtn");
+        walker.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601084)));
+        walker.Send("click " + World.Main + "HangUpBtn");
+        string screen = walker.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && s.Contains(Pos + "10, 10"));
+        Assert.Null(LabelOf(screen, TrackList, World.TextOf(1402002)));
+
+        // A guild's member gathers in its hall: the gathering asks for the guild's hall, and takes
+        // the role there. Without a guild it can't be taken.
+        TakeErrand(watcher, World.TextOf(1402003));
+        watcher.Screen(s => s.Contains(PopHint + World.TextOf(20189)));
+        using (Program founder = DebugClient("founder"))
+        {
+            const string test = "UIRoot/Normal/TestView(Clone)/";
+            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+            const string guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
+            founder.Send("click " + test + "OpenBtn");
+            founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+            founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+            founder.Send("input " + gm + "Param 20004 50");
+            founder.Send("click " + gm + "SendBtn");
+            founder.Screen(s => s.Contains("+50"));
+            founder.Send("click " + test + "OpenBtn");
+            World.OpenSystem(founder, "GangPlatformWin");
+            founder.Screen(s => s.Contains(guilds + "CreateGangTab"));
+            founder.Send("click " + guilds + "CreateGangTab");
+            founder.Screen(s => s.Contains(guilds + "CreateGang/CreateGangBtn"));
+            founder.Send("input " + guilds + "CreateGang/NameInput Scouts");
+            founder.Send("click " + guilds + "CreateGang/CreateGangBtn");
+            founder.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+            founder.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+            founder.Screen(s => s.Contains("SelfGangWin(Clone)/Info/NameLab: Scouts"));
+            founder.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
+            TakeErrand(founder, World.TextOf(1402003));
+            Follow(founder, World.TextOf(1402003));
+            founder.Screen(s => s.Contains("MapHintWin(Clone)/Content/Name: " + World.TextOf(1101301)));
+            founder.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101301)) && LabelOf(s, TrackList, World.TextOf(1402003)) == null);
+        }
+        World.OpenSystem(walker, "MapWin");
+        walker.Send("click " + Map + "Board/CloseBtn");
+        walker.Screen(s => !s.Contains("MapWin(Clone)"));
+    }
+
+    [Fact]
+    public void ARoleKilledByAMonsterOrByAnotherRoleInAPKFieldIsToldByWhomAndRelivesHereForSilverOrInTheCity()
+    {
+        Program victim = mWorld.Join("victim");
+        Program killer = mWorld.Join("killer");
+        ToBloodPlain(victim);
+        ToBloodPlain(killer);
+
+        // Fighting by itself the victim takes on the Blood Wolf, which strikes back until it lies dead.
+        victim.Send("click " + World.Main + "HangUpBtn");
+        string screen = victim.Screen(s => s.Contains(Dead + "Manual/Label"));
+        Assert.Contains(Dead + "Manual/Label: " + World.TextOf(430015).Replace("{0}", World.TextOf(1601083)), screen);
+        Assert.Contains(Dead + "Local/Cost/Num: 600", screen);
+
+        // It relives where it fell for 600 of its 1000 silver.
+        victim.Send("click " + Dead + "Manual/Btns/ReliveHereBtn");
+        victim.Screen(s => s.Contains(Cost + "Special/Cost/Num: 600") && s.Contains(Cost + "Special/Have/Num: 1000"));
+        victim.Send("click " + Cost + "RightBtn");
+        victim.Screen(s => !s.Contains("RoleDeadWin") && !s.Contains("CommonCostItemDefaultWin") && s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101201)));
+
+        // The killer, free to fight, strikes it down with a learned skill.
+        LearnFirstSkill(killer);
+        PKMode(killer, 4);
+        TargetRole(killer, "Victim");
+        killer.Send("click " + SkillBar + "Skill1");
+        victim.Screen(s => s.Contains(Dead + "Manual/Label: " + World.TextOf(430015).Replace("{0}", "Killer")));
+
+        // Reliving there again costs more silver than is left: the game's message. It relives in the main city.
+        victim.Send("click " + Dead + "Manual/Btns/ReliveHereBtn");
+        victim.Screen(s => s.Contains(Cost + "Special/Have/Num: 400"));
+        victim.Send("click " + Cost + "RightBtn");
+        victim.Screen(s => s.Contains(PopHint + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
+        victim.Send("click " + Cost + "LeftBtn");
+        victim.Send("click " + Dead + "Manual/Btns/BackCityBtn");
+        victim.Screen(s => !s.Contains("RoleDeadWin") && s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)));
+    }
+
+    [Fact]
+    public void AFieldsLineIsSwitchedATimedTaskRunsOutAndTheTaskTipsShow()
+    {
+        const string Lines = "UIRoot/Normal/SwitchLineMap(Clone)/Lines/Grid/";
+        const string TaskTips = "UIRoot/Normal/TaskTipsView(Clone)";
+        Program carrier = mWorld.Join("carrier");
+
+        // The Wild Field runs two lines: the role is on the first, switches to the second; the
+        // second again is refused with the game's message.
+        World.OpenSystem(carrier, "MapWin");
+        carrier.Screen(s => s.Contains(Map + "WorldBtn"));
+        carrier.Send("click " + Map + "WorldBtn");
+        carrier.Screen(s => s.Contains(Scenes + "Scene#2/Name"));
+        carrier.Send("click " + Scenes + "Scene#2");
+        carrier.Screen(s => s.Contains(Pos + "20, 20 (line 1)"));
+        carrier.Send("click " + World.Main + "MiniMap/LineBtn");
+        string screen = carrier.Screen(s => s.Contains(Lines + "LineItem(Clone)#2/State"));
+        Assert.Contains(Lines + "LineItem(Clone)/State: " + World.TextOf(350003).Replace("{0}", "1"), screen);
+        Assert.Contains(Lines + "LineItem(Clone)#2/State: " + World.TextOf(350003).Replace("{0}", "2"), screen);
+        carrier.Send("click " + Lines + "LineItem(Clone)#2");
+        carrier.Screen(s => s.Contains(Pos + "20, 20 (line 2)") && !s.Contains("SwitchLineMap"));
+        carrier.Send("click " + World.Main + "MiniMap/LineBtn");
+        carrier.Screen(s => s.Contains(Lines + "LineItem(Clone)#2/State"));
+        carrier.Send("click " + Lines + "LineItem(Clone)#2");
+        carrier.Screen(s => s.Contains(PopHint + World.TextOf(20341)));
+        World.OpenSystem(carrier, "MapWin");
+        carrier.Screen(s => s.Contains(Map + "WorldBtn"));
+        carrier.Send("click " + Map + "WorldBtn");
+        carrier.Screen(s => s.Contains(Scenes + "Scene/Name"));
+        carrier.Send("click " + Scenes + "Scene");
+        carrier.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && !s.Contains("MapWin(Clone)"));
+
+        // The letter's tips name it and its time; left alone its time runs out: the track marks it
+        // and the update tips lead to the task window, where it is given up and offered again.
+        TakeErrand(carrier, World.TextOf(1402004));
+        carrier.Screen(s => s.Contains(TaskTips + "/Name: " + World.TextOf(1402004)) && s.Contains(TaskTips + "/Desc: " + World.TextOf(1402018)));
+        carrier.Send("click " + TaskTips);
+        carrier.Screen(s => s.Contains("TaskUpdateTipsWin(Clone)/GotoAcceptTaskBtn") && s.Contains(TrackList + "TaskTrackItem(Clone)/Target: " + World.TextOf(1402020)));
+        carrier.Send("click UIRoot/Normal/TaskUpdateTipsWin(Clone)/GotoAcceptTaskBtn");
+        carrier.Screen(s => s.Contains(Errands) && !s.Contains("TaskUpdateTipsWin"));
+        carrier.Send("click " + Errands);
+        carrier.Screen(s => s.Contains(Tasks + "Target: " + World.TextOf(1402020)));
+        carrier.Send("click " + Tasks + "GiveUpBtn");
+        carrier.Send("click " + Tasks + "CloseBtn");
+        carrier.Screen(s => !s.Contains("TaskWin(Clone)") && LabelOf(s, TrackList, World.TextOf(1402004)) == null);
+
+        // Taken again and carried at once, it is done: the completed tips lead to the task window.
+        TakeErrand(carrier, World.TextOf(1402004));
+        carrier.Screen(s => s.Contains(TaskTips + "/Name"));
+        carrier.Send("click " + TaskTips);
+        Follow(carrier, World.TextOf(1402004));
+        carrier.Screen(s => s.Contains("TaskCompleteTipsWin(Clone)/CheckTaskBtn") && s.Contains(Pos + "40, 40") && s.Contains(PopHint + World.TextOf(1500005) + " +50"));
+        carrier.Send("click UIRoot/Normal/TaskCompleteTipsWin(Clone)/CheckTaskBtn");
+        carrier.Screen(s => s.Contains(Tasks + "CloseBtn") && !s.Contains("TaskCompleteTipsWin"));
+        carrier.Send("click " + Tasks + "CloseBtn");
+        carrier.Screen(s => !s.Contains("TaskWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheSecondLevelOpensTheGuideBookWhoseIconFliesToTheListOfFunctions()
+    {
+        Program opener = mWorld.Join("opener");
+        // The first guide is followed to the task window, whose main task the role takes and plays.
+        opener.Screen(s => s.Contains(Guide + "Point/MsgBoard/Text: " + World.TextOf(1400151)));
+        opener.Send("click " + Guide + "HighLight");
+        opener.Screen(s => s.Contains(Guide + "Point/MsgBoard/Text: " + World.TextOf(1400152)));
+        opener.Send("click " + Guide + "HighLight");
+        opener.Screen(s => s.Contains(Tasks + "CanReceiveTab") && !s.Contains("Guide_PointWin"));
+        opener.Send("toggle " + Tasks + "CanReceiveTab");
+        opener.Screen(s => s.Contains(Tasks + "GoOnBtn"));
+        opener.Send("click " + Tasks + "GoOnBtn");
+        Follow(opener, World.TextOf(1400111));
+        opener.Screen(s => s.Contains(Story + "/Content"));
+        opener.Send("click " + Story);
+        opener.Screen(s => s.Contains(Story + "/Content: " + World.TextOf(1400142)));
+        opener.Send("click " + Story);
+
+        // At its second level the next guide points at the list of functions; clicked, the guide
+        // book's icon flies there, and the list offers it.
+        opener.Screen(s => s.Contains(Guide + "Point/MsgBoard/Text: " + World.TextOf(1402021)) && s.Contains(World.Main + "RoleDisplay/Level: 2"));
+        opener.Send("click " + Guide + "HighLight");
+        string screen = opener.Screen(s => s.Contains(Guide + "FuncOpen/Desc"));
+        Assert.Contains(Guide + "FuncOpen/Icon: GuideWin", screen);
+        opener.Screen(s => !s.Contains("Guide_PointWin"));
+        World.OpenSystem(opener, "GuideWin");
+        opener.Screen(s => s.Contains("GuideWin(Clone)/Text: " + World.TextOf(1402022)));
+        opener.Send("click UIRoot/Normal/GuideWin(Clone)/CloseBtn");
+        opener.Screen(s => !s.Contains("GuideWin(Clone)"));
+    }
+
+    [Fact]
+    public void AutoFightProtectionAndTheReadMeACountdownAndAPKValueWashedAwayForItsSilver()
+    {
+        const string Protect = "UIRoot/Normal/PKProtectWin(Clone)/";
+        Program hunter = mWorld.Join("hunter");
+        Program prey = mWorld.Join("prey");
+
+        // Auto fight is not allowed in the main city: the game's message.
+        hunter.Send("click " + World.Main + "HangUpBtn");
+        hunter.Screen(s => s.Contains(PopHint + World.TextOf(270513)));
+
+        // The PK window's protection keeps the team out of the role's attacks, kept by the server;
+        // its read-me tells the rules.
+        hunter.Send("click " + World.Main + "RoleDisplay/PKBtn");
+        hunter.Screen(s => s.Contains("PKWin(Clone)/ProtectBtn"));
+        hunter.Send("click UIRoot/Normal/PKWin(Clone)/ProtectBtn");
+        hunter.Screen(s => s.Contains("toggle " + Protect + "Team: off"));
+        hunter.Send("toggle " + Protect + "Team");
+        hunter.Send("click " + Protect + "CloseBtn");
+        hunter.Screen(s => !s.Contains("PKProtectWin"));
+        hunter.Send("click UIRoot/Normal/PKWin(Clone)/ProtectBtn");
+        hunter.Screen(s => s.Contains("toggle " + Protect + "Team: on") && s.Contains("toggle " + Protect + "Guild: off"));
+        hunter.Send("click " + Protect + "CloseBtn");
+        hunter.Send("click UIRoot/Normal/PKWin(Clone)/ReadMeBtn");
+        hunter.Screen(s => s.Contains("PKReadMeWin(Clone)/Table/Rule2: " + World.TextOf(1402032)));
+        hunter.Send("click UIRoot/Normal/PKReadMeWin(Clone)/CloseBtn");
+        hunter.Send("click UIRoot/Normal/PKWin(Clone)/Mode4");
+        hunter.Screen(s => !s.Contains("PKWin(Clone)") && !s.Contains("PKReadMeWin"));
+
+        // The Blood Plain counts down on entering; the hunter kills the prey there and gets a PK point.
+        LearnFirstSkill(hunter);
+        ToBloodPlain(hunter);
+        int count = CountDown(hunter.Screen(s => CountDown(s) > 0));
+        hunter.Screen(s => CountDown(s) >= 0 && CountDown(s) < count);
+        ToBloodPlain(prey);
+        TargetRole(hunter, "Prey");
+        hunter.Send("click " + SkillBar + "Skill1");
+
+        // The prey's death offers to wash away PK values for silver; it has none: the game's message.
+        prey.Screen(s => s.Contains(Dead + "Gotos/Grid/GotoItem(Clone)/Name: " + World.TextOf(1402041)));
+        prey.Send("click " + Dead + "Gotos/Grid/GotoItem(Clone)");
+        prey.Screen(s => s.Contains(Cost + "Desc: " + World.TextOf(1402040).Replace("{0}", "100")));
+        prey.Send("click " + Cost + "RightBtn");
+        prey.Screen(s => s.Contains(PopHint + World.TextOf(20500)));
+        prey.Send("click " + Cost + "LeftBtn");
+        prey.Send("click " + Dead + "Manual/Btns/BackCityBtn");
+        prey.Screen(s => !s.Contains("RoleDeadWin"));
+
+        // Auto fight on and off, then on again: the hunter takes on the wolf and falls. Its PK
+        // point is washed away for 100 silver, and it is taken to the main city.
+        hunter.Send("click " + World.Main + "HangUpBtn");
+        hunter.Screen(s => s.Contains(World.Main + "HangUpBtn/CancelHangUpIcon"));
+        hunter.Send("click " + World.Main + "HangUpBtn");
+        hunter.Screen(s => s.Contains(World.Main + "HangUpBtn/HangUpIcon"));
+        hunter.Send("click " + World.Main + "HangUpBtn");
+        hunter.Screen(s => s.Contains(Dead + "Gotos/Grid/GotoItem(Clone)"));
+        hunter.Send("click " + Dead + "Gotos/Grid/GotoItem(Clone)");
+        hunter.Screen(s => s.Contains(Cost + "Special/Have/Num: 950"));
+        hunter.Send("click " + Cost + "RightBtn");
+        hunter.Screen(s => s.Contains(PopHint + World.TextOf(490060)) && !s.Contains("RoleDeadWin") && s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)));
+    }
+
+    /// <summary>The count the countdown window shows, -1 when it shows none.</summary>
+    static int CountDown(string screen)
+    {
+        const string label = "CountDownWin(Clone)/Common/Label: ";
+        int at = screen.IndexOf(label);
+        int count;
+        return at >= 0 && int.TryParse(screen.Substring(at + label.Length).Split('\n')[0].Trim(), out count) ? count : -1;
+    }
+
+    /// <summary>A client in debug mode (its test window's GM commands) on this world's server, logged in with a new account, in the main city.</summary>
+    static Program DebugClient(string account)
+    {
+        string data = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "game-tests-" + System.Guid.NewGuid().ToString("N"));
+        System.IO.Directory.CreateDirectory(data);
+        string setting = System.IO.File.ReadAllText(System.IO.Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        System.IO.File.WriteAllText(System.IO.Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7525/").Replace("\"debugMode\": false", "\"debugMode\": true"));
+        var client = new Program("host", "Game.dll", data, 10000);
+        const string login = "UIRoot/Normal/LoginView(Clone)/";
+        client.Screen(s => s.Contains(login + "LoginBtn"));
+        client.Send("input " + login + "Account " + account);
+        client.Send("input " + login + "Password secret");
+        client.Send("click " + login + "LoginBtn");
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+        return client;
     }
 
     /// <summary>The item under a list whose name label shows the text (its Name child's parent).</summary>
