@@ -126,16 +126,6 @@ namespace GameServer
 			return true;
 		}
 
-		/// <summary>A message about the victim for its own client and those that see it, sent from this session.</summary>
-		private void PushToSeersFrom(GameSession from, int tag, Sproto.SprotoTypeBase message)
-		{
-			from.PushTo(this, tag, message);
-			foreach (GameSession other in InWorld().Where(x => x != this && x.mInView.Contains(mRole.uid)))
-			{
-				from.PushTo(other, tag, message);
-			}
-		}
-
 		/// <summary>
 		/// A dead role relives: where it fell for a revival pill or its silver, in the main city, at its
 		/// map's relive point (where it entered), or free where it fell.

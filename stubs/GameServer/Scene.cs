@@ -134,21 +134,6 @@ namespace GameServer
 			}
 		}
 
-		/// <summary>TellToLeave for another session's role, sent from this one.</summary>
-		private void TellToLeaveFrom(GameSession from)
-		{
-			if (from == this)
-			{
-				TellToLeave();
-				return;
-			}
-			client_cmd leave = new client_cmd { role_uid = mRole.uid, id = "264", args = new List<string>() };
-			game_s2c_client_cmd.request cmd = new game_s2c_client_cmd.request();
-			cmd.list = new List<client_cmd> { leave };
-			Deliver(GameS2CProtocol.game_s2c_client_cmd.Tag, cmd);
-			mRole.toldToLeave = true;
-		}
-
 		/// <summary>Starts (true) or stops the AI of the monsters on the role's map.</summary>
 		[Answers(GameProtocol.game_c2s_send_ai_commond.Tag)]
 		private void SendAiCommond(game_c2s_send_ai_commond.request req)

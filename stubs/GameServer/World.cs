@@ -41,7 +41,7 @@ namespace GameServer
 		public static readonly HashSet<int> PkFields = new HashSet<int> { 11012 };
 
 		/// <summary>The maps where a role may fight by itself.</summary>
-		public static readonly HashSet<int> AutoFight = new HashSet<int> { 11007, 11009, 11012 };
+		public static readonly HashSet<int> AutoFight = new HashSet<int> { 11007, 11008, 11009, 11011, 11012 };
 
 		/// <summary>Where a role that leaves a map when told, or relives in the city, is put: the main city's gate.</summary>
 		public const int City = 11006;
@@ -313,10 +313,16 @@ namespace GameServer
 		/// <summary>A message for this role's client and for those of the roles that see it.</summary>
 		private void PushToSeers(int tag, Sproto.SprotoTypeBase message)
 		{
-			Push(tag, message);
+			PushToSeersFrom(this, tag, message);
+		}
+
+		/// <summary>PushToSeers sent from another session (the one whose request it answers).</summary>
+		private void PushToSeersFrom(GameSession from, int tag, Sproto.SprotoTypeBase message)
+		{
+			from.PushTo(this, tag, message);
 			foreach (GameSession other in InWorld().Where(x => x != this && x.mInView.Contains(mRole.uid)))
 			{
-				other.Deliver(tag, message);
+				from.PushTo(other, tag, message);
 			}
 		}
 
@@ -335,18 +341,15 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// The map's end: the server tells the client to leave it (ForceLeaveMapCmd, 264), which
-		/// confirms with confirm_leave_map.
+		/// The map's end: the server tells this session's client to leave it (ForceLeaveMapCmd, 264),
+		/// which confirms with confirm_leave_map; sent from the session whose request ended the map.
 		/// </summary>
-		private void TellToLeave()
+		private void TellToLeaveFrom(GameSession from)
 		{
-			client_cmd leave = new client_cmd();
-			leave.role_uid = mRole.uid;
-			leave.id = "264";
-			leave.args = new List<string>();
+			client_cmd leave = new client_cmd { role_uid = mRole.uid, id = "264", args = new List<string>() };
 			game_s2c_client_cmd.request cmd = new game_s2c_client_cmd.request();
 			cmd.list = new List<client_cmd> { leave };
-			Push(GameS2CProtocol.game_s2c_client_cmd.Tag, cmd);
+			from.PushTo(this, GameS2CProtocol.game_s2c_client_cmd.Tag, cmd);
 			mRole.toldToLeave = true;
 		}
 

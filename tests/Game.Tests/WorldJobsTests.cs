@@ -445,7 +445,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         walker.Send("click " + Map + "DungeonBtn");
         walker.Screen(s => s.Contains(Dungeons + "MapItem(Clone)/Name"));
         walker.Send("click " + Dungeons + "MapItem(Clone)");
-        walker.Screen(s => LabelOf(s, TrackList, World.TextOf(1402002)) != null && s.Contains(Pos + "15, 15"));
+        walker.Screen(s => LabelOf(s, TrackList, World.TextOf(1402002)) != null && s.Contains(Pos + "15, 15") && !s.Contains("MapHintWin"));
         walker.Send("click " + SkillBar + "ChangeBtn");
         walker.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601084)));
         walker.Send("click " + World.Main + "HangUpBtn");
