@@ -220,7 +220,7 @@ namespace GameServer
 			move.use_time = req.use_time;
 			foreach (GameSession other in InWorld().Where(x => x.mInView.Contains(mRole.uid)))
 			{
-				other.Deliver(GameS2CProtocol.game_s2c_object_move.Tag, move);
+				PushTo(other, GameS2CProtocol.game_s2c_object_move.Tag, move);
 			}
 			RefreshSight();
 			ArriveAt();
@@ -297,16 +297,24 @@ namespace GameServer
 			return dx * dx + dz * dz <= (long)Maps.Sight * Maps.Sight;
 		}
 
-		/// <summary>A message for a session: after this request's answer for this one, at once for another.</summary>
+		/// <summary>
+		/// A message for a session: after this request's answer for this one, at once for another (unless
+		/// that one's connection is closing, which its own session ends).
+		/// </summary>
 		private void PushTo(GameSession s, int tag, Sproto.SprotoTypeBase message)
 		{
 			if (s == this)
 			{
 				Push(tag, message);
+				return;
 			}
-			else
+			try
 			{
 				s.Deliver(tag, message);
+			}
+			catch (Exception e) when (e is System.IO.IOException || e is ObjectDisposedException)
+			{
+				Console.WriteLine("{0} closing: {1}", s.mName, e.Message);
 			}
 		}
 
