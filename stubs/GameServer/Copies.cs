@@ -174,12 +174,11 @@ namespace GameServer
 			}
 		}
 
-		/// <summary>The gs commands the server runs: a team leader's team copy (team_enter_map).</summary>
-		[Answers(GameProtocol.game_c2s_do_gs_commond.Tag)]
-		private void DoGsCommond(game_c2s_do_gs_commond.request req, game_c2s_do_gs_commond.response rsp)
+		/// <summary>The gs command team_enter_map for a team copy: the leader asks the team in.</summary>
+		private void TeamEnterMap(game_c2s_do_gs_commond.request req, game_c2s_do_gs_commond.response rsp)
 		{
 			int mapId;
-			if (mRole == null || req.cmd != "team_enter_map" || req.args == null || req.args.Count < 2
+			if (mRole == null || req.args == null || req.args.Count < 2
 				|| !int.TryParse(req.args[0], out mapId) || !Copies.TeamMaps.Contains(mapId))
 			{
 				rsp.errno = 1;
