@@ -33,6 +33,7 @@ namespace GameServer
 						levelup.role_uid = mRole.uid;
 						Push(GameS2CProtocol.game_s2c_object_levelup.Tag, levelup);
 						PushInfoToKnowers();
+						PushAims();
 						done = true;
 					}
 					break;

@@ -257,6 +257,7 @@ namespace GameServer
 				PushMonsters();
 				break;
 			case GameProtocol.game_c2s_logout.Tag:
+				LeaveWorld();
 				if (mAccount != null)
 				{
 					mAccount.currentRole = null;

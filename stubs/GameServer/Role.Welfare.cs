@@ -10,8 +10,6 @@ namespace GameServer
 		public readonly SortedSet<DateTime> loginDates = new SortedSet<DateTime>();
 		/// <summary>When the role last left the world; MinValue while it is in it or never left.</summary>
 		public DateTime leftAt = DateTime.MinValue;
-		/// <summary>Experience gained while away.</summary>
-		public long offlineExp;
 		/// <summary>The seven-day gifts (by day) taken.</summary>
 		public readonly HashSet<int> sevenDayTaken = new HashSet<int>();
 		/// <summary>The lucky draw's cards turned today: card (from 1) to the prize it gave.</summary>

@@ -25,6 +25,8 @@ namespace GameServer
 		private const int SevenDays = 7;
 		/// <summary>Experience a minute away gives, per level.</summary>
 		private const int OfflineExpPerMinute = 10;
+		/// <summary>The role's experience, a currency of the special bag.</summary>
+		private const int ExpItem = 20009;
 
 		/// <summary>The items of a day's seven-day gift: more silver each day.</summary>
 		private static string SevenDayAward(int day)
@@ -58,9 +60,9 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// Asked once the role is in the world: the minutes it was away since it last left (each
-		/// started minute counts) and their experience, which the role gains; the day counts toward
-		/// the seven-day gifts, whose list follows.
+		/// Asked once the role is in the world: the whole minutes it was away since it last left
+		/// (the world or, by the settings' Change role, its role) and their experience, which the
+		/// role gains; the day counts toward the seven-day gifts, whose list follows.
 		/// </summary>
 		[Answers(GameProtocol.game_c2s_offline_exp.Tag)]
 		private void OfflineExp(game_c2s_offline_exp.request req, game_c2s_offline_exp.response rsp)
@@ -71,20 +73,24 @@ namespace GameServer
 				return;
 			}
 			DateTime now = DateTime.Now;
-			long minutes = mRole.leftAt == DateTime.MinValue ? 0 : (long)Math.Ceiling((now - mRole.leftAt).TotalMinutes);
+			long minutes = mRole.leftAt == DateTime.MinValue ? 0 : (long)Math.Floor((now - mRole.leftAt).TotalMinutes);
 			mRole.leftAt = DateTime.MinValue;
 			mRole.loginDates.Add(now.Date);
 			mRole.onlineSince = now;
 			rsp.errno = 0;
 			rsp.offline_min = minutes;
 			rsp.exp = minutes * OfflineExpPerMinute * mRole.level;
-			mRole.offlineExp += rsp.exp;
+			if (rsp.exp > 0)
+			{
+				mRole.AddItem(ExpItem, rsp.exp);
+			}
 			PushSevenDay();
 			PushLevelGifts();
 			PushDailyLottery();
 			PushOnlineGifts();
 			PushLuckyDraw();
 			PushAims();
+			PushStrongerAwards();
 		}
 
 		private static GameSprotoType.award_info Silver(long count)
@@ -256,7 +262,7 @@ namespace GameServer
 			return true;
 		}
 
-		/// <summary>The connection of the role in the world closed: it is away from now.</summary>
+		/// <summary>The role in the world left it (its connection closed, or it logged out): it is away from now.</summary>
 		private void LeaveWorld()
 		{
 			lock (Accounts.Sync)

@@ -157,7 +157,8 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
             client.Send("click " + Login + "LoginBtn");
             client.Screen(s => s.Contains(Server + "LoginGameBtn"));
             client.Send("click " + Server + "LoginGameBtn");
-            Assert.Contains("LoginLineUpWin(Clone)/Desc: " + World.TextOf(100040).Replace("{0}", "2"), client.Screen(s => s.Contains("LoginLineUpWin(Clone)/Desc")));
+            // The line-up screen shows place 0 until the server's first answer, then place 2.
+            client.Screen(s => s.Contains("LoginLineUpWin(Clone)/Desc: " + World.TextOf(100040).Replace("{0}", "2")));
             client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn") && !s.Contains("LoginLineUpWin"));
             client.Send("quit");
         }

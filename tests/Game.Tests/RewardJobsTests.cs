@@ -99,10 +99,16 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         string school = screen.Replace("\r", "").Split('\n').First(l => l.Contains(Rank + "Right/Mine/School: "));
         Assert.Contains(school.Substring(school.IndexOf(": ") + 2), new[] { World.TextOf(1001001), World.TextOf(1001003), World.TextOf(1001005) });
 
-        // A row's name opens that role's info.
+        // A row's name opens that role's menu, whose View info shows its info.
+        const string menu = "TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
         client.Send("click " + Rank + "Right/List/Grid/Row(Clone)/Name");
-        Assert.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Top/Name: Rival", client.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Top/Name")));
-        client.Send("click UIRoot/Pop/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/CloseBtn");
+        screen = client.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name"));
+        Assert.Contains(menu + "Top/Name: Rival", screen);
+        Assert.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
+        client.Send("click UIRoot/Normal/" + menu + "Menu/Grid/MenuItem(Clone)");
+        Assert.Contains("TargetRoleInfoWin(Clone)/Board/Title: Rival", client.Screen(s => s.Contains("TargetRoleInfoWin(Clone)/Attr/Level")));
+        client.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/Board/CloseBtn");
+        client.Screen(s => !s.Contains("TargetRoleInfoWin(Clone)"));
 
         client.Send("click " + Rank + "CloseBtn");
         client.Screen(s => !s.Contains("RankWin(Clone)"));
@@ -111,6 +117,11 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
     [Fact]
     public void WelfareGivesTheFirstDaysGiftADrawAndTheExperienceOfTheTimeAway()
     {
+        // A role leaves the world by the settings' Change role; it comes back at the end.
+        Program away = mWorld.Join("away");
+        ChangeRole(away);
+        DateTime left = DateTime.Now;
+
         Program client = mWorld.Client;
         World.OpenSystem(client, "WelfareWin");
         client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)");
@@ -180,29 +191,32 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click " + Welfare + "CloseBtn");
         client.Screen(s => !s.Contains("WelfareWin(Clone)"));
 
-        // A role that was away comes back to the experience of the minutes it was away.
-        using (Program away = new Program("host", "Game.dll", DataFolder(), 10000))
-        {
-            LogIn(away, "away");
-            away.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
-            away.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Away");
-            away.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
-            away.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
-            Assert.DoesNotContain("OffLineExpWin", away.Screen(s => s.Contains(World.Main + "ExtendBtn")));
-            away.Send("quit");
-        }
-        using (Program back = new Program("host", "Game.dll", DataFolder(), 10000))
-        {
-            LogIn(back, "away");
-            back.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
-            back.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
-            screen = back.Screen(s => s.Contains("OffLineExpWin(Clone)/Exp"));
-            Assert.Contains("OffLineExpWin(Clone)/Time: You were away 1 minutes.", screen);
-            Assert.Contains("OffLineExpWin(Clone)/Exp: Experience gained: 10", screen);
-            back.Send("click UIRoot/Normal/OffLineExpWin(Clone)/OkBtn");
-            back.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
-            back.Send("quit");
-        }
+        // The role that left by Change role comes back, a minute later, to the minute's experience, which it gains.
+        const string select = "UIRoot/Normal/SelectRoleWin(Clone)/";
+        const string offline = "UIRoot/Normal/OffLineExpWin(Clone)/";
+        System.Threading.Thread.Sleep(Math.Max(0, (int)(left.AddSeconds(61) - DateTime.Now).TotalMilliseconds));
+        away.Send("click " + select + "EnterBtn");
+        screen = away.Screen(s => s.Contains(offline + "Exp") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1500019) + " +10"));
+        Assert.Contains(offline + "Time: You were away 1 minutes.", screen);
+        Assert.Contains(offline + "Exp: Experience gained: 10", screen);
+        away.Send("click " + offline + "OkBtn");
+        away.Screen(s => !s.Contains("OffLineExpWin(Clone)"));
+
+        // Back after a few seconds, it was not away a whole minute: no experience.
+        ChangeRole(away);
+        away.Send("click " + select + "EnterBtn");
+        away.Screen(s => s.Contains(World.Main + "ExtendBtn"));
+        away.Send("wait 1");
+        Assert.DoesNotContain("OffLineExpWin", away.Screen(s => s.Contains(World.Main + "ExtendBtn")));
+    }
+
+    /// <summary>The settings' Change role: the role leaves the world for the role screen.</summary>
+    static void ChangeRole(Program client)
+    {
+        World.OpenSystem(client, "SettingWin");
+        client.Screen(s => s.Contains("SettingWin(Clone)/ChangeRoleBtn"));
+        client.Send("click UIRoot/Normal/SettingWin(Clone)/ChangeRoleBtn");
+        client.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
     }
 
     [Fact]
@@ -299,17 +313,14 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         newcomer.Screen(s => !s.Contains("FirstDayWin(Clone)"));
     }
 
-    /// <summary>A data folder of its own for a client of the test's server.</summary>
-    static string DataFolder()
+    /// <summary>A client of its own in debug mode (its test window gives GM commands), its new role in the main city.</summary>
+    static Program DebugClient(string account)
     {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
-        File.WriteAllText(Path.Combine(data, "appSetting.json"), File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json")).Replace(":7002/", ":7641/"));
-        return data;
-    }
-
-    static void LogIn(Program client, string account)
-    {
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7641/").Replace("\"debugMode\": false", "\"debugMode\": true"));
+        var client = new Program("host", "Game.dll", data, 10000);
         const string login = "UIRoot/Normal/LoginView(Clone)/";
         client.Screen(s => s.Contains(login + "LoginBtn"));
         client.Send("input " + login + "Account " + account);
@@ -317,6 +328,26 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click " + login + "LoginBtn");
         client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+        return client;
+    }
+
+    /// <summary>Sends a GM command of the debug client's test window: the command's row in its list, and its parameter.</summary>
+    static void Gm(Program client, string command, string param)
+    {
+        const string test = "UIRoot/Normal/TestView(Clone)/";
+        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+        client.Send("click " + test + "OpenBtn");
+        string screen = client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)/Label"));
+        string row = screen.Replace("\r", "").Split('\n').First(l => l.EndsWith("/Label: " + command));
+        client.Send("click " + row.Substring(row.IndexOf(gm), row.LastIndexOf("/Label") - row.IndexOf(gm)));
+        client.Send("input " + gm + "Param " + param);
+        client.Send("click " + gm + "SendBtn");
+        client.Send("wait 0.5");
+        client.Send("click " + test + "OpenBtn");
     }
 
     [Fact]
@@ -357,30 +388,53 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
     }
 
     [Fact]
-    public void SevenDayTargetsGiveAReachedAimsAwardOnceAndKeepTheNextDayLocked()
+    public void SevenDayTargetsGiveAReachedAimsAwardOnceKeepTheNextDayLockedAndGiveTheGrandAward()
     {
         const string target = "UIRoot/Normal/SevenTargetWin(Clone)/";
         const string aims = target + "Aims/List/Grid/";
-        Program client = mWorld.Client;
-        World.OpenSystem(client, "SevenTargetWin");
-        // The window opens on the role's day, the first: its aims, the role's level reaching the first, not yet the second.
-        string screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Desc"));
-        Assert.Contains(target + "Days/Day1: on", screen);
-        Assert.Contains("button " + target + "Days/Day2/Lock\n", screen.Replace("\r", ""));
-        Assert.Contains(aims + "AimItem(Clone)/Desc: " + World.TextOf(260302) + " (1/10)", screen);
-        Assert.Contains(aims + "AimItem(Clone)/GotoBtn", screen);
-        Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + " (1/1)", screen);
+        using (Program client = DebugClient("seven"))
+        {
+            World.OpenSystem(client, "SevenTargetWin");
+            // The window opens on the role's day, the first: its aims, the role's level reaching the first, not yet the second.
+            string screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Desc") && s.Contains(target + "Progress/Lab"));
+            Assert.Contains(target + "Days/Day1: on", screen);
+            Assert.Contains("button " + target + "Days/Day2/Lock\n", screen.Replace("\r", ""));
+            Assert.Contains(aims + "AimItem(Clone)/Desc: " + World.TextOf(260302) + " (1/10)", screen);
+            Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + " (1/1)", screen);
+            // The grand target: one of the two aims it asks for is reached.
+            Assert.Contains(target + "Progress/Lab: 1/2", screen);
+            Assert.Contains(target + "CantGet/Label: " + World.TextOf(260308), screen);
+            Assert.DoesNotContain(target + "TotalBtn", screen);
 
-        client.Send("click " + aims + "AimItem(Clone)#2/GetBtn");
-        screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Taken"));
-        Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + "\n", screen.Replace("\r", ""));
-        Assert.DoesNotContain(aims + "AimItem(Clone)#2/GetBtn", screen);
+            // The aim not reached leads to the tasks, where levels are won.
+            client.Send("click " + aims + "AimItem(Clone)/GotoBtn");
+            client.Screen(s => s.Contains("TaskWin(Clone)/CloseBtn"));
+            client.Send("click UIRoot/Normal/TaskWin(Clone)/CloseBtn");
+            client.Screen(s => !s.Contains("TaskWin(Clone)"));
 
-        // The second day is not reached yet: it tells when it opens.
-        client.Send("click " + target + "Days/Day2/Lock");
-        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(380008).Replace("{0}", "1")));
+            client.Send("click " + aims + "AimItem(Clone)#2/GetBtn");
+            screen = client.Screen(s => s.Contains(aims + "AimItem(Clone)#2/Taken"));
+            Assert.Contains(aims + "AimItem(Clone)#2/Desc: " + World.TextOf(260301) + "\n", screen.Replace("\r", ""));
+            Assert.DoesNotContain(aims + "AimItem(Clone)#2/GetBtn", screen);
 
-        client.Send("click " + target + "CloseBtn");
-        client.Screen(s => !s.Contains("SevenTargetWin(Clone)"));
+            // The second day is not reached yet: it tells when it opens.
+            client.Send("click " + target + "Days/Day2/Lock");
+            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(380008).Replace("{0}", "1")));
+            client.Send("click " + target + "CloseBtn");
+            client.Screen(s => !s.Contains("SevenTargetWin(Clone)"));
+
+            // At level 10 the second aim is reached, and with it the grand target: its award is taken once.
+            Gm(client, "setlevel", "10");
+            World.OpenSystem(client, "SevenTargetWin");
+            client.Screen(s => s.Contains(target + "Progress/Lab: 2/2") && s.Contains(target + "TotalBtn"));
+            client.Send("click " + target + "TotalBtn");
+            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +5000") && !s.Contains("SevenTargetWin(Clone)"));
+            World.OpenSystem(client, "SevenTargetWin");
+            screen = client.Screen(s => s.Contains(target + "HadGet/Label"));
+            Assert.DoesNotContain(target + "TotalBtn", screen);
+            client.Send("click " + target + "CloseBtn");
+            client.Screen(s => !s.Contains("SevenTargetWin(Clone)"));
+            client.Send("quit");
+        }
     }
 }
