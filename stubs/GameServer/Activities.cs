@@ -130,6 +130,8 @@ namespace GameServer
 			Push(GameS2CProtocol.game_s2c_update_activity.Tag, update);
 			UpdateAchieves();
 			PushFirstDay();
+			PushEventTasks();
+			PushRecover();
 		}
 
 		/// <summary>Takes a reward of the day's activity points once the points reach it.</summary>

@@ -41,26 +41,39 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_get_3day_online_reward.Tag)]
 		private void Get3dayOnlineReward(game_c2s_get_3day_online_reward.request req, game_c2s_get_3day_online_reward.response rsp)
 		{
+			rsp.errno = TakeOnlineGift(req.online_sec);
+		}
+
+		/// <summary>
+		/// The online reward asked by its id, the gift's seconds online (the game's code sends it from
+		/// no window; its gifts are the same).
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_receive_online_reward.Tag)]
+		private void ReceiveOnlineReward(game_c2s_receive_online_reward.request req, game_c2s_receive_online_reward.response rsp)
+		{
+			rsp.errno = TakeOnlineGift(req.id);
+		}
+
+		/// <summary>Gives a reached gift once; the error otherwise.</summary>
+		private long TakeOnlineGift(long sec)
+		{
 			long silver;
-			if (mRole == null || !gOnlineGifts.TryGetValue((int)req.online_sec, out silver))
+			if (mRole == null || !gOnlineGifts.TryGetValue((int)sec, out silver))
 			{
-				rsp.errno = 1;
-				return;
+				return 1;
 			}
-			if (mRole.onlineGiftsTaken.Contains((int)req.online_sec))
+			if (mRole.onlineGiftsTaken.Contains((int)sec))
 			{
-				rsp.errno = ErrAlreadyGotReward;
-				return;
+				return ErrAlreadyGotReward;
 			}
-			if ((DateTime.Now - mRole.onlineSince).TotalSeconds < req.online_sec)
+			if ((DateTime.Now - mRole.onlineSince).TotalSeconds < sec)
 			{
-				rsp.errno = ErrOnlineTimeNotEnough;
-				return;
+				return ErrOnlineTimeNotEnough;
 			}
-			rsp.errno = 0;
-			mRole.onlineGiftsTaken.Add((int)req.online_sec);
+			mRole.onlineGiftsTaken.Add((int)sec);
 			mRole.AddItem(Role.SilverCoin, silver);
 			PushOnlineGifts();
+			return 0;
 		}
 	}
 

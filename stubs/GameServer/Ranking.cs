@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the ranking lists. A list ranks the roles in the world by its
-// value, highest first (ties by name); the asking role's own row comes with the page.
+// value, highest first (ties by name); the asking role's own row comes with the page, and a role's
+// place and value in a list are told on their own (the ranking event of the operation window).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -56,9 +57,7 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			List<Role> ranked = OnlineRoles()
-				.Where(x => req.sub_type == 0 || x.career == req.sub_type)
-				.OrderByDescending(x => RankValue(req.type, x)).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
+			List<Role> ranked = Ranked(req.type, req.sub_type);
 			rsp.errno = 0;
 			rsp.list = new List<rank_row>();
 			for (int i = (int)Math.Max(0, req.begin_id); i < ranked.Count && rsp.list.Count < RankPage; i++)
@@ -67,6 +66,31 @@ namespace GameServer
 			}
 			int self = ranked.IndexOf(mRole);
 			rsp.self_info = RankRow(req.type, mRole, self + 1);
+		}
+
+		/// <summary>The roles in the world a list ranks (sub type: a school, or 0 for all), in their order.</summary>
+		private static List<Role> Ranked(long type, long subType)
+		{
+			return OnlineRoles()
+				.Where(x => subType == 0 || x.career == subType)
+				.OrderByDescending(x => RankValue(type, x)).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
+		}
+
+		/// <summary>A role's place (from 1; 0: not in the list) and value in a list.</summary>
+		[Answers(GameProtocol.game_c2s_get_role_rank.Tag)]
+		private void GetRoleRank(game_c2s_get_role_rank.request req, game_c2s_get_role_rank.response rsp)
+		{
+			rsp.type = req.type;
+			rsp.sub_type = req.sub_type;
+			Role role = OnlineRoles().Find(x => x.uid == req.role_uid);
+			if (mRole == null || role == null || RankValue(req.type, role) < 0)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			rsp.errno = 0;
+			rsp.rank = Ranked(req.type, req.sub_type).IndexOf(role) + 1;
+			rsp.score = RankValue(req.type, role);
 		}
 	}
 }

@@ -10,6 +10,8 @@ namespace GameServer
 		public readonly SortedSet<DateTime> loginDates = new SortedSet<DateTime>();
 		/// <summary>When the role last left the world; MinValue while it is in it or never left.</summary>
 		public DateTime leftAt = DateTime.MinValue;
+		/// <summary>The activities whose unused tries were recovered.</summary>
+		public readonly HashSet<int> recovered = new HashSet<int>();
 		/// <summary>The seven-day gifts (by day) taken.</summary>
 		public readonly HashSet<int> sevenDayTaken = new HashSet<int>();
 		/// <summary>The lucky draw's cards turned today: card (from 1) to the prize it gave.</summary>

@@ -4,6 +4,9 @@
 // lucky draw's cards are turned for silver, once each; once all are turned, their extra prize is
 // taken once. The first day's targets are tasks the role reaches by entering the world and joining
 // the school trial; each one's award is taken once, and the last once the others are taken.
+// The recover page offers the tries of the school trial the role has left unused (the stand-in keeps
+// no days: what is left of them is what was missed), for silver coins (half the experience) or, in
+// full, for silver; each recovered once.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -27,6 +30,75 @@ namespace GameServer
 		private const int OfflineExpPerMinute = 10;
 		/// <summary>The role's experience, a currency of the special bag.</summary>
 		private const int ExpItem = 20009;
+
+		/// <summary>The recoverable activity (the school trial), a try's price (normal, in silver coins; perfect, in silver) and its experience.</summary>
+		private const int RecoverActivity = 1;
+		private const int RecoverNormalPrice = 20;
+		private const int RecoverPerfectPrice = 30;
+		private const int RecoverExp = 100;
+		private const int ErrNotEnoughTradeSilver = 1902;
+
+		/// <summary>The school trial's tries the role has left, as the recover page lists them (none left: no entry).</summary>
+		private void PushRecover()
+		{
+			GameS2CSprotoType.game_s2c_update_recover_list.request update = new GameS2CSprotoType.game_s2c_update_recover_list.request();
+			update.list = new List<GameS2CSprotoType.recover_info>();
+			int tries = RecoverTries();
+			if (tries > 0)
+			{
+				GameS2CSprotoType.recover_info info = new GameS2CSprotoType.recover_info();
+				info.activity_id = RecoverActivity;
+				info.is_recover = mRole.recovered.Contains(RecoverActivity);
+				info.consume_list1 = new List<award_info> { Award(Role.SilverCoin, tries * RecoverNormalPrice) };
+				info.consume_list2 = new List<award_info> { Award(Role.Silver, tries * RecoverPerfectPrice) };
+				info.award_list = new List<award_info> { Award(ExpItem, tries * RecoverExp) };
+				update.list.Add(info);
+			}
+			Push(GameS2CProtocol.game_s2c_update_recover_list.Tag, update);
+		}
+
+		private int RecoverTries()
+		{
+			int used;
+			mRole.activityUsed.TryGetValue(RecoverActivity, out used);
+			return Array.Find(gActivities, x => x.id == RecoverActivity).maxCount - used;
+		}
+
+		private static award_info Award(int item, long count)
+		{
+			award_info award = new award_info();
+			award.itemid = item;
+			award.itemcount = count;
+			award.bind = 1;
+			return award;
+		}
+
+		/// <summary>Recovers the unused tries once: normal for silver coins and half the experience, perfect for silver and all of it.</summary>
+		[Answers(GameProtocol.game_c2s_reward_recover.Tag)]
+		private void RewardRecover(game_c2s_reward_recover.request req, game_c2s_reward_recover.response rsp)
+		{
+			int tries = mRole != null && req.activity_type == RecoverActivity ? RecoverTries() : 0;
+			if (tries <= 0)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			if (mRole.recovered.Contains(RecoverActivity))
+			{
+				rsp.errno = ErrAwardIsGeted;
+				return;
+			}
+			bool perfect = req.is_perfect == 1;
+			if (!mRole.TakeItem(perfect ? Role.Silver : Role.SilverCoin, tries * (perfect ? RecoverPerfectPrice : RecoverNormalPrice)))
+			{
+				rsp.errno = perfect ? ErrNotEnoughTradeSilver : ErrNotEnoughSilver;
+				return;
+			}
+			mRole.recovered.Add(RecoverActivity);
+			mRole.AddItem(ExpItem, tries * RecoverExp / (perfect ? 1 : 2));
+			rsp.errno = 0;
+			PushRecover();
+		}
 
 		/// <summary>The items of a day's seven-day gift: more silver each day.</summary>
 		private static string SevenDayAward(int day)
@@ -91,6 +163,7 @@ namespace GameServer
 			PushLuckyDraw();
 			PushAims();
 			PushStrongerAwards();
+			PushRecover();
 		}
 
 		private static GameSprotoType.award_info Silver(long count)

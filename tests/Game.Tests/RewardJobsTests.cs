@@ -437,4 +437,115 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
             client.Send("quit");
         }
     }
+
+    [Fact]
+    public void TheRecoverPageRecoversTheUnusedTriesOfTheSchoolTrialOnce()
+    {
+        const string item = Welfare + "Pages/Recover/List/Grid/Item(Clone)/";
+        Program client = mWorld.Join("recoverer");
+        World.OpenSystem(client, "WelfareWin");
+        client.Screen(s => s.Contains(Welfare + "Menu/Grid/MenuItem(Clone)#6/Name: " + World.TextOf(260205)));
+        client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#6");
+        // The trial's three tries are unused: 300 experience, for 60 silver coins or, in full, 90 silver.
+        string screen = client.Screen(s => s.Contains(item + "Btns/PerfectCost/Num"));
+        Assert.Contains(item + "Name: " + World.TextOf(260111), screen);
+        Assert.Contains(item + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
+        Assert.Contains(item + "Btns/NormalCost/Num: 60", screen);
+        Assert.Contains(item + "Btns/PerfectCost/Num: 90", screen);
+
+        // A new role has 60 silver: too little for the full price.
+        client.Send("click " + item + "Btns/PerfectBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1900014)));
+        client.Send("click " + item + "Btns/NormalBtn");
+        screen = client.Screen(s => s.Contains(item + "Taken/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1500019) + " +150"));
+        Assert.DoesNotContain(item + "Btns/NormalBtn", screen);
+
+        client.Send("click " + Welfare + "CloseBtn");
+        client.Screen(s => !s.Contains("WelfareWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheStrengthenGuidesBoxesGiveTheDaysAwardAndAPowerAwardOnce()
+    {
+        const string score = "UIRoot/Normal/StrengthenWin(Clone)/Score/";
+        const string preview = "UIRoot/Normal/CommonAwardsPreviewWin(Clone)/";
+        using (Program client = DebugClient("strong"))
+        {
+            // Level 10: a power of 10000, the first power award's.
+            Gm(client, "setlevel", "10");
+            World.OpenSystem(client, "StrengthenWin");
+            string screen = client.Screen(s => s.Contains(score + "Power: 10000") && s.Contains(score + "DailyBox"));
+            Assert.Contains(score + "NextPower: " + World.TextOf(1500726).Replace("{0}", "1"), screen);
+
+            client.Send("click " + score + "DailyBox");
+            screen = client.Screen(s => s.Contains(score + "OpenedBox/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +200"));
+            Assert.DoesNotContain(score + "DailyBox", screen);
+            client.Send("click " + score + "PowerBox");
+            client.Screen(s => s.Contains(score + "NextPower: " + World.TextOf(1500726).Replace("{0}", "2")) && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +300"));
+
+            // The next award asks for 20000: its box shows what it gives.
+            client.Send("click " + score + "PowerBox");
+            Assert.Contains(preview + "Awards/Grid/AwardItem(Clone)/Count: x800", client.Screen(s => s.Contains(preview + "CloseBtn")));
+            client.Send("click " + preview + "CloseBtn");
+            client.Send("click UIRoot/Normal/StrengthenWin(Clone)/CloseBtn");
+            client.Screen(s => !s.Contains("StrengthenWin(Clone)") && !s.Contains("CommonAwardsPreviewWin(Clone)"));
+            client.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void OperationTasksGiveTheirAwardsOnceReachedAndTheContestTellsTheRolesPlace()
+    {
+        const string win = "UIRoot/Normal/OperationWin(Clone)/";
+        const string tasks = win + "Pages/Tasks/List/Grid/";
+        // A client of its own, which leaves at the end: its points would lead the ranking's lists.
+        using (Program client = DebugClient("racer"))
+        {
+            World.OpenSystem(client, "OperationWin");
+            client.Screen(s => s.Contains(win + "Menu/Grid/MenuItem(Clone)#5/Name: Trial Race"));
+            client.Send("click " + win + "Menu/Grid/MenuItem(Clone)#5");
+            string screen = client.Screen(s => s.Contains(tasks + "Task(Clone)#2/Progress"));
+            Assert.Contains(tasks + "Task(Clone)/Desc: Join the school trial once", screen);
+            Assert.Contains(tasks + "Task(Clone)/Progress: 0/1", screen);
+            Assert.Contains(tasks + "Task(Clone)#2/Progress: 0/3", screen);
+
+            // A task's Go leads to the activities: the school trial, three times.
+            client.Send("click " + tasks + "Task(Clone)/GoBtn");
+            for (int i = 1; i <= 3; i++)
+            {
+                client.Send("click " + Activity + "List/Grid/ActivityItem(Clone)/GotoBtn");
+                client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+                client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+                client.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
+                client.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
+                client.Screen(s => s.Contains(Activity + "Points/Count: Activity points: " + 20 * i));
+            }
+            client.Send("click " + Activity + "CloseBtn");
+
+            // Both reached: each award is taken once.
+            client.Screen(s => s.Contains(tasks + "Task(Clone)#2/Progress: 3/3") && s.Contains(tasks + "Task(Clone)#2/GetBtn"));
+            client.Send("click " + tasks + "Task(Clone)/GetBtn");
+            client.Screen(s => s.Contains(tasks + "Task(Clone)/Taken/Label") && s.Contains("Silver Coin +100"));
+            client.Send("click " + tasks + "Task(Clone)#2/GetBtn");
+            screen = client.Screen(s => s.Contains(tasks + "Task(Clone)#2/Taken/Label") && s.Contains("Silver Coin +300"));
+            Assert.DoesNotContain("GetBtn", screen);
+
+            // The winter race has not started: its Go says so.
+            client.Send("click " + win + "Menu/Grid/MenuItem(Clone)#6");
+            client.Screen(s => s.Contains(win + "Pages/Tasks/Name: Winter Race") && s.Contains(tasks + "Task(Clone)/GoBtn"));
+            client.Send("click " + tasks + "Task(Clone)/GoBtn");
+            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(460004)));
+
+            // The contest tells the role's place in the activity points' list, and leads to the ranking.
+            client.Send("click " + win + "Menu/Grid/MenuItem(Clone)#7");
+            screen = client.Screen(s => s.Contains(win + "Pages/Rank/Self/Value: " + World.TextOf(1900088).Replace("{0}", "60")));
+            Assert.Contains(win + "Pages/Rank/Self/Place: " + World.TextOf(1900087).Replace("{0}", "1"), screen);
+            client.Send("click " + win + "Pages/Rank/Self/GotoBtn");
+            client.Screen(s => s.Contains(Rank + "CloseBtn"));
+            client.Send("click " + Rank + "CloseBtn");
+            client.Send("click " + win + "CloseBtn");
+            client.Screen(s => !s.Contains("OperationWin(Clone)") && !s.Contains("RankWin(Clone)"));
+            client.Send("quit");
+        }
+    }
 }
