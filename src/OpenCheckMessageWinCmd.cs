@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Asks the player to confirm the text txtId in a box with a "do not ask again" check (text
-/// checkDesId) kept under blackListId; OK runs the jump cmdId.
+/// checkDesId) kept under blackListId; OK runs the jump cmdId, as does a question not asked again.
 /// </summary>
 public class OpenCheckMessageWinCmd : CmdBaseModel
 {
@@ -21,6 +21,12 @@ public class OpenCheckMessageWinCmd : CmdBaseModel
         UIDefWinService.ShowCheckMessage(blackListId, txtId, checkDesId, () =>
         {
             CmdService.ExecuteCmd(parent, cmdId);
-        }, null);
+        }, opened =>
+        {
+            if (!opened)
+            {
+                CmdService.ExecuteCmd(parent, cmdId);
+            }
+        });
     }
 }

@@ -1,8 +1,11 @@
 // Stand-in for the game's server: bonds between two roles (sworn brothers, marriage). A role offers
 // one to the other member of its team of two (a marriage only to a friend); the bond holds once the
 // other agrees, and either may end it. A wedding then puts a question to both: the other guesses the
-// asker's choice. The couple books its wedding in one of the day's free times.
+// asker's choice. The couple books its wedding in one of the day's free times. A wedding's red
+// envelope (the bonus window's, bought through the wedding NPC's command) costs silver coins, which
+// are shared among the other roles in the world.
 using System.Collections.Generic;
+using System.Linq;
 using GameSprotoType;
 
 namespace GameServer
@@ -235,6 +238,48 @@ namespace GameServer
 			gWeddings[id] = new[] { mRole, spouse };
 			rsp.errno = 0;
 			rsp.list = WeddingTimes();
+		}
+
+		/// <summary>The red envelopes as conf_cli_bonus_bonus has them: id, the silver coins it costs (all shared out).</summary>
+		private static readonly Dictionary<int, long> gBonuses = new Dictionary<int, long>
+		{
+			{ 1, 100 },
+			{ 2, 2000 },
+		};
+
+		/// <summary>The command of the wedding NPC's dialog that buys a red envelope (the envelopes' npc_cmd).</summary>
+		private const string BonusCommand = "1";
+
+		/// <summary>
+		/// A zone command; the wedding NPC's ("npc_dlg": its command, the NPC, the envelope) buys a red
+		/// envelope. It has no answer: an error comes as the errno push. The scenes' commands change
+		/// nothing here.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_do_zone_commond.Tag)]
+		private void DoZoneCommand(game_c2s_do_zone_commond.request req)
+		{
+			if (req.cmd != "npc_dlg" || req.args == null || req.args.Count < 3 || req.args[0] != BonusCommand)
+			{
+				return;
+			}
+			long cost = 0;
+			int bonus;
+			List<Role> guests = OnlineRoles().Where(x => x != mRole).ToList();
+			long errno = mRole == null || !int.TryParse(req.args[2], out bonus) || !gBonuses.TryGetValue(bonus, out cost) || guests.Count == 0 ? ErrorCode.ERR_UNKOWN
+				: !mRole.TakeItem(Role.SilverCoin, cost) ? ErrorCode.ERR_NOT_ENOUGH_MONEY : 0;
+			if (errno != 0)
+			{
+				GameS2CSprotoType.game_s2c_errno_info.request info = new GameS2CSprotoType.game_s2c_errno_info.request();
+				info.errno = errno;
+				info.err_args = new List<string>();
+				Push(GameS2CProtocol.game_s2c_errno_info.Tag, info);
+				return;
+			}
+			foreach (Role guest in guests)
+			{
+				guest.AddItem(Role.SilverCoin, cost / guests.Count);
+				PushBag(guest);
+			}
 		}
 	}
 }

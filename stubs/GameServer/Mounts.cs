@@ -1,4 +1,5 @@
-// Stand-in for the game's server: the mount requests. A role unlocks mounts, chooses the one it
+// Stand-in for the game's server: the mount requests. A role unlocks mounts (for their price, the
+// mount sheet's unlock_consume), chooses the one it
 // rides, mounts and gets off (the change is pushed as the role's riding mount), and raises its
 // mount rank with rank materials from its bag. The mounts and ranks are the server's own table of the ones
 // the client's sheets name.
@@ -12,6 +13,8 @@ namespace GameServer
 	{
 		/// <summary>The mounts there are, by id: their score per level.</summary>
 		private static readonly Dictionary<long, long> gMountScores = new Dictionary<long, long> { { 16001, 100 }, { 16002, 150 } };
+		/// <summary>What unlocking a mount costs in silver coins; one not listed is free.</summary>
+		private static readonly Dictionary<long, long> gMountPrices = new Dictionary<long, long> { { 16002, 100 } };
 		/// <summary>The rank value each rank needs to reach the next; the last rank is the top.</summary>
 		private static readonly long[] gRankVals = { 0, 20, 30, 0 };
 		/// <summary>The rank material (the jade shard of the bag) and what one adds to the rank value.</summary>
@@ -58,6 +61,12 @@ namespace GameServer
 			if (mRole == null || !gMountScores.ContainsKey(req.id) || mRole.mounts.ContainsKey(req.id))
 			{
 				rsp.errno = ErrUnknown;
+				return;
+			}
+			long price;
+			if (gMountPrices.TryGetValue(req.id, out price) && !mRole.TakeItem(Role.SilverCoin, price))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_MONEY;
 				return;
 			}
 			mRole.mounts[req.id] = 1;

@@ -101,6 +101,9 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)#2");
         mClient.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600002)));
         mClient.Send("click " + Mount + "Level/Right/Cmds/UnlockBtn");
+        // This one has a price: the game asks first.
+        mClient.Screen(s => s.Contains("CommonCostConfirmWin(Clone)/RightBtn"));
+        mClient.Send("click UIRoot/Normal/CommonCostConfirmWin(Clone)/RightBtn");
         // Both unlocked: the menu puts the higher quality first and its score is its level's.
         mClient.Screen(s => s.Contains(Mount + "Level/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1600002)));
         mClient.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)");
