@@ -274,4 +274,56 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
             client.Send("quit");
         }
     }
+
+    [Fact]
+    public void TheTestWindowsSettingCameraAndRemoteTabsShowTheirPages()
+    {
+        using (Program client = NewClient(7501, true))
+        {
+            client.Send("input " + Login + "Account quin");
+            client.Send("input " + Login + "Password pw");
+            client.Send("click " + Login + "LoginBtn");
+            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Send("click " + Server + "LoginGameBtn");
+            client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Quin");
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+
+            // The game settings tab: its music toggle is the setting window's.
+            const string test = "UIRoot/Normal/TestView(Clone)/";
+            const string setting = test + "Content/Panel/TestSettingWin(Clone)/";
+            client.Send("click " + test + "OpenBtn");
+            client.Screen(s => s.Contains(test + "Content/Tabs/TabBtn(Clone)#3/Label: 游戏设置"));
+            client.Send("click " + test + "Content/Tabs/TabBtn(Clone)#3");
+            string screen = client.Screen(s => s.Contains(setting + "Music: on"));
+            Assert.Contains(setting + "UserCount/Num: 15", screen);
+            client.Send("click " + setting + "Music");
+            client.Send("click " + test + "OpenBtn");
+            World.OpenSystem(client, "SettingWin");
+            client.Screen(s => s.Contains("SettingWin(Clone)/Table/MusicOff: on"));
+            client.Send("click UIRoot/Normal/SettingWin(Clone)/CloseBtn");
+
+            // The camera tab moves the camera: a step down, and a height typed in (one out of range is ignored).
+            const string camera = test + "Content/Panel/TestCameraWin(Clone)/";
+            client.Send("click " + test + "OpenBtn");
+            client.Send("click " + test + "Content/Tabs/TabBtn(Clone)#4");
+            client.Screen(s => s.Contains(camera + "Y/Value: 10"));
+            client.Send("click " + camera + "DeleteYBtn");
+            client.Screen(s => s.Contains(camera + "Y/Value: 9.5"));
+            client.Send("input " + camera + "YInput 40");
+            client.Send("click " + camera + "SetPosBtn");
+            client.Send("wait 0.2");
+            Assert.Contains(camera + "Y/Value: 9.5", client.Screen(s => s.Contains(camera + "Y/Value")));
+            client.Send("input " + camera + "YInput 4");
+            client.Send("click " + camera + "SetPosBtn");
+            client.Screen(s => s.Contains(camera + "Y/Value: 4"));
+
+            // The remote test tab: an address to connect to.
+            client.Send("click " + test + "Content/Tabs/TabBtn(Clone)#6");
+            client.Screen(s => s.Contains(test + "Content/Panel/TestRemoteWin(Clone)/ConnectBtn"));
+            client.Send("click " + test + "OpenBtn");
+            client.Send("quit");
+        }
+    }
 }
