@@ -82,7 +82,7 @@ namespace GameServer
 			push.travel_id = 0;
 			push.travel_goblin_guid = mRole.travelGoblin;
 			push.travel_mood_id = 1;
-			push.travel_hour = 0;
+			push.travel_hour = mRole.goblinTravelHour;
 			push.travel_status = 0;
 			Push(GameS2CProtocol.game_s2c_update_goblin_data.Tag, push);
 		}
@@ -117,9 +117,23 @@ namespace GameServer
 			data.unlock_box_count = mRole.goblinCells;
 			data.travel_goblin_guid = mRole.travelGoblin;
 			data.travel_mood_id = 1;
+			data.travel_hour = mRole.goblinTravelHour;
 			data.travel_award_list = MakeRewards(mRole.travelAward);
 			rsp.errno = 0;
 			rsp.goblin = data;
+		}
+
+		/// <summary>The hour of the day the goblins' travels start (they last twelve hours).</summary>
+		[Answers(GameProtocol.game_c2s_set_goblin_travel_begin_time.Tag)]
+		private void SetGoblinTravelBeginTime(game_c2s_set_goblin_travel_begin_time.request req, game_c2s_set_goblin_travel_begin_time.response rsp)
+		{
+			if (mRole == null || req.hour < 0 || req.hour > 23)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			mRole.goblinTravelHour = (int)req.hour;
+			rsp.errno = 0;
 		}
 
 		[Answers(GameProtocol.game_c2s_goblin_travel.Tag)]

@@ -24,6 +24,8 @@ namespace GameServer
 		/// <summary>The cells of the goblin box unlocked.</summary>
 		public long goblinCells = 4;
 		public long goblinLevel = 1;
+		/// <summary>The hour of the day the goblins' travels start.</summary>
+		public int goblinTravelHour;
 		public long goblinExp;
 		/// <summary>The travelling goblin (empty for none) and when it set out (ms).</summary>
 		public string travelGoblin = string.Empty;

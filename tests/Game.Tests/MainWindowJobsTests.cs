@@ -326,4 +326,89 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
             client.Send("quit");
         }
     }
+
+    [Fact]
+    public void TheFirstGameAsksForTheTermsAndTheLoginScreenLeadsToThemAndToTheOtherWaysIn()
+    {
+        const string terms = "UIRoot/Normal/TermsForUsageWin(Clone)/";
+        const string other = "UIRoot/Normal/LoginWin(Clone)/";
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7501/").Replace("\"showFirstLaunchGame\": false", "\"showFirstLaunchGame\": true"));
+        using (var client = new Program("host", "Game.dll", data, 10000))
+        {
+            // The first start shows the terms; Next waits for both to be accepted.
+            client.Screen(s => s.Contains(terms + "NextBtn (disabled)"));
+            client.Send("click " + terms + "Terms");
+            client.Screen(s => s.Contains(terms + "Terms: on"));
+            Assert.Contains(terms + "NextBtn (disabled)", client.Screen(s => s.Contains(terms + "NextBtn")));
+            client.Send("click " + terms + "Privacy");
+            client.Screen(s => s.Replace("\r", "").Contains(terms + "NextBtn\n"));
+            client.Send("click " + terms + "NextBtn");
+            client.Screen(s => s.Contains(Login + "LoginBtn") && !s.Contains("TermsForUsageWin"));
+
+            // The login screen's Terms: the device's permissions, then the terms again (as accepted).
+            client.Send("click " + Login + "TermsBtn");
+            Assert.Contains("AuthInstWin(Clone)/Desc: " + World.TextOf(100065), client.Screen(s => s.Contains("AuthInstWin(Clone)/NextBtn")));
+            client.Send("click UIRoot/Normal/AuthInstWin(Clone)/NextBtn");
+            client.Screen(s => s.Contains(terms + "Privacy: on") && !s.Contains("AuthInstWin"));
+            client.Send("click " + terms + "NextBtn");
+            client.Screen(s => s.Contains(Login + "LoginBtn") && !s.Contains("TermsForUsageWin"));
+
+            // More ways in: the register page, back, and a guest.
+            client.Send("click " + Login + "MoreBtn");
+            client.Screen(s => s.Contains(other + "First/RegistBtn"));
+            client.Send("click " + other + "First/RegistBtn");
+            client.Screen(s => s.Contains(other + "Regist/Desc: " + World.TextOf(100072)) && !s.Contains(other + "First/"));
+            client.Send("click " + other + "Regist/BackBtn");
+            client.Screen(s => s.Contains(other + "First/GuestBtn"));
+            client.Send("click " + other + "First/GuestBtn");
+            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Send("click " + other + "CloseBtn");
+            client.Send("quit");
+        }
+        // Started again, the terms are not asked.
+        using (var client = new Program("host", "Game.dll", data, 10000))
+        {
+            Assert.DoesNotContain("TermsForUsageWin", client.Screen(s => s.Contains(Login + "LoginBtn")));
+            client.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void TheRemainingPackageDownloadsInItsWindowAfterEnteringTheWorld()
+    {
+        // The update host holds a remaining package; the client does not download it at start.
+        string packages = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(packages);
+        using (ZipArchive zip = ZipFile.Open(Path.Combine(packages, "remain_1.zip"), ZipArchiveMode.Create))
+        using (StreamWriter writer = new StreamWriter(zip.CreateEntry("Config/CsvCfg/conf_cli_language_txt_en.csv").Open()))
+            writer.Write(File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "Config", "CsvCfg", "conf_cli_language_txt_en.csv")));
+        string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+        Directory.CreateDirectory(data);
+        string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":7507/").Replace("\"notDownExtraResource\": true", "\"notDownExtraResource\": false"));
+        string done = Path.Combine(data, "AssetsResources", "remainFileList.json");
+
+        using (var server = new Program("stubs/GameServer", "GameServer.dll", "7506 7507 11006 0 " + packages))
+        using (var client = new Program("host", "Game.dll", data, 10000))
+        {
+            client.Screen(s => s.Contains(Login + "LoginBtn"));
+            Assert.False(File.Exists(done));
+            client.Send("input " + Login + "Account remy");
+            client.Send("input " + Login + "Password pw");
+            client.Send("click " + Login + "LoginBtn");
+            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Send("click " + Server + "LoginGameBtn");
+            client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Remy");
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            // In the world the package downloads in its window, which closes once it is done.
+            client.Screen(s => s.Contains("CreateWindow: UIPrefab/Login/RemainResWin"));
+            client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains("RemainResWin(Clone)"));
+            Assert.Equal(new[] { "remain_1.zip" }, File.ReadAllLines(done));
+            client.Send("quit");
+        }
+    }
 }

@@ -548,4 +548,184 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
             client.Send("quit");
         }
     }
+
+    /// <summary>The path of the item whose line ends with the ending (e.g. "/Name: Wedding gifts"), without it.</summary>
+    static string ItemOf(string screen, string ending)
+    {
+        string line = screen.Replace("\r", "").Split('\n').First(l => l.EndsWith(ending));
+        line = line.Substring(line.IndexOf("UIRoot/"));
+        return line.Substring(0, line.Length - ending.Length);
+    }
+
+    [Fact]
+    public void TheSevenDayGiftsWindowShowsTheDaysAndGivesAReachedDaysGiftOnce()
+    {
+        const string win = "UIRoot/Normal/SevenDayWin(Clone)/";
+        Program client = mWorld.Join("weekly");
+        World.OpenSystem(client, "SevenDayWin");
+        // The first day is chosen: its gift can be taken.
+        string screen = client.Screen(s => s.Contains(win + "Days/Grid/Day(Clone)#7/Name") && s.Contains(win + "Content/GetBtn"));
+        Assert.Contains(win + "Days/Grid/Day(Clone)/Name: Day 1", screen);
+        Assert.Contains(win + "Content/Awards/Grid/AwardItem(Clone)/Count: x1000", screen);
+        client.Send("click " + win + "Content/GetBtn");
+        screen = client.Screen(s => s.Contains(win + "Content/Taken/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +1000"));
+        Assert.Contains(win + "Days/Grid/Day(Clone)/Complete/Label", screen);
+        // The second day is not reached: no button.
+        client.Send("click " + win + "Days/Grid/Day(Clone)#2");
+        screen = client.Screen(s => s.Contains(win + "Content/Awards/Grid/AwardItem(Clone)/Count: x2000"));
+        Assert.Contains(win + "Content/NotYet/Label", screen);
+        Assert.DoesNotContain(win + "Content/GetBtn", screen);
+        client.Send("click " + win + "CloseBtn");
+        client.Screen(s => !s.Contains("SevenDayWin(Clone)"));
+    }
+
+    [Fact]
+    public void WeddingGiftsAskFirstThenScatterARedEnvelopeAmongTheOtherRoles()
+    {
+        const string check = "UIRoot/Normal/CommonCheckConfirmWin(Clone)/";
+        const string bonus = "UIRoot/Normal/BonusWin(Clone)/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        Program groom = mWorld.Join("groom");
+        Program guest = mWorld.Join("guest");
+        World.OpenSystem(groom, "FriendNewWin");
+        string gifts = ItemOf(groom.Screen(s => s.Contains("/Name: " + World.TextOf(9220045))), "/Name: " + World.TextOf(9220045));
+        groom.Send("click " + gifts);
+        // The question, not to be asked again.
+        Assert.Contains(check + "Desc: " + World.TextOf(9220047), groom.Screen(s => s.Contains(check + "RightBtn")));
+        groom.Send("click " + check + "Check");
+        groom.Send("click " + check + "RightBtn");
+        string screen = groom.Screen(s => s.Contains(bonus + "Bonuses/Grid/Bonus(Clone)#2/Name"));
+        Assert.Contains(bonus + "Bonuses/Grid/Bonus(Clone)/Cost/Count: x100", screen);
+        Assert.Contains(bonus + "Bonuses/Grid/Bonus(Clone)#2/Cost/Count: x2000", screen);
+
+        // The large envelope costs more than the new role's 1000 silver coins.
+        groom.Send("click " + bonus + "Bonuses/Grid/Bonus(Clone)#2");
+        groom.Send("click " + bonus + "OkBtn");
+        groom.Screen(s => s.Contains(confirm + "RightBtn"));
+        groom.Send("click " + confirm + "RightBtn");
+        groom.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20153)));
+        // The small one is shared among the other roles in the world.
+        groom.Send("click " + bonus + "Bonuses/Grid/Bonus(Clone)");
+        groom.Send("click " + bonus + "OkBtn");
+        groom.Screen(s => s.Contains(confirm + "RightBtn"));
+        groom.Send("click " + confirm + "RightBtn");
+        guest.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +"));
+        groom.Send("click " + bonus + "CloseBtn");
+
+        // Not asked again: the wedding gifts open at once.
+        groom.Screen(s => !s.Contains("BonusWin(Clone)"));
+        groom.Send("click UIRoot/Normal/FriendNewWin(Clone)/Menu/Grid/MenuItem(Clone)");
+        groom.Send("click " + gifts);
+        Assert.DoesNotContain("CommonCheckConfirmWin", groom.Screen(s => s.Contains(bonus + "OkBtn")));
+        groom.Send("click " + bonus + "CloseBtn");
+        groom.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        groom.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheMountsRulesAndPriceTheTeamsCallAndAnAnnouncementsGoShowTheCommonWindows()
+    {
+        const string mount = "UIRoot/Normal/MountWin(Clone)/";
+        const string rule = "UIRoot/Normal/RuleDescPopWin(Clone)/";
+        const string cost = "UIRoot/Normal/CommonCostConfirmWin(Clone)/";
+        Program client = mWorld.Join("rider");
+        client.Send("click " + World.Main + "QuickRidingBtn");
+        client.Screen(s => s.Contains(mount + "Level/RuleBtn"));
+        client.Send("click " + mount + "Level/RuleBtn");
+        client.Screen(s => s.Contains(rule + "Content/Desc: " + World.TextOf(291032)));
+        client.Send("click " + rule + "CloseBtn");
+        client.Send("click " + mount + "Rank/RuleBtn");
+        client.Screen(s => s.Contains(rule + "Content/Desc: " + World.TextOf(291031)));
+        client.Send("click " + rule + "CloseBtn");
+
+        // The Snow Lion has a price: asked first; cancelled, it stays locked.
+        client.Send("click " + mount + "Level/Menu/Grid/MenuItem(Clone)#2");
+        client.Screen(s => s.Contains(mount + "Level/Right/Name: " + World.TextOf(1600002)));
+        client.Send("click " + mount + "Level/Right/Cmds/UnlockBtn");
+        string screen = client.Screen(s => s.Contains(cost + "Special/Have/Num"));
+        Assert.Contains(cost + "Special/Cost/Num: 100", screen);
+        Assert.Contains(cost + "Special/Have/Num: 1000", screen);
+        client.Send("click " + cost + "LeftBtn");
+        client.Screen(s => !s.Contains("CommonCostConfirmWin(Clone)") && s.Contains(mount + "Level/Right/Cmds/UnlockBtn"));
+        client.Send("click " + mount + "Level/Right/Cmds/UnlockBtn");
+        client.Screen(s => s.Contains(cost + "RightBtn"));
+        client.Send("click " + cost + "RightBtn");
+        client.Screen(s => s.Contains(mount + "Level/Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1600002)));
+        client.Send("click " + mount + "CloseBtn");
+
+        // The team's call: with no target the game says so; then its channels, the horn's needing a horn.
+        const string group = "UIRoot/Normal/MyGroupWin(Clone)/MyGroup/";
+        const string target = "UIRoot/Normal/GroupTargetWin(Clone)/";
+        const string pop = "UIRoot/Normal/PopupListContentWin(Clone)/Bg/Grid/";
+        World.OpenSystem(client, "GroupPlatformWin");
+        client.Screen(s => s.Contains("GroupPlatformWin(Clone)/BtnGrid/CreateGroupBtn"));
+        client.Send("click UIRoot/Normal/GroupPlatformWin(Clone)/BtnGrid/CreateGroupBtn");
+        client.Screen(s => s.Contains(group + "SetTargetBtn"));
+        client.Send("click " + group + "LeftBottomGrid/OneKeySayBtn");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(210017)));
+        client.Send("click " + group + "SetTargetBtn");
+        client.Screen(s => s.Contains(target + "Types/Grid/TypeItem(Clone)#2"));
+        client.Send("click " + target + "Types/Grid/TypeItem(Clone)#2");
+        client.Screen(s => s.Contains(target + "GroupTargets/Grid/TargetItem(Clone)/Name"));
+        client.Send("click " + target + "GroupTargets/Grid/TargetItem(Clone)");
+        client.Send("click " + target + "OkBtn");
+        client.Screen(s => !s.Contains("GroupTargetWin(Clone)"));
+        client.Send("click " + group + "LeftBottomGrid/OneKeySayBtn");
+        screen = client.Screen(s => s.Contains(pop + "Item(Clone)#2/Label"));
+        Assert.Contains(pop + "Item(Clone)/Label: " + World.TextOf(210018).Replace("{0}", World.TextOf(220041)), screen);
+        client.Send("click " + pop + "Item(Clone)");
+        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(210507).Replace("{0}", World.TextOf(220041)))
+            && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Rider: "));
+        client.Send("click UIRoot/Normal/MyGroupWin(Clone)/CloseBtn");
+
+        // An announcement's Go opens the go-to window, whose Go leads to the activities.
+        const string go = "UIRoot/Normal/CommonGotoWin(Clone)/";
+        mWorld.Server.Send("announce notice 710:9980017|9980171,9980172,-1,1911");
+        client.Screen(s => s.Contains("MiniAnnounceWin(Clone)/GotoBtn"));
+        client.Send("click UIRoot/Normal/MiniAnnounceWin(Clone)/GotoBtn");
+        screen = client.Screen(s => s.Contains(go + "GotoBtn"));
+        Assert.Contains(go + "Title: " + World.TextOf(9980171), screen);
+        Assert.Contains(go + "Desc: " + World.TextOf(9980172), screen);
+        client.Send("click " + go + "GotoBtn");
+        client.Screen(s => s.Contains(Activity + "CloseBtn") && !s.Contains("CommonGotoWin(Clone)"));
+        client.Send("click " + Activity + "CloseBtn");
+        client.Send("click UIRoot/Normal/MiniAnnounceWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("ActivityWin(Clone)") && !s.Contains("MiniAnnounceWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheSystemListsTipsAndInputAndTheSettingsPerformanceWindowsOpen()
+    {
+        const string tips = "UIRoot/Normal/NoBangTipsWin(Clone)/";
+        const string input = "UIRoot/Normal/CommonStringInputWin(Clone)/";
+        const string performance = "UIRoot/Normal/PerformanceSelectWin(Clone)/";
+        Program client = mWorld.Join("loner");
+        // A role in no guild: the tips lead to the guilds.
+        World.OpenSystem(client, "NoBangTipsWin");
+        Assert.Contains(tips + "Desc: " + World.TextOf(290040), client.Screen(s => s.Contains(tips + "JoinBtn")));
+        client.Send("click " + tips + "JoinBtn");
+        client.Screen(s => s.Contains("GangPlatformWin(Clone)") && !s.Contains("NoBangTipsWin(Clone)"));
+        client.Send("click UIRoot/Normal/GangPlatformWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
+
+        World.OpenSystem(client, "CommonStringInputWin");
+        client.Screen(s => s.Contains(input + "OkBtn"));
+        client.Send("input " + input + "Input hello");
+        Assert.Contains(input + "Input: hello", client.Screen(s => s.Contains(input + "Input: hello")));
+        client.Send("click " + input + "OkBtn");
+        client.Screen(s => !s.Contains("CommonStringInputWin(Clone)"));
+
+        // The settings' performance levels: the device's, and a lower one chosen.
+        World.OpenSystem(client, "SettingWin");
+        client.Screen(s => s.Contains("SettingWin(Clone)/PerformanceBtn"));
+        client.Send("click UIRoot/Normal/SettingWin(Clone)/PerformanceBtn");
+        string screen = client.Screen(s => s.Contains(performance + "High: on"));
+        Assert.Contains(performance + "Desc: " + World.TextOf(100075), screen);
+        client.Send("click " + performance + "Low");
+        client.Screen(s => s.Contains(performance + "Low: on") && s.Contains(performance + "High: off"));
+        client.Send("click " + performance + "ConfirmBtn");
+        client.Screen(s => !s.Contains("PerformanceSelectWin(Clone)"));
+        client.Send("click UIRoot/Normal/SettingWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("SettingWin(Clone)"));
+    }
 }
