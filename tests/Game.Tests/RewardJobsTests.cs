@@ -728,4 +728,49 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click UIRoot/Normal/SettingWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("SettingWin(Clone)"));
     }
+
+    [Fact]
+    public void TheGoblinsTravelHourAndThePolishsAutoConditionsAreSetInTheirCommonWindows()
+    {
+        const string setting = "UIRoot/Normal/GoblinSettingWin(Clone)/";
+        const string number = "UIRoot/Normal/CommonNumberInputWin(Clone)/";
+        const string forge = "UIRoot/Normal/EquipmentForgeWin(Clone)/";
+        const string conds = "UIRoot/Normal/AutoCheckCondWin(Clone)/";
+        Program client = mWorld.Join("tinker");
+        World.OpenSystem(client, "GoblinWin");
+        client.Screen(s => s.Contains("GoblinWin(Clone)/Main/Info/TravelTimeBtn"));
+        client.Send("click UIRoot/Normal/GoblinWin(Clone)/Main/Info/TravelTimeBtn");
+        client.Screen(s => s.Contains(setting + "Time: " + World.TextOf(430161).Replace("{0}", "0").Replace("{1}", "12")));
+        // The hour: none below 0, at most 23.
+        client.Send("click " + setting + "SetTimeBtn");
+        string screen = client.Screen(s => s.Contains(number + "Input/Num: 0"));
+        Assert.Contains(number + "Input/SubBtn (disabled)", screen);
+        client.Send("click " + number + "Input/MaxBtn");
+        client.Screen(s => s.Contains(number + "Input/Num: 23"));
+        client.Send("click " + number + "OkBtn");
+        string later = World.TextOf(430160).Replace("{0}", "23").Replace("{1}", "11");
+        client.Screen(s => s.Contains(setting + "Time: " + later) && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(430191).Replace("{0}", "23").Replace("{1}", "11")));
+        client.Send("click " + setting + "CloseBtn");
+        client.Send("click UIRoot/Normal/GoblinWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("GoblinWin(Clone)"));
+
+        // The polish tab's auto conditions: one left out, and so it stays.
+        World.OpenSystem(client, "EquipmentForgeWin");
+        client.Screen(s => s.Contains(forge + "Tabs/Grid/Tab(Clone)#2"));
+        client.Send("click " + forge + "Tabs/Grid/Tab(Clone)#2");
+        client.Screen(s => s.Contains(forge + "Polish/Can/AutoCondBtn"));
+        client.Send("click " + forge + "Polish/Can/AutoCondBtn");
+        screen = client.Screen(s => s.Contains(conds + "Conds/Grid/Cond(Clone)#2/Btn"));
+        Assert.Contains(conds + "Conds/Grid/Cond(Clone)#2/Check/Label", screen);
+        client.Send("click " + conds + "Conds/Grid/Cond(Clone)#2/Btn");
+        client.Send("click " + conds + "RightBtn");
+        client.Screen(s => !s.Contains("AutoCheckCondWin(Clone)"));
+        client.Send("click " + forge + "Polish/Can/AutoCondBtn");
+        screen = client.Screen(s => s.Contains(conds + "Conds/Grid/Cond(Clone)#2/Btn"));
+        Assert.Contains(conds + "Conds/Grid/Cond(Clone)/Check/Label", screen);
+        Assert.DoesNotContain(conds + "Conds/Grid/Cond(Clone)#2/Check/Label", screen);
+        client.Send("click " + conds + "RightBtn");
+        client.Send("click " + forge + "CloseBtn");
+        client.Screen(s => !s.Contains("EquipmentForgeWin(Clone)"));
+    }
 }
