@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Welfare page of the recovered rewards: the activities whose missed tries can be recovered, each
 /// at its normal or its perfect price.

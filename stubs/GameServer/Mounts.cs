@@ -13,8 +13,8 @@ namespace GameServer
 	{
 		/// <summary>The mounts there are, by id: their score per level.</summary>
 		private static readonly Dictionary<long, long> gMountScores = new Dictionary<long, long> { { 16001, 100 }, { 16002, 150 } };
-		/// <summary>What unlocking a mount costs in silver coins; one not listed is free.</summary>
-		private static readonly Dictionary<long, long> gMountPrices = new Dictionary<long, long> { { 16002, 100 } };
+		/// <summary>What unlocking a mount costs in silver (the trade money); one not listed is free.</summary>
+		private static readonly Dictionary<long, long> gMountPrices = new Dictionary<long, long> { { 16002, 50 } };
 		/// <summary>The rank value each rank needs to reach the next; the last rank is the top.</summary>
 		private static readonly long[] gRankVals = { 0, 20, 30, 0 };
 		/// <summary>The rank material (the jade shard of the bag) and what one adds to the rank value.</summary>
@@ -64,9 +64,9 @@ namespace GameServer
 				return;
 			}
 			long price;
-			if (gMountPrices.TryGetValue(req.id, out price) && !mRole.TakeItem(Role.SilverCoin, price))
+			if (gMountPrices.TryGetValue(req.id, out price) && !mRole.TakeItem(Role.Silver, price))
 			{
-				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_MONEY;
+				rsp.errno = ErrNotEnoughTradeSilver;
 				return;
 			}
 			mRole.mounts[req.id] = 1;

@@ -643,8 +643,8 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Screen(s => s.Contains(mount + "Level/Right/Name: " + World.TextOf(1600002)));
         client.Send("click " + mount + "Level/Right/Cmds/UnlockBtn");
         string screen = client.Screen(s => s.Contains(cost + "Special/Have/Num"));
-        Assert.Contains(cost + "Special/Cost/Num: 100", screen);
-        Assert.Contains(cost + "Special/Have/Num: 1000", screen);
+        Assert.Contains(cost + "Special/Cost/Num: 50", screen);
+        Assert.Contains(cost + "Special/Have/Num: 60", screen);
         client.Send("click " + cost + "LeftBtn");
         client.Screen(s => !s.Contains("CommonCostConfirmWin(Clone)") && s.Contains(mount + "Level/Right/Cmds/UnlockBtn"));
         client.Send("click " + mount + "Level/Right/Cmds/UnlockBtn");
