@@ -266,6 +266,7 @@ namespace GameServer
 				ShowOnMap();
 				break;
 			case GameProtocol.game_c2s_logout.Tag:
+				LeaveWorld();
 				if (mAccount != null)
 				{
 					mAccount.currentRole = null;

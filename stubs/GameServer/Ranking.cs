@@ -1,6 +1,7 @@
 // Stand-in for the game's server: the ranking lists. A list ranks the roles in the world by its
 // value, highest first (ties by name); the asking role's own row comes with the page. The rows at
-// given ranks of a list are asked for too (the battlefields' awards by rank).
+// given ranks of a list are asked for too (the battlefields' awards by rank), and a role's place and
+// value in a list are told on their own (the ranking event of the operation window).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -96,6 +97,23 @@ namespace GameServer
 			return OnlineRoles()
 				.Where(x => career == 0 || x.career == career)
 				.OrderByDescending(x => RankValue(type, x)).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
+		}
+
+		/// <summary>A role's place (from 1; 0: not in the list) and value in a list.</summary>
+		[Answers(GameProtocol.game_c2s_get_role_rank.Tag)]
+		private void GetRoleRank(game_c2s_get_role_rank.request req, game_c2s_get_role_rank.response rsp)
+		{
+			rsp.type = req.type;
+			rsp.sub_type = req.sub_type;
+			Role role = OnlineRoles().Find(x => x.uid == req.role_uid);
+			if (mRole == null || role == null || RankValue(req.type, role) < 0)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			rsp.errno = 0;
+			rsp.rank = Ranked(req.type, req.sub_type).IndexOf(role) + 1;
+			rsp.score = RankValue(req.type, role);
 		}
 	}
 }

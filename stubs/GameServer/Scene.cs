@@ -74,8 +74,10 @@ namespace GameServer
 					PushToMapRoles(GameS2CProtocol.game_s2c_client_cmd.Tag, cmd);
 				}
 				break;
+			case "npc_dlg" when BuyBonus(req):
+				break;
 			default:
-				// npc_dlg and the sheet's own zone commands pick what an NPC offers; the stand-in has no NPC that answers.
+				// Other NPCs' dialogs and the sheet's own zone commands pick what an NPC offers; the stand-in has no NPC that answers them.
 				System.Console.WriteLine("{0} zone command {1} ({2}): no NPC or trigger of the stand-in takes it", mName, req.cmd, string.Join(",", args));
 				break;
 			}
