@@ -196,7 +196,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         const string offline = "UIRoot/Normal/OffLineExpWin(Clone)/";
         System.Threading.Thread.Sleep(Math.Max(0, (int)(left.AddSeconds(61) - DateTime.Now).TotalMilliseconds));
         away.Send("click " + select + "EnterBtn");
-        screen = away.Screen(s => s.Contains(offline + "Exp") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1500019) + " +10"));
+        screen = away.Screen(s => s.Contains(offline + "Exp") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(2602626) + " +10"));
         Assert.Contains(offline + "Time: You were away 1 minutes.", screen);
         Assert.Contains(offline + "Exp: Experience gained: 10", screen);
         away.Send("click " + offline + "OkBtn");
@@ -457,7 +457,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         client.Send("click " + item + "Btns/PerfectBtn");
         client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1900014)));
         client.Send("click " + item + "Btns/NormalBtn");
-        screen = client.Screen(s => s.Contains(item + "Taken/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1500019) + " +150"));
+        screen = client.Screen(s => s.Contains(item + "Taken/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(2602626) + " +150"));
         Assert.DoesNotContain(item + "Btns/NormalBtn", screen);
 
         client.Send("click " + Welfare + "CloseBtn");
@@ -740,6 +740,8 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         World.OpenSystem(client, "EquipmentForgeWin");
         client.Screen(s => s.Contains(forge + "Tabs/Grid/Tab(Clone)#2"));
         client.Send("click " + forge + "Tabs/Grid/Tab(Clone)#2");
+        client.Screen(s => s.Contains(forge + "Parts/Grid/Part(Clone)#2/Name: Iron Sword"));
+        client.Send("click " + forge + "Parts/Grid/Part(Clone)#2");
         client.Screen(s => s.Contains(forge + "Polish/Can/AutoCondBtn"));
         client.Send("click " + forge + "Polish/Can/AutoCondBtn");
         string screen = client.Screen(s => s.Contains(conds + "Conds/Grid/Cond(Clone)#2/Btn"));
