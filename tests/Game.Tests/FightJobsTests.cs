@@ -71,7 +71,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         World.OpenSystem(client, "TowerWin");
         // The first floor asks less power than the role has: it is cleared, with its first award.
         // Each challenge takes one of the day's five tickets.
-        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800") && s.Contains(Tower + "Tries: Tries 0/5"));
+        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800") && s.Contains(Tower + "ChallengeBtn/Tries: Tries 0/5"));
         client.Send("click " + Tower + "ChallengeBtn");
         string screen = client.Screen(s => s.Contains("TowerSuccWin(Clone)/One/Layer: 1"));
         Assert.DoesNotContain("TowerWin(Clone)", screen);
@@ -87,9 +87,10 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // A cleared floor can be swept once a day for its normal award.
         World.OpenSystem(client, "TowerWin");
-        client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn"));
+        // The tries count under the challenge button, which the sweep button takes the place of.
+        Assert.DoesNotContain(Tower + "ChallengeBtn", client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn")));
         client.Send("click " + Tower + "QuickBtn");
-        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn") && s.Contains(Tower + "Tries: Tries 2/5"));
+        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn/Tries: Tries 2/5"));
         Assert.DoesNotContain(Tower + "QuickBtn", screen);
         client.Screen(s => s.Contains("Silver Coin +100"));
 
@@ -177,6 +178,9 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Kings + "Item(Clone)#2/Grid/Kings: Demon kings left: 2", screen);
         client.Send("click " + Kings + "Item(Clone)/GotoBtn");
         client.Screen(s => !s.Contains("DemonKingWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
+        // The field's name shows for a while, as it did the first time.
+        client.Screen(s => s.Contains("MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
+        client.Screen(s => !s.Contains("MapHintWin(Clone)"));
         backToCity();
 
         // The fixed-point bosses are an activity: its Go lists, per map line, the bosses and monsters left, and the main
