@@ -402,6 +402,11 @@ namespace GameServer
 			{
 				mMapUid = null;
 			}
+			// The line asked for, of that map.
+			if (req.HasMap_uid && req.map_uid != null && req.map_uid.StartsWith(req.map_id.ToString()))
+			{
+				mMapUid = req.map_uid;
+			}
 			EnterCopy((int)req.map_id);
 			mRole.mapId = (int)req.map_id;
 			if (req.HasPos_x)

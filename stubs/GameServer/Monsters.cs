@@ -1,6 +1,7 @@
-// Stand-in for the game's server: the monsters of its maps. Each map keeps its monsters in memory,
-// placed from the server's own table (the client's monster sheet names them); a role that loads the
-// map is shown the ones alive. A skill's hit takes the skill's damage from its target's hit points,
+// Stand-in for the game's server: the monsters of its maps. Each line of a map keeps its monsters in
+// memory, placed from the server's own table (the client's monster sheet names them): plain monsters,
+// the demon kings of the field maps and the fixed-point bosses; a role that loads the line is shown the
+// ones alive. A skill's hit takes the skill's damage from its target's hit points,
 // and a monster at 0 dies and leaves the view of every role on the map. A role on the map is told
 // that it may fight, and its hit points.
 using System.Collections.Generic;
@@ -21,34 +22,56 @@ namespace GameServer
 		public long maxHp;
 		public int posX;
 		public int posZ;
+		/// <summary>A plain monster, a demon king or a fixed-point boss.</summary>
+		public int kind;
 	}
 
 	/// <summary>The monsters alive on each map.</summary>
 	public static class Monsters
 	{
-		/// <summary>The monsters placed on each map: monster id, level, hit points, x and z (hundredths of a metre).</summary>
-		private static readonly Dictionary<int, int[][]> gPlaced = new Dictionary<int, int[][]>
+		public const int Plain = 0;
+		public const int DemonKing = 1;
+		public const int FixedPointBoss = 2;
+
+		/// <summary>
+		/// The monsters placed on each map line (map id and two-digit line): monster id, level, hit points,
+		/// x and z (hundredths of a metre), kind.
+		/// </summary>
+		private static readonly Dictionary<string, int[][]> gPlaced = new Dictionary<string, int[][]>
 		{
-			{ 11006, new[] { new[] { 1200101, 3, 300, 300, 300 } } },
+			{ "1100601", new[] { new[] { 1200101, 3, 300, 300, 300, Plain } } },
+			{ "1100701", new[] { new[] { 1200102, 2, 50, 2100, 2000, Plain }, new[] { 1200111, 20, 5000, 2600, 2600, DemonKing } }
+				.Concat(Enumerable.Range(1, 11).Select(i => new[] { 1200102, 2, 50, 2700 + 100 * i, 2700, Plain })).ToArray() },
+			{ "1100801", new[] { new[] { 1200111, 30, 8000, 300, 300, DemonKing }, new[] { 1200111, 30, 8000, 600, 300, DemonKing } }
+				.Concat(Enumerable.Range(1, 6).Select(i => new[] { 1200102, 28, 800, 300 + 100 * i, 700, Plain })).ToArray() },
+			{ "1100702", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss }, new[] { 1200121, 25, 6000, 600, 300, FixedPointBoss } }
+				.Concat(Enumerable.Range(1, 5).Select(i => new[] { 1200102, 2, 50, 300 + 100 * i, 700, Plain })).ToArray() },
+			{ "1100901", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss } } },
 		};
 		/// <summary>The camp of the map's monsters; a role stands in camp 0.</summary>
 		public const int Camp = 1;
-		private static readonly Dictionary<int, List<Monster>> gAlive = new Dictionary<int, List<Monster>>();
+		private static readonly Dictionary<string, List<Monster>> gAlive = new Dictionary<string, List<Monster>>();
 		private static long gNextId = 1;
 
-		/// <summary>The monsters alive on a map; the first look at a map places its monsters.</summary>
-		public static List<Monster> OnMap(int mapId)
+		/// <summary>The monsters alive on a map line; the first look at a line places its monsters.</summary>
+		public static List<Monster> OnMap(string mapUid)
 		{
 			List<Monster> alive;
-			if (!gAlive.TryGetValue(mapId, out alive))
+			if (!gAlive.TryGetValue(mapUid, out alive))
 			{
 				int[][] placed;
-				alive = gPlaced.TryGetValue(mapId, out placed)
-					? placed.Select(x => new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = x[0], level = x[1], hp = x[2], maxHp = x[2], posX = x[3], posZ = x[4] }).ToList()
+				alive = gPlaced.TryGetValue(mapUid, out placed)
+					? placed.Select(x => new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = x[0], level = x[1], hp = x[2], maxHp = x[2], posX = x[3], posZ = x[4], kind = x[5] }).ToList()
 					: new List<Monster>();
-				gAlive[mapId] = alive;
+				gAlive[mapUid] = alive;
 			}
 			return alive;
+		}
+
+		/// <summary>The map lines where monsters of a kind were placed, in the table's order.</summary>
+		public static IEnumerable<string> LinesOf(int kind)
+		{
+			return gPlaced.Where(x => x.Value.Any(m => m[5] == kind)).Select(x => x.Key);
 		}
 	}
 
@@ -81,7 +104,13 @@ namespace GameServer
 			Push(GameS2CProtocol.game_s2c_update_HP.Tag, hp);
 		}
 
-		/// <summary>The monsters alive on the role's map come into its view.</summary>
+		/// <summary>The line of the map the role is on.</summary>
+		private string MapUid
+		{
+			get { return mMapUid ?? mRole.mapId + "01"; }
+		}
+
+		/// <summary>The monsters alive on the role's map line come into its view.</summary>
 		private void PushMonsters()
 		{
 			if (mRole == null)
@@ -90,7 +119,7 @@ namespace GameServer
 			}
 			game_s2c_object_spawn.request spawn = new game_s2c_object_spawn.request();
 			spawn.object_list = new object_list();
-			spawn.object_list.bioticor_list = Monsters.OnMap(mRole.mapId).Select(x => new bioticor_visual
+			spawn.object_list.bioticor_list = Monsters.OnMap(MapUid).Select(x => new bioticor_visual
 			{
 				role_uid = x.uid,
 				basic = new basicply_visual { level = x.level, hp = x.hp, max_hp = x.maxHp },
@@ -102,12 +131,12 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// A monster of the role's map takes the damage: every role on the map sees its hit points,
+		/// A monster of the role's map line takes the damage: every role on the map sees its hit points,
 		/// and at 0 it dies and leaves their view.
 		/// </summary>
 		private void HitMonster(string uid, long damage)
 		{
-			List<Monster> alive = Monsters.OnMap(mRole.mapId);
+			List<Monster> alive = Monsters.OnMap(MapUid);
 			Monster monster = alive.Find(x => x.uid == uid);
 			if (monster == null)
 			{

@@ -1,10 +1,11 @@
 // Stand-in for the game's server: the world bosses. Each boss of the server's boss sheet is alive
-// until a role kills it; the list tells each one's state and its killer's name. A role coming onto
-// a boss's map is told how far each league there (a guild, or a role of none) has fought the boss:
-// its roles' power against the boss's life. The demon kings
-// roam field maps: their list tells, per map line, the demon kings and monsters left. The fixed-point
-// bosses of an activity type stand on map lines the same way: their list tells each line's bosses and
-// monsters left.
+// while it is out, until the roles on its map have worn its life down: every two seconds each role
+// there deals its power, and the league (a guild, or a role of none) of the role whose blow ends it
+// has killed it; the list tells each one's state and its killer's name, and a killed boss comes back
+// the next day. A role on a boss's map is told how far each league there has fought the boss: the
+// power its roles have dealt against the boss's life. The demon kings roam field map lines and the
+// fixed-point bosses of an activity type stand on others, with plain monsters beside them: their
+// lists tell, per map line, the kings or bosses and the monsters still alive there.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,6 +26,22 @@ namespace GameServer
 			public int outTo;
 			public string killerName = string.Empty;
 			public bool alive = true;
+			/// <summary>The day it was killed, and the power each league has dealt it.</summary>
+			public DateTime killedOn;
+			public long life = BossLife;
+			public readonly Dictionary<string, long> dealt = new Dictionary<string, long>();
+
+			/// <summary>A boss killed on an earlier day is back, at full life.</summary>
+			public void Revive()
+			{
+				if (!alive && killedOn != DateTime.Today)
+				{
+					alive = true;
+					killerName = string.Empty;
+					life = BossLife;
+					dealt.Clear();
+				}
+			}
 		}
 
 		public static readonly List<Boss> All = new List<Boss>
@@ -35,19 +52,6 @@ namespace GameServer
 
 		/// <summary>A boss's life, in power: progress is the leagues' power against it, in hundredths of a percent.</summary>
 		public const long BossLife = 5000;
-
-		/// <summary>The field maps' demon kings and monsters left: map id, line, kings, monsters.</summary>
-		public static readonly List<long[]> DemonKings = new List<long[]>
-		{
-			new long[] { 11007, 1, 1, 12 },
-			new long[] { 11008, 1, 2, 6 },
-		};
-
-		/// <summary>The fixed-point bosses per activity type: map id, line, bosses, monsters left.</summary>
-		public static readonly Dictionary<int, List<long[]>> FixedPoint = new Dictionary<int, List<long[]>>
-		{
-			{ 12, new List<long[]> { new long[] { 11007, 2, 2, 5 }, new long[] { 11009, 1, 1, 0 } } },
-		};
 	}
 
 	public sealed partial class GameSession
@@ -58,6 +62,7 @@ namespace GameServer
 			rsp.list = new List<world_boss_info>();
 			foreach (WorldBosses.Boss boss in WorldBosses.All)
 			{
+				boss.Revive();
 				world_boss_info info = new world_boss_info();
 				info.id = boss.id;
 				info.is_alive = boss.alive;
@@ -70,40 +75,39 @@ namespace GameServer
 		private void DemonKingList(game_c2s_boss2_list.request req, game_c2s_boss2_list.response rsp)
 		{
 			rsp.errno = 0;
-			rsp.list = new List<boss_map_info>();
-			foreach (long[] map in WorldBosses.DemonKings)
-			{
-				boss_map_info info = new boss_map_info();
-				info.map_id = map[0];
-				info.map_uid = map[0] + map[1].ToString("D2");
-				info.line_id = map[1];
-				info.boss_count = map[2];
-				info.monster_count = map[3];
-				rsp.list.Add(info);
-			}
+			rsp.list = BossLines(Monsters.DemonKing, false);
 		}
-	
+
+		/// <summary>The fixed-point bosses' activity (type 12): its lines with anything left.</summary>
 		[Answers(GameProtocol.game_c2s_activity_boss_list.Tag)]
 		private void FixedPointBossList(game_c2s_activity_boss_list.request req, game_c2s_activity_boss_list.response rsp)
 		{
 			rsp.errno = 0;
 			rsp.activity_type = req.activity_type;
-			rsp.list = new List<boss_map_info>();
-			List<long[]> maps;
-			if (!WorldBosses.FixedPoint.TryGetValue((int)req.activity_type, out maps))
+			rsp.list = req.activity_type == FixedPointActivity ? BossLines(Monsters.FixedPointBoss, true) : new List<boss_map_info>();
+		}
+
+		private const long FixedPointActivity = 12;
+
+		/// <summary>The map lines of a kind of boss: the bosses and plain monsters alive on each.</summary>
+		private static List<boss_map_info> BossLines(int kind, bool leftOnly)
+		{
+			List<boss_map_info> list = new List<boss_map_info>();
+			foreach (string uid in Monsters.LinesOf(kind))
 			{
-				return;
-			}
-			foreach (long[] map in maps.Where(x => x[2] + x[3] > 0))
-			{
+				List<Monster> alive = Monsters.OnMap(uid);
 				boss_map_info info = new boss_map_info();
-				info.map_id = map[0];
-				info.map_uid = map[0] + map[1].ToString("D2");
-				info.line_id = map[1];
-				info.boss_count = map[2];
-				info.monster_count = map[3];
-				rsp.list.Add(info);
+				info.map_uid = uid;
+				info.map_id = long.Parse(uid.Substring(0, uid.Length - 2));
+				info.line_id = long.Parse(uid.Substring(uid.Length - 2));
+				info.boss_count = alive.Count(x => x.kind == kind);
+				info.monster_count = alive.Count(x => x.kind == Monsters.Plain);
+				if (!leftOnly || info.boss_count + info.monster_count > 0)
+				{
+					list.Add(info);
+				}
 			}
+			return list;
 		}
 
 		private Timer mBossTimer;
@@ -128,6 +132,7 @@ namespace GameServer
 		private WorldBosses.Boss BossOnMap()
 		{
 			int now = (int)DateTime.Now.TimeOfDay.TotalMinutes;
+			WorldBosses.All.ForEach(x => x.Revive());
 			return mRole != null ? WorldBosses.All.Find(x => x.alive && x.mapId == mRole.mapId && x.outFrom <= now && now <= x.outTo) : null;
 		}
 
@@ -144,13 +149,25 @@ namespace GameServer
 						return;
 					}
 				}
+				// The role deals its power; the blow that ends the boss's life kills it.
+				string league = mRole.guild != null ? mRole.guild.name : mRole.name;
+				long blow = Math.Min(boss.life, mRole.Power);
+				boss.life -= blow;
+				long dealt;
+				boss.dealt.TryGetValue(league, out dealt);
+				boss.dealt[league] = dealt + blow;
+				if (boss.life == 0)
+				{
+					boss.alive = false;
+					boss.killerName = league;
+					boss.killedOn = DateTime.Today;
+				}
 				GameS2CSprotoType.game_s2c_world_boss_league_rank.request push = new GameS2CSprotoType.game_s2c_world_boss_league_rank.request();
-				push.list = OnlineRoles().FindAll(x => x.mapId == boss.mapId)
-					.GroupBy(x => x.guild != null ? x.guild.name : x.name)
+				push.list = boss.dealt.OrderByDescending(x => x.Value)
 					.Select(x => new GameS2CSprotoType.world_boss_league_info
 					{
 						league_name = x.Key,
-						value = Math.Min(10000, x.Sum(r => r.Power) * 10000 / WorldBosses.BossLife),
+						value = x.Value * 10000 / WorldBosses.BossLife,
 					}).ToList();
 				try
 				{

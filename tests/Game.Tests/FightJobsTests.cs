@@ -149,12 +149,18 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
-        // There the fight's progress shows: each league on the map (the role, in no guild) by its power against the boss's life.
+        // There the fight's progress shows: each league on the map (the role, in no guild) by the power it has dealt
+        // against the boss's life, a fifth every two seconds, until the role's blow kills it.
         const string Progress = "UIRoot/Normal/WorldBossProgressWin(Clone)/Content/Leagues/Grid/League(Clone)/";
         screen = client.Screen(s => s.Contains(Progress + "Name: Fighter"));
-        Assert.Contains(Progress + "Progress: 20%", screen);
+        Assert.Matches(Regex.Escape(Progress + "Progress: ") + "[24]0%", screen);
+        client.Screen(s => s.Contains(Progress + "Progress: 100%"));
         client.Send("click UIRoot/Normal/WorldBossProgressWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("WorldBossProgressWin(Clone)"));
+        World.OpenSystem(client, "WorldBossWin");
+        client.Screen(s => s.Contains(Bosses + "BossItem(Clone)/Killed/Killer: " + World.TextOf(310225).Replace("{0}", "Fighter")) && !s.Contains(Bosses + "BossItem(Clone)/Alive"));
+        client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
 
         // Back to the main city, where the other jobs start.
         const string Map = "UIRoot/Normal/MapWin(Clone)/";
@@ -181,6 +187,24 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         // The field's name shows for a while, as it did the first time.
         client.Screen(s => s.Contains("MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
         client.Screen(s => !s.Contains("MapHintWin(Clone)"));
+        // A skill learned, the wolf beside the role is killed: one monster fewer is left there.
+        const string Skills = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
+        World.OpenSystem(client, "SkillWin");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/SkillItem(Clone)");
+        client.Screen(s => s.Contains("SkillLearnWin(Clone)/LearnBtn"));
+        client.Send("click UIRoot/Normal/SkillLearnWin(Clone)/LearnBtn");
+        client.Screen(s => !s.Contains("SkillLearnWin(Clone)"));
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        client.Screen(s => s.Contains(Skills + "Skill1/Icon: skill_1401001") && !s.Contains("SkillWin(Clone)"));
+        client.Send("click " + Skills + "ChangeBtn");
+        client.Screen(s => s.Contains(World.Main + "TargetRoleView/Target/Name: " + World.TextOf(1601082)));
+        client.Send("click " + Skills + "Skill1");
+        client.Screen(s => !s.Contains(World.Main + "TargetRoleView/Target"));
+        World.OpenSystem(client, "DemonKingWin");
+        client.Screen(s => s.Contains(Kings + "Item(Clone)/Grid/Monsters: Monsters left: 11"));
+        client.Send("click UIRoot/Normal/DemonKingWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("DemonKingWin(Clone)"));
         backToCity();
 
         // The fixed-point bosses are an activity: its Go lists, per map line, the bosses and monsters left, and the main
