@@ -35,9 +35,14 @@ public class BattleFieldWin_BattleItemAdapterBoard : AdapterBase
         SimulationClickSel();
     }
 
+    /// <summary>
+    /// Starts the selection over; the board stays bound to the battlefields, so a list that arrives
+    /// later still shows.
+    /// </summary>
     public void SetParam()
     {
         ResetModel();
+        datum = BattleFieldService.battlefieldSet;
         Refresh();
     }
 }

@@ -3,10 +3,16 @@
 // and a sign-out takes it out again. Its own small table says each battlefield's level. A role
 // still in the queue after the matching time meets a rival computed from its record, on the arena's
 // map; the fight is played plainly (the role's power against the rival's) and its result pushed;
-// leaving the arena's map (as a copy's) takes the role back to the map it came from. The one-on-one's record
-// lists those fights, newest first, in pages around the time the client asks for.
+// leaving the arena's map (as a copy's) takes the role back to the map it came from.
+// The one-on-one is a ladder: the server's duelists hold its first places and a role joins below the
+// last; the role is offered the rivals just above it (a refresh shows the next ones up), a challenge
+// takes a duel ticket and is fought plainly (the stronger wins), a win over a rival above swaps their
+// places, and a challenge starts a cooldown that silver resets. Its record lists the role's duels,
+// newest first, in pages around the time the client asks for. The ranks of the arena's points and of
+// the ladder are told by place.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using GameSprotoType;
 using GameS2CSprotoType;
@@ -80,15 +86,191 @@ namespace GameServer
 			mRole.battleType = 0;
 		}
 
-		/// <summary>The one-on-one's ranks, from the role's wins: none yet, no rank.</summary>
 		[Answers(GameProtocol.game_c2s_1v1_challenge_list.Tag)]
 		private void DuelChallengeList(game_c2s_1v1_challenge_list.request req, game_c2s_1v1_challenge_list.response rsp)
 		{
+			if (mRole == null)
+			{
+				rsp.errno = ErrorCode.ERR_UNKOWN;
+				return;
+			}
 			rsp.errno = 0;
-			rsp.self_rank = mRole != null ? mRole.arenaWins : 0;
-			rsp.career_rank = mRole != null ? mRole.arenaWins : 0;
-			rsp.list = new List<player_1v1_info>();
+			rsp.list = DuelRivals();
+			rsp.self_rank = Duel.RankOf(mRole);
+			rsp.career_rank = Duel.CareerRankOf(mRole);
+			rsp.challenge_time = mRole.duelReadyAt;
 		}
+
+		/// <summary>The next rivals up the ladder.</summary>
+		[Answers(GameProtocol.game_c2s_refresh_1v1_list.Tag)]
+		private void RefreshDuelList(game_c2s_refresh_1v1_list.request req, game_c2s_refresh_1v1_list.response rsp)
+		{
+			if (mRole == null)
+			{
+				rsp.errno = ErrorCode.ERR_UNKOWN;
+				return;
+			}
+			mRole.duelRefreshes++;
+			rsp.errno = 0;
+			rsp.list = DuelRivals();
+			rsp.self_rank = Duel.RankOf(mRole);
+			rsp.career_rank = Duel.CareerRankOf(mRole);
+		}
+
+		/// <summary>
+		/// Four rivals among the eight places just above the role (below it, for the first): the nearest
+		/// four, and after each refresh the next four up.
+		/// </summary>
+		private List<player_1v1_info> DuelRivals()
+		{
+			int rank = Duel.RankOf(mRole);
+			List<Duel.Duelist> near = rank > 1
+				? Duel.Ladder.Take(rank - 1).Reverse().Take(DuelNear).ToList()
+				: Duel.Ladder.Skip(1).Take(DuelNear).ToList();
+			int from = near.Count > 0 ? mRole.duelRefreshes * DuelShown % near.Count : 0;
+			return near.Skip(from).Concat(near.Take(from)).Take(DuelShown).Select(x => new player_1v1_info
+			{
+				role_uid = x.uid,
+				player_name = x.Name,
+				player_sex = x.Sex,
+				player_career = x.Career,
+				player_level = x.Level,
+				head_icon = string.Empty,
+				rank = Duel.Ladder.IndexOf(x) + 1,
+				fight = x.Power,
+			}).ToList();
+		}
+
+		private const int DuelShown = 4;
+		private const int DuelNear = 8;
+		/// <summary>The duel's ticket (a challenge takes one), the cooldown after a challenge, and what resets it: the silver that the shops count in.</summary>
+		public const int DuelTicket = 20040;
+		private const int DuelCooldownMs = 10 * 60 * 1000;
+		private const int DuelResetCost = 50;
+
+		/// <summary>
+		/// A challenge of a rival on the ladder, fought at once: the stronger wins, and a win over a rival
+		/// above takes its place. The client is told the result and asks for its list anew.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_1v1_challenge.Tag)]
+		private void DuelChallenge(game_c2s_1v1_challenge.request req, game_c2s_1v1_challenge.response rsp)
+		{
+			Duel.Duelist rival = Duel.Ladder.Find(x => x.uid == req.role_uid);
+			if (mRole == null || rival == null || rival.role == mRole)
+			{
+				rsp.errno = ErrorCode.ERR_UNKOWN;
+				return;
+			}
+			if (mRole.duelReadyAt > UnixMs)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			if (!mRole.TakeItem(DuelTicket, 1))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			rsp.errno = 0;
+			mRole.duelReadyAt = UnixMs + DuelCooldownMs;
+			int rank = Duel.RankOf(mRole);
+			int rivalRank = Duel.Ladder.IndexOf(rival) + 1;
+			bool win = mRole.Power >= rival.Power;
+			if (win && rivalRank < rank)
+			{
+				Duel.Ladder[rivalRank - 1] = Duel.Ladder[rank - 1];
+				Duel.Ladder[rank - 1] = rival;
+				mRole.duelRefreshes = 0;
+			}
+			histroy_1v1 record = new histroy_1v1();
+			record.role_uid = rival.uid;
+			record.player_name = rival.Name;
+			record.level = rival.Level;
+			record.league_name = string.Empty;
+			record.player_sex = rival.Sex;
+			record.player_career = rival.Career;
+			record.head_icon = string.Empty;
+			record.is_bechallenged = false;
+			record.is_win = win;
+			record.rank = Duel.RankOf(mRole);
+			record.time = UnixMs / 1000;
+			mRole.duelHistory.Insert(0, record);
+			game_s2c_1v1_result.request result = new game_s2c_1v1_result.request();
+			result.is_win = win;
+			Push(GameS2CProtocol.game_s2c_1v1_result.Tag, result);
+		}
+
+		/// <summary>The cooldown ended at once, for silver.</summary>
+		[Answers(GameProtocol.game_c2s_reset_1v1_challenge_time.Tag)]
+		private void DuelResetCooldown(game_c2s_reset_1v1_challenge_time.request req, game_c2s_reset_1v1_challenge_time.response rsp)
+		{
+			if (mRole == null || mRole.duelReadyAt <= UnixMs)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			if (!mRole.TakeItem(Role.Silver, DuelResetCost))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			mRole.duelReadyAt = 0;
+			rsp.errno = 0;
+			rsp.challenge_time = 0;
+		}
+
+		/// <summary>
+		/// A learned active skill the role's duel defence uses in the skill's own slot (the skill bar's
+		/// four): the defence's skills slot by slot.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_1v1_skill_fit.Tag)]
+		private void DuelSkillFit(game_c2s_1v1_skill_fit.request req, game_c2s_1v1_skill_fit.response rsp)
+		{
+			int[] skill;
+			int id = (int)req.skill_id;
+			if (mRole == null || !mRole.activeSkills.Contains(id) || !gActiveSkills.TryGetValue(id, out skill))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			while (mRole.duelDefence.Count < SkillBarSlots)
+			{
+				mRole.duelDefence.Add(0);
+			}
+			mRole.duelDefence[skill[1] - 1] = id;
+			rsp.errno = 0;
+			rsp.defense_skill_fit = new List<long>(mRole.duelDefence);
+		}
+
+		/// <summary>
+		/// The rows at the places asked for of a battlefield's ranks: the arena's points (type 8) or the
+		/// duel's ladder (6, with each duelist's power); a place no one holds has no row.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_rank_data.Tag)]
+		private void BattleRankData(game_c2s_rank_data.request req, game_c2s_rank_data.response rsp)
+		{
+			rsp.type = req.type;
+			rsp.sub_type = req.sub_type;
+			if (mRole == null || (req.type != ArenaRanks && req.type != DuelRanks))
+			{
+				rsp.errno = ErrorCode.ERR_UNKOWN;
+				return;
+			}
+			Duel.RankOf(mRole);
+			List<rank_row> rows = req.type == ArenaRanks
+				? Accounts.AllRoles().Where(x => x.arenaFights > 0).OrderByDescending(x => x.arenaScore).ThenBy(x => x.name, StringComparer.Ordinal)
+					.Select(x => new rank_row { uid = x.uid, col_2 = x.name, col_3 = x.career.ToString(), col_4 = x.level.ToString(), col_5 = x.arenaScore, col_6 = string.Empty }).ToList()
+				: Duel.Ladder.Select(x => new rank_row { uid = x.uid, col_2 = x.Name, col_3 = x.Career.ToString(), col_4 = x.Level.ToString(), col_5 = x.Power, col_6 = string.Empty }).ToList();
+			for (int i = 0; i < rows.Count; i++)
+			{
+				rows[i].rank = i + 1;
+			}
+			rsp.errno = 0;
+			rsp.list = (req.rank_list ?? new List<long>()).Where(x => x >= 1 && x <= rows.Count).Select(x => rows[(int)x - 1]).ToList();
+		}
+
+		private const long ArenaRanks = 8;
+		private const long DuelRanks = 6;
 
 		/// <summary>
 		/// A page of the role's fights: the first page (time 0) from the newest, then those older
@@ -240,20 +422,6 @@ namespace GameServer
 			result.list.Add(rival);
 			Deliver(GameS2CProtocol.game_s2c_pvp_result.Tag, result);
 
-			histroy_1v1 record = new histroy_1v1();
-			record.role_uid = rival.role_uid;
-			record.player_name = rival.player_name;
-			record.level = mRole.level;
-			record.league_name = string.Empty;
-			record.player_sex = mRole.sex;
-			record.player_career = mRole.career;
-			record.head_icon = string.Empty;
-			record.is_bechallenged = false;
-			record.is_win = win;
-			record.rank = mRole.arenaWins;
-			record.time = UnixMs / 1000;
-			mRole.duelHistory.Insert(0, record);
-
 			game_s2c_update_pvp_3_info.request info = new game_s2c_update_pvp_3_info.request();
 			info.cur_score = mRole.arenaScore;
 			info.max_score = mRole.arenaMaxScore;
@@ -263,6 +431,48 @@ namespace GameServer
 			// The fight is over: the role is out of the battlefield.
 			Deliver(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
 			mRole.battleType = 0;
+		}
+	}
+
+	/// <summary>The one-on-one's ladder, first place first: the server's duelists, then the roles as they come.</summary>
+	public static class Duel
+	{
+		public sealed class Duelist
+		{
+			public string uid;
+			/// <summary>The role that holds this place, or none for a duelist of the server.</summary>
+			public Role role;
+			public int place;
+
+			public string Name { get { return role != null ? role.name : "Duelist " + place; } }
+			public long Power { get { return role != null ? role.Power : 1000 + 100 * (Duelists - place); } }
+			public int Level { get { return role != null ? role.level : 30 - place; } }
+			public int Career { get { return role != null ? role.career : 1 + place % 2; } }
+			public int Sex { get { return role != null ? role.sex : place % 2; } }
+		}
+
+		/// <summary>The server's duelists: place 1 the strongest, the last as strong as a new role.</summary>
+		private const int Duelists = 10;
+
+		public static readonly List<Duelist> Ladder = Enumerable.Range(1, Duelists).Select(x => new Duelist { uid = "duelist" + x, place = x }).ToList();
+
+		/// <summary>The role's place; a role not on the ladder yet joins below the last.</summary>
+		public static int RankOf(Role role)
+		{
+			int i = Ladder.FindIndex(x => x.role == role);
+			if (i < 0)
+			{
+				Ladder.Add(new Duelist { uid = role.uid, role = role });
+				i = Ladder.Count - 1;
+			}
+			return i + 1;
+		}
+
+		/// <summary>The role's place among those of its school.</summary>
+		public static int CareerRankOf(Role role)
+		{
+			int rank = RankOf(role);
+			return Ladder.Take(rank).Count(x => x.Career == role.career);
 		}
 	}
 }

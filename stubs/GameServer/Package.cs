@@ -22,6 +22,7 @@ namespace GameServer
 			new[] { 20003, 60 },   // silver, that the shops and the market count in
 			new[] { 1010003, 1 },  // two goods to trade
 			new[] { 1010004, 1 },
+			new[] { DuelTicket, 3 }, // the day's duel tickets
 		};
 
 		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>

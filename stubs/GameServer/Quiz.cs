@@ -1,9 +1,12 @@
 // Stand-in for the game's server: the county exam, a senior quiz of a few questions from the
 // server's own question sheet. Joining puts the role at the first question; each answer is checked
 // against the question's right option, scores ten when right, is told back with the right option and
-// the role's score, and brings the next question; after the last one no question is left.
+// the role's score, and brings the next question; after the last one no question is left. The roles
+// that answered rank by their scores (a score reached first ranks first); the top ten are told with
+// each answer.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using GameSprotoType;
 
 namespace GameServer
@@ -13,6 +16,10 @@ namespace GameServer
 		/// <summary>The question of the exam the role is at, from 1; 0 when not in an exam.</summary>
 		public int quizQuestion;
 		public int quizScore;
+		/// <summary>When the role's score was last raised (or first answered), its last option and whether it was right.</summary>
+		public long quizScoredAt;
+		public long quizSelection;
+		public bool quizRight;
 	}
 
 	public sealed partial class GameSession
@@ -54,6 +61,7 @@ namespace GameServer
 				{
 					mRole.quizQuestion = 1;
 					mRole.quizScore = 0;
+					mRole.quizScoredAt = 0;
 				}
 				PushQuizQuestion((int)req.question_type);
 				return;
@@ -66,22 +74,35 @@ namespace GameServer
 			}
 			bool right = req.selection == question.right;
 			rsp.is_correct = right;
-			if (right)
+			if (right || mRole.quizScoredAt == 0)
 			{
-				mRole.quizScore += QuizRightScore;
+				mRole.quizScore += right ? QuizRightScore : 0;
+				mRole.quizScoredAt = UnixMs;
 			}
+			mRole.quizSelection = req.selection;
+			mRole.quizRight = right;
+			List<Role> ranked = Accounts.AllRoles().Where(x => x.quizScoredAt != 0)
+				.OrderByDescending(x => x.quizScore).ThenBy(x => x.quizScoredAt).ToList();
+			int selfRank = ranked.IndexOf(mRole) + 1;
 			GameS2CSprotoType.game_s2c_publish_question_answer.request answer = new GameS2CSprotoType.game_s2c_publish_question_answer.request();
 			answer.question_id = question.id;
 			answer.right_selection = question.right;
-			answer.top_ten_list = new List<question_rank>();
-			answer.self_rank = 1;
+			answer.top_ten_list = ranked.Take(10).Select(x => new question_rank
+			{
+				role_uid = x.uid,
+				player_name = x.name,
+				player_selection = x.quizSelection,
+				is_correct = x.quizRight,
+				score = x.quizScore,
+			}).ToList();
+			answer.self_rank = selfRank;
 			Push(GameS2CProtocol.game_s2c_publish_question_answer.Tag, answer);
 			GameS2CSprotoType.game_s2c_question_result.request result = new GameS2CSprotoType.game_s2c_question_result.request();
 			result.is_correct = right;
 			Push(GameS2CProtocol.game_s2c_question_result.Tag, result);
 			GameS2CSprotoType.game_s2c_update_question_rank.request rank = new GameS2CSprotoType.game_s2c_update_question_rank.request();
 			rank.question_type = req.question_type;
-			rank.self_rank = 1;
+			rank.self_rank = selfRank;
 			rank.selection = req.selection;
 			rank.score = mRole.quizScore;
 			Push(GameS2CProtocol.game_s2c_update_question_rank.Tag, rank);

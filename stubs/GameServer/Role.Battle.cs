@@ -11,7 +11,11 @@ namespace GameServer
 		public int arenaMaxScore;
 		public int arenaFights;
 		public int arenaWins;
-		/// <summary>The role's fights, newest first.</summary>
+		/// <summary>When the role may challenge on the duel's ladder again (unix ms); how often it refreshed its rivals since its last climb; its duel defence's skills by slot.</summary>
+		public long duelReadyAt;
+		public int duelRefreshes;
+		public readonly System.Collections.Generic.List<long> duelDefence = new System.Collections.Generic.List<long>();
+		/// <summary>The role's duels, newest first.</summary>
 		public readonly System.Collections.Generic.List<GameSprotoType.histroy_1v1> duelHistory = new System.Collections.Generic.List<GameSprotoType.histroy_1v1>();
 	}
 }

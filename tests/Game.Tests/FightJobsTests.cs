@@ -52,6 +52,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         string screen = client.Screen(s => s.Contains(Quiz + "Have/Num: Question 2"));
         Assert.Contains(Hint + "Template(Clone): " + World.TextOf(310117), screen);
         Assert.Contains(Quiz + "Self/Score: Score 10", screen);
+        Assert.Contains(Quiz + "Self/Rank: Rank 1", screen);
 
         // A wrong option of the second shows as wrong and scores nothing; no question is left.
         client.Send("click " + Quiz + "Have/Answers/Grid/AnswerItem(Clone)#2");
@@ -272,16 +273,6 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Result + "ExitBtn");
         client.Screen(s => !s.Contains("BattlefieldSettlementWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
 
-        // The duel's record lists the fight.
-        const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/Item(Clone)/";
-        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#2");
-        client.Screen(s => s.Contains("BattleFieldWin(Clone)/Content1V1/RecordBtn"));
-        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Content1V1/RecordBtn");
-        screen = client.Screen(s => s.Contains(Record + "Name: Arena Rival"));
-        Assert.Contains(Record + "Win/Rank: Won (wins 1)", screen);
-        client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
-        client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)"));
-
         // The great battlefield lists the day's sign-in times from the server.
         const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
         const string Times = Great + "Times/Grid/";
@@ -307,6 +298,78 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheDuelLadderIsClimbedItsCooldownResetAndItsFightsRecorded()
+    {
+        Program client = mWorld.Client;
+        const string Window = "UIRoot/Normal/BattleFieldWin(Clone)/";
+        const string Duel = Window + "Content1V1/";
+        const string Rivals = Duel + "Rivals/Grid/";
+        World.OpenSystem(client, "BattleFieldWin");
+        client.Screen(s => s.Contains(Window + "Battles/Grid/BattleItem(Clone)#2/Name: " + World.TextOf(310250)));
+        // The arena's rank awards, from its rank button.
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)");
+        client.Screen(s => s.Contains(Window + "Content3V3/RankBtn"));
+        client.Send("click " + Window + "Content3V3/RankBtn");
+        const string Ranks = "UIRoot/Normal/BattleFieldRankWin(Clone)/Ranks/Grid/";
+        string screen = client.Screen(s => s.Contains(Ranks + "RankItem(Clone)#3/Awards/Grid/AwardItem(Clone)/Count: x1"));
+        Assert.Contains(Ranks + "RankItem(Clone)/Rank: Rank 1", screen);
+        Assert.Contains(Ranks + "RankItem(Clone)#2/Coin: 200", screen);
+        Assert.Contains(Ranks + "RankItem(Clone)#3/Rank: Rank 3 and below", screen);
+        client.Send("click UIRoot/Normal/BattleFieldRankWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleFieldRankWin(Clone)"));
+
+        // The duel: a new role joins the ladder below the server's ten duelists and is offered the four above it;
+        // a refresh offers the next four up.
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Name: Duelist 10"));
+        Assert.Contains(Duel + "Rank: Rank 11", screen);
+        Assert.Contains(Duel + "Times: Challenges 3", screen);
+        Assert.Contains(Rivals + "Rival(Clone)/Name: Duelist 7", screen);
+        Assert.Contains(Rivals + "Rival(Clone)#4/Power: 1000", screen);
+        client.Send("click " + Duel + "RefreshBtn");
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)/Name: Duelist 3") && s.Contains(Rivals + "Rival(Clone)#4/Rank: 6"));
+        client.Send("click " + Duel + "RefreshBtn");
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Name: Duelist 10"));
+
+        // A duel as strong as the role is won: the role takes its place; the challenge took a ticket and cools down.
+        client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
+        client.Screen(s => !s.Contains(Duel + "Rivals"));
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Duel + "Rank: Rank 10") && s.Contains(Rivals + "Rival(Clone)#4/Name: Duelist 9"));
+        Assert.Contains(Duel + "Times: Challenges 2", screen);
+        Assert.Matches(Regex.Escape(Duel + "Cooldown: Cooldown ") + "00h0[0-9]m[0-9]{2}s", screen);
+        Assert.DoesNotContain(Duel + "RefreshBtn", screen);
+
+        // While it cools down a challenge offers to end the cooldown for silver; a stronger duelist wins the next one.
+        client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270135)) && s.Contains(Duel + "RefreshBtn"));
+        client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
+        client.Screen(s => !s.Contains(Duel + "Rivals"));
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Duel + "Times: Challenges 1") && s.Contains(Duel + "ResetBtn"));
+        Assert.Contains(Duel + "Rank: Rank 10", screen);
+        // The silver left doesn't end the cooldown again: the game says so.
+        client.Send("click " + Duel + "ResetBtn");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(10023).Replace("{0}", World.TextOf(1900003))));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/LeftBtn");
+
+        // The record lists both duels, newest first, with the role's rank after each.
+        const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/";
+        client.Send("click " + Duel + "RecordBtn");
+        screen = client.Screen(s => s.Contains(Record + "Item(Clone)#2/Name: Duelist 10"));
+        Assert.Contains(Record + "Item(Clone)/Name: Duelist 9", screen);
+        Assert.Contains(Record + "Item(Clone)/Failed/Rank: Lost (rank 10)", screen);
+        Assert.Contains(Record + "Item(Clone)#2/Win/Rank: Won (rank 10)", screen);
+        client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
+        client.Send("click " + Window + "CloseBtn");
+        client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)") && !s.Contains("BattleFieldWin(Clone)"));
     }
 
     [Fact]
