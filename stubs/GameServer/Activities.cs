@@ -44,6 +44,8 @@ namespace GameServer
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 			new ActivityDef { id = 7, type = 12, openLevel = 1, maxCount = 1, pointEach = 10, maxPoint = 10, time = "00:00~24:00",
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
+			new ActivityDef { id = 8, type = 45, openLevel = 1, maxCount = 3, pointEach = 10, maxPoint = 30, time = "00:00~24:00",
+				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 		};
 
 		/// <summary>Activity-point rewards: id, points needed, items given.</summary>

@@ -4,7 +4,8 @@
 //   GameServer PORT [HTTP_PORT] [START_MAP_ID] [QUEUE] [PACKAGE_DIR] [GIFT_CODE ...]
 //
 // Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens;
-// "notice TEXT" and "announce PICTURE [COMMANDS]" push a notice and a picture announcement to the world.
+// "notice TEXT" and "announce PICTURE [COMMANDS]" push a notice and a picture announcement to the world;
+// "quiz" starts the double quiz in the main city.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
 // 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
@@ -92,6 +93,13 @@ namespace GameServer
 					lock (Accounts.Sync)
 					{
 						Console.WriteLine("announced to {0} roles", GameSession.Announce(words[1], words.Length > 2 ? words[2] : string.Empty));
+					}
+				}
+				else if (words.Length > 0 && words[0] == "quiz")
+				{
+					lock (Accounts.Sync)
+					{
+						Console.WriteLine("asked {0} roles", GameSession.StartDoubleQuiz());
 					}
 				}
 			}

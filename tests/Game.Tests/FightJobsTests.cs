@@ -373,6 +373,54 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     }
 
     [Fact]
+    public void TheBanquetsTaoistsAndTheDoubleQuizAskTheirQuestions()
+    {
+        Program client = mWorld.Client;
+        const string Banquet = "UIRoot/Normal/WineTaoistsWin(Clone)/";
+        const string Taoists = "UIRoot/Normal/TaoistsQuestionWin(Clone)/Question/";
+        World.OpenSystem(client, "ActivityWin");
+        string item = client.Screen(s => s.Contains("/Name: " + World.TextOf(311010))).Split('\n')
+            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311010)));
+        client.Send("click " + item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        client.Screen(s => s.Contains(Banquet + "View/Guests: Guests 0") && s.Contains(Banquet + "View/Rate: Experience +0%"));
+
+        // The Taoists come once the role has drunk.
+        client.Send("click " + Banquet + "TaoistsBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(400056)));
+        client.Send("click " + Banquet + "WineBtn");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Normal/Costs/Grid/Cost(Clone)/Num: 2/1"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        string screen = client.Screen(s => s.Contains(Banquet + "View/Rate: Experience +5%") && !s.Contains("CommonCostItemDefaultWin(Clone)"));
+        Assert.Contains(Banquet + "View/Guests: Guests 1", screen);
+        Assert.Matches(Regex.Escape(Banquet + "View/Taoists: Taoists 1/3 (") + "[0-9]+s\\)", screen);
+
+        // Their questions one by one: a right answer earns silver coins, a wrong one nothing.
+        client.Send("click " + Banquet + "TaoistsBtn");
+        client.Screen(s => s.Contains(Taoists + "Title: What does the crane stand for?") && s.Contains(Taoists + "Options/Grid/Option(Clone)#3/Btn/Answer: War"));
+        client.Send("click " + Taoists + "Options/Grid/Option(Clone)/Btn");
+        client.Screen(s => s.Contains(Taoists + "Title: Which element does water overcome?") && s.Contains(": Silver Coin +50"));
+        client.Send("click " + Taoists + "Options/Grid/Option(Clone)/Btn");
+        screen = client.Screen(s => s.Contains(Taoists + "Title: How many trigrams are there?"));
+        Assert.Contains(Banquet + "View/Taoists: Taoists 3/3", screen);
+        client.Send("click UIRoot/Normal/TaoistsQuestionWin(Clone)/CloseBtn");
+        client.Send("click " + Banquet + "CloseBtn");
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("TaoistsQuestionWin(Clone)") && !s.Contains("WineTaoistsWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+
+        // The double quiz, started on the server's terminal, asks the role in the main city: each answer shows
+        // right or wrong with the answer, the right ones count, and after the last the window closes.
+        const string Double = "UIRoot/Normal/DoubleQuestionWin(Clone)/Question/";
+        mWorld.Server.Send("quiz");
+        client.Screen(s => s.Contains(Double + "Index: Question 1/2") && s.Contains(Double + "Text: Which animal guards the east?"));
+        client.Send("click " + Double + "Options/Grid/Option(Clone)#2/Btn");
+        client.Screen(s => s.Contains(Double + "Index: Question 2/2") && s.Contains(Double + "Right: Right 1"));
+        client.Send("click " + Double + "Options/Grid/Option(Clone)/Btn");
+        screen = client.Screen(s => s.Contains(Double + "Options/Grid/Option(Clone)/Wrong") && s.Contains(Double + "Options/Grid/Option(Clone)#2/Missed"));
+        Assert.Contains(Double + "Right: Right 1", screen);
+        client.Screen(s => !s.Contains("DoubleQuestionWin(Clone)"));
+    }
+
+    [Fact]
     public void AGoblinTravelsRestsIsWashedAndDecomposed()
     {
         Program client = mWorld.Client;
