@@ -46,6 +46,10 @@ namespace GameServer
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 			new ActivityDef { id = 8, type = 45, openLevel = 1, maxCount = 3, pointEach = 10, maxPoint = 30, time = "00:00~24:00",
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
+			new ActivityDef { id = 9, type = 46, openLevel = 1, maxCount = 1, pointEach = 10, maxPoint = 10, time = "00:00~24:00",
+				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
+			new ActivityDef { id = 10, type = HitBossActivity, openLevel = 1, maxCount = 3, pointEach = 10, maxPoint = 30, time = "00:00~24:00",
+				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 		};
 
 		/// <summary>Activity-point rewards: id, points needed, items given.</summary>
@@ -120,6 +124,11 @@ namespace GameServer
 				return;
 			}
 			mRole.activityUsed[def.id] = used + 1;
+			if (def.type == HitBossActivity)
+			{
+				// A hit on the challenge boss deals the role's power.
+				mRole.bossHits += mRole.Power;
+			}
 			long points = Math.Min((used + 1) * def.pointEach, def.maxPoint) - Math.Min(used * def.pointEach, def.maxPoint);
 			mRole.activePoint += points;
 			rsp.errno = 0;

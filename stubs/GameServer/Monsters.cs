@@ -32,6 +32,7 @@ namespace GameServer
 		public const int Plain = 0;
 		public const int DemonKing = 1;
 		public const int FixedPointBoss = 2;
+		public const int StarBoss = 3;
 
 		/// <summary>
 		/// The monsters placed on each map line (map id and two-digit line): monster id, level, hit points,
@@ -46,7 +47,9 @@ namespace GameServer
 				.Concat(Enumerable.Range(1, 6).Select(i => new[] { 1200102, 28, 800, 300 + 100 * i, 700, Plain })).ToArray() },
 			{ "1100702", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss }, new[] { 1200121, 25, 6000, 600, 300, FixedPointBoss } }
 				.Concat(Enumerable.Range(1, 5).Select(i => new[] { 1200102, 2, 50, 300 + 100 * i, 700, Plain })).ToArray() },
-			{ "1100901", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss } } },
+			{ "1100901", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss }, new[] { 1200131, 20, 4000, 900, 900, StarBoss } } },
+			{ "1100703", new[] { new[] { 1200131, 10, 3000, 300, 300, StarBoss }, new[] { 1200131, 10, 3000, 600, 300, StarBoss } } },
+			{ "1100802", new[] { new[] { 1200131, 35, 9000, 300, 300, StarBoss } } },
 		};
 		/// <summary>The camp of the map's monsters; a role stands in camp 0.</summary>
 		public const int Camp = 1;

@@ -23,6 +23,9 @@ namespace GameServer
 				return role.activePoint;
 			case 3:
 				return role.achieveScore;
+			case 11:
+				// The challenge boss's list: the power of the role's hits on it.
+				return role.bossHits;
 			case 12:
 				// The school trial's list: the trials the role joined.
 				int trials;

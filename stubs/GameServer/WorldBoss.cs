@@ -5,7 +5,12 @@
 // the next day. A role on a boss's map is told how far each league there has fought the boss: the
 // power its roles have dealt against the boss's life. The demon kings roam field map lines and the
 // fixed-point bosses of an activity type stand on others, with plain monsters beside them: their
-// lists tell, per map line, the kings or bosses and the monsters still alive there.
+// lists tell, per map line, the kings or bosses and the monsters still alive there. The fallen stars'
+// bosses stand on field maps of three tiers: their list tells each map's bosses alive and how many
+// are out in all. The challenge boss (the boss-hit activity) tells the schools by the power their roles
+// have hit it with, the most first. The bomb man: a role signs in and waits for its match, or cancels;
+// matched, it goes to the bomb field, where every role there plants its power's bombs and the list
+// ranks them by bombs; leaving (as a copy's) takes it back.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -88,6 +93,21 @@ namespace GameServer
 		}
 
 		private const long FixedPointActivity = 12;
+
+		/// <summary>The fallen stars' maps, lowest tier first.</summary>
+		private static readonly int[] gStarMaps = { 11007, 11009, 11008 };
+
+		[Answers(GameProtocol.game_c2s_get_star_boss.Tag)]
+		private void StarBossList(game_c2s_get_star_boss.request req, game_c2s_get_star_boss.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.map_list = gStarMaps.Select(map => new star_map_info
+			{
+				map_id = map,
+				boss_count = Monsters.LinesOf(Monsters.StarBoss).Where(x => x.StartsWith(map.ToString())).Sum(x => Monsters.OnMap(x).Count(m => m.kind == Monsters.StarBoss)),
+			}).ToList();
+			rsp.star = rsp.map_list.Sum(x => x.boss_count);
+		}
 
 		/// <summary>The map lines of a kind of boss: the bosses and plain monsters alive on each.</summary>
 		private static List<boss_map_info> BossLines(int kind, bool leftOnly)
@@ -179,5 +199,105 @@ namespace GameServer
 				}
 			}
 		}
-	}
+	
+		/// <summary>The boss-hit activity's type, and the text of the challenge boss's schools.</summary>
+		public const int HitBossActivity = 30;
+		private const int CBossDesc = 311040;
+
+		[Answers(GameProtocol.game_c2s_get_cboss_info.Tag)]
+		private void ChallengeBossInfo(game_c2s_get_cboss_info.request req, game_c2s_get_cboss_info.response rsp)
+		{
+			rsp.errno = 0;
+			rsp.desc = CBossDesc;
+			rsp.career_list = Schools.OrderByDescending(c => Accounts.AllRoles().Where(r => r.career == c).Sum(r => r.bossHits)).Select(c => (long)c).ToList();
+		}
+
+		/// <summary>The schools (careers) of the game.</summary>
+		private static readonly int[] Schools = { 1, 2, 3 };
+
+		/// <summary>The bomb man's match: the wait before it, its field, and a bomb for each hundred of power.</summary>
+		private const int BombMatchMs = 2500;
+		private const int BombMapId = 11030;
+		private const int BombStatusIdle = 0;
+		private const int BombStatusSigned = 1;
+
+		private GameS2CSprotoType.game_s2c_bomb_sign_status.request BombStatus()
+		{
+			GameS2CSprotoType.game_s2c_bomb_sign_status.request status = new GameS2CSprotoType.game_s2c_bomb_sign_status.request();
+			status.status = mRole.bombSignedAt > 0 ? BombStatusSigned : BombStatusIdle;
+			status.sign_time = mRole.bombSignedAt;
+			return status;
+		}
+
+		[Answers(GameProtocol.game_c2s_bomb_sign_in.Tag)]
+		private void BombSignIn(game_c2s_bomb_sign_in.request req, game_c2s_bomb_sign_in.response rsp)
+		{
+			if (mRole == null || mRole.bombSignedAt > 0 || mRole.mapId == BombMapId)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			mRole.bombSignedAt = UnixMs / 1000;
+			long signed = mRole.bombSignedAt;
+			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_bomb_sign_status.Tag, BombStatus());
+			Later(BombMatchMs, () => BombMatch(signed));
+		}
+
+		[Answers(GameProtocol.game_c2s_bomb_cancel_sign.Tag)]
+		private void BombCancelSign(game_c2s_bomb_cancel_sign.request req, game_c2s_bomb_cancel_sign.response rsp)
+		{
+			if (mRole == null || mRole.bombSignedAt == 0)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_SIGN;
+				return;
+			}
+			mRole.bombSignedAt = 0;
+			rsp.errno = 0;
+			Push(GameS2CProtocol.game_s2c_bomb_sign_status.Tag, BombStatus());
+		}
+
+		/// <summary>The role still signed in (since the same sign-in) goes to the bomb field.</summary>
+		private void BombMatch(long signed)
+		{
+			if (mRole.bombSignedAt != signed)
+			{
+				return;
+			}
+			mRole.bombSignedAt = 0;
+			Deliver(GameS2CProtocol.game_s2c_bomb_sign_status.Tag, BombStatus());
+			mRole.copyFromMap = mRole.mapId;
+			mRole.copyFromX = mRole.posX;
+			mRole.copyFromY = mRole.posY;
+			mRole.copyFromZ = mRole.posZ;
+			mRole.copyFromDirect = mRole.direct;
+			mRole.mapId = BombMapId;
+			mMapUid = null;
+			PushLoadZone();
+			foreach (KeyValuePair<int, Sproto.SprotoTypeBase> push in mPushes)
+			{
+				Deliver(push.Key, push.Value);
+			}
+			mPushes.Clear();
+		}
+
+		/// <summary>A zone's command: the bomb man's window asks its ranks ("bomb_rank") on the bomb field.</summary>
+		[Answers(GameProtocol.game_c2s_do_zone_commond.Tag)]
+		private void ZoneCommand(game_c2s_do_zone_commond.request req)
+		{
+			if (mRole != null && req.cmd == "bomb_rank" && mRole.mapId == BombMapId)
+			{
+				PushBombRanks();
+			}
+		}
+
+		/// <summary>The bombs of the roles on the bomb field, the most first (the bomb man's window asks every two seconds).</summary>
+		private void PushBombRanks()
+		{
+			GameS2CSprotoType.game_s2c_terrorist_info.request info = new GameS2CSprotoType.game_s2c_terrorist_info.request();
+			info.list = OnlineRoles().Where(x => x.mapId == BombMapId).OrderByDescending(x => x.Power).ThenBy(x => x.name, StringComparer.Ordinal)
+				.Select((x, i) => new GameS2CSprotoType.terrorist_info { role_uid = x.uid, rank = i + 1, player_name = x.name, player_career = x.career, count = x.Power / 100 }).ToList();
+			Push(GameS2CProtocol.game_s2c_terrorist_info.Tag, info);
+		}
+}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -418,6 +419,70 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         screen = client.Screen(s => s.Contains(Double + "Options/Grid/Option(Clone)/Wrong") && s.Contains(Double + "Options/Grid/Option(Clone)#2/Missed"));
         Assert.Contains(Double + "Right: Right 1", screen);
         client.Screen(s => !s.Contains("DoubleQuestionWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheChallengeBossTheBombManAndTheFallenStars()
+    {
+        Program client = mWorld.Client;
+        Func<string, string> activityGo = name =>
+        {
+            string line = client.Screen(s => s.Contains("/Name: " + name)).Split('\n').Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + name));
+            return line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn";
+        };
+        // The boss hunt, an activity: its entry opens HitBossWin; a hit (for the role's power) ranks the role.
+        const string Hit = "UIRoot/Normal/HitBossWin(Clone)/";
+        World.OpenSystem(client, "ActivityWin");
+        client.Send("click " + activityGo(World.TextOf(311043)));
+        client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        client.Screen(s => s.Contains(Hit + "First/Label") && s.Contains(Hit + "BattleBtn"));
+        client.Send("click " + Hit + "BattleBtn");
+        client.Screen(s => !s.Contains("HitBossWin(Clone)"));
+        client.Send("click " + activityGo(World.TextOf(311043)));
+        client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        string screen = client.Screen(s => s.Contains(Hit + "Ranked/Rank: Rank: 1") && s.Contains(Hit + "Ranked/Score: Score: 1,000"));
+        Assert.Contains(Hit + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
+        client.Send("click " + Hit + "CloseBtn");
+
+        // The fallen stars' maps by tier with the bosses left; one above the role's level tells its level instead of Go.
+        const string Stars = "UIRoot/Normal/StarsComeDownWin(Clone)/";
+        client.Send("click " + activityGo(World.TextOf(311030)));
+        screen = client.Screen(s => s.Contains(Stars + "Maps/Grid/MapItem(Clone)#3/Left"));
+        Assert.Contains(Stars + "Stars: Fallen stars out: 4", screen);
+        Assert.Contains(Stars + "Maps/Grid/MapItem(Clone)/Map: " + World.TextOf(1100701), screen);
+        Assert.Contains(Stars + "Maps/Grid/MapItem(Clone)/Left: Left: 2", screen);
+        Assert.Contains(Stars + "Maps/Grid/MapItem(Clone)#3/NeedLevel: Needs level 30", screen);
+        Assert.DoesNotContain(Stars + "Maps/Grid/MapItem(Clone)#3/GotoBtn", screen);
+        client.Send("click " + Stars + "CloseBtn");
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("StarsComeDownWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+
+        // The operation events: the bomb man is signed in to, cancelled, and signed in again: matched, the role goes
+        // to the bomb field, whose window ranks the bombs; the challenge boss tells the schools, the role's first by its hit.
+        const string Pages = "UIRoot/Normal/OperationWin(Clone)/Pages/";
+        World.OpenSystem(client, "OperationWin");
+        client.Screen(s => s.Contains("OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#5/Name: Bomb Man"));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#5");
+        client.Screen(s => s.Contains(Pages + "Bomb/Sign/Out/SignBtn"));
+        client.Send("click " + Pages + "Bomb/Sign/Out/SignBtn");
+        client.Screen(s => s.Contains(Pages + "Bomb/Sign/In/CancelBtn") && s.Contains(Pages + "Bomb/Sign/In/Time: 00h00m0"));
+        client.Send("click " + Pages + "Bomb/Sign/In/CancelBtn");
+        client.Screen(s => s.Contains(Pages + "Bomb/Sign/Out/SignBtn"));
+        client.Send("click " + Pages + "Bomb/Sign/Out/SignBtn");
+        const string Bomb = "UIRoot/Normal/BombManWin(Clone)/Progress/Ranks/Grid/Rank(Clone)/";
+        screen = client.Screen(s => s.Contains(Bomb + "Bombs") && s.Contains(Bomb + "School: "));
+        Assert.Contains(Bomb + "Name: Fighter", screen);
+        Assert.Contains(Bomb + "Bombs: 10", screen);
+        string school = screen.Split('\n').Select(x => x.Trim()).First(x => x.Contains(Bomb + "School: "));
+        school = school.Substring(school.IndexOf("School: ") + "School: ".Length);
+        client.Send("click UIRoot/Normal/BombManWin(Clone)/LeaveBtn");
+        client.Screen(s => !s.Contains("BombManWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#4");
+        client.Screen(s => s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)#3/Name") && s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)/Name: " + school));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("OperationWin(Clone)"));
     }
 
     [Fact]

@@ -1,0 +1,10 @@
+// Stand-in for the game's server: what a role has of the bosses' events: the power it has hit the
+// challenge boss with, and when it signed in to the bomb man (unix seconds; 0 when not signed in).
+namespace GameServer
+{
+	public sealed partial class Role
+	{
+		public long bossHits;
+		public long bombSignedAt;
+	}
+}
