@@ -42,6 +42,8 @@ namespace GameServer
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 			new ActivityDef { id = 5, type = 16, openLevel = 1, maxCount = 1, pointEach = 10, maxPoint = 10, time = "00:00~24:00",
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
+			new ActivityDef { id = 6, type = 10, openLevel = 1, maxCount = 1, pointEach = 0, maxPoint = 0, time = "00:00~24:00",
+				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 			new ActivityDef { id = 7, type = 12, openLevel = 1, maxCount = 1, pointEach = 10, maxPoint = 10, time = "00:00~24:00",
 				days = (DayOfWeek[])Enum.GetValues(typeof(DayOfWeek)) },
 			new ActivityDef { id = 8, type = 45, openLevel = 1, maxCount = 3, pointEach = 10, maxPoint = 30, time = "00:00~24:00",

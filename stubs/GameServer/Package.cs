@@ -24,6 +24,7 @@ namespace GameServer
 			new[] { 1010004, 1 },
 			new[] { DuelTicket, 3 }, // the day's duel tickets
 			new[] { BanquetWine, 2 }, // the banquet's wine
+			new[] { GreatEntry, 1 }, // the great battlefield's entry
 		};
 
 		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>

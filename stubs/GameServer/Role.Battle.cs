@@ -15,6 +15,8 @@ namespace GameServer
 		public long duelReadyAt;
 		public int duelRefreshes;
 		public readonly System.Collections.Generic.List<long> duelDefence = new System.Collections.Generic.List<long>();
+		/// <summary>The day the role signed in to a time of the great battlefield.</summary>
+		public System.DateTime greatSignedOn;
 		/// <summary>The role's duels, newest first.</summary>
 		public readonly System.Collections.Generic.List<GameSprotoType.histroy_1v1> duelHistory = new System.Collections.Generic.List<GameSprotoType.histroy_1v1>();
 	}

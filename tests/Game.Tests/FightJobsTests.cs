@@ -279,7 +279,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         const string Times = Great + "Times/Grid/";
         client.Screen(s => s.Contains("BattleItem(Clone)#3/Name: " + World.TextOf(310351)));
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
-        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignInBtn"));
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignTime") && s.Contains(Times + "TimeItem(Clone)#2/SignInBtn"));
         Assert.Contains(Times + "TimeItem(Clone)#2/SignTime: Sign-in 20:00~20:25", screen);
         Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", screen);
         Assert.Contains(Great + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin", screen);
@@ -295,7 +295,11 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20305)));
 
         client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
-        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
+        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0") && !s.Contains(Hint + "Template(Clone)"));
+        // The day's one sign-in was used, though cancelled.
+        client.Send("click " + Times + "TimeItem(Clone)#2/SignInBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20305)));
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", client.Screen(s => true));
 
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
@@ -483,6 +487,58 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)#3/Name") && s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)/Name: " + school));
         client.Send("click UIRoot/Normal/OperationWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("OperationWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheGreatBattlefieldIsEnteredWatchedAndLeft()
+    {
+        Program client = mWorld.Client;
+        const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
+        const string Fight = "UIRoot/Normal/BattleField20V20Win(Clone)/";
+        // No fight has begun: its activity's Go (to watch one) shows the game's message.
+        World.OpenTip(client, World.TextOf(310351));
+        client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/Btns/GotoBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20306)));
+        client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/CloseBtn");
+
+        // Another role signs in to the third time; its fight begins (typed on the server's terminal) and it enters:
+        // its one entry is used, and it stands in the first camp.
+        Program warrior = mWorld.Join("warrior");
+        World.OpenSystem(warrior, "BattleFieldWin");
+        warrior.Screen(s => s.Contains("BattleItem(Clone)#3/Name"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        warrior.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn") && s.Contains(Great + "Wins: Entries 1/1"));
+        warrior.Send("click " + Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn");
+        warrior.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/CancelBtn"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+        mWorld.Server.Send("battle 3");
+        warrior.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(270506)));
+        warrior.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        string screen = warrior.Screen(s => s.Contains(Fight + "Fighting/OurScore: Our camp 10"));
+        Assert.Contains(Fight + "Fighting/Name: " + World.TextOf(310351), screen);
+        Assert.Contains(Fight + "Fighting/TheirScore: Their camp 0", screen);
+        Assert.DoesNotContain(World.Main, screen);
+        warrior.Send("click " + Fight + "Fighting/FightingBtn");
+
+        // Now the role watches it, from the same Go: it stands in no camp.
+        World.OpenTip(client, World.TextOf(310351));
+        client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/Btns/GotoBtn");
+        client.Screen(s => s.Contains(Fight + "Fighting/TheirScore: Their camp 10") && !s.Contains("ShortTargetWin(Clone)"));
+        client.Send("click " + Fight + "MatchAndLeave/LeaveBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(270411)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        client.Screen(s => !s.Contains("BattleField20V20Win(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+
+        // Back in the city the entry is gone and the time's fight is over.
+        warrior.Send("click " + Fight + "MatchAndLeave/LeaveBtn");
+        warrior.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        warrior.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        warrior.Screen(s => s.Contains(World.Main + "QuickRidingBtn"));
+        World.OpenSystem(warrior, "BattleFieldWin");
+        warrior.Screen(s => s.Contains("BattleItem(Clone)#3/Name"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        warrior.Screen(s => s.Contains(Great + "Wins: Entries 0/1") && s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/Over"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
     }
 
     [Fact]
