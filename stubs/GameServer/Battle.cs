@@ -37,6 +37,16 @@ namespace GameServer
 		/// <summary>The arena's points for a win and for a loss.</summary>
 		private const int WinPoints = 30;
 		private const int LossPoints = 20;
+		/// <summary>The points each of the arena's tiers ends at (the client's pvp sheet's max_score).</summary>
+		private static readonly int[] gArenaTierEnds = { 30, 2000 };
+		/// <summary>The client's command that tells a tier risen or fallen (Open3V3LevelChangeCmd).</summary>
+		private const string TierChangeCmd = "783";
+
+		private static int ArenaTier(int score)
+		{
+			int tier = Array.FindIndex(gArenaTierEnds, x => score < x);
+			return tier < 0 ? gArenaTierEnds.Length : tier + 1;
+		}
 
 		private Timer mBattleTimer;
 
@@ -300,6 +310,8 @@ namespace GameServer
 			push.errno = 0;
 			push.battle_type = mRole.battleType;
 			push.battle_status = status;
+			// The time a match takes, in seconds.
+			push.sec = MatchMs / 1000;
 			return push;
 		}
 
@@ -380,6 +392,7 @@ namespace GameServer
 			long rivalPower = mRole.Power * (9 + 3 * mRole.arenaWins) / 10;
 			bool win = mRole.Power >= rivalPower;
 			int points = win ? WinPoints : -System.Math.Min(LossPoints, mRole.arenaScore);
+			int tierBefore = ArenaTier(mRole.arenaScore);
 			mRole.arenaScore += points;
 			mRole.arenaMaxScore = System.Math.Max(mRole.arenaMaxScore, mRole.arenaScore);
 			mRole.arenaFights++;
@@ -428,6 +441,17 @@ namespace GameServer
 			info.total_count = mRole.arenaFights;
 			info.win_count = mRole.arenaWins;
 			Deliver(GameS2CProtocol.game_s2c_update_pvp_3_info.Tag, info);
+			int tier = ArenaTier(mRole.arenaScore);
+			if (tier != tierBefore)
+			{
+				GameS2CSprotoType.client_cmd change = new GameS2CSprotoType.client_cmd();
+				change.role_uid = mRole.uid;
+				change.id = TierChangeCmd;
+				change.args = new List<string> { tier > tierBefore ? "1" : "0", tier.ToString() };
+				game_s2c_client_cmd.request cmd = new game_s2c_client_cmd.request();
+				cmd.list = new List<GameS2CSprotoType.client_cmd> { change };
+				Deliver(GameS2CProtocol.game_s2c_client_cmd.Tag, cmd);
+			}
 			// The fight is over: the role is out of the battlefield.
 			Deliver(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
 			mRole.battleType = 0;

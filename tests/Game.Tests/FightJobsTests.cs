@@ -247,7 +247,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)");
         string screen = client.Screen(s => s.Contains(Arena + "SelfBtn") && s.Contains(Arena + "Tier: Tier " + World.TextOf(310247)));
         Assert.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name: " + World.TextOf(310241), screen);
-        Assert.Contains(Arena + "Next: 1000 points to " + World.TextOf(310248), screen);
+        Assert.Contains(Arena + "Next: 30 points to " + World.TextOf(310248), screen);
 
         // A team sign-in needs a team.
         client.Send("click " + Arena + "TeamBtn");
@@ -261,9 +261,16 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Arena + "CancelBtn");
         client.Screen(s => s.Contains(Arena + "SelfBtn") && !s.Contains(Arena + "Matching"));
 
-        // Signed in again, the role meets its rival on the arena: the stronger one wins.
+        // Signed in again, the main window's matching button tells the battlefield and the time waited; matched, the
+        // role meets its rival on the arena, whose window takes the main window's place: the stronger one wins.
         const string Result = "UIRoot/Normal/BattlefieldSettlementWin(Clone)/";
         client.Send("click " + Arena + "SelfBtn");
+        client.Screen(s => s.Contains(World.Main + "BattleMatch/Matching/MatchingBtn"));
+        client.Send("click " + World.Main + "BattleMatch/Matching/MatchingBtn");
+        screen = client.Screen(s => s.Contains("BattleMatchingInfoWin(Clone)/Content/Wait: Waiting 0:"));
+        Assert.Contains("BattleMatchingInfoWin(Clone)/Content/Name: " + World.TextOf(310241), screen);
+        Assert.Contains("BattleMatchingInfoWin(Clone)/Content/Estimated: About 0:2", screen);
+        client.Screen(s => s.Contains("CreateWindow: UIPrefab/BattleField/BattleField3V3Win") && !s.Contains(World.Main) && !s.Contains("BattleMatchingInfoWin(Clone)"));
         screen = client.Screen(s => s.Contains(Result + "Others/Grid/Item(Clone)/Power"));
         Assert.Contains(Result + "Self/Score: Won: 30 points (+30)", screen);
         Assert.Contains(Result + "Self/Power: Power 1000", screen);
@@ -271,6 +278,12 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Result + "Others/Grid/Item(Clone)/Power: Power 900", screen);
         Assert.Contains(Arena + "Fights: Fights 1", screen);
         Assert.Contains(Arena + "Wins: Wins 100%", screen);
+        // The win's points reach the next tier: the game tells it with the tier's awards.
+        const string Tier = "UIRoot/Normal/Battle3V3LevelChangeWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Tier + "Awards/Grid/AwardItem(Clone)/Count: x800"));
+        Assert.Contains(Tier + "Tips: " + World.TextOf(270145), screen);
+        Assert.Contains(Tier + "Tier: Tier: " + World.TextOf(310248), screen);
+        client.Send("click " + Tier + "CloseBtn");
         client.Send("click " + Result + "ExitBtn");
         client.Screen(s => !s.Contains("BattlefieldSettlementWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
 
