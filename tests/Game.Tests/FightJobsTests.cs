@@ -325,6 +325,15 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         const string Window = "UIRoot/Normal/BattleFieldWin(Clone)/";
         const string Duel = Window + "Content1V1/";
         const string Rivals = Duel + "Rivals/Grid/";
+        // A second skill learned first, for the duel's defence.
+        World.OpenSystem(client, "SkillWin");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/SkillItem(Clone)#2");
+        client.Screen(s => s.Contains("SkillLearnWin(Clone)/LearnBtn"));
+        client.Send("click UIRoot/Normal/SkillLearnWin(Clone)/LearnBtn");
+        client.Screen(s => !s.Contains("SkillLearnWin(Clone)"));
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("SkillWin(Clone)"));
         World.OpenSystem(client, "BattleFieldWin");
         client.Screen(s => s.Contains(Window + "Battles/Grid/BattleItem(Clone)#2/Name: " + World.TextOf(310250)));
         // The arena's rank awards, from its rank button.
@@ -377,6 +386,17 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(10023).Replace("{0}", World.TextOf(1900003))));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/LeftBtn");
+
+        // The defence: the skills by slot; a learned one clicked defends the role's place (a locked one only shows itself).
+        const string Defence = "UIRoot/Normal/BattleField1V1SkillDefensiveWin(Clone)/";
+        client.Send("click " + Duel + "DefenceBtn");
+        client.Screen(s => s.Contains(Defence + "Groups/List/Grid/Group(Clone)#4/Center"));
+        client.Send("click " + Defence + "Groups/List/Grid/Group(Clone)#3/Center");
+        client.Screen(s => s.Contains(Defence + "Detail/Name: " + World.TextOf(1400173)));
+        Assert.DoesNotContain(Defence + "Groups/List/Grid/Group(Clone)#3/Center/Fit", client.Screen(s => true));
+        client.Send("click " + Defence + "Groups/List/Grid/Group(Clone)#2/Center");
+        client.Screen(s => s.Contains(Defence + "Groups/List/Grid/Group(Clone)#2/Center/Fit/Label") && s.Contains(": " + World.TextOf(270901)));
+        client.Send("click " + Defence + "CloseBtn");
 
         // The record lists both duels, newest first, with the role's rank after each.
         const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/";
