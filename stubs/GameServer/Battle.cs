@@ -111,6 +111,37 @@ namespace GameServer
 			rsp.challenge_time = mRole.duelReadyAt;
 		}
 
+		/// <summary>
+		/// A new role's first fight: the stand-in has none (its roles come with is_first_enter off, so
+		/// the client doesn't ask); asked, it refuses, and the client enters the world as usual.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_first_fight_data.Tag)]
+		private void FirstFightData(game_c2s_first_fight_data.request req, game_c2s_first_fight_data.response rsp)
+		{
+			rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+		}
+
+		/// <summary>
+		/// A role asked whether to enter its matched battlefield: it enters, or leaves the queue. The
+		/// stand-in matches a role straight into its fight, so no role is ever asked.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_confirt_enter_pvp.Tag)]
+		private void ConfirmEnterPvp(game_c2s_confirt_enter_pvp.request req, game_c2s_confirt_enter_pvp.response rsp)
+		{
+			if (mRole == null || mRole.battleType == 0)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			rsp.errno = 0;
+			if (!req.is_enter)
+			{
+				mRole.battleSerial++;
+				Push(GameS2CProtocol.game_s2c_update_pvp_status.Tag, BattleStatus(0));
+				mRole.battleType = 0;
+			}
+		}
+
 		/// <summary>The next rivals up the ladder.</summary>
 		[Answers(GameProtocol.game_c2s_refresh_1v1_list.Tag)]
 		private void RefreshDuelList(game_c2s_refresh_1v1_list.request req, game_c2s_refresh_1v1_list.response rsp)
