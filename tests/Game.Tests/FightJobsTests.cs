@@ -348,38 +348,42 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/BattleFieldRankWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldRankWin(Clone)"));
 
-        // The duel: a new role joins the ladder below the server's ten duelists and is offered the four above it;
-        // a refresh offers the next four up.
+        // The duel: a new role joins the ladder below the server's ten duelists (and the roles before it) and is offered
+        // the four above it; a refresh offers the next four up.
+        Func<string, string, string> value = (text, path) => Regex.Match(text, Regex.Escape(path) + "(.*)").Groups[1].Value.Trim();
         client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
-        screen = client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Name: Duelist 10"));
-        Assert.Contains(Duel + "Rank: Rank 11", screen);
+        screen = client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: ") && s.Contains(Duel + "Rank: Rank "));
+        int rank = int.Parse(value(screen, Duel + "Rank: Rank "));
+        Assert.True(rank >= 11);
+        Assert.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 1), screen);
+        Assert.Contains(Rivals + "Rival(Clone)/Rank: " + (rank - 4), screen);
         Assert.Contains(Duel + "Times: Challenges 3", screen);
-        Assert.Contains(Rivals + "Rival(Clone)/Name: Duelist 7", screen);
-        Assert.Contains(Rivals + "Rival(Clone)#4/Power: 1000", screen);
+        string nearest = value(screen, Rivals + "Rival(Clone)#4/Name: ");
         client.Send("click " + Duel + "RefreshBtn");
-        client.Screen(s => s.Contains(Rivals + "Rival(Clone)/Name: Duelist 3") && s.Contains(Rivals + "Rival(Clone)#4/Rank: 6"));
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 5)));
         client.Send("click " + Duel + "RefreshBtn");
-        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Name: Duelist 10"));
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 1)));
 
-        // A duel as strong as the role is won: the role takes its place; the challenge took a ticket and cools down.
+        // The nearest, as strong as the role, is beaten: the role takes its place; the challenge took a ticket and cools down.
         client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
         client.Screen(s => !s.Contains(Duel + "Rivals"));
         client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
-        screen = client.Screen(s => s.Contains(Duel + "Rank: Rank 10") && s.Contains(Rivals + "Rival(Clone)#4/Name: Duelist 9"));
+        screen = client.Screen(s => s.Contains(Duel + "Rank: Rank " + (rank - 1)) && s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 2)));
         Assert.Contains(Duel + "Times: Challenges 2", screen);
         Assert.Matches(Regex.Escape(Duel + "Cooldown: Cooldown ") + "00h0[0-9]m[0-9]{2}s", screen);
         Assert.DoesNotContain(Duel + "RefreshBtn", screen);
+        string strongest = value(screen, Rivals + "Rival(Clone)/Name: ");
 
-        // While it cools down a challenge offers to end the cooldown for silver; a stronger duelist wins the next one.
-        client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
+        // While it cools down a challenge offers to end the cooldown for silver; the strongest of the four wins the next one.
+        client.Send("click " + Rivals + "Rival(Clone)/ChallengeBtn");
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270135)) && s.Contains(Duel + "RefreshBtn"));
-        client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
+        client.Send("click " + Rivals + "Rival(Clone)/ChallengeBtn");
         client.Screen(s => !s.Contains(Duel + "Rivals"));
         client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
         screen = client.Screen(s => s.Contains(Duel + "Times: Challenges 1") && s.Contains(Duel + "ResetBtn"));
-        Assert.Contains(Duel + "Rank: Rank 10", screen);
+        Assert.Contains(Duel + "Rank: Rank " + (rank - 1), screen);
         // The silver left doesn't end the cooldown again: the game says so.
         client.Send("click " + Duel + "ResetBtn");
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
@@ -401,10 +405,10 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         // The record lists both duels, newest first, with the role's rank after each.
         const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/";
         client.Send("click " + Duel + "RecordBtn");
-        screen = client.Screen(s => s.Contains(Record + "Item(Clone)#2/Name: Duelist 10"));
-        Assert.Contains(Record + "Item(Clone)/Name: Duelist 9", screen);
-        Assert.Contains(Record + "Item(Clone)/Failed/Rank: Lost (rank 10)", screen);
-        Assert.Contains(Record + "Item(Clone)#2/Win/Rank: Won (rank 10)", screen);
+        screen = client.Screen(s => s.Contains(Record + "Item(Clone)#2/Name: " + nearest));
+        Assert.Contains(Record + "Item(Clone)/Name: " + strongest, screen);
+        Assert.Contains(Record + "Item(Clone)/Failed/Rank: Lost (rank " + (rank - 1) + ")", screen);
+        Assert.Contains(Record + "Item(Clone)#2/Win/Rank: Won (rank " + (rank - 1) + ")", screen);
         client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
         client.Send("click " + Window + "CloseBtn");
         client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)") && !s.Contains("BattleFieldWin(Clone)"));
