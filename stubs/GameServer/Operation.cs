@@ -34,8 +34,8 @@ namespace GameServer
 			new Event { id = 1901, name = "Harvest Festival", desc = "Monsters drop twice the loot while the festival lasts.", page = 1, startDays = -1, endDays = 6 },
 			new Event { id = 1902, name = "Market Days", desc = "Stalls pay no fee for a week.", page = 1, startDays = 2, endDays = 9 },
 			new Event { id = 1903, name = "Festival Shop", desc = "Two offers, once each, for silver coins.", page = 3, startDays = -1, endDays = 6, shop = "1904,20001,3,100,0,1;1905,20001,4,80,0,1" },
-			new Event { id = 1906, name = "Challenge Boss", desc = "Hit the challenge boss with your school.", page = 4, startDays = -1, endDays = 6 },
-			new Event { id = 1907, name = "Bomb Man", desc = "Sign in, and plant the most bombs.", page = 5, startDays = -1, endDays = 6 },
+			new Event { id = 10001, name = "Challenge Boss", desc = "Hit the challenge boss with your school.", page = 4, startDays = -1, endDays = 6 },
+			new Event { id = 10002, name = "Bomb Man", desc = "Sign in, and plant the most bombs.", page = 5, startDays = -1, endDays = 6 },
 		};
 
 		/// <summary>The gift codes given on the command line.</summary>

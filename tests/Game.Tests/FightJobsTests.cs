@@ -504,8 +504,8 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         // to the bomb field, whose window ranks the bombs; the challenge boss tells the schools, the role's first by its hit.
         const string Pages = "UIRoot/Normal/OperationWin(Clone)/Pages/";
         World.OpenSystem(client, "OperationWin");
-        client.Screen(s => s.Contains("OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#5/Name: Bomb Man"));
-        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#5");
+        client.Screen(s => s.Contains("OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#6/Name: Bomb Man"));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#6");
         client.Screen(s => s.Contains(Pages + "Bomb/Sign/Out/SignBtn"));
         client.Send("click " + Pages + "Bomb/Sign/Out/SignBtn");
         client.Screen(s => s.Contains(Pages + "Bomb/Sign/In/CancelBtn") && s.Contains(Pages + "Bomb/Sign/In/Time: 00h00m0"));
@@ -520,7 +520,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         school = school.Substring(school.IndexOf("School: ") + "School: ".Length);
         client.Send("click UIRoot/Normal/BombManWin(Clone)/LeaveBtn");
         client.Screen(s => !s.Contains("BombManWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
-        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#4");
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#5");
         client.Screen(s => s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)#3/Name") && s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)/Name: " + school));
         client.Send("click UIRoot/Normal/OperationWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("OperationWin(Clone)"));
