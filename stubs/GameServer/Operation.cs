@@ -61,6 +61,8 @@ namespace GameServer
 				new Task { id = 190801, desc = "Join the school trial twice in winter", trials = 2, award = "20001:200" },
 			} },
 			new Event { id = 1909, name = "Activity Contest", desc = "The most activity points of the week win a prize.", page = 5, startDays = -1, endDays = 6, sort = 10003, rank = "2,0" },
+			new Event { id = 10001, name = "Challenge Boss", desc = "Hit the challenge boss with your school.", page = 6, startDays = -1, endDays = 6, sort = 10004 },
+			new Event { id = 10002, name = "Bomb Man", desc = "Sign in, and plant the most bombs.", page = 7, startDays = -1, endDays = 6, sort = 10005 },
 		};
 
 		/// <summary>The gift codes given on the command line.</summary>

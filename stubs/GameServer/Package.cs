@@ -29,6 +29,9 @@ namespace GameServer
 			new[] { 30008, 1 },    // an elite forge chest (level 30)
 			new[] { 21049, 2 },    // experience pills
 			new[] { 210102, 1 },   // a tower ticket bundle
+			new[] { DuelTicket, 3 }, // the day's duel tickets
+			new[] { BanquetWine, 2 }, // the banquet's wine
+			new[] { GreatEntry, 1 }, // the great battlefield's entry
 		};
 
 		/// <summary>The level an item needs (the item sheet's use_level); 1 when not listed.</summary>

@@ -1,6 +1,6 @@
 // Stand-in for the game's server: the ranking lists. A list ranks the roles in the world by its
 // value, highest first (ties by name); the asking role's own row comes with the page. The rows at
-// given ranks of a list are asked for too (the battlefields' awards by rank), and a role's place and
+// given ranks of a list are asked for too (the battlefields' ranks: Battle.cs), and a role's place and
 // value in a list are told on their own (the ranking event of the operation window).
 using System;
 using System.Collections.Generic;
@@ -25,17 +25,14 @@ namespace GameServer
 				return role.activePoint;
 			case 3:
 				return role.achieveScore;
+			case 11:
+				// The challenge boss's list: the power of the role's hits on it.
+				return role.bossHits;
 			case 12:
 				// The school trial's list: the trials the role joined.
 				int trials;
 				role.activityUsed.TryGetValue(1, out trials);
 				return trials;
-			case 6:
-				// The duel's list (BattleExplainModel's list of a battlefield other than the arena): its wins.
-				return role.arenaWins;
-			case 8:
-				// The arena's list: its score.
-				return role.arenaScore;
 			default:
 				return -1;
 			}
@@ -79,6 +76,11 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_rank_data.Tag)]
 		private void RankData(game_c2s_rank_data.request req, game_c2s_rank_data.response rsp)
 		{
+			if (req.type == ArenaRanks || req.type == DuelRanks)
+			{
+				BattleRankData(req, rsp);
+				return;
+			}
 			rsp.type = req.type;
 			rsp.sub_type = req.sub_type;
 			if (mRole == null || RankValue(req.type, mRole) < 0)

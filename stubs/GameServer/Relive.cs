@@ -54,7 +54,7 @@ namespace GameServer
 			}
 			HitMonster(uid, damage);
 			AfterWaveHit(uid);
-			Monster monster = Monsters.OnMap(mRole.mapId).Find(x => x.uid == uid);
+			Monster monster = Monsters.OnMap(MapUid).Find(x => x.uid == uid);
 			bool ai;
 			int strike;
 			if (monster != null && gMonstersAi.TryGetValue(mRole.mapId, out ai) && ai && gMonsterStrike.TryGetValue(monster.cfgId, out strike))

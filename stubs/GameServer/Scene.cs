@@ -41,15 +41,15 @@ namespace GameServer
 				Dictionary<int, int[][]> waves;
 				int[][] placed;
 				if (args.Count > 0 && int.TryParse(args[0], out wave) && gWaves.TryGetValue(mRole.mapId, out waves) && waves.TryGetValue(wave, out placed)
-					&& !Monsters.OnMap(mRole.mapId).Any(x => gWaveMonsters.Contains(x.uid)))
+					&& !Monsters.OnMap(MapUid).Any(x => gWaveMonsters.Contains(x.uid)))
 				{
-					List<Monster> come = placed.Select(m => Monsters.Place(mRole.mapId, m)).ToList();
+					List<Monster> come = placed.Select(m => Monsters.Place(MapUid, m)).ToList();
 					gWaveMonsters.UnionWith(come.Select(x => x.uid));
 					PushToMapRoles(GameS2CProtocol.game_s2c_object_spawn.Tag, MonstersSpawn(come));
 				}
 				break;
 			case "kill_all_monster":
-				List<Monster> alive = Monsters.OnMap(mRole.mapId);
+				List<Monster> alive = Monsters.OnMap(MapUid);
 				foreach (Monster monster in alive.ToList())
 				{
 					alive.Remove(monster);
@@ -75,6 +75,13 @@ namespace GameServer
 				}
 				break;
 			case "npc_dlg" when BuyBonus(req):
+				break;
+			case "bomb_rank":
+				// The bomb man's window asks its ranks on the bomb field.
+				if (mRole.mapId == BombMapId)
+				{
+					PushBombRanks();
+				}
 				break;
 			default:
 				// Other NPCs' dialogs and the sheet's own zone commands pick what an NPC offers; the stand-in has no NPC that answers them.
@@ -114,12 +121,12 @@ namespace GameServer
 		/// </summary>
 		private void AfterWaveHit(string uid)
 		{
-			if (!gWaveMonsters.Contains(uid) || Monsters.OnMap(mRole.mapId).Any(x => x.uid == uid))
+			if (!gWaveMonsters.Contains(uid) || Monsters.OnMap(MapUid).Any(x => x.uid == uid))
 			{
 				return;
 			}
 			gWaveMonsters.Remove(uid);
-			if (Monsters.OnMap(mRole.mapId).Any(x => gWaveMonsters.Contains(x.uid)))
+			if (Monsters.OnMap(MapUid).Any(x => gWaveMonsters.Contains(x.uid)))
 			{
 				return;
 			}

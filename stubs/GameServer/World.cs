@@ -36,7 +36,8 @@ namespace GameServer
 		/// <summary>The maps run on more than one line, and how many.</summary>
 		public static readonly Dictionary<int, int> Lines = new Dictionary<int, int>
 		{
-			{ 11007, 2 },
+			{ 11007, 3 },
+			{ 11008, 2 },
 		};
 
 		/// <summary>The fields where roles may fight each other.</summary>

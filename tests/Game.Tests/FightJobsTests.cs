@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -52,6 +53,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         string screen = client.Screen(s => s.Contains(Quiz + "Have/Num: Question 2"));
         Assert.Contains(Hint + "Template(Clone): " + World.TextOf(310117), screen);
         Assert.Contains(Quiz + "Self/Score: Score 10", screen);
+        Assert.Contains(Quiz + "Self/Rank: Rank 1", screen);
 
         // A wrong option of the second shows as wrong and scores nothing; no question is left.
         client.Send("click " + Quiz + "Have/Answers/Grid/AnswerItem(Clone)#2");
@@ -71,7 +73,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         World.OpenSystem(client, "TowerWin");
         // The first floor asks less power than the role has: it is cleared, with its first award.
         // Each challenge takes one of the day's five tickets.
-        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800") && s.Contains(Tower + "Tries: Tries 0/5"));
+        client.Screen(s => s.Contains(Tower + "Layer: 1") && s.Contains(Tower + "Recommend: 800") && s.Contains(Tower + "ChallengeBtn/Tries: Tries 0/5"));
         client.Send("click " + Tower + "ChallengeBtn");
         string screen = client.Screen(s => s.Contains("TowerSuccWin(Clone)/One/Layer: 1"));
         Assert.DoesNotContain("TowerWin(Clone)", screen);
@@ -87,9 +89,10 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
 
         // A cleared floor can be swept once a day for its normal award.
         World.OpenSystem(client, "TowerWin");
-        client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn"));
+        // The tries count under the challenge button, which the sweep button takes the place of.
+        Assert.DoesNotContain(Tower + "ChallengeBtn", client.Screen(s => s.Contains(Tower + "Layer: 2") && s.Contains(Tower + "QuickBtn")));
         client.Send("click " + Tower + "QuickBtn");
-        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn") && s.Contains(Tower + "Tries: Tries 2/5"));
+        screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn/Tries: Tries 2/5"));
         Assert.DoesNotContain(Tower + "QuickBtn", screen);
         client.Screen(s => s.Contains("Silver Coin +100"));
 
@@ -148,12 +151,18 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
         client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
-        // There the fight's progress shows: each league on the map (the role, in no guild) by its power against the boss's life.
+        // There the fight's progress shows: each league on the map (the role, in no guild) by the power it has dealt
+        // against the boss's life, a fifth every two seconds, until the role's blow kills it.
         const string Progress = "UIRoot/Normal/WorldBossProgressWin(Clone)/Content/Leagues/Grid/League(Clone)/";
         screen = client.Screen(s => s.Contains(Progress + "Name: Fighter"));
-        Assert.Contains(Progress + "Progress: 20%", screen);
+        Assert.Matches(Regex.Escape(Progress + "Progress: ") + "[24]0%", screen);
+        client.Screen(s => s.Contains(Progress + "Progress: 100%"));
         client.Send("click UIRoot/Normal/WorldBossProgressWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("WorldBossProgressWin(Clone)"));
+        World.OpenSystem(client, "WorldBossWin");
+        client.Screen(s => s.Contains(Bosses + "BossItem(Clone)/Killed/Killer: " + World.TextOf(310225).Replace("{0}", "Fighter")) && !s.Contains(Bosses + "BossItem(Clone)/Alive"));
+        client.Send("click UIRoot/Normal/WorldBossWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("WorldBossWin(Clone)"));
 
         // Back to the main city, where the other jobs start.
         const string Map = "UIRoot/Normal/MapWin(Clone)/";
@@ -177,6 +186,27 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Kings + "Item(Clone)#2/Grid/Kings: Demon kings left: 2", screen);
         client.Send("click " + Kings + "Item(Clone)/GotoBtn");
         client.Screen(s => !s.Contains("DemonKingWin(Clone)") && s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "QuickRidingBtn"));
+        // The field's name shows for a while, as it did the first time.
+        client.Screen(s => s.Contains("MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
+        client.Screen(s => !s.Contains("MapHintWin(Clone)"));
+        // A skill learned, the wolf beside the role is killed: one monster fewer is left there.
+        const string Skills = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
+        World.OpenSystem(client, "SkillWin");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/SkillItem(Clone)");
+        client.Screen(s => s.Contains("SkillLearnWin(Clone)/LearnBtn"));
+        client.Send("click UIRoot/Normal/SkillLearnWin(Clone)/LearnBtn");
+        client.Screen(s => !s.Contains("SkillLearnWin(Clone)"));
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        client.Screen(s => s.Contains(Skills + "Skill1/Icon: skill_1401001") && !s.Contains("SkillWin(Clone)"));
+        client.Send("click " + Skills + "ChangeBtn");
+        client.Screen(s => s.Contains(World.Main + "TargetRoleView/Target/Name: " + World.TextOf(1601082)));
+        client.Send("click " + Skills + "Skill1");
+        client.Screen(s => !s.Contains(World.Main + "TargetRoleView/Target"));
+        World.OpenSystem(client, "DemonKingWin");
+        client.Screen(s => s.Contains(Kings + "Item(Clone)/Grid/Monsters: Monsters left: 11"));
+        client.Send("click UIRoot/Normal/DemonKingWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("DemonKingWin(Clone)"));
         backToCity();
 
         // The fixed-point bosses are an activity: its Go lists, per map line, the bosses and monsters left, and the main
@@ -217,7 +247,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)");
         string screen = client.Screen(s => s.Contains(Arena + "SelfBtn") && s.Contains(Arena + "Tier: Tier " + World.TextOf(310247)));
         Assert.Contains("BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)/Name: " + World.TextOf(310241), screen);
-        Assert.Contains(Arena + "Next: 1000 points to " + World.TextOf(310248), screen);
+        Assert.Contains(Arena + "Next: 30 points to " + World.TextOf(310248), screen);
 
         // A team sign-in needs a team.
         client.Send("click " + Arena + "TeamBtn");
@@ -231,9 +261,16 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Arena + "CancelBtn");
         client.Screen(s => s.Contains(Arena + "SelfBtn") && !s.Contains(Arena + "Matching"));
 
-        // Signed in again, the role meets its rival on the arena: the stronger one wins.
+        // Signed in again, the main window's matching button tells the battlefield and the time waited; matched, the
+        // role meets its rival on the arena, whose window takes the main window's place: the stronger one wins.
         const string Result = "UIRoot/Normal/BattlefieldSettlementWin(Clone)/";
         client.Send("click " + Arena + "SelfBtn");
+        client.Screen(s => s.Contains(World.Main + "BattleMatch/Matching/MatchingBtn"));
+        client.Send("click " + World.Main + "BattleMatch/Matching/MatchingBtn");
+        screen = client.Screen(s => s.Contains("BattleMatchingInfoWin(Clone)/Content/Wait: Waiting 0:"));
+        Assert.Contains("BattleMatchingInfoWin(Clone)/Content/Name: " + World.TextOf(310241), screen);
+        Assert.Contains("BattleMatchingInfoWin(Clone)/Content/Estimated: About 0:2", screen);
+        client.Screen(s => s.Contains("CreateWindow: UIPrefab/BattleField/BattleField3V3Win") && !s.Contains(World.Main) && !s.Contains("BattleMatchingInfoWin(Clone)"));
         screen = client.Screen(s => s.Contains(Result + "Others/Grid/Item(Clone)/Power"));
         Assert.Contains(Result + "Self/Score: Won: 30 points (+30)", screen);
         Assert.Contains(Result + "Self/Power: Power 1000", screen);
@@ -241,25 +278,21 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Result + "Others/Grid/Item(Clone)/Power: Power 900", screen);
         Assert.Contains(Arena + "Fights: Fights 1", screen);
         Assert.Contains(Arena + "Wins: Wins 100%", screen);
+        // The win's points reach the next tier: the game tells it with the tier's awards.
+        const string Tier = "UIRoot/Normal/Battle3V3LevelChangeWin(Clone)/";
+        screen = client.Screen(s => s.Contains(Tier + "Awards/Grid/AwardItem(Clone)/Count: x800"));
+        Assert.Contains(Tier + "Tips: " + World.TextOf(270145), screen);
+        Assert.Contains(Tier + "Tier: Tier: " + World.TextOf(310248), screen);
+        client.Send("click " + Tier + "CloseBtn");
         client.Send("click " + Result + "ExitBtn");
         client.Screen(s => !s.Contains("BattlefieldSettlementWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
-
-        // The duel's record lists the fight.
-        const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/Item(Clone)/";
-        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#2");
-        client.Screen(s => s.Contains("BattleFieldWin(Clone)/Content1V1/RecordBtn"));
-        client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Content1V1/RecordBtn");
-        screen = client.Screen(s => s.Contains(Record + "Name: Arena Rival"));
-        Assert.Contains(Record + "Win/Rank: Won (wins 1)", screen);
-        client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
-        client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)"));
 
         // The great battlefield lists the day's sign-in times from the server.
         const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
         const string Times = Great + "Times/Grid/";
         client.Screen(s => s.Contains("BattleItem(Clone)#3/Name: " + World.TextOf(310351)));
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
-        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignInBtn"));
+        screen = client.Screen(s => s.Contains(Times + "TimeItem(Clone)#3/SignTime") && s.Contains(Times + "TimeItem(Clone)#2/SignInBtn"));
         Assert.Contains(Times + "TimeItem(Clone)#2/SignTime: Sign-in 20:00~20:25", screen);
         Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", screen);
         Assert.Contains(Great + "Awards/Grid/AwardItem(Clone)/Name: Silver Coin", screen);
@@ -275,10 +308,274 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20305)));
 
         client.Send("click " + Times + "TimeItem(Clone)#2/CancelBtn");
-        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0"));
+        client.Screen(s => s.Contains(Times + "TimeItem(Clone)#2/SignInBtn") && s.Contains(Times + "TimeItem(Clone)#2/Signed: 0") && !s.Contains(Hint + "Template(Clone)"));
+        // The day's one sign-in was used, though cancelled.
+        client.Send("click " + Times + "TimeItem(Clone)#2/SignInBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20305)));
+        Assert.Contains(Times + "TimeItem(Clone)#2/Signed: 0", client.Screen(s => true));
 
         client.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("BattleFieldWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheDuelLadderIsClimbedItsCooldownResetAndItsFightsRecorded()
+    {
+        Program client = mWorld.Client;
+        const string Window = "UIRoot/Normal/BattleFieldWin(Clone)/";
+        const string Duel = Window + "Content1V1/";
+        const string Rivals = Duel + "Rivals/Grid/";
+        // A second skill learned first, for the duel's defence.
+        World.OpenSystem(client, "SkillWin");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/SkillItem(Clone)#2");
+        client.Screen(s => s.Contains("SkillLearnWin(Clone)/LearnBtn"));
+        client.Send("click UIRoot/Normal/SkillLearnWin(Clone)/LearnBtn");
+        client.Screen(s => !s.Contains("SkillLearnWin(Clone)"));
+        client.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("SkillWin(Clone)"));
+        World.OpenSystem(client, "BattleFieldWin");
+        client.Screen(s => s.Contains(Window + "Battles/Grid/BattleItem(Clone)#2/Name: " + World.TextOf(310250)));
+        // The arena's rank awards, from its rank button.
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)");
+        client.Screen(s => s.Contains(Window + "Content3V3/RankBtn"));
+        client.Send("click " + Window + "Content3V3/RankBtn");
+        const string Ranks = "UIRoot/Normal/BattleFieldRankWin(Clone)/Ranks/Grid/";
+        string screen = client.Screen(s => s.Contains(Ranks + "RankItem(Clone)#3/Awards/Grid/AwardItem(Clone)/Count: x1"));
+        Assert.Contains(Ranks + "RankItem(Clone)/Rank: Rank 1", screen);
+        Assert.Contains(Ranks + "RankItem(Clone)#2/Coin: 200", screen);
+        Assert.Contains(Ranks + "RankItem(Clone)#3/Rank: Rank 3 and below", screen);
+        client.Send("click UIRoot/Normal/BattleFieldRankWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("BattleFieldRankWin(Clone)"));
+
+        // The duel: a new role joins the ladder below the server's ten duelists (and the roles before it) and is offered
+        // the four above it; a refresh offers the next four up.
+        Func<string, string, string> value = (text, path) => Regex.Match(text, Regex.Escape(path) + "(.*)").Groups[1].Value.Trim();
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: ") && s.Contains(Duel + "Rank: Rank "));
+        int rank = int.Parse(value(screen, Duel + "Rank: Rank "));
+        Assert.True(rank >= 11);
+        Assert.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 1), screen);
+        Assert.Contains(Rivals + "Rival(Clone)/Rank: " + (rank - 4), screen);
+        Assert.Contains(Duel + "Times: Challenges 3", screen);
+        string nearest = value(screen, Rivals + "Rival(Clone)#4/Name: ");
+        client.Send("click " + Duel + "RefreshBtn");
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 5)));
+        client.Send("click " + Duel + "RefreshBtn");
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 1)));
+
+        // The nearest, as strong as the role, is beaten: the role takes its place; the challenge took a ticket and cools down.
+        client.Send("click " + Rivals + "Rival(Clone)#4/ChallengeBtn");
+        client.Screen(s => !s.Contains(Duel + "Rivals"));
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Duel + "Rank: Rank " + (rank - 1)) && s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 2)));
+        Assert.Contains(Duel + "Times: Challenges 2", screen);
+        Assert.Matches(Regex.Escape(Duel + "Cooldown: Cooldown ") + "00h0[0-9]m[0-9]{2}s", screen);
+        Assert.DoesNotContain(Duel + "RefreshBtn", screen);
+        string strongest = value(screen, Rivals + "Rival(Clone)/Name: ");
+
+        // While it cools down a challenge offers to end the cooldown for silver; the strongest of the four wins the next one.
+        client.Send("click " + Rivals + "Rival(Clone)/ChallengeBtn");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270135)) && s.Contains(Duel + "RefreshBtn"));
+        client.Send("click " + Rivals + "Rival(Clone)/ChallengeBtn");
+        client.Screen(s => !s.Contains(Duel + "Rivals"));
+        client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
+        screen = client.Screen(s => s.Contains(Duel + "Times: Challenges 1") && s.Contains(Duel + "ResetBtn"));
+        Assert.Contains(Duel + "Rank: Rank " + (rank - 1), screen);
+        // The silver left doesn't end the cooldown again: the game says so.
+        client.Send("click " + Duel + "ResetBtn");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(10023).Replace("{0}", World.TextOf(1900003))));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/LeftBtn");
+
+        // The defence: the skills by slot; a learned one clicked defends the role's place (a locked one only shows itself).
+        const string Defence = "UIRoot/Normal/BattleField1V1SkillDefensiveWin(Clone)/";
+        client.Send("click " + Duel + "DefenceBtn");
+        client.Screen(s => s.Contains(Defence + "Groups/List/Grid/Group(Clone)#4/Center"));
+        client.Send("click " + Defence + "Groups/List/Grid/Group(Clone)#3/Center");
+        client.Screen(s => s.Contains(Defence + "Detail/Name: " + World.TextOf(1400173)));
+        Assert.DoesNotContain(Defence + "Groups/List/Grid/Group(Clone)#3/Center/Fit", client.Screen(s => true));
+        client.Send("click " + Defence + "Groups/List/Grid/Group(Clone)#2/Center");
+        client.Screen(s => s.Contains(Defence + "Groups/List/Grid/Group(Clone)#2/Center/Fit/Label") && s.Contains(": " + World.TextOf(270901)));
+        client.Send("click " + Defence + "CloseBtn");
+
+        // The record lists both duels, newest first, with the role's rank after each.
+        const string Record = "UIRoot/Normal/BattleField1V1RecordWin(Clone)/Records/List/Grid/";
+        client.Send("click " + Duel + "RecordBtn");
+        screen = client.Screen(s => s.Contains(Record + "Item(Clone)#2/Name: " + nearest));
+        Assert.Contains(Record + "Item(Clone)/Name: " + strongest, screen);
+        Assert.Contains(Record + "Item(Clone)/Failed/Rank: Lost (rank " + (rank - 1) + ")", screen);
+        Assert.Contains(Record + "Item(Clone)#2/Win/Rank: Won (rank " + (rank - 1) + ")", screen);
+        client.Send("click UIRoot/Normal/BattleField1V1RecordWin(Clone)/CloseBtn");
+        client.Send("click " + Window + "CloseBtn");
+        client.Screen(s => !s.Contains("BattleField1V1RecordWin(Clone)") && !s.Contains("BattleFieldWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheBanquetsTaoistsAndTheDoubleQuizAskTheirQuestions()
+    {
+        Program client = mWorld.Client;
+        const string Banquet = "UIRoot/Normal/WineTaoistsWin(Clone)/";
+        const string Taoists = "UIRoot/Normal/TaoistsQuestionWin(Clone)/Question/";
+        World.OpenSystem(client, "ActivityWin");
+        string item = client.Screen(s => s.Contains("/Name: " + World.TextOf(311010))).Split('\n')
+            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311010)));
+        client.Send("click " + item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        client.Screen(s => s.Contains(Banquet + "View/Guests: Guests 0") && s.Contains(Banquet + "View/Rate: Experience +0%"));
+
+        // The Taoists come once the role has drunk.
+        client.Send("click " + Banquet + "TaoistsBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(400056)));
+        client.Send("click " + Banquet + "WineBtn");
+        client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Normal/Costs/Grid/Cost(Clone)/Num: 2/1"));
+        client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        string screen = client.Screen(s => s.Contains(Banquet + "View/Rate: Experience +5%") && !s.Contains("CommonCostItemDefaultWin(Clone)"));
+        Assert.Contains(Banquet + "View/Guests: Guests 1", screen);
+        Assert.Matches(Regex.Escape(Banquet + "View/Taoists: Taoists 1/3 (") + "[0-9]+s\\)", screen);
+
+        // Their questions one by one: a right answer earns silver coins, a wrong one nothing.
+        client.Send("click " + Banquet + "TaoistsBtn");
+        client.Screen(s => s.Contains(Taoists + "Title: What does the crane stand for?") && s.Contains(Taoists + "Options/Grid/Option(Clone)#3/Btn/Answer: War"));
+        client.Send("click " + Taoists + "Options/Grid/Option(Clone)/Btn");
+        client.Screen(s => s.Contains(Taoists + "Title: Which element does water overcome?") && s.Contains(": Silver Coin +50"));
+        client.Send("click " + Taoists + "Options/Grid/Option(Clone)/Btn");
+        screen = client.Screen(s => s.Contains(Taoists + "Title: How many trigrams are there?"));
+        Assert.Contains(Banquet + "View/Taoists: Taoists 3/3", screen);
+        client.Send("click UIRoot/Normal/TaoistsQuestionWin(Clone)/CloseBtn");
+        client.Send("click " + Banquet + "CloseBtn");
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("TaoistsQuestionWin(Clone)") && !s.Contains("WineTaoistsWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+
+        // The double quiz, started on the server's terminal, asks the role in the main city: each answer shows
+        // right or wrong with the answer, the right ones count, and after the last the window closes.
+        const string Double = "UIRoot/Normal/DoubleQuestionWin(Clone)/Question/";
+        mWorld.Server.Send("quiz");
+        client.Screen(s => s.Contains(Double + "Index: Question 1/2") && s.Contains(Double + "Text: Which animal guards the east?"));
+        client.Send("click " + Double + "Options/Grid/Option(Clone)#2/Btn");
+        client.Screen(s => s.Contains(Double + "Index: Question 2/2") && s.Contains(Double + "Right: Right 1"));
+        client.Send("click " + Double + "Options/Grid/Option(Clone)/Btn");
+        screen = client.Screen(s => s.Contains(Double + "Options/Grid/Option(Clone)/Wrong") && s.Contains(Double + "Options/Grid/Option(Clone)#2/Missed"));
+        Assert.Contains(Double + "Right: Right 1", screen);
+        client.Screen(s => !s.Contains("DoubleQuestionWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheChallengeBossTheBombManAndTheFallenStars()
+    {
+        Program client = mWorld.Client;
+        Func<string, string> activityGo = name =>
+        {
+            string line = client.Screen(s => s.Contains("/Name: " + name)).Split('\n').Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + name));
+            return line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn";
+        };
+        // The boss hunt, an activity: its entry opens HitBossWin; a hit (for the role's power) ranks the role.
+        const string Hit = "UIRoot/Normal/HitBossWin(Clone)/";
+        World.OpenSystem(client, "ActivityWin");
+        client.Send("click " + activityGo(World.TextOf(311043)));
+        client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        client.Screen(s => s.Contains(Hit + "First/Label") && s.Contains(Hit + "BattleBtn"));
+        client.Send("click " + Hit + "BattleBtn");
+        client.Screen(s => !s.Contains("HitBossWin(Clone)"));
+        client.Send("click " + activityGo(World.TextOf(311043)));
+        client.Screen(s => s.Contains("ActivityEnterWin(Clone)/View/GotoBtn"));
+        client.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+        string screen = client.Screen(s => s.Contains(Hit + "Ranked/Rank: Rank: 1") && s.Contains(Hit + "Ranked/Score: Score: 1,000"));
+        Assert.Contains(Hit + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
+        client.Send("click " + Hit + "CloseBtn");
+
+        // The fallen stars' maps by tier with the bosses left; one above the role's level tells its level instead of Go.
+        const string Stars = "UIRoot/Normal/StarsComeDownWin(Clone)/";
+        client.Send("click " + activityGo(World.TextOf(311030)));
+        screen = client.Screen(s => s.Contains(Stars + "Maps/Grid/MapItem(Clone)#3/Left"));
+        Assert.Contains(Stars + "Stars: Fallen stars out: 4", screen);
+        Assert.Contains(Stars + "Maps/Grid/MapItem(Clone)/Map: " + World.TextOf(1100701), screen);
+        Assert.Contains(Stars + "Maps/Grid/MapItem(Clone)/Left: Left: 2", screen);
+        Assert.Contains(Stars + "Maps/Grid/MapItem(Clone)#3/NeedLevel: Needs level 30", screen);
+        Assert.DoesNotContain(Stars + "Maps/Grid/MapItem(Clone)#3/GotoBtn", screen);
+        client.Send("click " + Stars + "CloseBtn");
+        client.Send("click " + Activity + "CloseBtn");
+        client.Screen(s => !s.Contains("StarsComeDownWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
+
+        // The operation events: the bomb man is signed in to, cancelled, and signed in again: matched, the role goes
+        // to the bomb field, whose window ranks the bombs; the challenge boss tells the schools, the role's first by its hit.
+        const string Pages = "UIRoot/Normal/OperationWin(Clone)/Pages/";
+        World.OpenSystem(client, "OperationWin");
+        client.Screen(s => s.Contains("OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#9/Name: Bomb Man"));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#9");
+        client.Screen(s => s.Contains(Pages + "Bomb/Sign/Out/SignBtn"));
+        client.Send("click " + Pages + "Bomb/Sign/Out/SignBtn");
+        client.Screen(s => s.Contains(Pages + "Bomb/Sign/In/CancelBtn") && s.Contains(Pages + "Bomb/Sign/In/Time: 00h00m0"));
+        client.Send("click " + Pages + "Bomb/Sign/In/CancelBtn");
+        client.Screen(s => s.Contains(Pages + "Bomb/Sign/Out/SignBtn"));
+        client.Send("click " + Pages + "Bomb/Sign/Out/SignBtn");
+        const string Bomb = "UIRoot/Normal/BombManWin(Clone)/Progress/Ranks/Grid/Rank(Clone)/";
+        screen = client.Screen(s => s.Contains(Bomb + "Bombs") && s.Contains(Bomb + "School: "));
+        Assert.Contains(Bomb + "Name: Fighter", screen);
+        Assert.Contains(Bomb + "Bombs: 10", screen);
+        string school = screen.Split('\n').Select(x => x.Trim()).First(x => x.Contains(Bomb + "School: "));
+        school = school.Substring(school.IndexOf("School: ") + "School: ".Length);
+        client.Send("click UIRoot/Normal/BombManWin(Clone)/LeaveBtn");
+        client.Screen(s => !s.Contains("BombManWin(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/Menu/Grid/MenuItem(Clone)#8");
+        client.Screen(s => s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)#3/Name") && s.Contains(Pages + "Boss/Info/Schools/Grid/School(Clone)/Name: " + school));
+        client.Send("click UIRoot/Normal/OperationWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("OperationWin(Clone)"));
+    }
+
+    [Fact]
+    public void TheGreatBattlefieldIsEnteredWatchedAndLeft()
+    {
+        Program client = mWorld.Client;
+        const string Great = "UIRoot/Normal/BattleFieldWin(Clone)/Content20V20/";
+        const string Fight = "UIRoot/Normal/BattleField20V20Win(Clone)/";
+        // No fight has begun: its activity's Go (to watch one) shows the game's message.
+        World.OpenTip(client, World.TextOf(310351));
+        client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/Btns/GotoBtn");
+        client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20306)));
+        client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/CloseBtn");
+
+        // Another role signs in to the third time; its fight begins (typed on the server's terminal) and it enters:
+        // its one entry is used, and it stands in the first camp.
+        Program warrior = mWorld.Join("warrior");
+        World.OpenSystem(warrior, "BattleFieldWin");
+        warrior.Screen(s => s.Contains("BattleItem(Clone)#3/Name"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        warrior.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn") && s.Contains(Great + "Wins: Entries 1/1"));
+        warrior.Send("click " + Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn");
+        warrior.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/CancelBtn"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+        mWorld.Server.Send("battle 3");
+        warrior.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(270506)));
+        warrior.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        string screen = warrior.Screen(s => s.Contains(Fight + "Fighting/OurScore: Our camp 10"));
+        Assert.Contains(Fight + "Fighting/Name: " + World.TextOf(310351), screen);
+        Assert.Contains(Fight + "Fighting/TheirScore: Their camp 0", screen);
+        Assert.DoesNotContain(World.Main, screen);
+        warrior.Send("click " + Fight + "Fighting/FightingBtn");
+
+        // Now the role watches it, from the same Go: it stands in no camp.
+        World.OpenTip(client, World.TextOf(310351));
+        client.Send("click UIRoot/Normal/ShortTargetWin(Clone)/Btns/GotoBtn");
+        client.Screen(s => s.Contains(Fight + "Fighting/TheirScore: Their camp 10") && !s.Contains("ShortTargetWin(Clone)"));
+        client.Send("click " + Fight + "MatchAndLeave/LeaveBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(270411)));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        client.Screen(s => !s.Contains("BattleField20V20Win(Clone)") && s.Contains(World.Main + "QuickRidingBtn"));
+
+        // Back in the city the entry is gone and the time's fight is over.
+        warrior.Send("click " + Fight + "MatchAndLeave/LeaveBtn");
+        warrior.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        warrior.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        warrior.Screen(s => s.Contains(World.Main + "QuickRidingBtn"));
+        World.OpenSystem(warrior, "BattleFieldWin");
+        warrior.Screen(s => s.Contains("BattleItem(Clone)#3/Name"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        warrior.Screen(s => s.Contains(Great + "Wins: Entries 0/1") && s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/Over"));
+        warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
     }
 
     [Fact]
