@@ -360,7 +360,8 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Duel + "Times: Challenges 3", screen);
         string nearest = value(screen, Rivals + "Rival(Clone)#4/Name: ");
         client.Send("click " + Duel + "RefreshBtn");
-        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 5)));
+        // The refresh button rests a second after a refresh.
+        client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 5)) && !s.Contains(Duel + "RefreshBtn (disabled)"));
         client.Send("click " + Duel + "RefreshBtn");
         client.Screen(s => s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 1)));
 
