@@ -21,10 +21,12 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
     const string Pet = "UIRoot/Normal/PetWin(Clone)/";
     const string Summon = "UIRoot/Normal/PetSummonWin(Clone)/List/Grid/";
+    readonly GrowthJobsWorld mWorld;
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
     {
+        mWorld = world;
         mClient = world.Client;
     }
 
@@ -282,5 +284,77 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
+    }
+
+    [Fact]
+    public void AnotherRolesPetInBattleShowsInItsInfoItsSkillsCoolDownAndTheKilledBoarComesBack()
+    {
+        const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+        const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
+        const string PetInfo = "UIRoot/Normal/TargetRolePetWin(Clone)/";
+        Program keeper = mWorld.Join("keeper");
+        // The other role summons its stone tortoise, sends it into battle and says a line in the chat.
+        World.OpenSystem(keeper, "PetWin");
+        keeper.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        keeper.Screen(s => s.Contains(Summon + "Item(Clone)/SummonBtn"));
+        keeper.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        keeper.Screen(s => !s.Contains(Summon + "Item(Clone)#2"));
+        keeper.Send("click UIRoot/Normal/PetSummonWin(Clone)/CloseBtn");
+        keeper.Screen(s => !s.Contains("PetSummonWin(Clone)"));
+        keeper.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        keeper.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601002)));
+        keeper.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        keeper.Screen(s => s.Contains("PetEmbattleWin(Clone)/FightBtn"));
+        keeper.Send("click UIRoot/Normal/PetEmbattleWin(Clone)/FightBtn");
+        keeper.Screen(s => !s.Contains(Pet));
+        keeper.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        keeper.Send("input " + Chat + "Input/Keyboard/Text hello");
+        keeper.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        keeper.Send("click " + Chat + "CloseBtn");
+
+        // Its head in the chat, View info, Pet: the pet in battle with its name, score and level.
+        mClient.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        mClient.Screen(s => s.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Keeper"));
+        mClient.Send("click " + Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head");
+        mClient.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1400161)));
+        mClient.Send("click UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3");
+        mClient.Screen(s => s.Contains(Info + "PetBtn"));
+        mClient.Send("click " + Info + "PetBtn");
+        string screen = mClient.Screen(s => s.Contains(PetInfo + "Pet/Name: " + World.TextOf(1601002)));
+        Assert.Contains(PetInfo + "Pet/Score: 350", screen);
+        Assert.Contains(PetInfo + "Pet/Level: Lv.1", screen);
+        Assert.DoesNotContain(PetInfo + "NoPet", screen);
+        mClient.Send("click " + PetInfo + "Board/CloseBtn");
+        mClient.Send("click " + Info + "Board/CloseBtn");
+        mClient.Send("click " + Chat + "CloseBtn");
+        mClient.Screen(s => !s.Contains("TargetRole") && !s.Contains(Chat));
+
+        // The other role learns two skills and hits the boar: the first skill's cooldown counts down
+        // from its sheet's time (no error of a cooldown longer than the sheet's), and clicked again
+        // meanwhile it does nothing; the second kills the boar, which comes back at full hit points.
+        World.OpenSystem(keeper, "SkillWin");
+        keeper.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        foreach (string item in new[] { "SkillItem(Clone)", "SkillItem(Clone)#2" })
+        {
+            keeper.Send("click " + Skills + item);
+            keeper.Screen(s => s.Contains(Learn + "LearnBtn"));
+            keeper.Send("click " + Learn + "LearnBtn");
+            keeper.Screen(s => s.Contains(Skills + item + "/Level: Lv.1") && !s.Contains(Learn));
+        }
+        keeper.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        keeper.Send("click " + SkillBar + "ChangeBtn");
+        keeper.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        bool cdError = false;
+        keeper.Send("click " + SkillBar + "Skill1");
+        keeper.Screen(s => (cdError |= s.Contains("ErrorCDTime")) || s.Contains(SkillBar + "Skill1/CDTime: 4") && s.Contains(Target + "Hp: 100/300"));
+        keeper.Send("click " + SkillBar + "Skill1");
+        keeper.Screen(s => (cdError |= s.Contains("ErrorCDTime")) || s.Contains(SkillBar + "Skill1/CDTime: 3"));
+        Assert.False(cdError);
+        Assert.Contains(Target + "Hp: 100/300", keeper.Screen(s => s.Contains(Target)));
+        keeper.Send("click " + SkillBar + "Skill2");
+        keeper.Screen(s => !s.Contains(Target));
+        keeper.Send("wait 5");
+        keeper.Send("click " + SkillBar + "ChangeBtn");
+        keeper.Screen(s => s.Contains(Target + "Hp: 300/300"));
     }
 }
