@@ -15,7 +15,7 @@ public class SPSkillAdapter : AdapterBase
         SystemPlayerModel player = this.datum as SystemPlayerModel;
         if(player != null)
         {
-            this.SetData_New<PlayerSkillModel>(player.GetCommonSkills(), false);
+            data = player.GetCommonSkills().ConvertAll<ModelBase>(x => x);
         }
     }
 

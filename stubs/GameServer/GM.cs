@@ -37,8 +37,10 @@ namespace GameServer
 					}
 					break;
 				case "additem":
+					int vip = VipLevel(mRole);
 					done = args.Length == 2 && long.TryParse(args[0], out a) && long.TryParse(args[1], out b) && b > 0
 						&& mRole.AddItem((int)a, b) != null;
+					PushVipLevelSince(vip);
 					break;
 				case "addmoney":
 					if (args.Length == 1 && long.TryParse(args[0], out a) && a > 0)

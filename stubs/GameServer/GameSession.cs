@@ -376,6 +376,7 @@ namespace GameServer
 			p.basic = basic;
 			p.extra = new extraply();
 			p.extra.cur_title = role.curTitle;
+			p.extra.cur_chengwei = role.chengwei;
 			p.extra.total_score = role.Power;
 			p.extra.pk_mode = role.pkMode;
 			p.extra.protect_mask = role.protectMask;

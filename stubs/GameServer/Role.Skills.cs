@@ -11,5 +11,10 @@ namespace GameServer
 		public readonly List<int> activeSkills = new List<int>();
 		/// <summary>When each skill used is ready again (Unix milliseconds), by skill.</summary>
 		public readonly Dictionary<int, long> skillReadyAt = new Dictionary<int, long>();
+		/// <summary>The skill the role sings now (its mark, null for none), and which skill it is.</summary>
+		public object singing;
+		public int singingSkill;
+		/// <summary>When each buff the role has ends (Unix milliseconds), by buff.</summary>
+		public readonly Dictionary<int, long> buffEnds = new Dictionary<int, long>();
 	}
 }

@@ -3,9 +3,13 @@
 // The levels and their costs are the server's own table of the skills the client's sheet names.
 // An active skill is learned once for the silver it costs, then sent in the role's skill box and
 // put on its slot of the skill bar. A learned skill (or the normal attack) used in the world hits its
-// targets for its damage and then cools down for its time (the server's own table).
+// targets for its damage and then cools down for its time (the server's own table). A skill that sings
+// hits once its singing is over, unless the role breaks it meanwhile; a skill with a buff gives it to
+// the role as it hits.
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
+using Sproto;
 using GameS2CSprotoType;
 using GameSprotoType;
 
@@ -24,14 +28,20 @@ namespace GameServer
 		private const long ErrNotEnoughMoney = 20153;
 		/// <summary>
 		/// Each active skill: the silver it costs to learn, its slot of the skill bar, the damage of a
-		/// hit and its cooldown in seconds.
+		/// hit, its cooldown in seconds, how long it sings before it hits (milliseconds), and the buff
+		/// it gives the role as it hits (0: none).
 		/// </summary>
 		private static readonly Dictionary<int, int[]> gActiveSkills = new Dictionary<int, int[]>
 		{
-			{ 1401001, new[] { 50, 1, 200, 5 } },
-			{ 1401002, new[] { 50, 2, 150, 8 } },
-			{ 1401003, new[] { 50, 3, 250, 10 } },
-			{ 1401004, new[] { 50, 4, 300, 12 } },
+			{ 1401001, new[] { 50, 1, 200, 5, 0, 0 } },
+			{ 1401002, new[] { 50, 2, 150, 8, 0, 0 } },
+			{ 1401003, new[] { 50, 3, 250, 10, 2000, 1700001 } },
+			{ 1401004, new[] { 50, 4, 300, 12, 0, 0 } },
+		};
+		/// <summary>How long each buff lasts, in seconds (the server's own table of the buff sheet's buffs).</summary>
+		private static readonly Dictionary<int, int> gBuffSeconds = new Dictionary<int, int>
+		{
+			{ 1700001, 60 },
 		};
 		/// <summary>The normal attack every role has: its damage and cooldown in seconds.</summary>
 		private static readonly KeyValuePair<int, int[]> gNormalAttack = new KeyValuePair<int, int[]>(1400001, new[] { 50, 1 });
@@ -147,7 +157,7 @@ namespace GameServer
 		{
 			int skillId = (int)req.skill_id;
 			int[] skill;
-			int damage, cd;
+			int damage, cd, sing = 0, buff = 0;
 			if (skillId == gNormalAttack.Key)
 			{
 				damage = gNormalAttack.Value[0];
@@ -157,6 +167,8 @@ namespace GameServer
 			{
 				damage = skill[2];
 				cd = skill[3];
+				sing = skill[4];
+				buff = skill[5];
 			}
 			else
 			{
@@ -171,12 +183,100 @@ namespace GameServer
 			game_s2c_update_skill.request update = new game_s2c_update_skill.request();
 			update.skill = new skillply { id = skillId, vaild_cd_time = mRole.skillReadyAt[skillId], level_plus = 0, is_lock = 0 };
 			Push(GameS2CProtocol.game_s2c_update_skill.Tag, update);
-			if (req.HasDst_list)
+			List<string> targets = req.HasDst_list ? req.dst_list : new List<string>();
+			if (sing == 0)
 			{
-				foreach (string uid in req.dst_list)
+				Hit(targets, damage, buff);
+				return;
+			}
+			// A singing skill hits later, if the role has not broken it by then.
+			object singing = new object();
+			mRole.singing = singing;
+			mRole.singingSkill = skillId;
+			Role role = mRole;
+			Task.Delay(sing).ContinueWith(_ =>
+			{
+				lock (Accounts.Sync)
 				{
-					HitMonster(uid, damage);
+					lock (gSessions)
+					{
+						if (!gSessions.Contains(this) || mRole != role || role.singing != singing)
+						{
+							return;
+						}
+					}
+					role.singing = null;
+					Hit(targets, damage, buff);
+					foreach (KeyValuePair<int, SprotoTypeBase> push in mPushes)
+					{
+						Deliver(push.Key, push.Value);
+					}
+					mPushes.Clear();
 				}
+			});
+		}
+
+		/// <summary>A skill lands: its targets take its damage and the role gets its buff.</summary>
+		private void Hit(List<string> targets, int damage, int buff)
+		{
+			foreach (string uid in targets)
+			{
+				HitMonster(uid, damage);
+			}
+			if (buff == 0)
+			{
+				return;
+			}
+			long ends = UnixMs + gBuffSeconds[buff] * 1000L;
+			mRole.buffEnds[buff] = ends;
+			game_s2c_update_buff.request push = new game_s2c_update_buff.request();
+			push.role_uid = mRole.uid;
+			push.buff = new buffply { id = buff, layer = 1, add_time = UnixMs, vaild_time = ends };
+			Push(GameS2CProtocol.game_s2c_update_buff.Tag, push);
+			// When its time is over (and it was not given anew meanwhile) the buff leaves the role.
+			Role role = mRole;
+			Task.Delay(gBuffSeconds[buff] * 1000).ContinueWith(_ =>
+			{
+				lock (Accounts.Sync)
+				{
+					long end;
+					if (!role.buffEnds.TryGetValue(buff, out end) || end != ends)
+					{
+						return;
+					}
+					role.buffEnds.Remove(buff);
+					game_s2c_del_buff.request gone = new game_s2c_del_buff.request();
+					gone.list = new List<remove_buff_info> { new remove_buff_info { role_uid = role.uid, buff_id = new List<long> { buff } } };
+					try
+					{
+						PushToRole(role.uid, GameS2CProtocol.game_s2c_del_buff.Tag, gone);
+					}
+					catch (System.Exception e) when (e is System.IO.IOException || e is System.ObjectDisposedException)
+					{
+						// The client went away meanwhile.
+					}
+				}
+			});
+		}
+
+		/// <summary>
+		/// The role breaks the skill it sings: it does not hit, and the other roles on the map see it
+		/// broken.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_break_skill.Tag)]
+		private void BreakSkill(game_c2s_break_skill.request req)
+		{
+			if (mRole == null || mRole.singing == null)
+			{
+				return;
+			}
+			mRole.singing = null;
+			game_s2c_break_skill.request broken = new game_s2c_break_skill.request();
+			broken.role_uid = mRole.uid;
+			broken.skill_id = mRole.singingSkill;
+			foreach (Role role in OnlineRoles().Where(x => x != mRole && x.mapId == mRole.mapId))
+			{
+				PushToRole(role.uid, GameS2CProtocol.game_s2c_break_skill.Tag, broken);
 			}
 		}
 	}

@@ -1,5 +1,6 @@
 // Stand-in for the game's server: a role's VIP level, reckoned from its VIP exp against the exp
-// each level needs. Top-ups are never paid here, so no role gains VIP exp from one.
+// each level needs. Top-ups are never paid here, so no role gains VIP exp from one; a new VIP level
+// (from the GM's items) is told to the client with the role's basic data.
 namespace GameServer
 {
 	public sealed partial class GameSession
@@ -15,6 +16,17 @@ namespace GameServer
 				level++;
 			}
 			return level;
+		}
+
+		/// <summary>Tells the client its role's VIP level when it is no longer the given one.</summary>
+		private void PushVipLevelSince(int level)
+		{
+			if (VipLevel(mRole) != level)
+			{
+				GameS2CSprotoType.game_s2c_update_basic.request basic = new GameS2CSprotoType.game_s2c_update_basic.request();
+				basic.basic = MakePlayer(mRole).basic;
+				Push(GameS2CProtocol.game_s2c_update_basic.Tag, basic);
+			}
 		}
 	}
 }

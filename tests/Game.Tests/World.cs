@@ -39,14 +39,14 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// A client of its own on this server, logged in with a new account whose role takes the
-    /// account's name, in the main city.
+    /// account's name, in the main city; in debug mode it has the game's test window.
     /// </summary>
-    public Program Join(string account)
+    public Program Join(string account, bool debugMode = false)
     {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
         string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
-        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (mPort + 1) + "/"));
+        File.WriteAllText(Path.Combine(data, "appSetting.json"), setting.Replace(":7002/", ":" + (mPort + 1) + "/").Replace("\"debugMode\": false", "\"debugMode\": " + (debugMode ? "true" : "false")));
         var client = new Program("host", "Game.dll", data, 10000);
         mClients.Add(client);
         const string login = "UIRoot/Normal/LoginView(Clone)/";
