@@ -41,7 +41,7 @@ namespace GameServer
 		/// <summary>How long each buff lasts, in seconds (the server's own table of the buff sheet's buffs).</summary>
 		private static readonly Dictionary<int, int> gBuffSeconds = new Dictionary<int, int>
 		{
-			{ 1700001, 60 },
+			{ 1700001, 8 },
 		};
 		/// <summary>The normal attack every role has: its damage and cooldown in seconds.</summary>
 		private static readonly KeyValuePair<int, int[]> gNormalAttack = new KeyValuePair<int, int[]>(1400001, new[] { 50, 1 });

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class GrowthJobsWorld : World
@@ -28,6 +29,13 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     {
         mWorld = world;
         mClient = world.Client;
+    }
+
+    /// <summary>The head button of the last chat line the named role said in the chat window.</summary>
+    static string HeadOf(string screen, string name)
+    {
+        string row = screen.Split('\n').Select(l => l.Trim()).LastOrDefault(l => l.StartsWith("label  UIRoot/Normal/ChatMainWin(Clone)/") && l.EndsWith("/Player(Clone)/Head/Name: " + name));
+        return row == null ? null : row.Substring("label  ".Length, row.Length - "label  ".Length - ("/Name: " + name).Length);
     }
 
     [Fact]
@@ -87,6 +95,10 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains(SkillBar + "Skill1/CDTime: ") && s.Contains(Target + "Hp: 100/300"));
         mClient.Send("click " + SkillBar + "Skill2");
         mClient.Screen(s => s.Contains(SkillBar + "Skill2/CDTime: ") && !s.Contains(Target));
+        // It comes back after the time its row gives, for the next job.
+        mClient.Send("wait 5");
+        mClient.Send("click " + SkillBar + "ChangeBtn");
+        mClient.Screen(s => s.Contains(Target + "Hp: 300/300"));
     }
 
     [Fact]
@@ -314,8 +326,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 
         // Its head in the chat, View info, Pet: the pet in battle with its name, score and level.
         mClient.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
-        mClient.Screen(s => s.Contains(Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head/Name: Keeper"));
-        mClient.Send("click " + Chat + "Messages/List/Table/Item(Clone)/Player(Clone)/Head");
+        mClient.Send("click " + HeadOf(mClient.Screen(s => HeadOf(s, "Keeper") != null), "Keeper"));
         mClient.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1400161)));
         mClient.Send("click UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3");
         mClient.Screen(s => s.Contains(Info + "PetBtn"));
@@ -327,7 +338,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + PetInfo + "Board/CloseBtn");
         mClient.Send("click " + Info + "Board/CloseBtn");
         mClient.Send("click " + Chat + "CloseBtn");
-        mClient.Screen(s => !s.Contains("TargetRole") && !s.Contains(Chat));
+        mClient.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains(PetInfo) && !s.Contains(Chat));
 
         // The other role learns two skills and hits the boar: the first skill's cooldown counts down
         // from its sheet's time (no error of a cooldown longer than the sheet's), and clicked again
@@ -356,5 +367,146 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         keeper.Send("wait 5");
         keeper.Send("click " + SkillBar + "ChangeBtn");
         keeper.Screen(s => s.Contains(Target + "Hp: 300/300"));
+    }
+
+    [Fact]
+    public void RanksVipTitleFormingSkillSettingsABrokenSkillItsBuffAndAnotherRolesSkills()
+    {
+        const string Test = "UIRoot/Normal/TestView(Clone)/";
+        const string Gm = Test + "Content/Panel/GMCmdWin(Clone)/";
+        const string VipUp = "UIRoot/Normal/VipLevelUpWin(Clone)/";
+        const string Rank = "UIRoot/Normal/ChengWeiWin(Clone)/";
+        const string Form = Title + "Form/";
+        const string Setting = "UIRoot/Normal/SkillSettingWin(Clone)/List/Wrap/";
+        const string Map = "UIRoot/Normal/MapWin(Clone)/";
+        const string Buff = World.Main + "RoleDisplay/Buffs/Grid/Buff(Clone)";
+        const string BuffInfo = "UIRoot/Normal/BuffInfoWin(Clone)";
+        const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+        const string SpSkill = "UIRoot/Normal/SPSkillWin(Clone)/";
+        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        Program ranker = mWorld.Join("ranker", true);
+
+        // VIP exp from the GM window's additem reaches VIP 1: the level-up window tells it.
+        ranker.Send("click " + Test + "OpenBtn");
+        ranker.Screen(s => s.Contains(Gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        ranker.Send("click " + Gm + "Cmds/CmdBtn(Clone)#2");
+        ranker.Send("input " + Gm + "Param 20054 100");
+        ranker.Send("click " + Gm + "SendBtn");
+        string screen = ranker.Screen(s => s.Contains(VipUp + "Vip/Ge: V_1"));
+        Assert.Contains(VipUp + "Privilege: " + World.TextOf(1600221), screen);
+        ranker.Send("click " + VipUp + "CloseBtn");
+        ranker.Send("click " + Test + "OpenBtn");
+        ranker.Screen(s => !s.Contains(VipUp) && !s.Contains(Gm));
+
+        // The rank title: the first rank for two jade shards; the second asks a tower floor not cleared.
+        World.OpenSystem(ranker, "ChengWeiWin");
+        Assert.Contains(Rank + "Cost/Prop/Num: 10/2", ranker.Screen(s => s.Contains(Rank + "Next/Desc: " + World.TextOf(1600711))));
+        ranker.Send("click " + Rank + "ActivateBtn");
+        screen = ranker.Screen(s => s.Contains(Rank + "Curr/Rank: Rank 1") && s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(400073)));
+        Assert.Contains(Rank + "Cost/Prop/Num: 8/3", screen);
+        ranker.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        ranker.Send("click " + Rank + "PromoteBtn");
+        ranker.Screen(s => s.Contains(Hint + World.TextOf(400061)) && s.Contains(Rank + "Curr/Rank: Rank 1"));
+        ranker.Send("click " + Rank + "CloseBtn");
+
+        // Hero of the Plains is formed of Newcomer and Meridian Master: a meridian skill at level 3
+        // earns the missing part, and the formed title is shown over the head.
+        World.OpenSystem(ranker, "TitleWin");
+        ranker.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
+        Assert.Contains(Form + "Part2/Name: " + World.TextOf(1600403), ranker.Screen(s => s.Contains(Form + "CannotActiveBtn")));
+        ranker.Send("click " + Title + "CloseBtn");
+        World.OpenSystem(ranker, "SkillWin");
+        ranker.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)");
+        ranker.Send("click " + Meridian + "Skills/Skill2");
+        ranker.Screen(s => s.Contains(Meridian + "Name: " + World.TextOf(1600102)));
+        ranker.Send("click " + Meridian + "Costs/UpLvBtn");
+        ranker.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.2"));
+        ranker.Send("click " + Meridian + "Costs/UpLvBtn");
+        ranker.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.3"));
+        // The third skill, Guard, sings two seconds before it hits; the first one, Slash, hits at once.
+        ranker.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        ranker.Send("click " + Skills + "SkillItem(Clone)#3");
+        ranker.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400173)));
+        ranker.Send("click " + Learn + "LearnBtn");
+        ranker.Screen(s => s.Contains(Skills + "SkillItem(Clone)/Level: Lv.1") && !s.Contains(Learn));
+        ranker.Send("click " + Skills + "SkillItem(Clone)#2");
+        ranker.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400171)));
+        ranker.Send("click " + Learn + "LearnBtn");
+        ranker.Screen(s => s.Contains(Skills + "SkillItem(Clone)#2/Level: Lv.1") && !s.Contains(Learn));
+        ranker.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        World.OpenSystem(ranker, "TitleWin");
+        ranker.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
+        ranker.Screen(s => s.Contains(Form + "ActiveBtn"));
+        ranker.Send("click " + Form + "ActiveBtn");
+        ranker.Screen(s => s.Contains(Hint + World.TextOf(400020)) && s.Contains(Form + "ShowBtn"));
+        ranker.Send("click " + Form + "ShowBtn");
+        ranker.Screen(s => s.Contains(Hint + World.TextOf(400021)) && s.Contains(Form + "CancelBtn"));
+        ranker.Send("click " + Title + "CloseBtn");
+
+        // The skill settings list the role's skills: the learned one may be used in auto fight.
+        World.OpenSystem(ranker, "SkillSettingWin");
+        screen = ranker.Screen(s => s.Contains(Setting + "Item(Clone)#2/Name: " + World.TextOf(1400173)) && s.Contains(Setting + "Item(Clone)#2/Auto: off"));
+        Assert.DoesNotContain(Setting + "Item(Clone)#3/Auto", screen);
+        ranker.Send("click " + Setting + "Item(Clone)#2/Auto");
+        ranker.Screen(s => s.Contains(Setting + "Item(Clone)#2/Auto: on"));
+        ranker.Send("click UIRoot/Normal/SkillSettingWin(Clone)/CloseBtn");
+
+        // Guard sings two seconds, then hits the boar beside the role and gives it a buff for eight
+        // seconds, whose info its icon opens; when its time is over the buff leaves.
+        ranker.Send("click " + SkillBar + "ChangeBtn");
+        ranker.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601081)));
+        ranker.Send("click " + SkillBar + "Skill3");
+        ranker.Screen(s => s.Contains(Buff + "/Icon: buff_fury"));
+        ranker.Send("click " + Buff);
+        screen = ranker.Screen(s => s.Contains(BuffInfo + "/Buffs/Grid/Buff(Clone)/Name: " + World.TextOf(1600801)));
+        Assert.Contains(BuffInfo + "/Buffs/Grid/Buff(Clone)/Desc: " + World.TextOf(1600811), screen);
+        Assert.Contains(BuffInfo + "/Buffs/Grid/Buff(Clone)/Time: 00m0", screen);
+        ranker.Send("click " + BuffInfo);
+        ranker.Screen(s => !s.Contains(BuffInfo) && !s.Contains(Buff) && !s.Contains(SkillBar + "Skill3/CDTime"));
+        // Slash finishes the boar, which comes back.
+        ranker.Send("click " + SkillBar + "Skill1");
+        ranker.Screen(s => !s.Contains(Target));
+
+        // The first day's preview.
+        World.OpenSystem(ranker, "FirstDayWin");
+        ranker.Send("click UIRoot/Normal/FirstDayWin(Clone)/PreviewBtn");
+        ranker.Screen(s => s.Contains("MagicalPrewWin(Clone)/CloseBtn"));
+        ranker.Send("click UIRoot/Normal/MagicalPrewWin(Clone)/CloseBtn");
+        ranker.Send("click UIRoot/Normal/FirstDayWin(Clone)/CloseBtn");
+
+        // Another role's skills, from its info window: the ones it learned show.
+        ranker.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        mClient.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        mClient.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
+        ranker.Send("input " + Chat + "Input/Keyboard/Text hello");
+        ranker.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        ranker.Send("click " + Chat + "CloseBtn");
+        mClient.Send("click " + HeadOf(mClient.Screen(s => HeadOf(s, "Ranker") != null), "Ranker"));
+        mClient.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1400161)));
+        mClient.Send("click UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3");
+        mClient.Screen(s => s.Contains("TargetRoleInfoWin(Clone)/SkillBtn"));
+        mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/SkillBtn");
+        screen = mClient.Screen(s => s.Contains(SpSkill + "Skills/Grid/Group(Clone)#3/Skill/Icon: skill_1401003"));
+        Assert.Contains(SpSkill + "Board/Title: Ranker", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)/Skill/Icon: skill_1401001", screen);
+        Assert.DoesNotContain(SpSkill + "Skills/Grid/Group(Clone)#2/Skill/Icon", screen);
+        mClient.Send("click " + SpSkill + "Board/CloseBtn");
+        mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/Board/CloseBtn");
+        mClient.Send("click " + Chat + "CloseBtn");
+        mClient.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains(SpSkill) && !s.Contains(Chat));
+
+        // Guard again on the boar come back, broken by a transfer to the field while it sings: it
+        // gives no buff (and leaves the boar whole).
+        ranker.Send("click " + SkillBar + "ChangeBtn");
+        ranker.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        World.OpenSystem(ranker, "MapWin");
+        ranker.Send("click " + Map + "WorldBtn");
+        ranker.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene#2/Name"));
+        ranker.Send("click " + SkillBar + "Skill3");
+        ranker.Screen(s => s.Contains(SkillBar + "Skill3/CDTime"));
+        ranker.Send("click " + Map + "WorldMap/Scenes/Scene#2");
+        ranker.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        ranker.Send("wait 2.5");
+        Assert.DoesNotContain(Buff, ranker.Screen(s => s.Contains(World.Main + "ExtendBtn")));
     }
 }
