@@ -1,8 +1,11 @@
 // Stand-in for the game's server: the mount requests. A role unlocks mounts, chooses the one it
-// rides, mounts and gets off (the change is pushed as the role's riding mount), and raises its
-// mount rank with rank materials from its bag. The mounts and ranks are the server's own table of the ones
-// the client's sheets name.
+// rides, mounts and gets off (the change is pushed as the role's riding mount), raises its
+// mount rank with rank materials from its bag, levels a mount and its fates (bonds of mounts) for
+// the items each level costs, and explores mount materials with explore tokens, taking one for what
+// it gives. The mounts, levels, fates, ranks and materials are the server's own table of the ones the
+// client's sheets name.
 using System.Collections.Generic;
+using System.Linq;
 using GameS2CSprotoType;
 using GameSprotoType;
 
@@ -19,6 +22,37 @@ namespace GameServer
 		private const long RankValPerMaterial = 10;
 		private const long ErrNotEnoughMaterial = 20137;
 		private const long ErrUnknown = 1;
+		/// <summary>What levelling a mount from each level costs (the mount level sheet): item and count; the last level is the top.</summary>
+		private static readonly Dictionary<long, int[][]> gMountLevelCosts = new Dictionary<long, int[][]>
+		{
+			{ 16001, new[] { new[] { 30003, 8 }, new[] { 30003, 15 } } },
+		};
+		/// <summary>
+		/// The fates (the mount fate sheets): the mounts a role must have unlocked, and what each
+		/// level costs from the locked one up (item and count); the last level is the top.
+		/// </summary>
+		private static readonly Dictionary<long, KeyValuePair<long[], int[][]>> gFates = new Dictionary<long, KeyValuePair<long[], int[][]>>
+		{
+			{ 16101, new KeyValuePair<long[], int[][]>(new long[] { 16001, 16002 }, new[] { new[] { 30004, 2 }, new[] { 30004, 3 } }) },
+		};
+		/// <summary>The mount materials (the materials sheet, type 1) and what taking each gives: item and count.</summary>
+		private static readonly Dictionary<long, int[]> gMountMaterials = new Dictionary<long, int[]>
+		{
+			{ 1801, new[] { 30003, 3 } },
+			{ 1802, new[] { 30004, 1 } },
+			{ 1803, new[] { 20001, 50 } },
+			{ 1804, new[] { 30003, 5 } },
+		};
+		/// <summary>The material type of mounts, how many one exploring shows, and the explore token it takes.</summary>
+		private const long MountMaterialType = 1;
+		private const int MaterialsShown = 3;
+		private const int ExploreToken = 20061;
+
+		/// <summary>A new role finds two explore tokens among its special items.</summary>
+		private static void GiveStartMountItems(Role role)
+		{
+			role.AddItem(ExploreToken, 2);
+		}
 
 		[Answers(GameProtocol.game_c2s_get_mount_data.Tag)]
 		private void GetMountData(game_c2s_get_mount_data.request req, game_c2s_get_mount_data.response rsp)
@@ -49,7 +83,112 @@ namespace GameServer
 			}
 			data.total_score = total;
 			data.fate_box = new List<fateply>();
+			foreach (long id in gFates.Keys)
+			{
+				data.fate_box.Add(MakeFate(role, id));
+			}
 			return data;
+		}
+
+		private static fateply MakeFate(Role role, long id)
+		{
+			long level;
+			role.fates.TryGetValue(id, out level);
+			return new fateply { id = id, level = level, score = 0 };
+		}
+
+		/// <summary>A mount goes up a level for what its level costs.</summary>
+		[Answers(GameProtocol.game_c2s_level_up_mount.Tag)]
+		private void LevelUpMount(game_c2s_level_up_mount.request req, game_c2s_level_up_mount.response rsp)
+		{
+			long level;
+			int[][] costs;
+			if (mRole == null || !mRole.mounts.TryGetValue(req.mount_id, out level) || !gMountLevelCosts.TryGetValue(req.mount_id, out costs) || level > costs.Length)
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			int[] cost = costs[level - 1];
+			if (!mRole.TakeItem(cost[0], cost[1]))
+			{
+				rsp.errno = ErrNotEnoughMaterial;
+				return;
+			}
+			mRole.mounts[req.mount_id] = level + 1;
+			rsp.errno = 0;
+			rsp.mount = MakeMount(req.mount_id);
+		}
+
+		/// <summary>A fate whose mounts are all unlocked is unlocked, or goes up a level, for what its level costs.</summary>
+		[Answers(GameProtocol.game_c2s_level_up_fate.Tag)]
+		private void LevelUpFate(game_c2s_level_up_fate.request req, game_c2s_level_up_fate.response rsp)
+		{
+			KeyValuePair<long[], int[][]> fate;
+			long level = 0;
+			if (mRole == null || !gFates.TryGetValue(req.fate_id, out fate) || mRole.fates.TryGetValue(req.fate_id, out level) && level >= fate.Value.Length)
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			if (!fate.Key.All(mRole.mounts.ContainsKey))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			int[] cost = fate.Value[level];
+			if (!mRole.TakeItem(cost[0], cost[1]))
+			{
+				rsp.errno = ErrNotEnoughMaterial;
+				return;
+			}
+			mRole.fates[req.fate_id] = level + 1;
+			rsp.errno = 0;
+			rsp.fate = MakeFate(mRole, req.fate_id);
+		}
+
+		/// <summary>
+		/// The mount materials the role was shown (type 0: every type's). Asked for one type, the role
+		/// explores anew for an explore token: the next materials of the table, in turn.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_get_xmaterial_list.Tag)]
+		private void GetXmaterialList(game_c2s_get_xmaterial_list.request req, game_c2s_get_xmaterial_list.response rsp)
+		{
+			if (mRole == null || req.type != 0 && req.type != MountMaterialType)
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			if (req.type != 0)
+			{
+				if (!mRole.TakeItem(ExploreToken, 1))
+				{
+					rsp.errno = ErrNotEnoughMaterial;
+					return;
+				}
+				List<long> ids = gMountMaterials.Keys.ToList();
+				mRole.materials = Enumerable.Range(mRole.explored, MaterialsShown).Select(k => ids[k % ids.Count]).ToList();
+				mRole.explored += MaterialsShown;
+			}
+			rsp.errno = 0;
+			rsp.list = new List<xmaterial_data> { new xmaterial_data { type = MountMaterialType, cfg_list = new List<long>(mRole.materials) } };
+		}
+
+		/// <summary>A material shown is taken for what it gives, and leaves the role's list.</summary>
+		[Answers(GameProtocol.game_c2s_do_xmaterial.Tag)]
+		private void DoXmaterial(game_c2s_do_xmaterial.request req, game_c2s_do_xmaterial.response rsp)
+		{
+			int[] gives;
+			if (mRole == null || req.type != MountMaterialType || !mRole.materials.Contains(req.id) || !gMountMaterials.TryGetValue(req.id, out gives))
+			{
+				rsp.errno = ErrUnknown;
+				return;
+			}
+			mRole.materials.Remove(req.id);
+			mRole.AddItem(gives[0], gives[1]);
+			rsp.errno = 0;
+			GameS2CSprotoType.game_s2c_get_xmaterial_data.request push = new GameS2CSprotoType.game_s2c_get_xmaterial_data.request();
+			push.xmaterial_data = new xmaterial_data { type = MountMaterialType, cfg_list = new List<long>(mRole.materials) };
+			Push(GameS2CProtocol.game_s2c_get_xmaterial_data.Tag, push);
 		}
 
 		[Answers(GameProtocol.game_c2s_mount_unlock.Tag)]

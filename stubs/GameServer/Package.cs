@@ -58,6 +58,7 @@ namespace GameServer
 			GiveStartEquipment(role);
 			GiveStartPets(role);
 			GiveStartGems(role);
+			GiveStartMountItems(role);
 			GiveStartTalismans(role);
 			GiveStartTowerTickets(role);
 			role.changedItems.Clear();

@@ -12,5 +12,10 @@ namespace GameServer
 		public bool riding;
 		public long mountRank = 1;
 		public long mountRankVal;
+		/// <summary>The fates by id, with their level (0: locked).</summary>
+		public readonly Dictionary<long, long> fates = new Dictionary<long, long>();
+		/// <summary>The mount materials the last exploring showed, and how many have been shown in all.</summary>
+		public List<long> materials = new List<long>();
+		public int explored;
 	}
 }

@@ -509,4 +509,60 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         ranker.Send("wait 2.5");
         Assert.DoesNotContain(Buff, ranker.Screen(s => s.Contains(World.Main + "ExtendBtn")));
     }
+
+    [Fact]
+    public void MountsLevelAMountUnlockAndLevelTheirBondAndExploreMaterials()
+    {
+        const string Fate = Mount + "Fate/Right/";
+        const string Materials = "UIRoot/Normal/MountMaterialWin(Clone)/";
+        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        Program rider = mWorld.Join("rider");
+        // The bond of the plains asks both mounts unlocked: till then its unlock is off.
+        rider.Send("click " + World.Main + "QuickRidingBtn");
+        string screen = rider.Screen(s => s.Contains(Fate + "Name/Curr: " + World.TextOf(1600031) + " Lv.1") && s.Contains(Mount + "Level/Right/Cmds/UnlockBtn"));
+        Assert.Contains(Fate + "Matrix/Two/Mount2/Locked", screen);
+        Assert.Contains(Fate + "Upgrade/EnableBtn (disabled)", screen);
+        rider.Send("click " + Mount + "Level/Right/Cmds/UnlockBtn");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Cmds/UpBtn"));
+        rider.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)#2");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600002)));
+        rider.Send("click " + Mount + "Level/Right/Cmds/UnlockBtn");
+        rider.Screen(s => !s.Contains(Fate + "Matrix/Two/Mount2/Locked"));
+
+        // Unlocked for two jade shards, then levelled to the top for three.
+        rider.Send("click " + Mount + "Fate/List/Grid/Item(Clone)");
+        rider.Screen(s => s.Contains("button " + Fate + "Upgrade/EnableBtn\n") && s.Contains(Fate + "Upgrade/Prop/Num: 10/2"));
+        rider.Send("click " + Fate + "Upgrade/EnableBtn");
+        rider.Screen(s => s.Contains(Mount + "Fate/List/Grid/Item(Clone)/Level: Lv.1") && s.Contains(Fate + "Name/Next/Lab: Next: Lv.2") && s.Contains(Fate + "Upgrade/Prop/Num: 8/3"));
+        rider.Send("click " + Fate + "Upgrade/UpBtn");
+        rider.Screen(s => s.Contains(Mount + "Fate/List/Grid/Item(Clone)/Level: Lv.2") && !s.Contains(Fate + "Upgrade/"));
+
+        // The swift horse goes to level 2 for eight of the twenty iron ore; level 3 asks fifteen.
+        rider.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)#2");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600001)) && s.Contains(Mount + "Level/Right/Prop/Num: 20/8"));
+        rider.Send("click " + Mount + "Level/Right/Cmds/UpBtn");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Score/Lab: 200") && s.Contains(Mount + "Level/Right/Prop/Num: 12/15"));
+        rider.Send("click " + Mount + "Level/Right/Cmds/UpBtn");
+        rider.Screen(s => s.Contains(Hint + World.TextOf(20137)) && s.Contains(Mount + "Level/Right/Score/Lab: 200"));
+        rider.Send("click " + Mount + "CloseBtn");
+
+        // Exploring mount materials for an explore token shows three; taking one gives what it gives.
+        World.OpenSystem(rider, "MountMaterialWin");
+        rider.Screen(s => s.Contains(Materials + "Free/ExploreBtn"));
+        rider.Send("click " + Materials + "Free/ExploreBtn");
+        screen = rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)#3/Has/Name: " + World.TextOf(1600053)));
+        Assert.Contains(Materials + "Materials/Grid/Material(Clone)#2/Has/Name: " + World.TextOf(1600052), screen);
+        rider.Send("click " + Materials + "Materials/Grid/Material(Clone)#2/Has/GotoBtn");
+        rider.Screen(s => !s.Contains(Materials) && s.Contains("Hints/PropItem(Clone)/Text: ") && s.Contains(World.TextOf(1500004)));
+        World.OpenSystem(rider, "MountMaterialWin");
+        screen = rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)#2/Has/Name: " + World.TextOf(1600053)));
+        Assert.DoesNotContain(Materials + "Materials/Grid/Material(Clone)#3", screen);
+        // The second token explores anew; with none left, exploring shows the game's message.
+        rider.Send("click " + Materials + "Free/ExploreBtn");
+        rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)/Has/Name: " + World.TextOf(1600054)) && s.Contains(Materials + "Cost/ExploreBtn"));
+        rider.Send("click " + Materials + "Cost/ExploreBtn");
+        rider.Screen(s => s.Contains(Hint + World.TextOf(20137)));
+        rider.Send("click " + Materials + "CloseBtn");
+        rider.Screen(s => !s.Contains(Materials));
+    }
 }
