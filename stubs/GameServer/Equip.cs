@@ -105,6 +105,7 @@ namespace GameServer
 			data.equip_part = parts;
 			data.equip_suit = 0;
 			data.fashion_box = FashionBox(role);
+			data.light_effect_box = LightEffectBox(role);
 			return data;
 		}
 

@@ -14,10 +14,12 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
     const string Package = "UIRoot/Normal/PackageWin(Clone)/";
     const string Rename = "UIRoot/Normal/ChangeNameWin(Clone)/";
     const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone)";
+    readonly AppearanceWorld mWorld;
     readonly Program mClient;
 
     public AppearanceJobsTests(AppearanceWorld world)
     {
+        mWorld = world;
         mClient = world.Client;
     }
 
@@ -97,5 +99,60 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
         mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)/Attr/Worn") && !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn"));
         mClient.Send("click " + Win + "CloseBtn");
         mClient.Screen(s => !s.Contains(Win));
+    }
+
+    [Fact]
+    public void FashionsLevelOneUpExtendOneOwnedForATimeAndUnlockLightAndPutOutItsLightEffect()
+    {
+        const string Win = "UIRoot/Normal/ApperanceWin(Clone)/";
+        const string Req = Win + "Full/Cmds/Req/";
+        const string Effect = Win + "Full/Cmds/Effects/Grid/Effect(Clone)";
+        const string Cost = "UIRoot/Normal/CommonCostConfirmWin(Clone)/";
+        Program dresser = mWorld.Join("dresser");
+        World.OpenSystem(dresser, "ApperanceWin");
+        dresser.Send("click " + Win + "Menu/Grid/MenuItem(Clone)");
+        dresser.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#2/Attr/Lock"));
+        dresser.Send("click " + Win + "Items/Grid/Item(Clone)#2");
+        dresser.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604002)) && s.Contains(Effect + "/Lock"));
+
+        // The crimson glow asks the crimson robe owned: unlocking it before shows the game's message.
+        dresser.Send("click " + Effect);
+        dresser.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1605001)) && s.Contains(Req + "GetWayLightBtn"));
+        dresser.Send("click " + Req + "GetWayLightBtn");
+        dresser.Screen(s => s.Contains(Hint + ": " + World.TextOf(20133)));
+
+        // The robe owned, it goes up a level for two jade shards, then three: its attack rises to the top.
+        dresser.Send("click " + Win + "Items/Grid/Item(Clone)#2");
+        dresser.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604002)) && s.Contains(Req + "UnlockBtn"));
+        dresser.Send("click " + Req + "UnlockBtn");
+        dresser.Screen(s => s.Contains(Req + "LevelUpBtn") && s.Contains(Win + "Full/Fashion/Attrs/Grid/Attr(Clone)/Value: 10"));
+        dresser.Send("click " + Req + "LevelUpBtn");
+        dresser.Screen(s => s.Contains(Cost + "Desc: " + World.TextOf(250091).Replace("{0}", "2[50C850][" + World.TextOf(1500004) + "][-]")) && s.Contains(Cost + "Cost/Prop/Num: 10/2"));
+        dresser.Send("click " + Cost + "RightBtn");
+        dresser.Screen(s => !s.Contains(Cost) && s.Contains(Win + "Full/Fashion/Attrs/Grid/Attr(Clone)/Value: 20"));
+        dresser.Send("click " + Req + "LevelUpBtn");
+        dresser.Screen(s => s.Contains(Cost + "Cost/Prop/Num: 8/3"));
+        dresser.Send("click " + Cost + "RightBtn");
+        dresser.Screen(s => s.Contains(Win + "Full/Fashion/Attrs/Grid/Attr(Clone)/Value: 30") && !s.Contains(Req + "LevelUpBtn"));
+
+        // Its glow is now unlocked, lit (the robe is put on with it) and put out.
+        dresser.Send("click " + Effect);
+        dresser.Screen(s => s.Contains(Req + "UnlockLightBtn"));
+        dresser.Send("click " + Req + "UnlockLightBtn");
+        dresser.Screen(s => s.Contains(Req + "TakeOnLightBtn") && !s.Contains(Effect + "/Lock"));
+        dresser.Send("click " + Req + "TakeOnLightBtn");
+        dresser.Screen(s => s.Contains(Req + "TakeOffLightBtn") && s.Contains(Win + "Items/Grid/Item(Clone)#2/Attr/Worn"));
+        dresser.Send("click " + Req + "TakeOffLightBtn");
+        dresser.Screen(s => !s.Contains(Req + "TakeOffLightBtn") && s.Contains(Win + "Info/Name: " + World.TextOf(1604002)));
+
+        // The festival robe is owned for seven days for two iron ore, and extended by seven more.
+        dresser.Send("click " + Win + "Items/Grid/Item(Clone)#4");
+        dresser.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604041)) && s.Contains(Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: 17/2"));
+        dresser.Send("click " + Req + "UnlockBtn");
+        dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 7d00h") || s.Contains(Win + "Full/RemainTime/Label: 6d23h"));
+        dresser.Send("click " + Req + "RenewalBtn");
+        dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 13d23h"));
+        dresser.Send("click " + Win + "CloseBtn");
+        dresser.Screen(s => !s.Contains(Win));
     }
 }
