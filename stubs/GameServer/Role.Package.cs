@@ -95,13 +95,13 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// Gives the role count of an item: onto its stack when it has one (equipment never stacks),
-		/// else into the first free cell. Null when the bag is full.
+		/// Gives the role count of an item: onto its stack when it has one (equipment and pets, each
+		/// its own, never stack), else into the first free cell. Null when the bag is full.
 		/// </summary>
 		public BagItem AddItem(int cfgId, long count, bool isEquip = false)
 		{
 			int packageType = IsCurrency(cfgId) ? SpecialPackage : BagPackage;
-			BagItem item = isEquip ? null : items.Find(x => x.cfgId == cfgId && x.packageType == packageType);
+			BagItem item = isEquip || GameSession.IsPetItem(cfgId) ? null : items.Find(x => x.cfgId == cfgId && x.packageType == packageType);
 			if (item == null)
 			{
 				int pos = FreeCell(packageType);

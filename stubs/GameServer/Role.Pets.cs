@@ -13,8 +13,24 @@ namespace GameServer
 		public long exp;
 		/// <summary>How often it was cultured.</summary>
 		public long developTimes;
-		/// <summary>The (passive) skills it learnt, in the order learnt.</summary>
+		/// <summary>The (passive) skills it learnt, in the order learnt, and those locked.</summary>
 		public readonly List<int> skills = new List<int>();
+		public readonly List<int> lockedSkills = new List<int>();
+		/// <summary>Its aptitudes once a wash was kept (null: its kind's), the ones a wash rolled and not yet kept, and how often it was washed.</summary>
+		public long[] aptitudes;
+		public long[] washed;
+		public long washes;
+	}
+
+	/// <summary>An eye of the pet formation: the pet in it, its rank and exclusive bonus (by turn), the ones rolled and not kept (-1: none), and how often rolled.</summary>
+	public sealed class Eye
+	{
+		public string pet = string.Empty;
+		public int rank;
+		public int exclusive;
+		public int rolledRank = -1;
+		public int rolledExclusive;
+		public int rolls;
 	}
 
 	public sealed partial class Role
@@ -27,5 +43,7 @@ namespace GameServer
 		public string secondPet = string.Empty;
 		/// <summary>The pet cells the role has unlocked.</summary>
 		public long petCells = 3;
+		/// <summary>The formation's eyes, by eye id.</summary>
+		public readonly Dictionary<long, Eye> eyes = new Dictionary<long, Eye>();
 	}
 }

@@ -79,6 +79,9 @@ namespace GameServer
 		{
 			{ 1904, new Goods { itemId = 1010002, itemCount = 2, currency = Role.SilverCoin, price = 3, everLimit = 1 } },
 			{ 1905, new Goods { itemId = 1010003, itemCount = 1, currency = Role.SilverCoin, price = 4, everLimit = 1 } },
+			// The free pets of the pet choice (PetChooseWin), once each.
+			{ 1301, new Goods { itemId = 1101, itemCount = 1, currency = Role.SilverCoin, price = 0, everLimit = 1 } },
+			{ 1302, new Goods { itemId = 1102, itemCount = 1, currency = Role.SilverCoin, price = 0, everLimit = 1 } },
 		};
 
 		/// <summary>How many of each row all roles have bought.</summary>

@@ -565,4 +565,138 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         rider.Send("click " + Materials + "CloseBtn");
         rider.Screen(s => !s.Contains(Materials));
     }
+
+    [Fact]
+    public void PetsTakeAFreeOneReleaseOneWashLockRaiseAndTipASkillAndFillAFormationEyeKeptByTheRole()
+    {
+        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        const string Map = "UIRoot/Normal/PetWin_PetMap(Clone)/";
+        const string Choose = "UIRoot/Normal/PetChooseWin(Clone)/Pets/Grid/";
+        const string Release = "UIRoot/Normal/PetDecomposeWin(Clone)/";
+        const string Tips = "UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/";
+        const string Polish = Pet + "Polish/Content/";
+        const string Learn = "UIRoot/Normal/PetLearnSkillWin(Clone)/";
+        const string Eye = Pet + "Formation/Eye1/";
+        const string Recast = Pet + "Formation/Right/Unlock/";
+        Program tamer = mWorld.Join("tamer");
+        // The pet map's way to get the tortoise opens the free pets; the fox is taken from them.
+        World.OpenSystem(tamer, "PetWin_PetMap");
+        tamer.Screen(s => s.Contains(Map + "Info/Name: " + World.TextOf(1601002)));
+        tamer.Send("click " + Map + "Info/GetBtn");
+        tamer.Screen(s => s.Contains("GetItemWin(Clone)/Ways/Wrap/Way(Clone)/Name: " + World.TextOf(1601131)));
+        tamer.Send("click UIRoot/Normal/GetItemWin(Clone)/Ways/Wrap/Way(Clone)");
+        tamer.Screen(s => s.Contains(Choose + "Pet(Clone)/Name: " + World.TextOf(1601001)) && s.Contains(Choose + "Pet(Clone)#2/Name: " + World.TextOf(1601002)));
+        tamer.Send("click " + Choose + "Pet(Clone)/GetBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(230026)) && !s.Contains("PetChooseWin(Clone)"));
+        tamer.Send("click UIRoot/Normal/GetItemWin(Clone)/CloseBtn");
+        tamer.Send("click " + Map + "CloseBtn");
+        // The tortoise and a fox summoned; the other fox stays in the bag.
+        World.OpenSystem(tamer, "PetWin");
+        tamer.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)"));
+        tamer.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        tamer.Screen(s => s.Contains(Summon + "Item(Clone)#3/Name: " + World.TextOf(1601001)));
+        tamer.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        tamer.Screen(s => !s.Contains(Summon + "Item(Clone)#3"));
+        tamer.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        tamer.Screen(s => !s.Contains(Summon + "Item(Clone)#2"));
+        tamer.Send("click UIRoot/Normal/PetSummonWin(Clone)/CloseBtn");
+        tamer.Send("click " + Pet + "CloseBtn");
+
+        // Releasing the bag's fox from its tips costs two pet essence, and there is none yet.
+        World.OpenSystem(tamer, "PackageWin");
+        string fox = FoxCell(tamer.Screen(s => FoxCell(s) != null));
+        tamer.Send("click " + fox);
+        tamer.Screen(s => s.Contains(Tips + "Btn(Clone)#3/Label: " + World.TextOf(1601134)));
+        tamer.Send("click " + Tips + "Btn(Clone)#3");
+        tamer.Screen(s => s.Contains(Release + "Consume/Num: 2") && s.Contains(Release + "Have/Num: 0"));
+        tamer.Send("click " + Release + "DecomposeBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
+        tamer.Send("click " + Release + "CancelBtn");
+        tamer.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+        // The tortoise decomposed gives three; the fox is released for two of them.
+        World.OpenSystem(tamer, "PetWin");
+        tamer.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)"));
+        tamer.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        tamer.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601002)));
+        tamer.Send("click " + Pet + "Pet/Content/DecomposeBtn");
+        tamer.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        tamer.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        tamer.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
+        tamer.Send("click " + Pet + "CloseBtn");
+        World.OpenSystem(tamer, "PackageWin");
+        tamer.Send("click " + FoxCell(tamer.Screen(s => FoxCell(s) != null)));
+        tamer.Screen(s => s.Contains(Tips + "Btn(Clone)#3"));
+        tamer.Send("click " + Tips + "Btn(Clone)#3");
+        tamer.Screen(s => s.Contains(Release + "Have/Num: 3"));
+        tamer.Send("click " + Release + "DecomposeBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(430136)) && !s.Contains(Release) && FoxCell(s) == null);
+        tamer.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+
+        // Washing the fox for the last essence rolls new aptitudes; kept, they raise its score.
+        World.OpenSystem(tamer, "PetWin");
+        tamer.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)"));
+        tamer.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        tamer.Send("click " + Pet + "PolishTab");
+        tamer.Screen(s => s.Contains(Polish + "Cur/List/Grid/Item(Clone)/Value: 900/1200") && s.Contains(Polish + "Costs/Grid/Cost(Clone)/Num: 1/1"));
+        tamer.Send("click " + Polish + "PolishBtn");
+        tamer.Screen(s => s.Contains(Polish + "New/List/Grid/Item(Clone)/Value: 937/1200") && s.Contains(Polish + "New/List/Grid/Item(Clone)#2/Value: 798/1000"));
+        tamer.Send("click " + Polish + "SaveBtn");
+        tamer.Screen(s => s.Contains(Polish + "Cur/List/Grid/Item(Clone)/Value: 937/1200") && s.Contains(Pet + "Left/Base/Score: Score 263"));
+        tamer.Send("click " + Polish + "PolishBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
+
+        // The learned passive is locked and unlocked; chosen again, it shows its tips.
+        tamer.Send("click " + Pet + "PetTab");
+        tamer.Send("click " + Pet + "Pet/Content/LearnSkillBtn");
+        tamer.Screen(s => s.Contains(Learn + "PassiveTab"));
+        tamer.Send("click " + Learn + "PassiveTab");
+        tamer.Screen(s => s.Contains(Learn + "Skill/Name: " + World.TextOf(1601061)) && s.Contains(Learn + "Skill/LearnBtn"));
+        tamer.Send("click " + Learn + "Skill/LearnBtn");
+        tamer.Screen(s => s.Contains(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level: Lv.1") && s.Contains(Learn + "Pet/LockBtn"));
+        tamer.Send("click " + Learn + "Pet/LockBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(240076)) && s.Contains(Learn + "Pet/UnLockBtn"));
+        tamer.Send("click " + Learn + "Pet/UnLockBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(240075)) && s.Contains(Learn + "Pet/LockBtn"));
+        tamer.Send("click " + Learn + "Pet/Skills/Passives/Grid/Passive(Clone)");
+        tamer.Screen(s => s.Contains("PetSkillTipsWin(Clone)/Name: " + World.TextOf(1601061)) && s.Contains("PetSkillTipsWin(Clone)/NextDesc: " + World.TextOf(1601065)));
+        tamer.Send("click UIRoot/Normal/PetSkillTipsWin(Clone)/CloseBtn");
+        tamer.Send("click " + Learn + "CloseBtn");
+        // Raised to level 2 for an exp pill.
+        tamer.Send("click " + Pet + "SkillTab");
+        tamer.Screen(s => s.Contains(Pet + "Skill/Content/Cost/Prop/Num: 3/1"));
+        tamer.Send("click " + Pet + "Skill/Content/UpBtn");
+        tamer.Screen(s => s.Contains(Pet + "Skill/Content/Selected/Level: Lv.2"));
+
+        // The fox in the first eye adds its rank's share of its score; the second eye opens at level 10.
+        tamer.Send("click " + Pet + "FormationTab");
+        tamer.Screen(s => s.Contains(Pet + "Formation/Eye2/Lock/Level: " + World.TextOf(240145).Replace("{0}", "10")) && s.Contains(Recast + "Cur/Rank: [FFFFFF]" + World.TextOf(1601111) + " +10%"));
+        tamer.Send("click " + Eye + "Add/AddBtn");
+        tamer.Screen(s => s.Contains("Pet_PetFormationAddPetWin(Clone)/Pets/Grid/Pet(Clone)/Name: " + World.TextOf(1601001)));
+        tamer.Send("click UIRoot/Normal/Pet_PetFormationAddPetWin(Clone)/Pets/Grid/Pet(Clone)/AddBtn");
+        tamer.Screen(s => s.Contains(Eye + "Have/Score: Score 26") && s.Contains(Pet + "Formation/Score/Lab: 26") && !s.Contains("Pet_PetFormationAddPetWin(Clone)"));
+        // Rolled anew for an exp pill and kept: rank A and the fox's own bonus.
+        tamer.Send("click " + Recast + "RecastBtn");
+        tamer.Screen(s => s.Contains(Recast + "Re/Rank: [508CFF]" + World.TextOf(1601113) + " +30%") && s.Contains(Recast + "Re/Exclusive: " + World.TextOf(1601122)));
+        tamer.Send("click " + Recast + "SaveBtn");
+        tamer.Screen(s => s.Contains(Eye + "Have/Share: Share +30%, exclusive +20%") && s.Contains(Pet + "Formation/Score/Lab: 131"));
+        // A pet in the formation can't stand by.
+        tamer.Send("click " + Pet + "PetTab");
+        tamer.Screen(s => s.Contains(Pet + "Pet/Content/EmbattleBtn"));
+        tamer.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(240154)));
+
+        // Logging in again, the formation is the role's.
+        Program again = mWorld.Enter("tamer");
+        World.OpenSystem(again, "PetWin");
+        again.Screen(s => s.Contains(Pet + "FormationTab"));
+        again.Send("click " + Pet + "FormationTab");
+        again.Screen(s => s.Contains(Eye + "Have/Name: " + World.TextOf(1601001)) && s.Contains(Pet + "Formation/Score/Lab: 131"));
+    }
+
+    /// <summary>The bag cell holding a fox, if any.</summary>
+    static string FoxCell(string screen)
+    {
+        string row = screen.Split('\n').Select(l => l.Trim()).FirstOrDefault(l => l.StartsWith("sprite UIRoot/Normal/PackageWin(Clone)/") && l.EndsWith("/PropItem(Clone)/Icon: pet_fox"));
+        return row == null ? null : row.Substring("sprite ".Length, row.IndexOf("/PropItem(Clone)/") - "sprite ".Length);
+    }
 }

@@ -43,6 +43,26 @@ public abstract class World : IDisposable
     /// </summary>
     public Program Join(string account, bool debugMode = false)
     {
+        Program client = LogIn(account, debugMode);
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
+        return client;
+    }
+
+    /// <summary>A client of its own logged in with an account that has its role: the role is entered.</summary>
+    public Program Enter(string account)
+    {
+        Program client = LogIn(account, false);
+        client.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));
+        client.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
+        client.Screen(s => s.Contains(Main + "ExtendBtn") && !s.Contains("SelectRoleWin"));
+        return client;
+    }
+
+    Program LogIn(string account, bool debugMode)
+    {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
         string setting = File.ReadAllText(Path.Combine(TestPaths.Root, "Resources", "appSetting.json"));
@@ -56,10 +76,6 @@ public abstract class World : IDisposable
         client.Send("click " + login + "LoginBtn");
         client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
-        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
-        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
-        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
-        client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
         return client;
     }
 
