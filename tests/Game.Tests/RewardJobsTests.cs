@@ -327,7 +327,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         World.OpenSystem(hero, "PackageWin");
         hero.Send("toggle " + Package + "AchieveTab");
         string screen = hero.Screen(s => s.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress"));
-        Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(240101), screen);
+        Assert.Contains(Achieve + "Item(Clone)/Name: " + World.TextOf(1602001), screen);
         Assert.Contains(Achieve + "Item(Clone)/Getting: " + World.TextOf(20408), screen);
         Assert.Contains(Achieve + "Item(Clone)/Progress/Slider/Progress: 0/1", screen);
         Assert.Contains(Achieve + "Item(Clone)#3/Progress/Slider/Progress: 1/10", screen);
@@ -341,7 +341,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         hero.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
         hero.Screen(s => s.Contains("SchoolBreakthroughWin(Clone)/BattleBtn"));
         hero.Send("click UIRoot/Normal/SchoolBreakthroughWin(Clone)/BattleBtn");
-        Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(240101), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
+        Assert.Contains("AchieveTipsWin(Clone)/Tips/Name: " + World.TextOf(1602001), hero.Screen(s => s.Contains("AchieveTipsWin(Clone)/Tips/Name")));
         hero.Send("click " + Activity + "CloseBtn");
         World.OpenSystem(hero, "PackageWin");
         hero.Send("toggle " + Package + "AchieveTab");
