@@ -196,6 +196,7 @@ namespace GameServer
 			data.equip_part = parts;
 			data.equip_suit = role.equipSuit;
 			data.fashion_box = FashionBox(role);
+			data.light_effect_box = LightEffectBox(role);
 			return data;
 		}
 

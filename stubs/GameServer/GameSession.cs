@@ -407,6 +407,7 @@ namespace GameServer
 			p.basic = basic;
 			p.extra = new extraply();
 			p.extra.cur_title = role.curTitle;
+			p.extra.cur_chengwei = role.chengwei;
 			p.extra.total_score = TotalScore(role);
 			p.extra.pk_mode = role.pkMode;
 			p.extra.cur_pk = role.pkValue;

@@ -3,10 +3,12 @@
 // the demon kings of the field maps and the fixed-point bosses; a role that loads the line is shown the
 // ones alive. A skill's hit takes the skill's damage from its target's hit points,
 // and a monster at 0 dies and leaves the view of every role on the map (its spoils go to its killer's
-// guild's auction, Market.cs). A role on the map is told
-// that it may fight, and its hit points.
+// guild's auction, Market.cs); after the time its row of the table gives, it comes back at full hit
+// points into the view of every role on the line. A role on the map is told that it may fight, and
+// its hit points.
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using GameS2CSprotoType;
 using GameSprotoType;
 using Sproto;
@@ -25,6 +27,8 @@ namespace GameServer
 		public int posZ;
 		/// <summary>A plain monster, a demon king or a fixed-point boss.</summary>
 		public int kind;
+		/// <summary>Its row of the placing table; null for one placed later, which does not come back.</summary>
+		public int[] placed;
 	}
 
 	/// <summary>The monsters alive on each map.</summary>
@@ -37,21 +41,21 @@ namespace GameServer
 
 		/// <summary>
 		/// The monsters placed on each map line (map id and two-digit line): monster id, level, hit points,
-		/// x and z (hundredths of a metre), kind.
+		/// x and z (hundredths of a metre), kind, and the seconds after its death that it comes back.
 		/// </summary>
 		private static readonly Dictionary<string, int[][]> gPlaced = new Dictionary<string, int[][]>
 		{
-			{ "1100601", new[] { new[] { 1200101, 3, 300, 300, 300, Plain } } },
-			{ "1100701", new[] { new[] { 1200102, 2, 50, 2100, 2000, Plain }, new[] { 1200111, 20, 5000, 2600, 2600, DemonKing } }
-				.Concat(Enumerable.Range(1, 11).Select(i => new[] { 1200102, 2, 50, 2700 + 100 * i, 2700, Plain })).ToArray() },
-			{ "1100801", new[] { new[] { 1200111, 30, 8000, 300, 300, DemonKing }, new[] { 1200111, 30, 8000, 600, 300, DemonKing } }
-				.Concat(Enumerable.Range(1, 6).Select(i => new[] { 1200102, 28, 800, 300 + 100 * i, 700, Plain })).ToArray() },
-			{ "1100702", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss }, new[] { 1200121, 25, 6000, 600, 300, FixedPointBoss } }
-				.Concat(Enumerable.Range(1, 5).Select(i => new[] { 1200102, 2, 50, 300 + 100 * i, 700, Plain })).ToArray() },
-			{ "1100901", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss }, new[] { 1200131, 20, 4000, 900, 900, StarBoss } } },
-			{ "1100703", new[] { new[] { 1200131, 10, 3000, 300, 300, StarBoss }, new[] { 1200131, 10, 3000, 600, 300, StarBoss } } },
-			{ "1100802", new[] { new[] { 1200131, 35, 9000, 300, 300, StarBoss } } },
-			{ "1101201", new[] { new[] { 1200201, 5, 1000, 2800, 2400, Plain } } },
+			{ "1100601", new[] { new[] { 1200101, 3, 300, 300, 300, Plain, 5 } } },
+			{ "1100701", new[] { new[] { 1200102, 2, 50, 2100, 2000, Plain, 30 }, new[] { 1200111, 20, 5000, 2600, 2600, DemonKing, 300 } }
+				.Concat(Enumerable.Range(1, 11).Select(i => new[] { 1200102, 2, 50, 2700 + 100 * i, 2700, Plain, 30 })).ToArray() },
+			{ "1100801", new[] { new[] { 1200111, 30, 8000, 300, 300, DemonKing, 300 }, new[] { 1200111, 30, 8000, 600, 300, DemonKing, 300 } }
+				.Concat(Enumerable.Range(1, 6).Select(i => new[] { 1200102, 28, 800, 300 + 100 * i, 700, Plain, 30 })).ToArray() },
+			{ "1100702", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss, 300 }, new[] { 1200121, 25, 6000, 600, 300, FixedPointBoss, 300 } }
+				.Concat(Enumerable.Range(1, 5).Select(i => new[] { 1200102, 2, 50, 300 + 100 * i, 700, Plain, 30 })).ToArray() },
+			{ "1100901", new[] { new[] { 1200121, 25, 6000, 300, 300, FixedPointBoss, 300 }, new[] { 1200131, 20, 4000, 900, 900, StarBoss, 300 } } },
+			{ "1100703", new[] { new[] { 1200131, 10, 3000, 300, 300, StarBoss, 300 }, new[] { 1200131, 10, 3000, 600, 300, StarBoss, 300 } } },
+			{ "1100802", new[] { new[] { 1200131, 35, 9000, 300, 300, StarBoss, 300 } } },
+			{ "1101201", new[] { new[] { 1200201, 5, 1000, 2800, 2400, Plain, 30 } } },
 		};
 		/// <summary>The camp of the map's monsters; a role stands in camp 0.</summary>
 		public const int Camp = 1;
@@ -66,17 +70,17 @@ namespace GameServer
 			{
 				int[][] placed;
 				alive = gPlaced.TryGetValue(mapUid, out placed)
-					? placed.Select(x => new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = x[0], level = x[1], hp = x[2], maxHp = x[2], posX = x[3], posZ = x[4], kind = x[5] }).ToList()
+					? placed.Select(x => new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = x[0], level = x[1], hp = x[2], maxHp = x[2], posX = x[3], posZ = x[4], kind = x[5], placed = x }).ToList()
 					: new List<Monster>();
 				gAlive[mapUid] = alive;
 			}
 			return alive;
 		}
 
-		/// <summary>Places a monster on a map line later (monster id, level, hit points, x and z).</summary>
+		/// <summary>Places a monster on a map line later (monster id, level, hit points, x and z; a row of the table comes back after its death).</summary>
 		public static Monster Place(string mapUid, int[] m)
 		{
-			Monster monster = new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = m[0], level = m[1], hp = m[2], maxHp = m[2], posX = m[3], posZ = m[4] };
+			Monster monster = new Monster { uid = "02" + (gNextId++).ToString("D14"), cfgId = m[0], level = m[1], hp = m[2], maxHp = m[2], posX = m[3], posZ = m[4], kind = m.Length > 5 ? m[5] : Plain, placed = m.Length > 6 ? m : null };
 			OnMap(mapUid).Add(monster);
 			return monster;
 		}
@@ -130,17 +134,23 @@ namespace GameServer
 			{
 				return;
 			}
+			Push(GameS2CProtocol.game_s2c_object_spawn.Tag, Spawn(mRole.mapId, Monsters.OnMap(MapUid)));
+		}
+
+		/// <summary>Monsters of a map coming into view.</summary>
+		private static game_s2c_object_spawn.request Spawn(int mapId, List<Monster> monsters)
+		{
 			game_s2c_object_spawn.request spawn = new game_s2c_object_spawn.request();
 			spawn.object_list = new object_list();
-			spawn.object_list.bioticor_list = Monsters.OnMap(MapUid).Select(x => new bioticor_visual
+			spawn.object_list.bioticor_list = monsters.Select(x => new bioticor_visual
 			{
 				role_uid = x.uid,
 				basic = new basicply_visual { level = x.level, hp = x.hp, max_hp = x.maxHp },
 				extra = new extraply_visual { camp = Monsters.Camp },
-				pos = new position { map_id = mRole.mapId, pos_x = x.posX, pos_y = 0, pos_z = x.posZ },
+				pos = new position { map_id = mapId, pos_x = x.posX, pos_y = 0, pos_z = x.posZ },
 				cfg_info = new cfg_infob { id = x.cfgId },
 			}).ToList();
-			Push(GameS2CProtocol.game_s2c_object_spawn.Tag, spawn);
+			return spawn;
 		}
 
 		/// <summary>
@@ -168,6 +178,36 @@ namespace GameServer
 				game_s2c_object_dead.request dead = new game_s2c_object_dead.request();
 				dead.object_uid = monster.uid;
 				PushToMap(GameS2CProtocol.game_s2c_object_dead.Tag, dead);
+				if (monster.placed != null)
+				{
+					string mapUid = MapUid;
+					Task.Delay(monster.placed[6] * 1000).ContinueWith(_ => Respawn(mapUid, monster.placed));
+				}
+			}
+		}
+
+		/// <summary>A dead monster's row places a new one on its map line, in the view of every role there.</summary>
+		private static void Respawn(string mapUid, int[] placed)
+		{
+			lock (Accounts.Sync)
+			{
+				Monster monster = Monsters.Place(mapUid, placed);
+				List<GameSession> there;
+				lock (gSessions)
+				{
+					there = gSessions.Where(x => x.mRole != null && x.MapUid == mapUid).ToList();
+				}
+				foreach (GameSession session in there)
+				{
+					try
+					{
+						session.Deliver(GameS2CProtocol.game_s2c_object_spawn.Tag, Spawn(session.mRole.mapId, new List<Monster> { monster }));
+					}
+					catch (System.Exception e) when (e is System.IO.IOException || e is System.ObjectDisposedException)
+					{
+						// That client went away meanwhile.
+					}
+				}
 			}
 		}
 

@@ -93,6 +93,7 @@ namespace GameServer
 			GiveStartEquipment(role);
 			GiveStartPets(role);
 			GiveStartGems(role);
+			GiveStartMountItems(role);
 			GiveStartTalismans(role);
 			GiveStartTowerTickets(role);
 			GiveStartCopyTickets(role);

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class GrowthJobsWorld : World
@@ -21,11 +22,20 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     const string Head = "UIRoot/Normal/PlayerHeadSettingWin(Clone)/";
     const string Pet = "UIRoot/Normal/PetWin(Clone)/";
     const string Summon = "UIRoot/Normal/PetSummonWin(Clone)/List/Grid/";
+    readonly GrowthJobsWorld mWorld;
     readonly Program mClient;
 
     public GrowthJobsTests(GrowthJobsWorld world)
     {
+        mWorld = world;
         mClient = world.Client;
+    }
+
+    /// <summary>The head button of the last chat line the named role said in the chat window.</summary>
+    static string HeadOf(string screen, string name)
+    {
+        string row = screen.Split('\n').Select(l => l.Trim()).LastOrDefault(l => l.StartsWith("label  UIRoot/Normal/ChatMainWin(Clone)/") && l.EndsWith("/Player(Clone)/Head/Name: " + name));
+        return row == null ? null : row.Substring("label  ".Length, row.Length - "label  ".Length - ("/Name: " + name).Length);
     }
 
     [Fact]
@@ -85,6 +95,10 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => s.Contains(SkillBar + "Skill1/CDTime: ") && s.Contains(Target + "Hp: 100/300"));
         mClient.Send("click " + SkillBar + "Skill2");
         mClient.Screen(s => s.Contains(SkillBar + "Skill2/CDTime: ") && !s.Contains(Target));
+        // It comes back after the time its row gives, for the next job.
+        mClient.Send("wait 5");
+        mClient.Send("click " + SkillBar + "ChangeBtn");
+        mClient.Screen(s => s.Contains(Target + "Hp: 300/300"));
     }
 
     [Fact]
@@ -289,5 +303,407 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click " + Pet + "CloseBtn");
         mClient.Screen(s => !s.Contains(Pet));
+    }
+
+    [Fact]
+    public void AnotherRolesPetInBattleShowsInItsInfoItsSkillsCoolDownAndTheKilledBoarComesBack()
+    {
+        const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+        const string Info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
+        const string PetInfo = "UIRoot/Normal/TargetRolePetWin(Clone)/";
+        Program keeper = mWorld.Join("keeper");
+        // The other role summons its stone tortoise, sends it into battle and says a line in the chat.
+        World.OpenSystem(keeper, "PetWin");
+        keeper.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        keeper.Screen(s => s.Contains(Summon + "Item(Clone)/SummonBtn"));
+        keeper.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        keeper.Screen(s => !s.Contains(Summon + "Item(Clone)#2"));
+        keeper.Send("click UIRoot/Normal/PetSummonWin(Clone)/CloseBtn");
+        keeper.Screen(s => !s.Contains("PetSummonWin(Clone)"));
+        keeper.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        keeper.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601002)));
+        keeper.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        keeper.Screen(s => s.Contains("PetEmbattleWin(Clone)/FightBtn"));
+        keeper.Send("click UIRoot/Normal/PetEmbattleWin(Clone)/FightBtn");
+        keeper.Screen(s => !s.Contains(Pet));
+        keeper.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        keeper.Send("input " + Chat + "Input/Keyboard/Text hello");
+        keeper.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        keeper.Send("click " + Chat + "CloseBtn");
+
+        // Its head in the chat, View info, Pet: the pet in battle with its name, score and level.
+        mClient.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        mClient.Send("click " + HeadOf(mClient.Screen(s => HeadOf(s, "Keeper") != null), "Keeper"));
+        mClient.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1400161)));
+        mClient.Send("click UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3");
+        mClient.Screen(s => s.Contains(Info + "PetBtn"));
+        mClient.Send("click " + Info + "PetBtn");
+        string screen = mClient.Screen(s => s.Contains(PetInfo + "Pet/Name: " + World.TextOf(1601002)));
+        Assert.Contains(PetInfo + "Pet/Score: 350", screen);
+        Assert.Contains(PetInfo + "Pet/Level: Lv.1", screen);
+        Assert.DoesNotContain(PetInfo + "NoPet", screen);
+        mClient.Send("click " + PetInfo + "Board/CloseBtn");
+        mClient.Send("click " + Info + "Board/CloseBtn");
+        mClient.Send("click " + Chat + "CloseBtn");
+        mClient.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains(PetInfo) && !s.Contains(Chat));
+
+        // The other role learns two skills and hits the boar: the first skill's cooldown counts down
+        // from its sheet's time (no error of a cooldown longer than the sheet's), and clicked again
+        // meanwhile it does nothing; the second kills the boar, which comes back at full hit points.
+        World.OpenSystem(keeper, "SkillWin");
+        keeper.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        foreach (string item in new[] { "SkillItem(Clone)", "SkillItem(Clone)#2" })
+        {
+            keeper.Send("click " + Skills + item);
+            keeper.Screen(s => s.Contains(Learn + "LearnBtn"));
+            keeper.Send("click " + Learn + "LearnBtn");
+            keeper.Screen(s => s.Contains(Skills + item + "/Level: Lv.1") && !s.Contains(Learn));
+        }
+        keeper.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        keeper.Send("click " + SkillBar + "ChangeBtn");
+        keeper.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        bool cdError = false;
+        keeper.Send("click " + SkillBar + "Skill1");
+        keeper.Screen(s => (cdError |= s.Contains("ErrorCDTime")) || s.Contains(SkillBar + "Skill1/CDTime: 4") && s.Contains(Target + "Hp: 100/300"));
+        keeper.Send("click " + SkillBar + "Skill1");
+        keeper.Screen(s => (cdError |= s.Contains("ErrorCDTime")) || s.Contains(SkillBar + "Skill1/CDTime: 3"));
+        Assert.False(cdError);
+        Assert.Contains(Target + "Hp: 100/300", keeper.Screen(s => s.Contains(Target)));
+        keeper.Send("click " + SkillBar + "Skill2");
+        keeper.Screen(s => !s.Contains(Target));
+        keeper.Send("wait 5");
+        keeper.Send("click " + SkillBar + "ChangeBtn");
+        keeper.Screen(s => s.Contains(Target + "Hp: 300/300"));
+    }
+
+    [Fact]
+    public void RanksVipTitleFormingSkillSettingsABrokenSkillItsBuffAndAnotherRolesSkills()
+    {
+        const string Test = "UIRoot/Normal/TestView(Clone)/";
+        const string Gm = Test + "Content/Panel/GMCmdWin(Clone)/";
+        const string VipUp = "UIRoot/Normal/VipLevelUpWin(Clone)/";
+        const string Rank = "UIRoot/Normal/ChengWeiWin(Clone)/";
+        const string Form = Title + "Form/";
+        const string Setting = "UIRoot/Normal/SkillSettingWin(Clone)/List/Wrap/";
+        const string Map = "UIRoot/Normal/MapWin(Clone)/";
+        const string Buff = World.Main + "RoleDisplay/Buffs/Grid/Buff(Clone)";
+        const string BuffInfo = "UIRoot/Normal/BuffInfoWin(Clone)";
+        const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
+        const string SpSkill = "UIRoot/Normal/SPSkillWin(Clone)/";
+        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        Program ranker = mWorld.Join("ranker", true);
+
+        // VIP exp from the GM window's additem reaches VIP 1: the level-up window tells it.
+        ranker.Send("click " + Test + "OpenBtn");
+        ranker.Screen(s => s.Contains(Gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        ranker.Send("click " + Gm + "Cmds/CmdBtn(Clone)#2");
+        ranker.Send("input " + Gm + "Param 20054 100");
+        ranker.Send("click " + Gm + "SendBtn");
+        string screen = ranker.Screen(s => s.Contains(VipUp + "Vip/Ge: V_1"));
+        Assert.Contains(VipUp + "Privilege: " + World.TextOf(1600221), screen);
+        ranker.Send("click " + VipUp + "CloseBtn");
+        ranker.Send("click " + Test + "OpenBtn");
+        ranker.Screen(s => !s.Contains(VipUp) && !s.Contains(Gm));
+
+        // The rank title: the first rank for two jade shards; the second asks a tower floor not cleared.
+        World.OpenSystem(ranker, "ChengWeiWin");
+        Assert.Contains(Rank + "Cost/Prop/Num: 10/2", ranker.Screen(s => s.Contains(Rank + "Next/Desc: " + World.TextOf(1600711))));
+        ranker.Send("click " + Rank + "ActivateBtn");
+        screen = ranker.Screen(s => s.Contains(Rank + "Curr/Rank: Rank 1") && s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(400073)));
+        Assert.Contains(Rank + "Cost/Prop/Num: 8/3", screen);
+        ranker.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        ranker.Send("click " + Rank + "PromoteBtn");
+        ranker.Screen(s => s.Contains(Hint + World.TextOf(400061)) && s.Contains(Rank + "Curr/Rank: Rank 1"));
+        ranker.Send("click " + Rank + "CloseBtn");
+
+        // Hero of the Plains is formed of Newcomer and Meridian Master: a meridian skill at level 3
+        // earns the missing part, and the formed title is shown over the head.
+        World.OpenSystem(ranker, "TitleWin");
+        ranker.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
+        Assert.Contains(Form + "Part2/Name: " + World.TextOf(1600403), ranker.Screen(s => s.Contains(Form + "CannotActiveBtn")));
+        ranker.Send("click " + Title + "CloseBtn");
+        World.OpenSystem(ranker, "SkillWin");
+        ranker.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)");
+        ranker.Send("click " + Meridian + "Skills/Skill2");
+        ranker.Screen(s => s.Contains(Meridian + "Name: " + World.TextOf(1600102)));
+        ranker.Send("click " + Meridian + "Costs/UpLvBtn");
+        ranker.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.2"));
+        ranker.Send("click " + Meridian + "Costs/UpLvBtn");
+        ranker.Screen(s => s.Contains(Meridian + "Skills/Skill2/Level: Lv.3"));
+        // The third skill, Guard, sings two seconds before it hits; the first one, Slash, hits at once.
+        ranker.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
+        ranker.Send("click " + Skills + "SkillItem(Clone)#3");
+        ranker.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400173)));
+        ranker.Send("click " + Learn + "LearnBtn");
+        ranker.Screen(s => s.Contains(Skills + "SkillItem(Clone)/Level: Lv.1") && !s.Contains(Learn));
+        ranker.Send("click " + Skills + "SkillItem(Clone)#2");
+        ranker.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400171)));
+        ranker.Send("click " + Learn + "LearnBtn");
+        ranker.Screen(s => s.Contains(Skills + "SkillItem(Clone)#2/Level: Lv.1") && !s.Contains(Learn));
+        ranker.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
+        World.OpenSystem(ranker, "TitleWin");
+        ranker.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
+        ranker.Screen(s => s.Contains(Form + "ActiveBtn"));
+        ranker.Send("click " + Form + "ActiveBtn");
+        ranker.Screen(s => s.Contains(Hint + World.TextOf(400020)) && s.Contains(Form + "ShowBtn"));
+        ranker.Send("click " + Form + "ShowBtn");
+        ranker.Screen(s => s.Contains(Hint + World.TextOf(400021)) && s.Contains(Form + "CancelBtn"));
+        ranker.Send("click " + Title + "CloseBtn");
+
+        // The skill settings list the role's skills: the learned one may be used in auto fight.
+        World.OpenSystem(ranker, "SkillSettingWin");
+        screen = ranker.Screen(s => s.Contains(Setting + "Item(Clone)#2/Name: " + World.TextOf(1400173)) && s.Contains(Setting + "Item(Clone)#2/Auto: off"));
+        Assert.DoesNotContain(Setting + "Item(Clone)#3/Auto", screen);
+        ranker.Send("click " + Setting + "Item(Clone)#2/Auto");
+        ranker.Screen(s => s.Contains(Setting + "Item(Clone)#2/Auto: on"));
+        ranker.Send("click UIRoot/Normal/SkillSettingWin(Clone)/CloseBtn");
+
+        // Guard sings two seconds, then hits the boar beside the role and gives it a buff for eight
+        // seconds, whose info its icon opens; when its time is over the buff leaves.
+        ranker.Send("click " + SkillBar + "ChangeBtn");
+        ranker.Screen(s => s.Contains(Target + "Name: " + World.TextOf(1601081)));
+        ranker.Send("click " + SkillBar + "Skill3");
+        ranker.Screen(s => s.Contains(Buff + "/Icon: buff_fury"));
+        ranker.Send("click " + Buff);
+        screen = ranker.Screen(s => s.Contains(BuffInfo + "/Buffs/Grid/Buff(Clone)/Name: " + World.TextOf(1600801)));
+        Assert.Contains(BuffInfo + "/Buffs/Grid/Buff(Clone)/Desc: " + World.TextOf(1600811), screen);
+        Assert.Contains(BuffInfo + "/Buffs/Grid/Buff(Clone)/Time: 00m0", screen);
+        ranker.Send("click " + BuffInfo);
+        ranker.Screen(s => !s.Contains(BuffInfo) && !s.Contains(Buff) && !s.Contains(SkillBar + "Skill3/CDTime"));
+        // Slash finishes the boar, which comes back.
+        ranker.Send("click " + SkillBar + "Skill1");
+        ranker.Screen(s => !s.Contains(Target));
+
+        // The first day's preview.
+        World.OpenSystem(ranker, "FirstDayWin");
+        ranker.Send("click UIRoot/Normal/FirstDayWin(Clone)/PreviewBtn");
+        ranker.Screen(s => s.Contains("MagicalPrewWin(Clone)/CloseBtn"));
+        ranker.Send("click UIRoot/Normal/MagicalPrewWin(Clone)/CloseBtn");
+        ranker.Send("click UIRoot/Normal/FirstDayWin(Clone)/CloseBtn");
+
+        // Another role's skills, from its info window: the ones it learned show.
+        ranker.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        mClient.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
+        mClient.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
+        ranker.Send("input " + Chat + "Input/Keyboard/Text hello");
+        ranker.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        ranker.Send("click " + Chat + "CloseBtn");
+        mClient.Send("click " + HeadOf(mClient.Screen(s => HeadOf(s, "Ranker") != null), "Ranker"));
+        mClient.Screen(s => s.Contains("TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3/Name: " + World.TextOf(1400161)));
+        mClient.Send("click UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3");
+        mClient.Screen(s => s.Contains("TargetRoleInfoWin(Clone)/SkillBtn"));
+        mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/SkillBtn");
+        screen = mClient.Screen(s => s.Contains(SpSkill + "Skills/Grid/Group(Clone)#3/Skill/Icon: skill_1401003"));
+        Assert.Contains(SpSkill + "Board/Title: Ranker", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)/Skill/Icon: skill_1401001", screen);
+        Assert.DoesNotContain(SpSkill + "Skills/Grid/Group(Clone)#2/Skill/Icon", screen);
+        mClient.Send("click " + SpSkill + "Board/CloseBtn");
+        mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/Board/CloseBtn");
+        mClient.Send("click " + Chat + "CloseBtn");
+        mClient.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains(SpSkill) && !s.Contains(Chat));
+
+        // Guard again on the boar come back, broken by a transfer to the field while it sings: it
+        // gives no buff (and leaves the boar whole).
+        ranker.Send("click " + SkillBar + "ChangeBtn");
+        ranker.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        World.OpenSystem(ranker, "MapWin");
+        ranker.Send("click " + Map + "WorldBtn");
+        ranker.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene#2/Name"));
+        ranker.Send("click " + SkillBar + "Skill3");
+        ranker.Screen(s => s.Contains(SkillBar + "Skill3/CDTime"));
+        ranker.Send("click " + Map + "WorldMap/Scenes/Scene#2");
+        ranker.Screen(s => !s.Contains("MapWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        ranker.Send("wait 2.5");
+        Assert.DoesNotContain(Buff, ranker.Screen(s => s.Contains(World.Main + "ExtendBtn")));
+    }
+
+    [Fact]
+    public void MountsLevelAMountUnlockAndLevelTheirBondAndExploreMaterials()
+    {
+        const string Fate = Mount + "Fate/Right/";
+        const string Materials = "UIRoot/Normal/MountMaterialWin(Clone)/";
+        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        Program rider = mWorld.Join("rider");
+        // The bond of the plains asks both mounts unlocked: till then its unlock is off.
+        rider.Send("click " + World.Main + "QuickRidingBtn");
+        string screen = rider.Screen(s => s.Contains(Fate + "Name/Curr: " + World.TextOf(1600091) + " Lv.1") && s.Contains(Mount + "Level/Right/Cmds/UnlockBtn"));
+        Assert.Contains(Fate + "Matrix/Two/Mount2/Locked", screen);
+        Assert.Contains(Fate + "Upgrade/EnableBtn (disabled)", screen);
+        rider.Send("click " + Mount + "Level/Right/Cmds/UnlockBtn");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Cmds/UpBtn"));
+        rider.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)#2");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600002)));
+        rider.Send("click " + Mount + "Level/Right/Cmds/UnlockBtn");
+        rider.Screen(s => !s.Contains(Fate + "Matrix/Two/Mount2/Locked"));
+
+        // Unlocked for two jade shards, then levelled to the top for three.
+        rider.Send("click " + Mount + "Fate/List/Grid/Item(Clone)");
+        rider.Screen(s => s.Contains("button " + Fate + "Upgrade/EnableBtn\n") && s.Contains(Fate + "Upgrade/Prop/Num: 10/2"));
+        rider.Send("click " + Fate + "Upgrade/EnableBtn");
+        rider.Screen(s => s.Contains(Mount + "Fate/List/Grid/Item(Clone)/Level: Lv.1") && s.Contains(Fate + "Name/Next/Lab: Next: Lv.2") && s.Contains(Fate + "Upgrade/Prop/Num: 8/3"));
+        rider.Send("click " + Fate + "Upgrade/UpBtn");
+        rider.Screen(s => s.Contains(Mount + "Fate/List/Grid/Item(Clone)/Level: Lv.2") && !s.Contains(Fate + "Upgrade/"));
+
+        // The swift horse goes to level 2 for eight of the twenty iron ore; level 3 asks fifteen.
+        rider.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)#2");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600001)) && s.Contains(Mount + "Level/Right/Prop/Num: 20/8"));
+        rider.Send("click " + Mount + "Level/Right/Cmds/UpBtn");
+        rider.Screen(s => s.Contains(Mount + "Level/Right/Score/Lab: 200") && s.Contains(Mount + "Level/Right/Prop/Num: 12/15"));
+        rider.Send("click " + Mount + "Level/Right/Cmds/UpBtn");
+        rider.Screen(s => s.Contains(Hint + World.TextOf(20137)) && s.Contains(Mount + "Level/Right/Score/Lab: 200"));
+        rider.Send("click " + Mount + "CloseBtn");
+
+        // Exploring mount materials for an explore token shows three; taking one gives what it gives.
+        World.OpenSystem(rider, "MountMaterialWin");
+        rider.Screen(s => s.Contains(Materials + "Free/ExploreBtn"));
+        rider.Send("click " + Materials + "Free/ExploreBtn");
+        screen = rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)#3/Has/Name: " + World.TextOf(1600053)));
+        Assert.Contains(Materials + "Materials/Grid/Material(Clone)#2/Has/Name: " + World.TextOf(1600052), screen);
+        rider.Send("click " + Materials + "Materials/Grid/Material(Clone)#2/Has/GotoBtn");
+        rider.Screen(s => !s.Contains(Materials) && s.Contains("Hints/PropItem(Clone)/Text: ") && s.Contains(World.TextOf(1500004)));
+        World.OpenSystem(rider, "MountMaterialWin");
+        screen = rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)#2/Has/Name: " + World.TextOf(1600053)));
+        Assert.DoesNotContain(Materials + "Materials/Grid/Material(Clone)#3", screen);
+        // The second token explores anew; with none left, exploring shows the game's message.
+        rider.Send("click " + Materials + "Free/ExploreBtn");
+        rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)/Has/Name: " + World.TextOf(1600054)) && s.Contains(Materials + "Cost/ExploreBtn"));
+        rider.Send("click " + Materials + "Cost/ExploreBtn");
+        rider.Screen(s => s.Contains(Hint + World.TextOf(20137)));
+        rider.Send("click " + Materials + "CloseBtn");
+        rider.Screen(s => !s.Contains(Materials));
+    }
+
+    [Fact]
+    public void PetsTakeAFreeOneReleaseOneWashLockRaiseAndTipASkillAndFillAFormationEyeKeptByTheRole()
+    {
+        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        const string Map = "UIRoot/Normal/PetWin_PetMap(Clone)/";
+        const string Choose = "UIRoot/Normal/PetChooseWin(Clone)/Pets/Grid/";
+        const string Release = "UIRoot/Normal/PetDecomposeWin(Clone)/";
+        const string Tips = "UIRoot/Normal/TipsWin(Clone)/Table/Menu/Btns/Grid/";
+        const string Polish = Pet + "Polish/Content/";
+        const string Learn = "UIRoot/Normal/PetLearnSkillWin(Clone)/";
+        const string Eye = Pet + "Formation/Eye1/";
+        const string Recast = Pet + "Formation/Right/Unlock/";
+        Program tamer = mWorld.Join("tamer");
+        // The pet map's way to get the tortoise opens the free pets; the fox is taken from them.
+        World.OpenSystem(tamer, "PetWin_PetMap");
+        tamer.Screen(s => s.Contains(Map + "Info/Name: " + World.TextOf(1601002)));
+        tamer.Send("click " + Map + "Info/GetBtn");
+        tamer.Screen(s => s.Contains("GetItemWin(Clone)/Ways/Wrap/Way(Clone)/Name: " + World.TextOf(1601131)));
+        tamer.Send("click UIRoot/Normal/GetItemWin(Clone)/Ways/Wrap/Way(Clone)");
+        tamer.Screen(s => s.Contains(Choose + "Pet(Clone)/Name: " + World.TextOf(1601001)) && s.Contains(Choose + "Pet(Clone)#2/Name: " + World.TextOf(1601002)));
+        tamer.Send("click " + Choose + "Pet(Clone)/GetBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(230026)) && !s.Contains("PetChooseWin(Clone)"));
+        tamer.Send("click UIRoot/Normal/GetItemWin(Clone)/CloseBtn");
+        tamer.Send("click " + Map + "CloseBtn");
+        // The tortoise and a fox summoned; the other fox stays in the bag.
+        World.OpenSystem(tamer, "PetWin");
+        tamer.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)"));
+        tamer.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        tamer.Screen(s => s.Contains(Summon + "Item(Clone)#3/Name: " + World.TextOf(1601001)));
+        tamer.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        tamer.Screen(s => !s.Contains(Summon + "Item(Clone)#3"));
+        tamer.Send("click " + Summon + "Item(Clone)/SummonBtn");
+        tamer.Screen(s => !s.Contains(Summon + "Item(Clone)#2"));
+        tamer.Send("click UIRoot/Normal/PetSummonWin(Clone)/CloseBtn");
+        tamer.Send("click " + Pet + "CloseBtn");
+
+        // Releasing the bag's fox from its tips costs two pet essence, and there is none yet.
+        World.OpenSystem(tamer, "PackageWin");
+        string fox = FoxCell(tamer.Screen(s => FoxCell(s) != null));
+        tamer.Send("click " + fox);
+        tamer.Screen(s => s.Contains(Tips + "Btn(Clone)#3/Label: " + World.TextOf(1601134)));
+        tamer.Send("click " + Tips + "Btn(Clone)#3");
+        tamer.Screen(s => s.Contains(Release + "Consume/Num: 2") && s.Contains(Release + "Have/Num: 0"));
+        tamer.Send("click " + Release + "DecomposeBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
+        tamer.Send("click " + Release + "CancelBtn");
+        tamer.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+        // The tortoise decomposed gives three; the fox is released for two of them.
+        World.OpenSystem(tamer, "PetWin");
+        tamer.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)"));
+        tamer.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        tamer.Screen(s => s.Contains(Pet + "Left/Base/Name: " + World.TextOf(1601002)));
+        tamer.Send("click " + Pet + "Pet/Content/DecomposeBtn");
+        tamer.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        tamer.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        tamer.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
+        tamer.Send("click " + Pet + "CloseBtn");
+        World.OpenSystem(tamer, "PackageWin");
+        tamer.Send("click " + FoxCell(tamer.Screen(s => FoxCell(s) != null)));
+        tamer.Screen(s => s.Contains(Tips + "Btn(Clone)#3"));
+        tamer.Send("click " + Tips + "Btn(Clone)#3");
+        tamer.Screen(s => s.Contains(Release + "Have/Num: 3"));
+        tamer.Send("click " + Release + "DecomposeBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(430136)) && !s.Contains(Release) && FoxCell(s) == null);
+        tamer.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+
+        // Washing the fox for the last essence rolls new aptitudes; kept, they raise its score.
+        World.OpenSystem(tamer, "PetWin");
+        tamer.Screen(s => s.Contains(Pet + "Left/List/Wrap/Slot(Clone)"));
+        tamer.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
+        tamer.Send("click " + Pet + "PolishTab");
+        tamer.Screen(s => s.Contains(Polish + "Cur/List/Grid/Item(Clone)/Value: 900/1200") && s.Contains(Polish + "Costs/Grid/Cost(Clone)/Num: 1/1"));
+        tamer.Send("click " + Polish + "PolishBtn");
+        tamer.Screen(s => s.Contains(Polish + "New/List/Grid/Item(Clone)/Value: 937/1200") && s.Contains(Polish + "New/List/Grid/Item(Clone)#2/Value: 798/1000"));
+        tamer.Send("click " + Polish + "SaveBtn");
+        tamer.Screen(s => s.Contains(Polish + "Cur/List/Grid/Item(Clone)/Value: 937/1200") && s.Contains(Pet + "Left/Base/Score: Score 263"));
+        tamer.Send("click " + Polish + "PolishBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
+
+        // The learned passive is locked and unlocked; chosen again, it shows its tips.
+        tamer.Send("click " + Pet + "PetTab");
+        tamer.Send("click " + Pet + "Pet/Content/LearnSkillBtn");
+        tamer.Screen(s => s.Contains(Learn + "PassiveTab"));
+        tamer.Send("click " + Learn + "PassiveTab");
+        tamer.Screen(s => s.Contains(Learn + "Skill/Name: " + World.TextOf(1601061)) && s.Contains(Learn + "Skill/LearnBtn"));
+        tamer.Send("click " + Learn + "Skill/LearnBtn");
+        tamer.Screen(s => s.Contains(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level: Lv.1") && s.Contains(Learn + "Pet/LockBtn"));
+        tamer.Send("click " + Learn + "Pet/LockBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(240076)) && s.Contains(Learn + "Pet/UnLockBtn"));
+        tamer.Send("click " + Learn + "Pet/UnLockBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(240075)) && s.Contains(Learn + "Pet/LockBtn"));
+        tamer.Send("click " + Learn + "Pet/Skills/Passives/Grid/Passive(Clone)");
+        tamer.Screen(s => s.Contains("PetSkillTipsWin(Clone)/Name: " + World.TextOf(1601061)) && s.Contains("PetSkillTipsWin(Clone)/NextDesc: " + World.TextOf(1601065)));
+        tamer.Send("click UIRoot/Normal/PetSkillTipsWin(Clone)/CloseBtn");
+        tamer.Send("click " + Learn + "CloseBtn");
+        // Raised to level 2 for an exp pill.
+        tamer.Send("click " + Pet + "SkillTab");
+        tamer.Screen(s => s.Contains(Pet + "Skill/Content/Cost/Prop/Num: 3/1"));
+        tamer.Send("click " + Pet + "Skill/Content/UpBtn");
+        tamer.Screen(s => s.Contains(Pet + "Skill/Content/Selected/Level: Lv.2"));
+
+        // The fox in the first eye adds its rank's share of its score; the second eye opens at level 10.
+        tamer.Send("click " + Pet + "FormationTab");
+        tamer.Screen(s => s.Contains(Pet + "Formation/Eye2/Lock/Level: " + World.TextOf(240145).Replace("{0}", "10")) && s.Contains(Recast + "Cur/Rank: [FFFFFF]" + World.TextOf(1601111) + " +10%"));
+        tamer.Send("click " + Eye + "Add/AddBtn");
+        tamer.Screen(s => s.Contains("Pet_PetFormationAddPetWin(Clone)/Pets/Grid/Pet(Clone)/Name: " + World.TextOf(1601001)));
+        tamer.Send("click UIRoot/Normal/Pet_PetFormationAddPetWin(Clone)/Pets/Grid/Pet(Clone)/AddBtn");
+        tamer.Screen(s => s.Contains(Eye + "Have/Score: Score 26") && s.Contains(Pet + "Formation/Score/Lab: 26") && !s.Contains("Pet_PetFormationAddPetWin(Clone)"));
+        // Rolled anew for an exp pill and kept: rank A and the fox's own bonus.
+        tamer.Send("click " + Recast + "RecastBtn");
+        tamer.Screen(s => s.Contains(Recast + "Re/Rank: [508CFF]" + World.TextOf(1601113) + " +30%") && s.Contains(Recast + "Re/Exclusive: " + World.TextOf(1601122)));
+        tamer.Send("click " + Recast + "SaveBtn");
+        tamer.Screen(s => s.Contains(Eye + "Have/Share: Share +30%, exclusive +20%") && s.Contains(Pet + "Formation/Score/Lab: 131"));
+        // A pet in the formation can't stand by.
+        tamer.Send("click " + Pet + "PetTab");
+        tamer.Screen(s => s.Contains(Pet + "Pet/Content/EmbattleBtn"));
+        tamer.Send("click " + Pet + "Pet/Content/EmbattleBtn");
+        tamer.Screen(s => s.Contains(Hint + World.TextOf(240154)));
+
+        // Logging in again, the formation is the role's.
+        Program again = mWorld.Return("tamer");
+        World.OpenSystem(again, "PetWin");
+        again.Screen(s => s.Contains(Pet + "FormationTab"));
+        again.Send("click " + Pet + "FormationTab");
+        again.Screen(s => s.Contains(Eye + "Have/Name: " + World.TextOf(1601001)) && s.Contains(Pet + "Formation/Score/Lab: 131"));
+    }
+
+    /// <summary>The bag cell holding a fox, if any.</summary>
+    static string FoxCell(string screen)
+    {
+        string row = screen.Split('\n').Select(l => l.Trim()).FirstOrDefault(l => l.StartsWith("sprite UIRoot/Normal/PackageWin(Clone)/") && l.EndsWith("/PropItem(Clone)/Icon: pet_fox"));
+        return row == null ? null : row.Substring("sprite ".Length, row.IndexOf("/PropItem(Clone)/") - "sprite ".Length);
     }
 }
