@@ -57,6 +57,11 @@ public class FriendSendGiftWin : WindowModel
             return;
         }
 
-        GameFacade.QuestSendItem(fm.uid, im.uid);
+        // The count of gifts given comes with the role's social data, asked for again once one is given.
+        GameFacade.QuestSendItem(fm.uid, im.uid, rsp =>
+        {
+            if (((GameSprotoType.game_c2s_social_send_item.response)rsp).errno == 0)
+                Singleton<FriendService>.instance.GetFriendListToSer();
+        });
     }
 }

@@ -1,6 +1,8 @@
 // Stand-in for the game's server: friends. A role searches another by name, keeps it as a friend
 // (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
-// once. Flowers sent to a friend leave the bag and deepen the friendship on both sides; an item
+// once, and a friend dropped stays the other's stranger. A role that kills another is the other's
+// foe until the other drops it. The state of the roles a role knows (online, level, map, guild) is
+// looked up. Flowers sent to a friend leave the bag and deepen the friendship on both sides; an item
 // given to a friend moves, one piece, from the giver's bag to the friend's. A role's new level reaches
 // the clients of the roles that know it.
 using System;
@@ -24,8 +26,8 @@ namespace GameServer
 			info.level = role.level;
 			info.autograph = string.Empty;
 			info.player_sex = role.sex;
-			info.league_uid = string.Empty;
-			info.league_name = string.Empty;
+			info.league_uid = role.guild != null ? role.guild.uid : string.Empty;
+			info.league_name = role.guild != null ? role.guild.name : string.Empty;
 			info.vip_level = 0;
 			info.head_icon = string.Empty;
 			info.extra_type = 0;
@@ -167,11 +169,63 @@ namespace GameServer
 			}
 			if (other.RelationTo(mRole.uid) == Role.Friend)
 			{
-				other.relations.Remove(mRole.uid);
+				other.relations[mRole.uid] = Role.Stranger;
 				PushSocialTo(other);
 			}
 			rsp.errno = 0;
 			rsp.role_uid = other.uid;
+		}
+
+		/// <summary>The killer is the killed role's foe; the killed role's client is told.</summary>
+		private static void AddFoe(Role killed, Role killer)
+		{
+			killed.relations[killer.uid] = Role.Foe;
+			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
+			social.social = SocialInfo(killer, Role.Foe, killed.DegreeTo(killer.uid));
+			PushToRole(killed.uid, GameS2CProtocol.game_s2c_update_social.Tag, social);
+		}
+
+		/// <summary>A foe dropped from the list is no longer known; the client is told to drop it.</summary>
+		[Answers(GameProtocol.game_c2s_del_foe.Tag)]
+		private void DelFoe(game_c2s_del_foe.request req)
+		{
+			if (mRole == null || mRole.RelationTo(req.role_uid) != Role.Foe)
+			{
+				return;
+			}
+			mRole.relations.Remove(req.role_uid);
+			GameS2CSprotoType.game_s2c_del_social.request gone = new GameS2CSprotoType.game_s2c_del_social.request();
+			gone.role_uid = req.role_uid;
+			gone.social_type = Role.Foe;
+			Push(GameS2CProtocol.game_s2c_del_social.Tag, gone);
+		}
+
+		/// <summary>The state of each role asked for: its name, level, guild, whether it is in the world and its map.</summary>
+		[Answers(GameProtocol.game_c2s_get_social_vary_info.Tag)]
+		private void GetSocialVaryInfo(game_c2s_get_social_vary_info.request req, game_c2s_get_social_vary_info.response rsp)
+		{
+			rsp.ret_list = new List<social_vary_info>();
+			if (mRole == null)
+			{
+				rsp.errno = 1;
+				return;
+			}
+			foreach (string uid in req.role_list ?? new List<string>())
+			{
+				Role other = Accounts.FindRole(uid);
+				if (other != null)
+				{
+					social_vary_info info = new social_vary_info();
+					info.role_uid = other.uid;
+					info.player_name = other.name;
+					info.level = other.level;
+					info.league_name = other.guild != null ? other.guild.name : string.Empty;
+					info.is_online = OnlineRoles().Contains(other);
+					info.map_id = other.mapId;
+					rsp.ret_list.Add(info);
+				}
+			}
+			rsp.errno = 0;
 		}
 
 		/// <summary>The flower rows as in the client's flower sheet: the item each takes, one a flower.</summary>

@@ -52,8 +52,6 @@ namespace GameServer
 	/// <summary>The guilds of the server, shared by every role.</summary>
 	public static class Guilds
 	{
-		/// <summary>Members a guild holds.</summary>
-		public const int MaxMembers = 50;
 		/// <summary>Guilds a page of the guild list holds.</summary>
 		public const int PageSize = 10;
 		public const long ErrNoName = 185;
@@ -139,9 +137,15 @@ namespace GameServer
 			{ 2, new Donation { shopId = 921002, costItem = CostItem, cost = 10, addMoney = 1000, perDay = 3 } },
 		};
 
-		/// <summary>A building's level row: its next level's row and what the upgrade takes from the fund.</summary>
+		/// <summary>
+		/// A building's level row: the building's type (1 the hall, 2 the lodge) and level, the members
+		/// it lodges, its next level's row and what the upgrade takes from the fund.
+		/// </summary>
 		public sealed class BuildingLevel
 		{
+			public int type;
+			public int level;
+			public int maxMember;
 			public long next;
 			public long cost;
 			/// <summary>The level row another building must be at first; 0 for none.</summary>
@@ -153,11 +157,29 @@ namespace GameServer
 
 		public static readonly Dictionary<long, BuildingLevel> buildingLevels = new Dictionary<long, BuildingLevel>
 		{
-			{ 1001, new BuildingLevel { next = 1002, cost = 500 } },
-			{ 1002, new BuildingLevel { next = 0, cost = 0 } },
-			{ 2001, new BuildingLevel { next = 2002, cost = 500, needs = 1002 } },
-			{ 2002, new BuildingLevel { next = 0, cost = 0 } },
+			{ 1001, new BuildingLevel { type = 1, level = 1, next = 1002, cost = 500 } },
+			{ 1002, new BuildingLevel { type = 1, level = 2, next = 0, cost = 0 } },
+			{ 2001, new BuildingLevel { type = 2, level = 1, maxMember = 20, next = 2002, cost = 500, needs = 1002 } },
+			{ 2002, new BuildingLevel { type = 2, level = 2, maxMember = 30, next = 0, cost = 0 } },
 		};
+
+		/// <summary>The level row of the guild's building of the type.</summary>
+		public static BuildingLevel Building(Guild guild, int type)
+		{
+			return guild.buildings.Select(x => buildingLevels[x]).First(x => x.type == type);
+		}
+
+		/// <summary>The guild's level: its hall's.</summary>
+		public static int Level(Guild guild)
+		{
+			return Building(guild, 1).level;
+		}
+
+		/// <summary>The members the guild's lodge holds.</summary>
+		public static int MaxMembers(Guild guild)
+		{
+			return Building(guild, 2).maxMember;
+		}
 
 		/// <summary>
 		/// A skill's level row (conf_cli_league_skill): its next level's row, the training it takes to
@@ -245,8 +267,8 @@ namespace GameServer
 			lite.head_name = guild.leader.name;
 			lite.head_uid = guild.leader.uid;
 			lite.map_uid = string.Empty;
-			lite.level = 1;
-			lite.max_member_count = Guilds.MaxMembers;
+			lite.level = Guilds.Level(guild);
+			lite.max_member_count = Guilds.MaxMembers(guild);
 			return lite;
 		}
 
@@ -289,7 +311,7 @@ namespace GameServer
 			apply.level = role.level;
 			apply.player_name = role.name;
 			apply.player_career = role.career;
-			apply.player_score = 0;
+			apply.player_score = role.Power;
 			return apply;
 		}
 
@@ -370,8 +392,8 @@ namespace GameServer
 			member.right_list = new List<long>(Guilds.RightsOf(guild, role));
 			member.week_offer = 0;
 			member.histroy_offer = 0;
-			member.week_score = 0;
-			member.total_score = 0;
+			member.week_score = role.Power;
+			member.total_score = role.Power;
 			member.chengwei_id = 0;
 			member.offline_time = 0;
 			long joined;
@@ -653,7 +675,7 @@ namespace GameServer
 				rsp.errno = Guilds.ErrInGuild;
 				return;
 			}
-			if (guild.members.Count >= Guilds.MaxMembers)
+			if (guild.members.Count >= Guilds.MaxMembers(guild))
 			{
 				rsp.errno = Guilds.ErrNoRight;
 				return;
@@ -841,7 +863,7 @@ namespace GameServer
 				rsp.errno = Guilds.ErrInGuild;
 				return;
 			}
-			if (guild.members.Count >= Guilds.MaxMembers)
+			if (guild.members.Count >= Guilds.MaxMembers(guild))
 			{
 				rsp.errno = Guilds.ErrNoRight;
 				return;
@@ -865,7 +887,7 @@ namespace GameServer
 			foreach (string uid in req.league_uid_list ?? new List<string>())
 			{
 				Guild guild = Guilds.all.Find(x => x.uid == uid);
-				if (guild != null && guild.members.Count < Guilds.MaxMembers)
+				if (guild != null && guild.members.Count < Guilds.MaxMembers(guild))
 				{
 					if (!guild.applicants.Contains(mRole))
 					{

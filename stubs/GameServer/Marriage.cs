@@ -1,8 +1,9 @@
 // Stand-in for the game's server: bonds between two roles (sworn brothers, marriage). A role offers
 // one to the other member of its team of two (a marriage only to a friend); the bond holds once the
-// other agrees, and either may end it. A wedding then puts a question to both: the other guesses the
-// asker's choice. The couple books its wedding in one of the day's free times.
+// other agrees, and either may end it. A wedding then puts a question to both: each guesses the
+// other's choice. The couple books its wedding in one of the day's free times.
 using System.Collections.Generic;
+using System.Linq;
 using GameSprotoType;
 
 namespace GameServer
@@ -14,8 +15,12 @@ namespace GameServer
 		/// <summary>The error for a marriage offered to a team mate who is no friend.</summary>
 		private const int ErrNotFriend = 1702;
 		private const int Marriage = 2;
-		/// <summary>The client's owner of a question about the groom.</summary>
-		private const int QuestionOfGroom = 1;
+		/// <summary>
+		/// The owners of a question as the formula sheet has them (FMA_MARRY_QUESTION_MALE and _FEMALE):
+		/// the one who answers it, by the sex of its career.
+		/// </summary>
+		private const int QuestionOfMale = 1;
+		private const int QuestionOfFemale = 2;
 		private static int gNextQuestion = 1;
 
 		/// <summary>The other member of the role's team, when the team is of two.</summary>
@@ -151,13 +156,20 @@ namespace GameServer
 			info.question_title = question.title;
 			info.question_options = question.options;
 			info.question_end_time = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 60;
-			info.question_owner = QuestionOfGroom;
 			info.group_uid = owner.team != null ? owner.team.uid : string.Empty;
-			PushToRole(owner.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
-			PushToRole(other.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
+			foreach (Role role in new[] { owner, other })
+			{
+				info.question_owner = QuestionOwner(role);
+				PushToRole(role.uid, GameS2CProtocol.game_s2c_marry_question_info.Tag, info);
+			}
 		}
 
-		/// <summary>Once both have chosen, each is told the asker's choice (the right one) and its own.</summary>
+		private static int QuestionOwner(Role role)
+		{
+			return role.sex == 0 ? QuestionOfMale : QuestionOfFemale;
+		}
+
+		/// <summary>Once both have chosen, each is told the other's choice (the right one) and its own.</summary>
 		[Answers(GameProtocol.game_c2s_answer_marry_question.Tag)]
 		private void AnswerMarryQuestion(game_c2s_answer_marry_question.request req, game_c2s_answer_marry_question.response rsp)
 		{
@@ -178,9 +190,9 @@ namespace GameServer
 				GameS2CSprotoType.game_s2c_marry_question_answer_info.request answer = new GameS2CSprotoType.game_s2c_marry_question_answer_info.request();
 				answer.question_title = question.title;
 				answer.question_options = question.options;
-				answer.right_opt = question.choices[question.owner];
+				answer.right_opt = question.choices.First(x => x.Key != choice.Key).Value;
 				answer.own_selection = choice.Value;
-				answer.question_owner = QuestionOfGroom;
+				answer.question_owner = QuestionOwner(choice.Key);
 				answer.group_uid = question.owner.team != null ? question.owner.team.uid : string.Empty;
 				choice.Key.marryQuestion = null;
 				PushToRole(choice.Key.uid, GameS2CProtocol.game_s2c_marry_question_answer_info.Tag, answer);

@@ -20,7 +20,7 @@ namespace GameServer
 		public int id;
 		public string title;
 		public List<string> options;
-		/// <summary>The one who asked to marry: the other guesses this one's choice.</summary>
+		/// <summary>The one who asked to marry; each of the two guesses the other's choice.</summary>
 		public Role owner;
 		public readonly Dictionary<Role, int> choices = new Dictionary<Role, int>();
 	}

@@ -107,7 +107,7 @@ namespace GameServer
 			string by;
 			member.is_follow = team.following.TryGetValue(role.uid, out by);
 			member.opr_follow_uid = by ?? string.Empty;
-			member.player_score = 0;
+			member.player_score = role.Power;
 			member.head_icon = string.Empty;
 			return member;
 		}
