@@ -1,8 +1,9 @@
 // Stand-in for the game's server: teams. A role creates a team with a target, other roles apply to
-// it or are invited and join; the leader sets the target and level range, takes applicants in, hands
-// the lead over, kicks and breaks the team; members follow the leader and leave. Every change is
-// pushed to each member's client as the whole team (game_s2c_update_group); a role that is out of
-// the team gets an update without one.
+// it or are invited and join; the leader sets the target and level range, takes applicants in (or
+// lets them in at once), hands the lead over, kicks and breaks the team; members follow the leader,
+// ask to lead and leave. A matching team takes in the roles without a team that match for its target.
+// Every change is pushed to each member's client as the whole team (game_s2c_update_group); a role
+// that is out of the team gets an update without one.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,6 +24,11 @@ namespace GameServer
 		public readonly Dictionary<string, string> following = new Dictionary<string, string>();
 		/// <summary>Roles that applied to join and are not answered yet.</summary>
 		public readonly List<Role> applicants = new List<Role>();
+		/// <summary>Whether the team takes in roles that match for its target, and lets applicants in at once.</summary>
+		public bool matching;
+		public bool autoAgree;
+		/// <summary>The member that asked to lead and is not answered yet; null when none.</summary>
+		public string leadAsker;
 	}
 
 	/// <summary>The teams of the server, shared by every role.</summary>
@@ -37,6 +43,7 @@ namespace GameServer
 		public const long ErrInTeam = 181;
 		public const long ErrNotLeader = 182;
 		public const long ErrNoTeam = 183;
+		public const long ErrLeadAsked = 190;
 
 		public static readonly List<Team> all = new List<Team>();
 		static int nextId = 1;
@@ -63,6 +70,7 @@ namespace GameServer
 		{
 			team.members.Add(role);
 			role.team = team;
+			role.matchTarget = 0;
 			foreach (Team other in all)
 			{
 				other.applicants.Remove(role);
@@ -75,6 +83,10 @@ namespace GameServer
 			team.members.Remove(role);
 			team.following.Remove(role.uid);
 			role.team = null;
+			if (team.leadAsker == role.uid || team.leader == role.uid)
+			{
+				team.leadAsker = null;
+			}
 			if (team.members.Count == 0)
 			{
 				all.Remove(team);
@@ -124,7 +136,7 @@ namespace GameServer
 			info.members = team.members.Select(x => TeamMember(team, x)).ToList();
 			info.is_apply = team.applicants.Contains(viewer) ? 1 : 0;
 			info.hp_list = new List<hp_info>();
-			info.is_auto_agree = false;
+			info.is_auto_agree = team.autoAgree;
 			return info;
 		}
 
@@ -256,11 +268,17 @@ namespace GameServer
 					rsp.errno = Teams.ErrTeamFull;
 					continue;
 				}
+				rsp.success_list.Add(uid);
+				if (team.autoAgree)
+				{
+					Teams.Join(team, mRole);
+					PushTeam(team);
+					break;
+				}
 				if (!team.applicants.Contains(mRole))
 				{
 					team.applicants.Add(mRole);
 				}
-				rsp.success_list.Add(uid);
 				GameS2CSprotoType.game_s2c_group_new_apply.request apply = new GameS2CSprotoType.game_s2c_group_new_apply.request();
 				apply.apply_player = TeamMember(team, mRole);
 				PushToRole(team.leader, GameS2CProtocol.game_s2c_group_new_apply.Tag, apply);
@@ -434,6 +452,7 @@ namespace GameServer
 			}
 			team.leader = req.new_leader;
 			team.following.Clear();
+			team.leadAsker = null;
 			PushTeam(team);
 		}
 
@@ -512,6 +531,174 @@ namespace GameServer
 				Teams.Leave(team, member);
 				PushTeamTo(member);
 			}
+		}
+
+		/// <summary>The matching state of the role's client: 1 while it (or its team) matches.</summary>
+		private void PushMatching(Role role, bool matching)
+		{
+			GameS2CSprotoType.game_s2c_update_auto_match_status.request status = new GameS2CSprotoType.game_s2c_update_auto_match_status.request();
+			status.status = matching ? 1 : 0;
+			if (role == mRole)
+			{
+				Push(GameS2CProtocol.game_s2c_update_auto_match_status.Tag, status);
+			}
+			else
+			{
+				PushToRole(role.uid, GameS2CProtocol.game_s2c_update_auto_match_status.Tag, status);
+			}
+		}
+
+		/// <summary>
+		/// A matching team takes in the roles of its level range that match for its target, while it
+		/// has room; each is told it matches no more.
+		/// </summary>
+		private void MatchTeam(Team team)
+		{
+			foreach (Role role in OnlineRoles())
+			{
+				if (team.members.Count >= Teams.MaxMembers)
+				{
+					break;
+				}
+				if (role.team == null && role.matchTarget == team.cfgId && role.level >= team.minLevel && role.level <= team.maxLevel)
+				{
+					Teams.Join(team, role);
+					PushMatching(role, false);
+				}
+			}
+			PushTeam(team);
+		}
+
+		/// <summary>
+		/// Set type 1 starts matching, 0 stops it; operator type 0 is the leader's team (for its
+		/// target), 1 a role without a team (for the target asked), which joins a matching team of
+		/// that target at once if one has room.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_set_group_auto_match.Tag)]
+		private void SetGroupAutoMatch(game_c2s_set_group_auto_match.request req, game_c2s_set_group_auto_match.response rsp)
+		{
+			bool start = req.set_type == 1;
+			if (req.operator_type == 0)
+			{
+				Team team;
+				rsp.errno = LeaderTeam(out team);
+				if (rsp.errno != 0)
+				{
+					return;
+				}
+				team.matching = start && team.members.Count < Teams.MaxMembers;
+				foreach (Role member in team.members)
+				{
+					PushMatching(member, team.matching);
+				}
+				if (team.matching)
+				{
+					MatchTeam(team);
+				}
+				return;
+			}
+			if (mRole == null || mRole.team != null)
+			{
+				rsp.errno = Teams.ErrInTeam;
+				return;
+			}
+			rsp.errno = 0;
+			mRole.matchTarget = start ? req.cfg_id : 0;
+			PushMatching(mRole, start);
+			Team found = Teams.all.Find(x => x.matching && x.cfgId == req.cfg_id && x.members.Count < Teams.MaxMembers);
+			if (start && found != null)
+			{
+				MatchTeam(found);
+			}
+		}
+
+		/// <summary>The leader lets applicants in at once, or not.</summary>
+		[Answers(GameProtocol.game_c2s_set_group_auto_agree.Tag)]
+		private void SetGroupAutoAgree(game_c2s_set_group_auto_agree.request req, game_c2s_set_group_auto_agree.response rsp)
+		{
+			Team team;
+			rsp.errno = LeaderTeam(out team);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			team.autoAgree = req.is_auto_agree;
+			PushTeam(team);
+		}
+
+		/// <summary>How long the leader has to answer a member asking to lead (seconds).</summary>
+		private const int LeadAskSeconds = 30;
+
+		/// <summary>
+		/// A member asks to lead: the leader's client asks its player (the arguments name the member,
+		/// its uid and the seconds to answer); one asks at a time.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_apply_group_leader.Tag)]
+		private void ApplyGroupLeader(game_c2s_apply_group_leader.request req, game_c2s_apply_group_leader.response rsp)
+		{
+			Team team = mRole != null ? mRole.team : null;
+			if (team == null)
+			{
+				rsp.errno = Teams.ErrNoTeam;
+				return;
+			}
+			if (team.leader == mRole.uid)
+			{
+				rsp.errno = Teams.ErrNotLeader;
+				return;
+			}
+			if (team.leadAsker != null)
+			{
+				rsp.errno = Teams.ErrLeadAsked;
+				return;
+			}
+			rsp.errno = 0;
+			team.leadAsker = mRole.uid;
+			GameS2CSprotoType.game_s2c_notice_client_msg_box.request ask = new GameS2CSprotoType.game_s2c_notice_client_msg_box.request();
+			ask.msg_box_type = 2;
+			ask.args = new List<string> { mRole.name, mRole.uid, LeadAskSeconds.ToString() };
+			PushToRole(team.leader, GameS2CProtocol.game_s2c_notice_client_msg_box.Tag, ask);
+		}
+
+		/// <summary>The leader's answer: deal type 1 hands the lead to the member that asked, 0 keeps it.</summary>
+		[Answers(GameProtocol.game_c2s_deal_group_leader_apply.Tag)]
+		private void DealGroupLeaderApply(game_c2s_deal_group_leader_apply.request req, game_c2s_deal_group_leader_apply.response rsp)
+		{
+			Team team;
+			rsp.errno = LeaderTeam(out team);
+			if (rsp.errno != 0)
+			{
+				return;
+			}
+			if (team.leadAsker != req.deal_uid || !team.members.Exists(x => x.uid == req.deal_uid))
+			{
+				rsp.errno = Teams.ErrNoTeam;
+				return;
+			}
+			team.leadAsker = null;
+			rsp.deal_type = req.deal_type;
+			if (req.deal_type == 1)
+			{
+				team.leader = req.deal_uid;
+				team.following.Clear();
+				PushTeam(team);
+			}
+		}
+
+		/// <summary>The role leaves its team as a map it enters asks.</summary>
+		[Answers(GameProtocol.game_c2s_confirm_quit_group.Tag)]
+		private void ConfirmQuitGroup(game_c2s_confirm_quit_group.request req, game_c2s_confirm_quit_group.response rsp)
+		{
+			Team team = mRole != null ? mRole.team : null;
+			if (team == null)
+			{
+				rsp.errno = Teams.ErrNoTeam;
+				return;
+			}
+			rsp.errno = 0;
+			Teams.Leave(team, mRole);
+			PushTeamTo(mRole);
+			PushTeam(team);
 		}
 	}
 }

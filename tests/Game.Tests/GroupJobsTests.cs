@@ -162,6 +162,89 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
+    public void ATeamMatchesARoleForItsTargetWhichAsksToLeadLetsApplicantsInAtOnceAndOneLeavesAsACopyAsks()
+    {
+        Program captain = mWorld.Join("captain");
+        Program matcher = mWorld.Join("matcher");
+
+        // The captain's team matches for its target (the target window's AutoMatchToggle starts on):
+        // its empty slots show it matching.
+        World.OpenSystem(captain, "GroupPlatformWin");
+        captain.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+        captain.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+        captain.Screen(s => s.Contains(MyGroup + "MyGroup/SetTargetBtn"));
+        captain.Send("click " + MyGroup + "MyGroup/SetTargetBtn");
+        captain.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
+        captain.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
+        captain.Screen(s => s.Contains(Target + "GroupTargets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
+        captain.Send("click " + Target + "GroupTargets/Grid/TargetItem(Clone)");
+        captain.Send("click " + Target + "OkBtn");
+        captain.Screen(s => s.Contains(Hint + World.TextOf(10131)) && s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Matching") && s.Contains(MyGroup + "MyGroup/TopGrid/CancelAutoMatchingBtn"));
+
+        // A role without a team matches for the same target from the team list: it is in the team.
+        World.OpenSystem(matcher, "GroupPlatformWin");
+        matcher.Screen(s => s.Contains(Platform + "SettingBtn"));
+        matcher.Send("click " + Platform + "SettingBtn");
+        matcher.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
+        matcher.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
+        matcher.Screen(s => s.Contains(Target + "Targets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
+        matcher.Send("click " + Target + "Targets/Grid/TargetItem(Clone)");
+        matcher.Send("click " + Target + "OkBtn");
+        captain.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher"));
+        matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher"));
+
+        // The member asks to lead from the leader's row; asked again before the answer, the game says
+        // it waits. The leader keeps the lead once, then hands it over on the next ask.
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        for (int i = 0; i < 2; i++)
+        {
+            matcher.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)");
+            matcher.Send("click " + LineOf(matcher.Screen(s => LineOf(s, menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)) != null), menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)));
+            matcher.Screen(s => s.Contains(Hint + World.TextOf(420306)));
+            captain.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(210025), "Matcher")));
+            if (i == 0)
+            {
+                matcher.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)");
+                matcher.Send("click " + LineOf(matcher.Screen(s => LineOf(s, menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)) != null), menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)));
+                matcher.Screen(s => s.Contains(Hint + World.TextOf(210032)));
+                captain.Send("click " + Confirm + "LeftBtn");
+                captain.Screen(s => !s.Contains("CommonPopConfirmWin"));
+            }
+        }
+        captain.Send("click " + Confirm + "RightBtn");
+        captain.Screen(s => s.Contains(Hint + World.TextOf(210028)) && s.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn"));
+        matcher.Screen(s => s.Contains(Hint + World.TextOf(210023)) && s.Contains(MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn"));
+
+        // The new leader lets applicants in at once: a role applying from the team list is in.
+        matcher.Send("click " + MyGroup + "ApplyTab");
+        matcher.Screen(s => s.Contains(MyGroup + "ApplyList/AutoEnterBtn"));
+        matcher.Send("click " + MyGroup + "ApplyList/AutoEnterBtn");
+        matcher.Send("click " + MyGroup + "MyGroupTab");
+        Program joiner = mWorld.Join("joiner");
+        World.OpenSystem(joiner, "GroupPlatformWin");
+        string team = LineOf(joiner.Screen(s => LineOf(s, Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Matcher") != null), Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Matcher");
+        joiner.Send("click " + team + "/ApplyBtn");
+        joiner.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+        matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#3/Have/Name: Joiner"));
+
+        // A copy is for one: entering it, the member is asked to leave its team, and leaves it.
+        const string copies = "UIRoot/Normal/SampleCopyWin(Clone)/";
+        const string timer = "UIRoot/Normal/DefTimerWin(Clone)/CopyTimer/";
+        joiner.Send("click " + MyGroup + "CloseBtn");
+        World.OpenSystem(joiner, "SampleCopyWin");
+        joiner.Send("click " + copies + "Copies/Grid/CopyItem(Clone)/GoBtn");
+        joiner.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210029)) && s.Contains(timer + "LeaveBtn"));
+        joiner.Send("click " + Confirm + "RightBtn");
+        matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Captain") && !s.Contains("Have/Name: Joiner"));
+        joiner.Send("click " + timer + "LeaveBtn");
+        joiner.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "TeamView/Members"));
+        captain.Send("click " + MyGroup + "CloseBtn");
+        matcher.Send("click " + MyGroup + "CloseBtn");
+        captain.Screen(s => !s.Contains("MyGroupWin(Clone)"));
+        matcher.Screen(s => !s.Contains("MyGroupWin(Clone)"));
+    }
+
+    [Fact]
     public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsIsMadeAnElderAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
