@@ -3,8 +3,10 @@
 // and the client is told its guild), applying to guilds, inviting to a guild, the members and the
 // guild's events, renaming the guild for its cost, changing the enounce, donating to its fund,
 // upgrading its buildings from the fund, training the guild's skills, the leader giving members
-// titles and setting their rights, a vote to replace the leader, and leaving. A change of the guild
-// is pushed to every member's client.
+// titles and setting their rights, a vote to replace the leader, and leaving; expelling a member,
+// turning the applicants down, a team founding a guild once each member agrees, calling the members
+// to a place, and naming the guild's rivals for the seven dragons and their results. A change of the
+// guild is pushed to every member's client.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -40,6 +42,8 @@ namespace GameServer
 		/// <summary>The role that started the vote, and each voter's choice (1 for, 0 against, 2 abstain).</summary>
 		public string voteStarter;
 		public readonly Dictionary<string, long> votes = new Dictionary<string, long>();
+		/// <summary>The guilds this one names its rivals for the seven dragons (two at most), each with the day it was named (Unix days).</summary>
+		public readonly List<KeyValuePair<Guild, long>> rivals = new List<KeyValuePair<Guild, long>>();
 		/// <summary>What happened in the guild (conf_cli_league_event's types: 1 founded, 2 joined, 3 left), the latest last.</summary>
 		public readonly List<league_event_info> events = new List<league_event_info>();
 
@@ -60,6 +64,7 @@ namespace GameServer
 		public const long ErrNoGuild = 188;
 		public const long ErrNoRight = 189;
 		public const long ErrTooLittle = 184;
+		public const long ErrNoApplicant = 191;
 		/// <summary>The item a guild's creation and renaming cost, and how much.</summary>
 		public const int CostItem = 20004;
 		public const long CreateCost = 50;
@@ -207,6 +212,8 @@ namespace GameServer
 		};
 
 		public static readonly List<Guild> all = new List<Guild>();
+		/// <summary>The guilds being founded by a team, waiting for its members' answers.</summary>
+		public static readonly List<GuildFounding> foundings = new List<GuildFounding>();
 		static int nextId = 1;
 
 		public static Guild Create(Role leader, string name, string enounce)
@@ -350,6 +357,19 @@ namespace GameServer
 			if (Guilds.all.Exists(x => x.name == name))
 			{
 				rsp.errno = Guilds.ErrNameTaken;
+				return;
+			}
+			if (mRole.team != null && mRole.team.members.Count > 1)
+			{
+				// A role in a team founds it with the team: each member is asked first.
+				GuildFounding founding = new GuildFounding { uid = "07" + UnixMs, creator = mRole, name = name, enounce = req.enounce ?? string.Empty, validTick = UnixMs + FoundingMs };
+				foreach (Role member in mRole.team.members)
+				{
+					founding.answers[member] = member == mRole ? 1 : 0;
+				}
+				Guilds.foundings.Add(founding);
+				rsp.errno = 0;
+				PushFounding(founding);
 				return;
 			}
 			if (!mRole.TakeItem(Guilds.CostItem, Guilds.CreateCost))
@@ -900,5 +920,276 @@ namespace GameServer
 				}
 			}
 		}
+
+		/// <summary>
+		/// A member with the right to expel (the leader, an elder) expels another, not the leader: its
+		/// client is told it was expelled, the others lose it from the members.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_league_kick.Tag)]
+		private void LeagueKick(game_c2s_league_kick.request req, game_c2s_league_kick.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			Role kicked = guild.members.Find(x => x.uid == req.kicked_uid);
+			if (kicked == null || kicked == mRole || kicked == guild.leader || !Guilds.HasRight(guild, mRole, 2))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			Guilds.Leave(guild, kicked);
+			GameS2CSprotoType.game_s2c_del_league.request gone = new GameS2CSprotoType.game_s2c_del_league.request();
+			gone.league_uid = guild.uid;
+			gone.out_type = 1;
+			gone.args = new List<string> { guild.name };
+			PushToRole(kicked.uid, GameS2CProtocol.game_s2c_del_league.Tag, gone);
+			GameS2CSprotoType.game_s2c_del_league_member.request member = new GameS2CSprotoType.game_s2c_del_league_member.request();
+			member.del_uid = kicked.uid;
+			foreach (Role other in guild.members)
+			{
+				if (other == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_del_league_member.Tag, member);
+				}
+				else
+				{
+					PushToRole(other.uid, GameS2CProtocol.game_s2c_del_league_member.Tag, member);
+				}
+			}
+			PushGuild(guild);
+		}
+
+		/// <summary>A member with the right to take members in turns every applicant down; with none waiting it is refused.</summary>
+		[Answers(GameProtocol.game_c2s_clear_league_apply_list.Tag)]
+		private void ClearLeagueApplyList(game_c2s_clear_league_apply_list.request req, game_c2s_clear_league_apply_list.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null || !Guilds.HasRight(guild, mRole, 3))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (guild.applicants.Count == 0)
+			{
+				rsp.errno = Guilds.ErrNoApplicant;
+				return;
+			}
+			rsp.errno = 0;
+			GameS2CSprotoType.game_s2c_del_league_apply.request gone = new GameS2CSprotoType.game_s2c_del_league_apply.request();
+			gone.apply_uid_list = guild.applicants.Select(x => x.uid).ToList();
+			guild.applicants.Clear();
+			Push(GameS2CProtocol.game_s2c_del_league_apply.Tag, gone);
+		}
+
+		/// <summary>How long the members of a founding team have to answer (ms).</summary>
+		private const long FoundingMs = 60000;
+
+		/// <summary>Tells every role of a founding who has agreed (1), refused (2) or not answered (0).</summary>
+		private void PushFounding(GuildFounding founding)
+		{
+			GameS2CSprotoType.game_s2c_league_sync_request.request sync = new GameS2CSprotoType.game_s2c_league_sync_request.request();
+			sync.uid = founding.uid;
+			sync.createor_name = founding.creator.name;
+			sync.league_name = founding.name;
+			sync.valid_tick = founding.validTick;
+			sync.role_list = founding.answers.Select(x => new GameS2CSprotoType.league_role_lite { role_uid = x.Key.uid, request_status = x.Value }).ToList();
+			foreach (Role role in founding.answers.Keys)
+			{
+				if (role == mRole)
+				{
+					Push(GameS2CProtocol.game_s2c_league_sync_request.Tag, sync);
+				}
+				else
+				{
+					PushToRole(role.uid, GameS2CProtocol.game_s2c_league_sync_request.Tag, sync);
+				}
+			}
+		}
+
+		/// <summary>
+		/// A member of a founding team answers: once every one agreed the guild is founded for its cost,
+		/// with them all as members; one refusal, or the time running out, ends the founding.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_create_league_resp.Tag)]
+		private void CreateLeagueResp(game_c2s_create_league_resp.request req, game_c2s_create_league_resp.response rsp)
+		{
+			GuildFounding founding = Guilds.foundings.Find(x => x.uid == req.uid);
+			int answer;
+			if (mRole == null || founding == null || !founding.answers.TryGetValue(mRole, out answer) || answer != 0)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			bool late = founding.validTick < UnixMs;
+			founding.answers[mRole] = req.is_agree && !late ? 1 : 2;
+			if (founding.answers.Values.Any(x => x != 1))
+			{
+				if (founding.answers.Values.Any(x => x == 2))
+				{
+					Guilds.foundings.Remove(founding);
+				}
+				PushFounding(founding);
+				return;
+			}
+			Guilds.foundings.Remove(founding);
+			if (founding.answers.Keys.Any(x => x.guild != null) || Guilds.all.Exists(x => x.name == founding.name)
+				|| !founding.creator.TakeItem(Guilds.CostItem, Guilds.CreateCost))
+			{
+				founding.answers[mRole] = 2;
+				PushFounding(founding);
+				return;
+			}
+			PushFounding(founding);
+			PushBag(founding.creator);
+			Guild guild = Guilds.Create(founding.creator, founding.name, founding.enounce);
+			foreach (Role role in founding.answers.Keys.Where(x => x != founding.creator))
+			{
+				Guilds.Join(guild, role);
+			}
+			PushGuild(guild);
+		}
+
+		/// <summary>
+		/// The call-ups of the guild (conf_cli_league_call): the item and count each costs, the main
+		/// window's tip its members are shown (the tips sheet), and the map and place (hundredths of
+		/// a metre) it calls them to.
+		/// </summary>
+		private static readonly Dictionary<long, long[]> gGuildCalls = new Dictionary<long, long[]>
+		{
+			{ 1, new long[] { Guilds.CostItem, 10, 40030031, 11007, 1500, 0, 2300 } },
+		};
+
+		/// <summary>
+		/// The leader or an elder (the right to expel) calls the guild for the call-up's cost: every
+		/// other member in the world is shown the call-up's tip, which names the place it calls to and
+		/// leads there.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_league_call_up.Tag)]
+		private void LeagueCallUp(game_c2s_league_call_up.request req, game_c2s_league_call_up.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			long[] call;
+			if (guild == null || !gGuildCalls.TryGetValue(req.cfg_id, out call) || !Guilds.HasRight(guild, mRole, 2))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			if (!mRole.TakeItem((int)call[0], call[1]))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			rsp.errno = 0;
+			GameS2CSprotoType.game_s2c_client_cmd2.request cmd = new GameS2CSprotoType.game_s2c_client_cmd2.request();
+			// The command in its JSON form (parse type 2), as the map's name goes in a "map:" text: the
+			// tip's arguments are the place called to (x, z in metres) and its map, then the call-up, the
+			// map, the map's line and the place (hundredths of a metre).
+			cmd.parse_type = 2;
+			cmd.commond = string.Format("[{{\"loaderId\":1202,\"params\":[\"{0}\",\"{1},{2},map:{3},{4},{3},{3}01,{5},{6},{7}\"]}}]", call[2],
+				call[4] / 100, call[6] / 100, call[3], req.cfg_id, call[4], call[5], call[6]);
+			foreach (Role member in guild.members.Where(x => x != mRole))
+			{
+				PushToRole(member.uid, GameS2CProtocol.game_s2c_client_cmd2.Tag, cmd);
+			}
+		}
+
+		/// <summary>The rivals a guild names for the seven dragons, at most.</summary>
+		private const int MaxRivals = 2;
+
+		private static long UnixDay
+		{
+			get { return DateTimeOffset.UtcNow.ToUnixTimeSeconds() / 86400; }
+		}
+
+		/// <summary>The rivals the role's guild names for the seven dragons.</summary>
+		[Answers(GameProtocol.game_c2s_league_seven_hate_list.Tag)]
+		private void LeagueSevenHateList(game_c2s_league_seven_hate_list.request req, game_c2s_league_seven_hate_list.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			rsp.list = new List<hate_league>();
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			rsp.list = guild.rivals.Where(x => Guilds.all.Contains(x.Key)).Select(x => new hate_league { league_uid = x.Key.uid, league_name = x.Key.name, gid = x.Key.id }).ToList();
+		}
+
+		/// <summary>
+		/// The leader or an elder (the right to expel) names the guild's rivals: the list sent is the
+		/// whole new list, of other guilds, two at most; a rival kept keeps the day it was named.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_league_seven_set_hate.Tag)]
+		private void LeagueSevenSetHate(game_c2s_league_seven_set_hate.request req, game_c2s_league_seven_set_hate.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			if (guild == null || !Guilds.HasRight(guild, mRole, 2))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			List<Guild> named = (req.league_list ?? new List<string>()).Distinct().Select(x => Guilds.all.Find(g => g.uid == x)).ToList();
+			if (named.Count > MaxRivals || named.Any(x => x == null || x == guild))
+			{
+				rsp.errno = Guilds.ErrNoRight;
+				return;
+			}
+			rsp.errno = 0;
+			List<KeyValuePair<Guild, long>> kept = named.Select(x => guild.rivals.Find(r => r.Key == x)).ToList();
+			guild.rivals.Clear();
+			for (int i = 0; i < named.Count; i++)
+			{
+				guild.rivals.Add(new KeyValuePair<Guild, long>(named[i], kept[i].Key != null ? kept[i].Value : UnixDay));
+			}
+		}
+
+		/// <summary>The rows of the seven dragons' results (conf_cli_sevendragon_seven_dragon): one for each rival a guild names.</summary>
+		private const int SevenDragonRows = MaxRivals;
+
+		/// <summary>
+		/// The seven dragons' results of the role's guild: for each row its rival then, yesterday's
+		/// (named before today) and today's; none is left empty.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_league_seven_result.Tag)]
+		private void LeagueSevenResult(game_c2s_league_seven_result.request req, game_c2s_league_seven_result.response rsp)
+		{
+			Guild guild = mRole != null ? mRole.guild : null;
+			rsp.list = new List<seven_item>();
+			if (guild == null)
+			{
+				rsp.errno = Guilds.ErrNoGuild;
+				return;
+			}
+			rsp.errno = 0;
+			long today = UnixDay;
+			for (int i = 0; i < SevenDragonRows; i++)
+			{
+				KeyValuePair<Guild, long> rival = i < guild.rivals.Count ? guild.rivals[i] : default(KeyValuePair<Guild, long>);
+				seven_item item = new seven_item();
+				item.value_1 = rival.Key != null && rival.Value < today ? rival.Key.name : string.Empty;
+				item.value_2 = rival.Key != null ? rival.Key.name : string.Empty;
+				rsp.list.Add(item);
+			}
+		}
+	}
+
+	/// <summary>
+	/// A guild being founded by a team: its name and enounce, when the answers are due (Unix ms),
+	/// and each member's answer (0 none yet, 1 agreed, 2 refused).
+	/// </summary>
+	public sealed class GuildFounding
+	{
+		public string uid;
+		public Role creator;
+		public string name;
+		public string enounce;
+		public long validTick;
+		public readonly Dictionary<Role, int> answers = new Dictionary<Role, int>();
 	}
 }

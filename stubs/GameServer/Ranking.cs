@@ -1,5 +1,6 @@
 // Stand-in for the game's server: the ranking lists. A list ranks the roles in the world by its
-// value, highest first (ties by name); the asking role's own row comes with the page.
+// value, highest first (ties by name); the asking role's own row comes with the page. The guilds'
+// list ranks the guilds by their level and members, the role's guild's row with the page.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -46,11 +47,36 @@ namespace GameServer
 			return row;
 		}
 
+		/// <summary>The list of the guilds, by their level, then their members.</summary>
+		private const long GuildRank = 5;
+
+		/// <summary>A guild's row: its name, its leader, its level and its members.</summary>
+		private static rank_row GuildRankRow(Guild guild, int rank)
+		{
+			rank_row row = new rank_row();
+			row.uid = guild.uid;
+			row.rank = rank;
+			row.col_2 = guild.name;
+			row.col_3 = guild.leader.name;
+			row.col_4 = Guilds.Level(guild).ToString();
+			row.col_5 = guild.members.Count;
+			row.col_6 = string.Empty;
+			return row;
+		}
+
 		[Answers(GameProtocol.game_c2s_rank_list.Tag)]
 		private void RankList(game_c2s_rank_list.request req, game_c2s_rank_list.response rsp)
 		{
 			rsp.type = req.type;
 			rsp.sub_type = req.sub_type;
+			if (mRole != null && req.type == GuildRank)
+			{
+				List<Guild> guilds = Guilds.all.OrderByDescending(x => Guilds.Level(x)).ThenByDescending(x => x.members.Count).ThenBy(x => x.name, StringComparer.Ordinal).ToList();
+				rsp.errno = 0;
+				rsp.list = guilds.Skip((int)Math.Max(0, req.begin_id)).Take(RankPage).Select(x => GuildRankRow(x, guilds.IndexOf(x) + 1)).ToList();
+				rsp.self_info = mRole.guild != null ? GuildRankRow(mRole.guild, guilds.IndexOf(mRole.guild) + 1) : new rank_row { uid = string.Empty, col_2 = string.Empty, col_3 = string.Empty, col_4 = string.Empty, col_6 = string.Empty };
+				return;
+			}
 			if (mRole == null || RankValue(req.type, mRole) < 0)
 			{
 				rsp.errno = 1;

@@ -415,6 +415,85 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
+    public void ATeamFoundsAGuildWhichCallsUpListsGuildsNamesARivalTurnsApplicationsDownAndExpels()
+    {
+        const string wait = "UIRoot/Normal/GangCreateWaitWin(Clone)/";
+        using (Program warden = DebugClient("warden"))
+        using (Program pilgrim = DebugClient("pilgrim"))
+        {
+            GiveItem(warden, 20004, 60);
+            GiveItem(pilgrim, 20004, 50);
+            Program squire = mWorld.Join("squire");
+
+            // The warden's team of two founds the guild: the squire is asked and agrees.
+            World.OpenSystem(warden, "GroupPlatformWin");
+            warden.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+            warden.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+            warden.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Warden"));
+            World.OpenSystem(squire, "GroupPlatformWin");
+            squire.Send("click " + LineOf(squire.Screen(s => LineOf(s, Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Warden") != null), Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Warden") + "/ApplyBtn");
+            squire.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            warden.Send("click " + MyGroup + "ApplyTab");
+            warden.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Squire"));
+            warden.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+            squire.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Squire"));
+            squire.Send("click " + MyGroup + "CloseBtn");
+            warden.Send("click " + MyGroup + "CloseBtn");
+            World.OpenSystem(warden, "GangPlatformWin");
+            warden.Send("click " + Guilds + "CreateGangTab");
+            warden.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            warden.Send("input " + Guilds + "CreateGang/NameInput Falcons");
+            warden.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            warden.Screen(s => s.Contains(Confirm + "RightBtn"));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(wait + "TitleLab: " + string.Format(World.TextOf(9210213), "Warden", "Falcons")) && s.Contains(wait + "Wait/Countdown"));
+            string asked = squire.Screen(s => s.Contains(wait + "Members/Grid/MemberItem(Clone)#2/Name: Squire") && s.Contains(wait + "Ready/ReadyBtn"));
+            Assert.Contains(wait + "Members/Grid/MemberItem(Clone)/Ready/Label: " + World.TextOf(9210216), asked);
+            Assert.DoesNotContain(wait + "Members/Grid/MemberItem(Clone)#2/Ready", asked);
+
+            // The guild has no applications yet: turning them down is refused with the game's message.
+            squire.Send("click " + wait + "Ready/ReadyBtn");
+            warden.Screen(s => s.Contains(SelfGang + "Info/NameLab: Falcons") && s.Contains(SelfGang + "Info/MemberCountLab: 2/20") && !s.Contains("GangCreateWaitWin"));
+            squire.Screen(s => !s.Contains("GangCreateWaitWin"));
+
+            // With no applications, turning them down is refused with the game's message; the
+            // pilgrim's application is turned down.
+            warden.Send("click " + SelfGang + "MemberTab");
+            warden.Send("click " + SelfGang + "Member/ApplyContentTab");
+            warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
+            warden.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(290137)));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(290140)));
+            World.OpenSystem(pilgrim, "GangPlatformWin");
+            string row = LineOf(pilgrim.Screen(s => LineOf(s, Guilds + "AddGang/Gangs/Grid/GangItem(Clone)", "/Name: Falcons") != null), Guilds + "AddGang/Gangs/Grid/GangItem(Clone)", "/Name: Falcons");
+            pilgrim.Send("click " + row);
+            pilgrim.Send("click " + Guilds + "AddGang/ApplyAddBtn");
+            warden.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Pilgrim"));
+            warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
+            warden.Screen(s => s.Contains(Confirm + "RightBtn"));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(290139)) && !s.Contains("ApplyItem(Clone)/Name: Pilgrim"));
+
+            // The call-up (the welfare list's fifth item) costs its items; the squire's main window
+            // shows the call, which leads it to the call-up's place on the Wild Field.
+            const string call = "UIRoot/Normal/GangCallWin(Clone)/";
+            warden.Send("click " + SelfGang + "WelfareTab");
+            warden.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#5/OpenBtn"));
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#5/OpenBtn");
+            warden.Screen(s => s.Contains(call + "Calls/Grid/CallItem(Clone)/Name: " + World.TextOf(9210211)) && s.Contains(call + "Calls/Grid/CallItem(Clone)/Cost/Count: 10"));
+            warden.Send("click " + call + "Calls/Grid/CallItem(Clone)/CallBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(292123)) && !s.Contains("GangCallWin"));
+            const string tip = World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)";
+            string called = LineOf(squire.Screen(s => s.Contains(tip + "#4/Child/Btn")), tip, "/Child/Btn");
+            squire.Send("click " + called.Substring(called.IndexOf(tip)) + "/Child/Btn");
+            squire.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(292124), "(15, 23)", World.TextOf(1100701))));
+            squire.Send("click " + Confirm + "RightBtn");
+            squire.Screen(s => s.Contains("UIRoot/Normal/MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
+            Assert.Fail(squire.Screen(s => true) + warden.Screen(s => true));
+        }
+    }
+
+    [Fact]
     public void AGuildSkillIsTrainedToItsNextLevelAndOneAboveTheRolesLevelIsRefused()
     {
         using (Program founder = DebugClient("trainer"))
