@@ -457,17 +457,24 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             squire.Screen(s => !s.Contains("GangCreateWaitWin"));
 
             // With no applications, turning them down is refused with the game's message; the
-            // pilgrim's application is turned down.
+            // pilgrim applies from the guilds' ranking (its row's popup), and is turned down.
             warden.Send("click " + SelfGang + "MemberTab");
             warden.Send("click " + SelfGang + "Member/ApplyContentTab");
             warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
             warden.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(290137)));
             warden.Send("click " + Confirm + "RightBtn");
             warden.Screen(s => s.Contains(Hint + World.TextOf(290140)));
-            World.OpenSystem(pilgrim, "GangPlatformWin");
-            string row = LineOf(pilgrim.Screen(s => LineOf(s, Guilds + "AddGang/Gangs/Grid/GangItem(Clone)", "/Name: Falcons") != null), Guilds + "AddGang/Gangs/Grid/GangItem(Clone)", "/Name: Falcons");
-            pilgrim.Send("click " + row);
-            pilgrim.Send("click " + Guilds + "AddGang/ApplyAddBtn");
+            const string rank = "UIRoot/Normal/RankWin(Clone)/";
+            World.OpenSystem(pilgrim, "RankWin");
+            pilgrim.Screen(s => s.Contains(rank + "Menu/Grid/MainMenuItem(Clone)#2"));
+            pilgrim.Send("click " + rank + "Menu/Grid/MainMenuItem(Clone)#2");
+            pilgrim.Send("click " + rank + "Menu/Grid/MainMenuItem(Clone)#2/Subs/Grid/SubItem(Clone)");
+            pilgrim.Screen(s => s.Contains(rank + "Right/List/Grid/Row(Clone)/Name: Falcons") && s.Contains(rank + "Right/List/Grid/Row(Clone)/School: Warden"));
+            pilgrim.Send("click " + rank + "Right/List/Grid/Row(Clone)/Name");
+            pilgrim.Screen(s => s.Contains("window UIRoot/Normal/RankApplyGangBtn(Clone)"));
+            pilgrim.Send("click UIRoot/Normal/RankApplyGangBtn(Clone)");
+            pilgrim.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Falcons")) && !s.Contains("RankApplyGangBtn(Clone)"));
+            pilgrim.Send("click " + rank + "CloseBtn");
             warden.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Pilgrim"));
             warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
             warden.Screen(s => s.Contains(Confirm + "RightBtn"));
@@ -489,7 +496,62 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             squire.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(292124), "(15, 23)", World.TextOf(1100701))));
             squire.Send("click " + Confirm + "RightBtn");
             squire.Screen(s => s.Contains("UIRoot/Normal/MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
-            Assert.Fail(squire.Screen(s => true) + warden.Screen(s => true));
+
+            // The pilgrim founds a guild of its own; the guild list (the welfare list's sixth item)
+            // shows both with their hall's level and their lodge's members.
+            const string list = "UIRoot/Normal/GangListWin(Clone)/AddGang/Gangs/Grid/GangItem(Clone)";
+            World.OpenSystem(pilgrim, "GangPlatformWin");
+            pilgrim.Send("click " + Guilds + "CreateGangTab");
+            pilgrim.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            pilgrim.Send("input " + Guilds + "CreateGang/NameInput Herons");
+            pilgrim.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            pilgrim.Screen(s => s.Contains(Confirm + "RightBtn"));
+            pilgrim.Send("click " + Confirm + "RightBtn");
+            pilgrim.Screen(s => s.Contains(SelfGang + "Info/NameLab: Herons"));
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#6/OpenBtn");
+            string herons = LineOf(warden.Screen(s => LineOf(s, list, "/Name: Herons") != null && LineOf(s, list, "/Name: Falcons") != null), list, "/Name: Herons");
+            string guilds = warden.Screen(s => true);
+            Assert.Contains(herons + "/Count: 1/20", guilds);
+            Assert.Contains(herons + "/Level: 1", guilds);
+            Assert.Contains(LineOf(guilds, list, "/Name: Falcons") + "/Count: 2/20", guilds);
+            warden.Send("click UIRoot/Normal/GangListWin(Clone)/CloseBtn");
+
+            // The seven dragons' rivals (the seventh item): the guild itself is refused with the game's
+            // message; the Herons are named. The results (the eighth) show them as today's rival.
+            const string rivals = "UIRoot/Normal/SevenDragonSetRivalWin(Clone)/";
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#7/OpenBtn");
+            string own = LineOf(warden.Screen(s => LineOf(s, rivals + "Gangs/Grid/GangItem(Clone)", "/Name: Falcons") != null), rivals + "Gangs/Grid/GangItem(Clone)", "/Name: Falcons");
+            warden.Send("click " + own.Substring(own.IndexOf(rivals)));
+            warden.Send("click " + rivals + "SetRivalBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(292002)));
+            string other = LineOf(warden.Screen(s => true), rivals + "Gangs/Grid/GangItem(Clone)", "/Name: Herons");
+            warden.Send("click " + other.Substring(other.IndexOf(rivals)));
+            warden.Send("click " + rivals + "SetRivalBtn");
+            warden.Screen(s => s.Contains(rivals + "Rivals/Grid/RivalItem(Clone)/Name: Herons") && s.Contains(rivals + "Rivals/Count: " + string.Format(World.TextOf(360009), 1, 2)) && s.Contains(other.Substring(other.IndexOf(rivals)) + "/Rival/Label"));
+            warden.Send("click " + rivals + "CloseBtn");
+            const string results = "UIRoot/Normal/GangSevenDragonResultWin(Clone)/Results/Grid/ResultItem(Clone)";
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#8/OpenBtn");
+            string result = warden.Screen(s => s.Contains(results + "/Today: Herons"));
+            Assert.Contains(results + "/Name: " + World.TextOf(9210219), result);
+            Assert.Contains(results + "/Yesterday: " + World.TextOf(292006), result);
+            Assert.Contains(results + "#2/Today: " + World.TextOf(292006), result);
+            warden.Send("click UIRoot/Normal/GangSevenDragonResultWin(Clone)/CloseBtn");
+
+            // The warden expels the squire from the squire's row of the members.
+            const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)";
+            warden.Send("click " + SelfGang + "MemberTab");
+            warden.Send("click " + SelfGang + "Member/MemberContentTab");
+            warden.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Squire"));
+            warden.Send("click " + SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2");
+            warden.Send("click " + LineOf(warden.Screen(s => LineOf(s, menu, "/Name: " + World.TextOf(9210189)) != null), menu, "/Name: " + World.TextOf(9210189)));
+            warden.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420305), "Squire")));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(300101)) && !s.Contains("MemberItem(Clone)#2/Name: Squire"));
+            squire.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290143), "Falcons")));
+            warden.Send("click " + Guilds + "CloseBtn");
+            warden.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
+            warden.Send("quit");
+            pilgrim.Send("quit");
         }
     }
 
