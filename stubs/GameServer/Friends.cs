@@ -1,10 +1,9 @@
 // Stand-in for the game's server: friends. A role searches another by name, keeps it as a friend
 // (both sides), a stranger or a foe, and drops it again; the other side hears of a friendship at
-// once, and a friend dropped stays the other's stranger. A role that kills another is the other's
-// foe until the other drops it. The state of the roles a role knows (online, level, map, guild) is
-// looked up. Flowers sent to a friend leave the bag and deepen the friendship on both sides; an item
-// given to a friend moves, one piece, from the giver's bag to the friend's. A role's new level reaches
-// the clients of the roles that know it.
+// once, and a friend dropped stays the other's stranger; a foe dropped is no longer known. The state
+// of the roles a role knows (online, level, map, guild) is looked up. Flowers sent to a friend leave
+// the bag and deepen the friendship on both sides; an item given to a friend moves, one piece, from
+// the giver's bag to the friend's. A role's new level reaches the clients of the roles that know it.
 using System;
 using System.Collections.Generic;
 using GameSprotoType;
@@ -174,15 +173,6 @@ namespace GameServer
 			}
 			rsp.errno = 0;
 			rsp.role_uid = other.uid;
-		}
-
-		/// <summary>The killer is the killed role's foe; the killed role's client is told.</summary>
-		private static void AddFoe(Role killed, Role killer)
-		{
-			killed.relations[killer.uid] = Role.Foe;
-			GameS2CSprotoType.game_s2c_update_social.request social = new GameS2CSprotoType.game_s2c_update_social.request();
-			social.social = SocialInfo(killer, Role.Foe, killed.DegreeTo(killer.uid));
-			PushToRole(killed.uid, GameS2CProtocol.game_s2c_update_social.Tag, social);
 		}
 
 		/// <summary>A foe dropped from the list is no longer known; the client is told to drop it.</summary>

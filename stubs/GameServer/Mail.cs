@@ -12,25 +12,25 @@ namespace GameServer
 		/// <summary>A silver pouch, the attachment of the welcome mail.</summary>
 		private const int MailPouchId = 30001;
 
-		private List<Mail> Mails()
+		private static List<Mail> Mails(Role role)
 		{
-			if (mRole.mails == null)
+			if (role.mails == null)
 			{
 				long now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
 				Mail welcome = new Mail();
-				welcome.guid = mRole.uid + "-mail-1";
+				welcome.guid = role.uid + "-mail-1";
 				welcome.title = "Welcome";
-				welcome.text = "Welcome to the main city, " + mRole.name + ". Take this purse for the road.";
+				welcome.text = "Welcome to the main city, " + role.name + ". Take this purse for the road.";
 				welcome.time = now;
 				welcome.items.Add(new KeyValuePair<int, long>(MailPouchId, 1));
 				Mail rules = new Mail();
-				rules.guid = mRole.uid + "-mail-2";
+				rules.guid = role.uid + "-mail-2";
 				rules.title = "The city's rules";
 				rules.text = "Be kind to other travellers.";
 				rules.time = now;
-				mRole.mails = new List<Mail> { welcome, rules };
+				role.mails = new List<Mail> { welcome, rules };
 			}
-			return mRole.mails;
+			return role.mails;
 		}
 
 		private static mail MailData(Mail m)
@@ -67,14 +67,14 @@ namespace GameServer
 				return;
 			}
 			rsp.errno = 0;
-			rsp.mail_list = Mails().ConvertAll(MailData);
+			rsp.mail_list = Mails(mRole).ConvertAll(MailData);
 		}
 
 		/// <summary>Reading marks the mail read; with is_get_item it also gives the attachment.</summary>
 		[Answers(GameProtocol.game_c2s_read_mail.Tag)]
 		private void ReadMail(game_c2s_read_mail.request req, game_c2s_read_mail.response rsp)
 		{
-			Mail m = mRole != null ? Mails().Find(x => x.guid == req.mail_guid) : null;
+			Mail m = mRole != null ? Mails(mRole).Find(x => x.guid == req.mail_guid) : null;
 			if (m == null)
 			{
 				rsp.errno = 1;
@@ -92,7 +92,7 @@ namespace GameServer
 		[Answers(GameProtocol.game_c2s_delete_mail.Tag)]
 		private void DeleteMail(game_c2s_delete_mail.request req, game_c2s_delete_mail.response rsp)
 		{
-			Mail m = mRole != null ? Mails().Find(x => x.guid == req.mail_guid) : null;
+			Mail m = mRole != null ? Mails(mRole).Find(x => x.guid == req.mail_guid) : null;
 			if (m == null)
 			{
 				rsp.errno = 1;
@@ -112,7 +112,7 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			foreach (Mail m in Mails())
+			foreach (Mail m in Mails(mRole))
 			{
 				m.read = true;
 				mRole.TakeAttachment(m);
@@ -129,7 +129,7 @@ namespace GameServer
 				rsp.errno = 1;
 				return;
 			}
-			Mails().RemoveAll(x => x.read && x.items.Count == 0);
+			Mails(mRole).RemoveAll(x => x.read && x.items.Count == 0);
 			rsp.errno = 0;
 		}
 	}

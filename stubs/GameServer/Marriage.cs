@@ -1,7 +1,8 @@
 // Stand-in for the game's server: bonds between two roles (sworn brothers, marriage). A role offers
 // one to the other member of its team of two (a marriage only to a friend); the bond holds once the
 // other agrees, and either may end it. A wedding then puts a question to both: each guesses the
-// other's choice. The couple books its wedding in one of the day's free times.
+// other's choice. The couple books its wedding in one of the day's free times, then sends its
+// friends the wedding's cards and starts its party.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -53,7 +54,13 @@ namespace GameServer
 		{
 			int type = (int)req.extra_type;
 			Role partner = mRole != null ? TeamPartner(mRole) : null;
-			if (partner == null || mRole.extras.ContainsKey(type) || partner.extras.ContainsKey(type))
+			if (mRole != null && mRole.extras.ContainsKey(type))
+			{
+				// A bond the role has already: its client tells how far it has come (the wedding party started).
+				rsp.errno = 0;
+				return;
+			}
+			if (partner == null || partner.extras.ContainsKey(type))
 			{
 				rsp.errno = ErrNoPartner;
 				return;
@@ -247,6 +254,128 @@ namespace GameServer
 			gWeddings[id] = new[] { mRole, spouse };
 			rsp.errno = 0;
 			rsp.list = WeddingTimes();
+		}
+
+		/// <summary>The errors of a wedding's card and party without a booked time, and of a role not married.</summary>
+		private const int ErrNoWeddingTime = 1703;
+		private const int ErrNotMarried = 1704;
+
+		/// <summary>The wedding time the couple of a married role booked: its id, 0 when none.</summary>
+		private static int WeddingOf(Role role)
+		{
+			foreach (KeyValuePair<int, Role[]> wedding in gWeddings)
+			{
+				if (System.Array.IndexOf(wedding.Value, role) >= 0)
+				{
+					return wedding.Key;
+				}
+			}
+			return 0;
+		}
+
+		/// <summary>
+		/// A married role whose wedding is booked sends its cards: each friend of the couple in the
+		/// world finds the invitation among its mails.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_send_marry_invite.Tag)]
+		private void SendMarryInvite(game_c2s_send_marry_invite.request req, game_c2s_send_marry_invite.response rsp)
+		{
+			Role spouse;
+			if (mRole == null || !mRole.extras.TryGetValue(Marriage, out spouse))
+			{
+				rsp.errno = ErrNotMarried;
+				return;
+			}
+			int wedding = WeddingOf(mRole);
+			if (wedding == 0)
+			{
+				rsp.errno = ErrNoWeddingTime;
+				return;
+			}
+			rsp.errno = 0;
+			Role[] couple = gWeddings[wedding];
+			foreach (Role guest in OnlineRoles().Where(x => x != mRole && x != spouse && (mRole.RelationTo(x.uid) == Role.Friend || spouse.RelationTo(x.uid) == Role.Friend)))
+			{
+				Mail card = new Mail();
+				card.guid = guest.uid + "-wedding-" + mRole.uid;
+				card.title = "Wedding invitation";
+				card.text = couple[0].name + " and " + couple[1].name + " marry at " + gWeddingTimes[wedding - 1][0] + ". Come to the feast!";
+				card.time = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+				List<Mail> mails = Mails(guest);
+				mails.RemoveAll(x => x.guid == card.guid);
+				mails.Add(card);
+				GameS2CSprotoType.game_s2c_update_mail_list.request update = new GameS2CSprotoType.game_s2c_update_mail_list.request();
+				update.mail_list = new List<mail> { MailData(card) };
+				PushToRole(guest.uid, GameS2CProtocol.game_s2c_update_mail_list.Tag, update);
+			}
+		}
+
+		/// <summary>The wedding parties by rank (conf_cli_marry_rank): the item and count each costs (none: free) and the item each of the couple gets.</summary>
+		private static readonly Dictionary<long, int[]> gWeddingRanks = new Dictionary<long, int[]>
+		{
+			{ 1, new[] { 0, 0, 170101, 2 } },
+			{ 2, new[] { 20004, 100, 170101, 9 } },
+		};
+		/// <summary>The wedding party's id (the barrage's), and how long a party lasts.</summary>
+		private const int WeddingParty = 1;
+		private const int PartyMs = 60000;
+		private static readonly List<System.Threading.Timer> gParties = new List<System.Threading.Timer>();
+
+		/// <summary>
+		/// A married role whose wedding is booked starts its party of the rank chosen, for its cost:
+		/// each of the couple gets the rank's gift, and every role in the world sees the party's barrage
+		/// until it ends.
+		/// </summary>
+		[Answers(GameProtocol.game_c2s_start_marry_party.Tag)]
+		private void StartMarryParty(game_c2s_start_marry_party.request req, game_c2s_start_marry_party.response rsp)
+		{
+			Role spouse;
+			int[] rank;
+			if (mRole == null || !mRole.extras.TryGetValue(Marriage, out spouse))
+			{
+				rsp.errno = ErrNotMarried;
+				return;
+			}
+			if (WeddingOf(mRole) == 0)
+			{
+				rsp.errno = ErrNoWeddingTime;
+				return;
+			}
+			if (!gWeddingRanks.TryGetValue(req.rank, out rank))
+			{
+				rsp.errno = ErrorCode.ERR_UNKOWN;
+				return;
+			}
+			if (rank[0] != 0 && !mRole.TakeItem(rank[0], rank[1]))
+			{
+				rsp.errno = ErrorCode.ERR_NOT_ENOUGH_ITEM;
+				return;
+			}
+			rsp.errno = 0;
+			mRole.AddItem(rank[2], rank[3]);
+			spouse.AddItem(rank[2], rank[3]);
+			PushBag(spouse);
+			GameS2CSprotoType.game_s2c_party_start.request start = new GameS2CSprotoType.game_s2c_party_start.request();
+			start.party_id = WeddingParty;
+			foreach (Role role in OnlineRoles())
+			{
+				PushToRole(role.uid, GameS2CProtocol.game_s2c_party_start.Tag, start);
+			}
+			System.Threading.Timer end = null;
+			end = new System.Threading.Timer(_ =>
+			{
+				lock (Accounts.Sync)
+				{
+					gParties.Remove(end);
+					GameS2CSprotoType.game_s2c_party_end.request over = new GameS2CSprotoType.game_s2c_party_end.request();
+					over.party_id = WeddingParty;
+					foreach (Role role in OnlineRoles())
+					{
+						PushToRole(role.uid, GameS2CProtocol.game_s2c_party_end.Tag, over);
+					}
+				}
+			}, null, PartyMs, System.Threading.Timeout.Infinite);
+			gParties.Add(end);
 		}
 	}
 }

@@ -441,6 +441,111 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Screen(s => !s.Contains(Chat) && !s.Contains(confirm));
     }
 
+    [Fact]
+    public void AMarriedCoupleSendsItsCardsAndStartsItsPartyAndTheChatSettingsKeepATabOffTheMainWindow()
+    {
+        const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        const string hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        Program groom = mWorld.Join("groom");
+        Program bride = mWorld.Join("bride");
+        Program guest = mWorld.Join("guest");
+
+        // The groom befriends the bride and the guest from their chat lines and teams up with the bride.
+        foreach (Program speaker in new[] { bride, guest })
+        {
+            speaker.Send("click " + FullChat + "ChatBtn");
+            speaker.Send("input " + Chat + "Input/Keyboard/Text hello groom");
+            speaker.Send("click " + Chat + "Input/Keyboard/SendBtn");
+            speaker.Send("click " + Chat + "CloseBtn");
+        }
+        groom.Send("click " + FullChat + "ChatBtn");
+        foreach (string name in new[] { "Bride", "Guest" })
+        {
+            groom.Send("click " + HeadOf(groom.Screen(s => HeadOf(s, name) != null), name));
+            groom.Send("click " + MenuItemNamed(groom.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
+            groom.Screen(s => s.Contains(hint + World.TextOf(10075)) && !s.Contains(menu));
+        }
+        groom.Send("click " + HeadOf(groom.Screen(s => true), "Bride"));
+        groom.Send("click " + MenuItemNamed(groom.Screen(s => MenuItemNamed(s, World.TextOf(200148)) != null), World.TextOf(200148)));
+        bride.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
+        bride.Send("click " + World.Main + "TipsView/TeamInvite/Child/Btn");
+        bride.Send("click UIRoot/Normal/GroupBeInvitedWin(Clone)/SureBtn");
+        bride.Screen(s => !s.Contains("GroupBeInvitedWin"));
+
+        // The chat settings (the chat window's SettingBtn) turn the world tab off the main window's
+        // chat, and keep it so once opened again.
+        const string settings = "UIRoot/Normal/ChatWin_SettingView(Clone)/";
+        groom.Send("click " + Chat + "SettingBtn");
+        groom.Screen(s => s.Contains(settings + "Tabs/Grid/TabItem(Clone): on") && s.Contains(settings + "Tabs/Grid/TabItem(Clone)/Name: " + World.TextOf(220041)));
+        groom.Send("click " + settings + "Tabs/Grid/TabItem(Clone)");
+        groom.Send("click " + settings + "CloseBtn");
+        groom.Screen(s => !s.Contains(settings));
+        groom.Send("click " + Chat + "SettingBtn");
+        groom.Screen(s => s.Contains(settings + "Tabs/Grid/TabItem(Clone): off"));
+        groom.Send("click " + settings + "CloseBtn");
+        groom.Send("click " + Chat + "CloseBtn");
+
+        // They marry and answer the wedding question.
+        World.OpenSystem(groom, "FriendNewWin");
+        groom.Send("click " + MenuItem(groom.Screen(s => MenuItem(s, "Marriage") != null && !s.Contains(Chat)), "Marriage"));
+        groom.Screen(s => s.Contains(cost + "RightBtn"));
+        groom.Send("click " + cost + "RightBtn");
+        bride.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200153)));
+        bride.Send("click " + confirm + "RightBtn");
+        const string question = "UIRoot/Normal/MarriageQuestionWin(Clone)/Question/";
+        foreach (Program client in new[] { groom, bride })
+        {
+            client.Screen(s => s.Contains(question + "Options/Grid/Option(Clone)#4/Answer"));
+            client.Send("click " + question + "Options/Grid/Option(Clone)");
+        }
+        groom.Screen(s => !s.Contains("MarriageQuestionWin"));
+
+        // The party (the friend window's Wedding party, MarriageLevelWin) needs a booked time: the
+        // game's message. Booked, the cards reach the guest's mails and the party starts: each of the
+        // couple gets its gift and every role's screen shows the barrage.
+        const string levels = "UIRoot/Normal/MarriageLevelWin(Clone)/";
+        groom.Send("click " + MenuItem(groom.Screen(s => true), "Wedding party"));
+        groom.Screen(s => s.Contains(levels + "Levels/Grid/LevelItem(Clone)/Name: " + World.TextOf(462041)) && s.Contains(levels + "Levels/Grid/LevelItem(Clone)#2/Cost/Count: 100"));
+        groom.Send("click " + levels + "Levels/Grid/LevelItem(Clone)");
+        groom.Send("click " + levels + "StartBtn");
+        groom.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(462019)));
+        groom.Send("click " + confirm + "RightBtn");
+        groom.Screen(s => s.Contains(hint + World.TextOf(462027)));
+        const string times = "UIRoot/Normal/MarriageTimeWin(Clone)/";
+        groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(levels)), "Wedding time"));
+        groom.Screen(s => s.Contains(times + "Times/Grid/Time(Clone)#3/Free: Free"));
+        groom.Send("click " + times + "Times/Grid/Time(Clone)#3");
+        groom.Send("click " + times + "OkBtn");
+        groom.Screen(s => s.Contains(times + "Times/Grid/Time(Clone)#3/Groom: Groom"));
+        groom.Send("click " + times + "CloseBtn");
+        groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(times)), "Wedding cards"));
+        groom.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(462018)));
+        groom.Send("click " + confirm + "RightBtn");
+        World.OpenSystem(guest, "FriendNewWin");
+        guest.Send("click " + MenuItem(guest.Screen(s => MenuItem(s, "Mail") != null), "Mail"));
+        guest.Screen(s => s.Contains("UIRoot/Normal/FriendNewWin(Clone)/Mail/List/Grid/Item(Clone)#3/Title: Wedding invitation"));
+        guest.Send("click UIRoot/Normal/FriendNewWin(Clone)/Mail/List/Grid/Item(Clone)#3");
+        guest.Screen(s => s.Contains("UIRoot/Normal/FriendNewWin(Clone)/Mail/Content/Text: Groom and Bride marry at 21:00. Come to the feast!"));
+        guest.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(confirm)), "Wedding party"));
+        groom.Send("click " + levels + "Levels/Grid/LevelItem(Clone)");
+        groom.Send("click " + levels + "StartBtn");
+        groom.Screen(s => s.Contains(confirm + "RightBtn"));
+        groom.Send("click " + confirm + "RightBtn");
+        groom.Screen(s => s.Contains("Rose[-][/url][-] x2") && !s.Contains(levels));
+        guest.Send("click " + FullChat + "ChatBtn");
+        guest.Send("input " + Chat + "Input/Keyboard/Text to the couple");
+        guest.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        guest.Send("click " + Chat + "CloseBtn");
+        guest.Screen(s => s.Contains("QuestionBarrageWin(Clone)/Barrage/Container/Lane/Item(Clone)/Label: to the couple"));
+        Assert.Contains("Rose[-][/url][-] x2", bride.Screen(s => true));
+
+        groom.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        groom.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+    }
+
     /// <summary>The player menu's item of the given name.</summary>
     static string MenuItemNamed(string screen, string name)
     {
