@@ -190,7 +190,8 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         matcher.Screen(s => s.Contains(Target + "Targets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
         matcher.Send("click " + Target + "Targets/Grid/TargetItem(Clone)");
         matcher.Send("click " + Target + "OkBtn");
-        captain.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher"));
+        // Each member's score is its role's power (a thousand a level).
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Score: 1000", captain.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher")));
         matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher"));
 
         // The member asks to lead from the leader's row; asked again before the answer, the game says
@@ -475,7 +476,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             pilgrim.Send("click UIRoot/Normal/RankApplyGangBtn(Clone)");
             pilgrim.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Falcons")) && !s.Contains("RankApplyGangBtn(Clone)"));
             pilgrim.Send("click " + rank + "CloseBtn");
-            warden.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Pilgrim"));
+            warden.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Pilgrim") && s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Fight: 1000"));
             warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
             warden.Screen(s => s.Contains(Confirm + "RightBtn"));
             warden.Send("click " + Confirm + "RightBtn");
@@ -541,7 +542,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)";
             warden.Send("click " + SelfGang + "MemberTab");
             warden.Send("click " + SelfGang + "Member/MemberContentTab");
-            warden.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Squire"));
+            warden.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Squire") && s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/FightScore: 1000/1000"));
             warden.Send("click " + SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2");
             warden.Send("click " + LineOf(warden.Screen(s => LineOf(s, menu, "/Name: " + World.TextOf(9210189)) != null), menu, "/Name: " + World.TextOf(9210189)));
             warden.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420305), "Squire")));

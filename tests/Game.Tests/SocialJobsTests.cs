@@ -546,6 +546,133 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         groom.Screen(s => !s.Contains("FriendNewWin(Clone)"));
     }
 
+    [Fact]
+    public void AGiftCountsOnTheGiftPageAHealerAndAKnightBothGuessRightAndADroppedFriendStaysAStranger()
+    {
+        const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string gift = "UIRoot/Normal/FriendSendGiftWin(Clone)/";
+        const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
+        const string hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
+        using (Program healer = JoinAs("healer", 3))
+        using (Program knight = JoinAs("knight", 1))
+        {
+            // The knight befriends the healer from its chat line and teams up with it.
+            healer.Send("click " + FullChat + "ChatBtn");
+            healer.Send("input " + Chat + "Input/Keyboard/Text well met");
+            healer.Send("click " + Chat + "Input/Keyboard/SendBtn");
+            healer.Send("click " + Chat + "CloseBtn");
+            knight.Send("click " + FullChat + "ChatBtn");
+            knight.Send("click " + HeadOf(knight.Screen(s => HeadOf(s, "Healer") != null), "Healer"));
+            knight.Send("click " + MenuItemNamed(knight.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
+            knight.Screen(s => s.Contains(hint + World.TextOf(10075)));
+            knight.Send("click " + HeadOf(knight.Screen(s => true), "Healer"));
+            knight.Send("click " + MenuItemNamed(knight.Screen(s => MenuItemNamed(s, World.TextOf(200148)) != null), World.TextOf(200148)));
+            healer.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
+            healer.Send("click " + World.Main + "TipsView/TeamInvite/Child/Btn");
+            healer.Send("click UIRoot/Normal/GroupBeInvitedWin(Clone)/SureBtn");
+            knight.Send("click " + Chat + "CloseBtn");
+
+            // Each gift counts on the gift page.
+            World.OpenSystem(knight, "FriendNewWin");
+            knight.Send("click " + MenuItem(knight.Screen(s => MenuItem(s, "Send a gift") != null && !s.Contains(Chat)), "Send a gift"));
+            knight.Screen(s => s.Contains(gift + "Count: 0/2") && s.Contains(gift + "Friends/Grid/Friend(Clone)/Name: Healer"));
+            knight.Send("click " + gift + "Friends/Grid/Friend(Clone)");
+            knight.Send("click " + gift + "Gifts/Grid/Gift(Clone)");
+            knight.Send("click " + gift + "SendGiftBtn");
+            knight.Screen(s => s.Contains(gift + "Count: 1/2"));
+            knight.Send("click " + gift + "Items/Grid/Item(Clone)");
+            knight.Send("click " + gift + "SendGiftBtn");
+            knight.Screen(s => s.Contains(gift + "Count: 2/2"));
+            knight.Send("click " + gift + "CloseBtn");
+
+            // They marry; the healer and the knight each guess the other's choice and read it right.
+            knight.Send("click " + MenuItem(knight.Screen(s => MenuItem(s, "Marriage") != null && !s.Contains(gift)), "Marriage"));
+            knight.Screen(s => s.Contains(cost + "RightBtn"));
+            knight.Send("click " + cost + "RightBtn");
+            healer.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200153)));
+            healer.Send("click " + confirm + "RightBtn");
+            const string question = "UIRoot/Normal/MarriageQuestionWin(Clone)/Question/";
+            foreach (Program client in new[] { knight, healer })
+            {
+                client.Screen(s => s.Contains(question + "Options/Grid/Option(Clone)#4/Answer"));
+                client.Send("click " + question + "Options/Grid/Option(Clone)");
+            }
+            Assert.Contains(question + "Tips: " + string.Format(World.TextOf(402005), World.TextOf(402004)), knight.Screen(s => s.Contains(question + "Options/Grid/Option(Clone)/Right")));
+            string answered = healer.Screen(s => s.Contains(question + "Options/Grid/Option(Clone)/Right"));
+            Assert.Contains(question + "Tips: " + string.Format(World.TextOf(402005), World.TextOf(402003)), answered);
+            Assert.DoesNotContain("/Wrong", answered);
+            knight.Screen(s => !s.Contains("MarriageQuestionWin"));
+            knight.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+
+            // The knight drops the friendship; the healer's contacts list the knight as a stranger.
+            knight.Send("click " + FullChat + "ChatBtn");
+            knight.Send("click " + HeadOf(knight.Screen(s => HeadOf(s, "Healer") != null && !s.Contains("FriendNewWin(Clone)")), "Healer"));
+            knight.Send("click " + MenuItemNamed(knight.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
+            knight.Send("click " + confirm + "RightBtn");
+            knight.Screen(s => s.Contains(hint + World.TextOf(420311).Replace("{0}", "Healer")));
+            knight.Send("click " + Chat + "CloseBtn");
+            World.OpenSystem(healer, "FriendNewWin");
+            healer.Send("click " + MenuItem(healer.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
+            healer.Screen(s => s.Contains(contacts + "Type(Clone)#2/Name: " + World.TextOf(200122)));
+            healer.Send("click " + contacts + "Type(Clone)#2");
+            healer.Screen(s => s.Contains(contacts + "Type(Clone)#2/Friends/Grid/Friend(Clone)/Name: Knight"));
+            healer.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+            healer.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+            knight.Send("quit");
+            healer.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void AFriendThatLeftTheWorldShowsOfflineOnceTheFriendWindowOpens()
+    {
+        const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
+        using (Program stayer = JoinAs("stayer", 1))
+        {
+            using (Program rover = JoinAs("rover", 2))
+            {
+                rover.Send("click " + FullChat + "ChatBtn");
+                rover.Send("input " + Chat + "Input/Keyboard/Text farewell");
+                rover.Send("click " + Chat + "Input/Keyboard/SendBtn");
+                stayer.Send("click " + FullChat + "ChatBtn");
+                stayer.Send("click " + HeadOf(stayer.Screen(s => HeadOf(s, "Rover") != null), "Rover"));
+                stayer.Send("click " + MenuItemNamed(stayer.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
+                stayer.Send("click " + Chat + "CloseBtn");
+                World.OpenSystem(stayer, "FriendNewWin");
+                stayer.Send("click " + MenuItem(stayer.Screen(s => MenuItem(s, "Contacts") != null && !s.Contains(Chat)), "Contacts"));
+                stayer.Screen(s => s.Contains(contacts + "Type(Clone)/Num: " + string.Format(World.TextOf(200123), 1, 1)));
+                stayer.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+                rover.Send("quit");
+            }
+            // Opened again, the friend window asks for its contacts' state: the friend is offline.
+            World.OpenSystem(stayer, "FriendNewWin");
+            stayer.Send("click " + MenuItem(stayer.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));
+            stayer.Screen(s => s.Contains(contacts + "Type(Clone)/Num: " + string.Format(World.TextOf(200123), 0, 1)));
+            stayer.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+            stayer.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+            stayer.Send("quit");
+        }
+    }
+
+    /// <summary>
+    /// A client of its own logged in with a new account whose role, of the career the role screen
+    /// lists at the given place, takes the account's name; the test ends it.
+    /// </summary>
+    Program JoinAs(string account, int career)
+    {
+        Program client = mWorld.AtServerScreen(account);
+        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CareerDesc: "));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/Careers/Grid/CareerItem(Clone)" + (career > 1 ? "#" + career : ""));
+        client.Screen(s => s.Contains("CreateRoleWin(Clone)/CareerDesc: " + World.TextOf(1001000 + 2 * career)));
+        client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
+        client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+        client.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("CreateRoleWin"));
+        return client;
+    }
+
     /// <summary>The player menu's item of the given name.</summary>
     static string MenuItemNamed(string screen, string name)
     {
