@@ -239,10 +239,12 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Captain") && !s.Contains("Have/Name: Joiner"));
         joiner.Send("click " + timer + "LeaveBtn");
         joiner.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "TeamView/Members"));
-        captain.Send("click " + MyGroup + "CloseBtn");
-        matcher.Send("click " + MyGroup + "CloseBtn");
+        // The leader breaks the team up, so that no other team of the target is left matching.
+        matcher.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+        matcher.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+        matcher.Send("click " + Confirm + "RightBtn");
         captain.Screen(s => !s.Contains("MyGroupWin(Clone)"));
-        matcher.Screen(s => !s.Contains("MyGroupWin(Clone)"));
+        matcher.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
     }
 
     [Fact]
@@ -439,7 +441,6 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             warden.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
             squire.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Squire"));
             squire.Send("click " + MyGroup + "CloseBtn");
-            warden.Send("click " + MyGroup + "CloseBtn");
             World.OpenSystem(warden, "GangPlatformWin");
             warden.Send("click " + Guilds + "CreateGangTab");
             warden.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
@@ -456,6 +457,12 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             squire.Send("click " + wait + "Ready/ReadyBtn");
             warden.Screen(s => s.Contains(SelfGang + "Info/NameLab: Falcons") && s.Contains(SelfGang + "Info/MemberCountLab: 2/20") && !s.Contains("GangCreateWaitWin"));
             squire.Screen(s => !s.Contains("GangCreateWaitWin"));
+            // Its team is done with: the warden breaks it up.
+            warden.Send("click " + MyGroup + "MyGroupTab");
+            warden.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+            warden.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
 
             // With no applications, turning them down is refused with the game's message; the
             // pilgrim applies from the guilds' ranking (its row's popup), and is turned down.
