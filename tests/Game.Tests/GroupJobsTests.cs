@@ -162,6 +162,92 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     [Fact]
+    public void ATeamMatchesARoleForItsTargetWhichAsksToLeadLetsApplicantsInAtOnceAndOneLeavesAsACopyAsks()
+    {
+        Program captain = mWorld.Join("captain");
+        Program matcher = mWorld.Join("matcher");
+
+        // The captain's team matches for its target (the target window's AutoMatchToggle starts on):
+        // its empty slots show it matching.
+        World.OpenSystem(captain, "GroupPlatformWin");
+        captain.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+        captain.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+        captain.Screen(s => s.Contains(MyGroup + "MyGroup/SetTargetBtn"));
+        captain.Send("click " + MyGroup + "MyGroup/SetTargetBtn");
+        captain.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
+        captain.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
+        captain.Screen(s => s.Contains(Target + "GroupTargets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
+        captain.Send("click " + Target + "GroupTargets/Grid/TargetItem(Clone)");
+        captain.Send("click " + Target + "OkBtn");
+        captain.Screen(s => s.Contains(Hint + World.TextOf(10131)) && s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Matching") && s.Contains(MyGroup + "MyGroup/TopGrid/CancelAutoMatchingBtn"));
+
+        // A role without a team matches for the same target from the team list: it is in the team.
+        World.OpenSystem(matcher, "GroupPlatformWin");
+        matcher.Screen(s => s.Contains(Platform + "SettingBtn"));
+        matcher.Send("click " + Platform + "SettingBtn");
+        matcher.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
+        matcher.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
+        matcher.Screen(s => s.Contains(Target + "Targets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
+        matcher.Send("click " + Target + "Targets/Grid/TargetItem(Clone)");
+        matcher.Send("click " + Target + "OkBtn");
+        // Each member's score is its role's power (a thousand a level).
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Score: 1000", captain.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher")));
+        matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher"));
+
+        // The member asks to lead from the leader's row; asked again before the answer, the game says
+        // it waits. The leader keeps the lead once, then hands it over on the next ask.
+        const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        for (int i = 0; i < 2; i++)
+        {
+            matcher.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)");
+            matcher.Send("click " + LineOf(matcher.Screen(s => LineOf(s, menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)) != null), menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)));
+            matcher.Screen(s => s.Contains(Hint + World.TextOf(420306)));
+            captain.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(210025), "Matcher")));
+            if (i == 0)
+            {
+                matcher.Send("click " + MyGroup + "MyGroup/Members/MemberItem(Clone)");
+                matcher.Send("click " + LineOf(matcher.Screen(s => LineOf(s, menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)) != null), menu + "Menu/Grid/MenuItem(Clone)", "/Name: " + World.TextOf(9110233)));
+                matcher.Screen(s => s.Contains(Hint + World.TextOf(210032)));
+                captain.Send("click " + Confirm + "LeftBtn");
+                captain.Screen(s => !s.Contains("CommonPopConfirmWin"));
+            }
+        }
+        captain.Send("click " + Confirm + "RightBtn");
+        captain.Screen(s => s.Contains(Hint + World.TextOf(210028)) && s.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn"));
+        matcher.Screen(s => s.Contains(Hint + World.TextOf(210023)) && s.Contains(MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn"));
+
+        // The new leader lets applicants in at once: a role applying from the team list is in.
+        matcher.Send("click " + MyGroup + "ApplyTab");
+        matcher.Screen(s => s.Contains(MyGroup + "ApplyList/AutoEnterBtn"));
+        matcher.Send("click " + MyGroup + "ApplyList/AutoEnterBtn");
+        matcher.Send("click " + MyGroup + "MyGroupTab");
+        Program joiner = mWorld.Join("joiner");
+        World.OpenSystem(joiner, "GroupPlatformWin");
+        string team = LineOf(joiner.Screen(s => LineOf(s, Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Matcher") != null), Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Matcher");
+        joiner.Send("click " + team + "/ApplyBtn");
+        joiner.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+        matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#3/Have/Name: Joiner"));
+
+        // A copy is for one: entering it, the member is asked to leave its team, and leaves it.
+        const string copies = "UIRoot/Normal/SampleCopyWin(Clone)/";
+        const string timer = "UIRoot/Normal/DefTimerWin(Clone)/CopyTimer/";
+        joiner.Send("click " + MyGroup + "CloseBtn");
+        World.OpenSystem(joiner, "SampleCopyWin");
+        joiner.Send("click " + copies + "Copies/Grid/CopyItem(Clone)/GoBtn");
+        joiner.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210029)) && s.Contains(timer + "LeaveBtn"));
+        joiner.Send("click " + Confirm + "RightBtn");
+        matcher.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Captain") && !s.Contains("Have/Name: Joiner"));
+        joiner.Send("click " + timer + "LeaveBtn");
+        joiner.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains(World.Main + "TeamView/Members"));
+        // The leader breaks the team up, so that no other team of the target is left matching.
+        matcher.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+        matcher.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+        matcher.Send("click " + Confirm + "RightBtn");
+        captain.Screen(s => !s.Contains("MyGroupWin(Clone)"));
+        matcher.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
+    }
+
+    [Fact]
     public void AGuildIsCreatedRenamedGivenAnEnounceDonatedToAndUpgradedTheOtherRoleJoinsIsMadeAnElderAndLeaves()
     {
         // The founder's client runs in debug mode: its test window gives it the guild's cost.
@@ -328,6 +414,152 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             member.Send("click " + Guilds + "CloseBtn");
             member.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
             founder.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void ATeamFoundsAGuildWhichCallsUpListsGuildsNamesARivalTurnsApplicationsDownAndExpels()
+    {
+        const string wait = "UIRoot/Normal/GangCreateWaitWin(Clone)/";
+        using (Program warden = DebugClient("warden"))
+        using (Program pilgrim = DebugClient("pilgrim"))
+        {
+            GiveItem(warden, 20004, 60);
+            GiveItem(pilgrim, 20004, 50);
+            Program squire = mWorld.Join("squire");
+
+            // The warden's team of two founds the guild: the squire is asked and agrees.
+            World.OpenSystem(warden, "GroupPlatformWin");
+            warden.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
+            warden.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
+            warden.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Warden"));
+            World.OpenSystem(squire, "GroupPlatformWin");
+            squire.Send("click " + LineOf(squire.Screen(s => LineOf(s, Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Warden") != null), Platform + "Groups/Grid/GroupItem(Clone)", "/Leader/Name: Warden") + "/ApplyBtn");
+            squire.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            warden.Send("click " + MyGroup + "ApplyTab");
+            warden.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Squire"));
+            warden.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
+            squire.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Squire"));
+            squire.Send("click " + MyGroup + "CloseBtn");
+            World.OpenSystem(warden, "GangPlatformWin");
+            warden.Send("click " + Guilds + "CreateGangTab");
+            warden.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            warden.Send("input " + Guilds + "CreateGang/NameInput Falcons");
+            warden.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            warden.Screen(s => s.Contains(Confirm + "RightBtn"));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(wait + "TitleLab: " + string.Format(World.TextOf(9210213), "Warden", "Falcons")) && s.Contains(wait + "Wait/Countdown"));
+            string asked = squire.Screen(s => s.Contains(wait + "Members/Grid/MemberItem(Clone)#2/Name: Squire") && s.Contains(wait + "Ready/ReadyBtn"));
+            Assert.Contains(wait + "Members/Grid/MemberItem(Clone)/Ready/Label: " + World.TextOf(9210216), asked);
+            Assert.DoesNotContain(wait + "Members/Grid/MemberItem(Clone)#2/Ready", asked);
+
+            // The guild has no applications yet: turning them down is refused with the game's message.
+            squire.Send("click " + wait + "Ready/ReadyBtn");
+            warden.Screen(s => s.Contains(SelfGang + "Info/NameLab: Falcons") && s.Contains(SelfGang + "Info/MemberCountLab: 2/20") && !s.Contains("GangCreateWaitWin"));
+            squire.Screen(s => !s.Contains("GangCreateWaitWin"));
+            // Its team is done with: the warden breaks it up.
+            warden.Send("click " + MyGroup + "MyGroupTab");
+            warden.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
+            warden.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(210022)));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => !s.Contains("MyGroupWin(Clone)") && !s.Contains("CommonPopConfirmWin"));
+
+            // With no applications, turning them down is refused with the game's message; the
+            // pilgrim applies from the guilds' ranking (its row's popup), and is turned down.
+            warden.Send("click " + SelfGang + "MemberTab");
+            warden.Send("click " + SelfGang + "Member/ApplyContentTab");
+            warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
+            warden.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(290137)));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(290140)));
+            const string rank = "UIRoot/Normal/RankWin(Clone)/";
+            World.OpenSystem(pilgrim, "RankWin");
+            pilgrim.Screen(s => s.Contains(rank + "Menu/Grid/MainMenuItem(Clone)#2"));
+            pilgrim.Send("click " + rank + "Menu/Grid/MainMenuItem(Clone)#2");
+            pilgrim.Send("click " + rank + "Menu/Grid/MainMenuItem(Clone)#2/Subs/Grid/SubItem(Clone)");
+            pilgrim.Screen(s => s.Contains(rank + "Right/List/Grid/Row(Clone)/Name: Falcons") && s.Contains(rank + "Right/List/Grid/Row(Clone)/School: Warden"));
+            pilgrim.Send("click " + rank + "Right/List/Grid/Row(Clone)/Name");
+            pilgrim.Screen(s => s.Contains("window UIRoot/Normal/RankApplyGangBtn(Clone)"));
+            pilgrim.Send("click UIRoot/Normal/RankApplyGangBtn(Clone)");
+            pilgrim.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290017), "Falcons")) && !s.Contains("RankApplyGangBtn(Clone)"));
+            pilgrim.Send("click " + rank + "CloseBtn");
+            warden.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Pilgrim") && s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Fight: 1000"));
+            warden.Send("click " + SelfGang + "Member/ApplyContent/ClearBtn");
+            warden.Screen(s => s.Contains(Confirm + "RightBtn"));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(290139)) && !s.Contains("ApplyItem(Clone)/Name: Pilgrim"));
+
+            // The call-up (the welfare list's fifth item) costs its items; the squire's main window
+            // shows the call, which leads it to the call-up's place on the Wild Field.
+            const string call = "UIRoot/Normal/GangCallWin(Clone)/";
+            warden.Send("click " + SelfGang + "WelfareTab");
+            warden.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#5/OpenBtn"));
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#5/OpenBtn");
+            warden.Screen(s => s.Contains(call + "Calls/Grid/CallItem(Clone)/Name: " + World.TextOf(9210211)) && s.Contains(call + "Calls/Grid/CallItem(Clone)/Cost/Count: 10"));
+            warden.Send("click " + call + "Calls/Grid/CallItem(Clone)/CallBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(292123)) && !s.Contains("GangCallWin"));
+            const string tip = World.Main + "TipsView/FixedBoss/Grid/FixedBossTip(Clone)";
+            string called = LineOf(squire.Screen(s => s.Contains(tip + "#4/Child/Btn")), tip, "/Child/Btn");
+            squire.Send("click " + called.Substring(called.IndexOf(tip)) + "/Child/Btn");
+            squire.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(292124), "(15, 23)", World.TextOf(1100701))));
+            squire.Send("click " + Confirm + "RightBtn");
+            squire.Screen(s => s.Contains("UIRoot/Normal/MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
+
+            // The pilgrim founds a guild of its own; the guild list (the welfare list's sixth item)
+            // shows both with their hall's level and their lodge's members.
+            const string list = "UIRoot/Normal/GangListWin(Clone)/AddGang/Gangs/Grid/GangItem(Clone)";
+            World.OpenSystem(pilgrim, "GangPlatformWin");
+            pilgrim.Send("click " + Guilds + "CreateGangTab");
+            pilgrim.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            pilgrim.Send("input " + Guilds + "CreateGang/NameInput Herons");
+            pilgrim.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            pilgrim.Screen(s => s.Contains(Confirm + "RightBtn"));
+            pilgrim.Send("click " + Confirm + "RightBtn");
+            pilgrim.Screen(s => s.Contains(SelfGang + "Info/NameLab: Herons"));
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#6/OpenBtn");
+            string herons = LineOf(warden.Screen(s => LineOf(s, list, "/Name: Herons") != null && LineOf(s, list, "/Name: Falcons") != null), list, "/Name: Herons");
+            string guilds = warden.Screen(s => true);
+            Assert.Contains(herons + "/Count: 1/20", guilds);
+            Assert.Contains(herons + "/Level: 1", guilds);
+            Assert.Contains(LineOf(guilds, list, "/Name: Falcons") + "/Count: 2/20", guilds);
+            warden.Send("click UIRoot/Normal/GangListWin(Clone)/CloseBtn");
+
+            // The seven dragons' rivals (the seventh item): the guild itself is refused with the game's
+            // message; the Herons are named. The results (the eighth) show them as today's rival.
+            const string rivals = "UIRoot/Normal/SevenDragonSetRivalWin(Clone)/";
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#7/OpenBtn");
+            string own = LineOf(warden.Screen(s => LineOf(s, rivals + "Gangs/Grid/GangItem(Clone)", "/Name: Falcons") != null), rivals + "Gangs/Grid/GangItem(Clone)", "/Name: Falcons");
+            warden.Send("click " + own.Substring(own.IndexOf(rivals)));
+            warden.Send("click " + rivals + "SetRivalBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(292002)));
+            string other = LineOf(warden.Screen(s => true), rivals + "Gangs/Grid/GangItem(Clone)", "/Name: Herons");
+            warden.Send("click " + other.Substring(other.IndexOf(rivals)));
+            warden.Send("click " + rivals + "SetRivalBtn");
+            warden.Screen(s => s.Contains(rivals + "Rivals/Grid/RivalItem(Clone)/Name: Herons") && s.Contains(rivals + "Rivals/Count: " + string.Format(World.TextOf(360009), 1, 2)) && s.Contains(other.Substring(other.IndexOf(rivals)) + "/Rival/Label"));
+            warden.Send("click " + rivals + "CloseBtn");
+            const string results = "UIRoot/Normal/GangSevenDragonResultWin(Clone)/Results/Grid/ResultItem(Clone)";
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#8/OpenBtn");
+            string result = warden.Screen(s => s.Contains(results + "/Today: Herons"));
+            Assert.Contains(results + "/Name: " + World.TextOf(9210219), result);
+            Assert.Contains(results + "/Yesterday: " + World.TextOf(292006), result);
+            Assert.Contains(results + "#2/Today: " + World.TextOf(292006), result);
+            warden.Send("click UIRoot/Normal/GangSevenDragonResultWin(Clone)/CloseBtn");
+
+            // The warden expels the squire from the squire's row of the members.
+            const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)";
+            warden.Send("click " + SelfGang + "MemberTab");
+            warden.Send("click " + SelfGang + "Member/MemberContentTab");
+            warden.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Squire") && s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/FightScore: 1000/1000"));
+            warden.Send("click " + SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2");
+            warden.Send("click " + LineOf(warden.Screen(s => LineOf(s, menu, "/Name: " + World.TextOf(9210189)) != null), menu, "/Name: " + World.TextOf(9210189)));
+            warden.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(420305), "Squire")));
+            warden.Send("click " + Confirm + "RightBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(300101)) && !s.Contains("MemberItem(Clone)#2/Name: Squire"));
+            squire.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290143), "Falcons")));
+            warden.Send("click " + Guilds + "CloseBtn");
+            warden.Screen(s => !s.Contains("GangPlatformWin(Clone)"));
+            warden.Send("quit");
+            pilgrim.Send("quit");
         }
     }
 
