@@ -534,6 +534,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         rider.Send("click " + Mount + "Level/Menu/Grid/MenuItem(Clone)#2");
         rider.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600002)));
         rider.Send("click " + Mount + "Level/Right/Cmds/UnlockBtn");
+        rider.Screen(s => s.Contains("CommonCostConfirmWin(Clone)/RightBtn"));
+        rider.Send("click UIRoot/Normal/CommonCostConfirmWin(Clone)/RightBtn");
         rider.Screen(s => !s.Contains(Fate + "Matrix/Two/Mount2/Locked"));
 
         // Unlocked for two jade shards, then levelled to the top for three.
