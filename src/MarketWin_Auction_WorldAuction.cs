@@ -29,6 +29,56 @@ public class MarketWin_Auction_WorldAuction : FragmentModel
         }
     }
 
+    /// <summary>
+    /// The equipment search: a level band, a kind, its sub kind and a quality pick the names the
+    /// name drop-down lists; a name then picked lists its lots in place of the goods.
+    /// </summary>
+    protected override void Start()
+    {
+        base.Start();
+        typeDropDown.ChangeEvt = OnEquipTypeChange;
+        lvDropDown.ChangeEvt = subTypeDropDown.ChangeEvt = quaDropDown.ChangeEvt = OnEquipFilterChange;
+        List<QualityDef> quas = new List<QualityDef>();
+        SetService.FillAllQualityDefByList(quas);
+        lvDropDown.SetDataList(MarketService.GetAllLvFilters());
+        quaDropDown.SetDataList(quas.ConvertAll(x => new EquipFilterModel() { liteModel = x }));
+        typeDropDown.SetDataList(MarketService.GetEquipTypes());
+        nameDropDown.ChangeEvt = OnEquipNameChange;
+    }
+
+    void OnEquipTypeChange()
+    {
+        EquipFilterModel type = typeDropDown.liteDatumAs<EquipFilterModel>();
+        if (type != null)
+        {
+            subTypeDropDown.SetDataList(MarketService.GetSubEquipTypsByType(type.asTypeFilter.type));
+        }
+    }
+
+    void OnEquipFilterChange()
+    {
+        EquipFilterModel lv = lvDropDown.liteDatumAs<EquipFilterModel>();
+        EquipFilterModel subType = subTypeDropDown.liteDatumAs<EquipFilterModel>();
+        EquipFilterModel qua = quaDropDown.liteDatumAs<EquipFilterModel>();
+        if (lv != null && subType != null && qua != null)
+        {
+            nameDropDown.SetDataList(MarketService.GetAuctionEquipByParam(lv.asLvFilter.minLv, lv.asLvFilter.maxLv, subType.asSubTypeFilter.subType, qua.asQuaFilter.id));
+        }
+    }
+
+    void OnEquipNameChange()
+    {
+        EquipFilterModel name = nameDropDown.liteDatumAs<EquipFilterModel>();
+        if (name != null)
+        {
+            Singleton<MarketService>.instance.QuestGetAuctionList(false, name.asAuctionCfgFilter.cfgId, 1, () =>
+            {
+                showEquipWidget.ForEach(x => SetGameObjectState(x, true));
+                hideEquipWidget.ForEach(x => SetGameObjectState(x, false));
+            });
+        }
+    }
+
     void OnRefreshAuctionSearch()
     {
         // Sets the current toggle by hand so Toggle() applies this toggle's shown and hidden
@@ -44,6 +94,11 @@ public class MarketWin_Auction_WorldAuction : FragmentModel
     public UIToggledObjects toggleObjects;
     public GameMainMenuAdapter adapter;
     public ToggleModel latestToggle;
+    public MarketWin_DropDownFragment lvDropDown;
+    public MarketWin_DropDownFragment typeDropDown;
+    public MarketWin_DropDownFragment subTypeDropDown;
+    public MarketWin_DropDownFragment quaDropDown;
+    public MarketWin_DropDownFragment nameDropDown;
 
     MarketWin marketWin;
 }

@@ -30,6 +30,9 @@ namespace GameServer
 		{
 			{ 1901, new AuctionRow { itemId = 1010003, subType = 1, currency = Role.Silver, averagePrice = 10 } },
 			{ 1902, new AuctionRow { itemId = 1010004, subType = 1, currency = Role.Silver, averagePrice = 30 } },
+			{ 1903, new AuctionRow { itemId = 10103, subType = 2, currency = Role.Silver, averagePrice = 50 } },
+			{ 1904, new AuctionRow { itemId = 10101, subType = 2, currency = Role.Silver, averagePrice = 50 } },
+			{ 1905, new AuctionRow { itemId = 10102, subType = 3, currency = Role.Silver, averagePrice = 50 } },
 		};
 
 		/// <summary>The auction rows a monster leaves to its killer's guild, by monster id: the wild boar's pendant and scroll.</summary>

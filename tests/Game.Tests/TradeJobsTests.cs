@@ -355,6 +355,48 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     }
 
     [Fact]
+    public void TheWorldAuctionsDropDownsListTheEquipmentByLevelKindAndQualityAndANamesLots()
+    {
+        const string Auction = "UIRoot/Normal/MarketWin(Clone)/Auction/World/";
+        const string Pop = "UIRoot/Normal/MarketPopListWin(Clone)/List/Table/Item(Clone)";
+        Program client = mWorld.Client;
+        // The drop-downs start at their first choices: the common blades of levels 1 to 29, the worn dagger.
+        World.OpenSystem(client, "MarketWin");
+        client.Screen(s => s.Contains(Auction + "Level/Content: Lv.1-29") && s.Contains(Auction + "SubType/Content: Blades")
+            && s.Contains(Auction + "Quality/Content: Common") && s.Contains(Auction + "Name/Content: Worn Dagger"));
+        client.Send("click " + Auction + "Menu/Grid/MenuItem(Clone)");
+        client.Screen(s => s.Contains(Auction + "Goods/Grid/Good(Clone)/Name: Jade Pendant"));
+        // The level drop-down lists its bands; levels 30 to 59 have no blades, so the names list none.
+        client.Send("click " + Auction + "Level");
+        client.Screen(s => s.Contains(Pop + "/Content: Lv.1-29") && s.Contains(Pop + "#2/Content: Lv.30-59"));
+        client.Send("click " + Pop + "#2");
+        client.Screen(s => s.Contains(Auction + "Level/Content: Lv.30-59") && !s.Contains("MarketPopListWin(Clone)"));
+        client.Send("click " + Auction + "Name");
+        client.Screen(s => s.Contains("window UIRoot/Normal/MarketPopListWin(Clone)") && !s.Contains(Pop));
+        client.Send("click UIRoot/Normal/MarketPopListWin(Clone)");
+        // Levels 1 to 29 name the worn dagger again, whose lots show in place of the goods.
+        client.Send("click " + Auction + "Level");
+        client.Screen(s => s.Contains(Pop + "#2"));
+        client.Send("click " + Pop);
+        client.Screen(s => s.Contains(Auction + "Level/Content: Lv.1-29") && !s.Contains(Auction + "Goods/"));
+        // A fine quality names the iron sword; the name drop-down lists it with how many are up.
+        client.Send("click " + Auction + "Quality");
+        client.Screen(s => s.Contains(Pop + "#2/Content: Fine"));
+        client.Send("click " + Pop + "#2");
+        client.Screen(s => s.Contains(Auction + "Name/Content: Iron Sword"));
+        client.Send("click " + Auction + "Name");
+        client.Screen(s => s.Contains(Pop + "/Content: Iron Sword") && s.Contains(Pop + "/Count: " + string.Format(World.TextOf(1900070), 0)) && !s.Contains(Pop + "#2"));
+        client.Send("click " + Pop);
+        // Armour lists the body armours: the leather armour.
+        client.Send("click " + Auction + "Type");
+        client.Screen(s => s.Contains(Pop + "#2/Content: Armour"));
+        client.Send("click " + Pop + "#2");
+        client.Screen(s => s.Contains(Auction + "SubType/Content: Body armour") && s.Contains(Auction + "Name/Content: Leather Armor"));
+        client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
     public void TheStallsSellWhatOneRolePutsUpToAnotherAndShowTheDeal()
     {
         const string Stall = "UIRoot/Normal/MarketWin(Clone)/Stall/";
