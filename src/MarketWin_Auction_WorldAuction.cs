@@ -43,6 +43,7 @@ public class MarketWin_Auction_WorldAuction : FragmentModel
         lvDropDown.SetDataList(MarketService.GetAllLvFilters());
         quaDropDown.SetDataList(quas.ConvertAll(x => new EquipFilterModel() { liteModel = x }));
         typeDropDown.SetDataList(MarketService.GetEquipTypes());
+        // Joined last, so the first choices ask for no lots when the page opens.
         nameDropDown.ChangeEvt = OnEquipNameChange;
     }
 
