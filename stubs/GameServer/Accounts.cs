@@ -346,6 +346,9 @@ namespace GameServer
 			};
 		}
 
+		/// <summary>The name of the one server.</summary>
+		public const string ServerName = "Local";
+
 		/// <summary>
 		/// One server, this one; its player fields show the account's first role.
 		/// </summary>
@@ -356,7 +359,7 @@ namespace GameServer
 			Dictionary<string, object> server = new Dictionary<string, object>
 			{
 				{ "id", 1 },
-				{ "name", "Local" },
+				{ "name", ServerName },
 				{ "status", "1" },
 				{ "ip", GameHost },
 				{ "authip", AuthHost },
