@@ -96,8 +96,15 @@ public class GangBattleProgressWin : WindowModel
         GameFacade.QuestGangBattleInfo();
     }
 
+    /// <summary>
+    /// Chooses the tab of the field the role stands on: the side field's on its map, else the main
+    /// field's.
+    /// </summary>
     void CheckMap()
     {
+        ToggleModel toggle = (GameService.currMapCfgId == subFieldMapId ? subBattleToggle : mainBattleToggle) as ToggleModel;
+        if (toggle != null)
+            toggle.value = true;
     }
 
     /// <summary>

@@ -105,14 +105,18 @@ namespace GameServer
 			}
 			GuildWar.fighting = false;
 			int told = 0;
+			// Every fight is decided before any role leaves its field.
 			foreach (Guild guild in GuildWar.places.Keys.Where(x => GuildWar.Rival(x) != null).ToList())
 			{
 				Guild rival = GuildWar.Rival(guild);
 				long power = OnWarField(guild).Sum(x => x.Power);
 				long rivalPower = OnWarField(rival).Sum(x => x.Power);
-				bool win = power > rivalPower || (power == rivalPower && GuildWar.places[guild].Value < GuildWar.places[rival].Value);
+				GuildWar.fought[guild] = power > rivalPower || (power == rivalPower && GuildWar.places[guild].Value < GuildWar.places[rival].Value) ? 1 : 0;
+			}
+			foreach (Guild guild in GuildWar.fought.Keys)
+			{
+				bool win = GuildWar.fought[guild] == 1;
 				GuildWar.ResultsOf(guild).Add(win ? 1 : 0);
-				GuildWar.fought[guild] = win ? 1 : 0;
 				long silver = win ? GuildWar.WinAward : GuildWar.LoseAward;
 				foreach (GameSession session in SessionsOf(guild.members))
 				{

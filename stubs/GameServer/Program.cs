@@ -107,7 +107,9 @@ namespace GameServer
 				{
 					lock (Accounts.Sync)
 					{
-						Console.WriteLine(words.Length > 1 && words[1] == "end" ? "told {0} roles" : "took {0} roles", words.Length > 1 && words[1] == "end" ? GameSession.EndGuildWar() : GameSession.BeginGuildWar());
+						bool end = words.Length > 1 && words[1] == "end";
+						int roles = end ? GameSession.EndGuildWar() : GameSession.BeginGuildWar();
+						Console.WriteLine(roles < 0 ? (end ? "no guild war runs" : "a guild war runs, or no guild has a rival") : (end ? "told {0} roles" : "took {0} roles"), roles);
 					}
 				}
 				else if (words.Length > 0 && words[0] == "quiz")
