@@ -1,5 +1,5 @@
 // Stand-in for the game's server: the guild war. Typed on the server's terminal, "war" begins one:
-// the guilds with members, the highest hall first (then the richest), take the places of the war's
+// the guilds with members in the world, the highest hall first (then the richest), take the places of the war's
 // groups (conf_cli_league_battle_group) four to a group; the first place fights the second and the
 // third the fourth, each pair on a field of its own, the guilds' members in the world taken there in
 // their guild's camp, each camp with a boss of its hall's strength; "war end" ends it: the camp whose
@@ -63,7 +63,8 @@ namespace GameServer
 		/// <summary>Begins the war; returns how many roles were taken to a field, or -1 when one runs or no guild has a rival.</summary>
 		public static int BeginGuildWar()
 		{
-			List<Guild> ranked = Guilds.all.Where(x => x.members.Count > 0).OrderByDescending(Guilds.Level).ThenByDescending(x => x.money).Take(GuildWar.Groups * GuildWar.PerGroup).ToList();
+			List<Role> online = OnlineRoles();
+			List<Guild> ranked = Guilds.all.Where(x => x.members.Any(online.Contains)).OrderByDescending(Guilds.Level).ThenByDescending(x => x.money).Take(GuildWar.Groups * GuildWar.PerGroup).ToList();
 			if (GuildWar.fighting || ranked.Count < 2)
 			{
 				return -1;

@@ -738,4 +738,72 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         }
         return null;
     }
+
+    const string SelfGang = "UIRoot/Normal/SelfGangWin(Clone)/";
+    const string War = "UIRoot/Normal/GangBattle2Win(Clone)/";
+    const string WarResult = "UIRoot/Normal/GangBattleProgressWin(Clone)/";
+
+    [Fact]
+    public void TwoGuildsMeetInTheGuildWarTheirCampsAndProgressShowOnTheFieldAndTheStandingKeepsTheResult()
+    {
+        // Two more players in debug mode, whose test windows give them the guilds' cost.
+        Program hawk = mWorld.Join("hawk", true);
+        Program wolf = mWorld.Join("wolf", true);
+        FoundGuild(hawk, "Hawks");
+        FoundGuild(wolf, "Wolves");
+        // Before a war the standing has no group, and a group's tab without guilds says so.
+        wolf.Send("click " + SelfGang + "ActivityTab");
+        wolf.Screen(s => s.Contains(SelfGang + "Activity/Activities/Grid/ActivityItem(Clone)/Name: Guild war"));
+        wolf.Send("click " + SelfGang + "Activity/Activities/Grid/ActivityItem(Clone)/OpenBtn");
+        wolf.Screen(s => s.Contains(War + "Info/Group: Group: " + World.TextOf(292145)) && s.Contains(War + "NoData/Label"));
+        wolf.Send("click " + War + "CloseBtn");
+
+        // The war takes both guilds' roles to their field, each in its guild's camp.
+        mWorld.Server.Send("war");
+        hawk.Screen(s => s.Contains("GangBattleCampWin(Clone)/Camp/SelfName: Hawks") && s.Contains("GangBattleCampWin(Clone)/Camp/EnemyName: Wolves"));
+        hawk.Send("click UIRoot/Normal/GangBattleWin(Clone)/ProgressBtn");
+        string screen = hawk.Screen(s => s.Contains(WarResult + "Progress/Main/EnemyMembers/Grid/Member(Clone)/Name: Wolf"));
+        Assert.Contains(WarResult + "Progress/Main/SelfMembers/Grid/Member(Clone)/Self/Label: Me", screen);
+        Assert.Contains(WarResult + "Progress/Main/Self/People: 1", screen);
+        hawk.Send("click " + WarResult + "CloseBtn");
+
+        // Its end: the first place wins the even fight, both get their silver and go back.
+        mWorld.Server.Send("war end");
+        hawk.Screen(s => s.Contains(WarResult + "Win/Label: Victory") && s.Contains("Award(Clone)/PropItem(Clone)/Num: 500"));
+        wolf.Screen(s => s.Contains(WarResult + "Lose/Label: Defeat") && s.Contains("Award(Clone)/PropItem(Clone)/Num: 200") && !s.Contains("GangBattleWin"));
+        wolf.Send("click " + WarResult + "CloseBtn");
+        wolf.Send("click " + SelfGang + "Activity/Activities/Grid/ActivityItem(Clone)/OpenBtn");
+        screen = wolf.Screen(s => s.Contains(War + "Data/Pos2/Lose/Label: Lost"));
+        Assert.Contains(War + "Data/Pos1/Name: Hawks", screen);
+        Assert.Contains(War + "Data/Pos1/Win/Label: Won", screen);
+        Assert.Contains(War + "Info/Rival: Rival: Hawks", screen);
+        Assert.Contains(War + "Info/Rate: Win rate: 0%", screen);
+        wolf.Send("click " + War + "CloseBtn");
+        wolf.Send("click " + SelfGang + "CloseBtn");
+        wolf.Screen(s => !s.Contains("SelfGangWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    /// <summary>The debug client's role gets the guild's cost from its test window and founds a guild of the name.</summary>
+    static void FoundGuild(Program client, string name)
+    {
+        const string test = "UIRoot/Normal/TestView(Clone)/";
+        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
+        const string guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
+        client.Send("click " + test + "OpenBtn");
+        client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        client.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
+        client.Send("input " + gm + "Param 20004 50");
+        client.Send("click " + gm + "SendBtn");
+        client.Screen(s => s.Contains("+50"));
+        client.Send("click " + test + "OpenBtn");
+        World.OpenSystem(client, "GangPlatformWin");
+        client.Screen(s => s.Contains(guilds + "CreateGangTab"));
+        client.Send("click " + guilds + "CreateGangTab");
+        client.Screen(s => s.Contains(guilds + "CreateGang/CreateGangBtn"));
+        client.Send("input " + guilds + "CreateGang/NameInput " + name);
+        client.Send("click " + guilds + "CreateGang/CreateGangBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(SelfGang + "Info/NameLab: " + name));
+    }
 }
