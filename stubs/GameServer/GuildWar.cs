@@ -1,11 +1,11 @@
 // Stand-in for the game's server: the guild war. Typed on the server's terminal, "war" begins one:
-// the guilds with members in the world, the highest hall first (then the richest), take the places of the war's
-// groups (conf_cli_league_battle_group) four to a group; the first place fights the second and the
-// third the fourth, each pair on a field of its own, the guilds' members in the world taken there in
-// their guild's camp, each camp with a boss of its hall's strength; "war end" ends it: the camp whose
-// roles on the field hold the more power wins, each guild's results keep it, and its members are
-// given silver, told and taken back. The guild's standing, the groups' places and the field's camps
-// are asked for.
+// the guilds with members in the world, the highest hall first (then the richest), take the places
+// of the war's groups (conf_cli_league_battle_group) four to a group; the first place fights the
+// second and the third the fourth, each pair on a field of its own, the guilds' members in the world
+// taken there in their guild's camp, each camp with a boss of its hall's strength; "war end" ends it:
+// the camp whose roles on the field hold the more power wins, each guild's results keep it, and its
+// members are given silver, told and taken back. The guild's standing, the groups' places and the
+// field's camps are asked for.
 using System.Collections.Generic;
 using System.Linq;
 using GameSprotoType;
@@ -84,14 +84,8 @@ namespace GameServer
 				{
 					GuildWar.camps[session.mRole.uid] = 2 - place.Value % 2;
 					session.EnterGuildWar(GuildWar.MapId + "0" + place.Key + (place.Value + 1) / 2);
-					taken++;
-				}
-			}
-			foreach (Guild guild in ranked)
-			{
-				foreach (GameSession session in SessionsOf(guild.members))
-				{
 					session.Deliver(GameS2CProtocol.game_s2c_update_war_boss_info.Tag, WarBosses(guild));
+					taken++;
 				}
 			}
 			return taken;
