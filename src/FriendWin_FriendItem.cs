@@ -1,11 +1,12 @@
 /// <summary>
 /// One player in a friend list (contacts of a relation type, recent talks): name and level; a click
-/// tells the page which friend was picked.
+/// tells the page which friend was picked, its extend button opens the window's menu of that player.
 /// </summary>
 public class FriendWin_FriendItem : ListItemView
 {
     public LabelModel nameLab;
     public LabelModel levelLab;
+    public ButtonModel extendBtn;
 
     protected override void DoUpdateView()
     {
@@ -17,6 +18,7 @@ public class FriendWin_FriendItem : ListItemView
             SetLabelData(nameLab, info.playerName);
             SetLabelData(levelLab, new System.Collections.Generic.List<object>() { info.playerLevel });
         }
+        SetViewLiteDatum(extendBtn, fm);
     }
 
     protected override void OnClick()

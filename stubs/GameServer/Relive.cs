@@ -65,7 +65,7 @@ namespace GameServer
 
 		/// <summary>
 		/// Another role in sight is hit where roles may fight, the role is not in peace mode and its
-		/// protection doesn't cover the other; a kill raises the killer's PK value.
+		/// protection doesn't cover the other; a kill raises the killer's PK value and makes it the other's foe.
 		/// </summary>
 		private void HitRole(string uid, long damage)
 		{
@@ -84,6 +84,12 @@ namespace GameServer
 			{
 				mRole.pkValue++;
 				PushPkValue();
+				// The killed role keeps its killer among its foes (a friend stays a friend).
+				if (target.mRole.RelationTo(mRole.uid) != Role.Friend)
+				{
+					target.mRole.relations[mRole.uid] = Role.Foe;
+					PushSocialTo(target.mRole);
+				}
 			}
 		}
 

@@ -738,4 +738,46 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         }
         return null;
     }
+
+    [Fact]
+    public void ARoleKilledOnTheBloodPlainListsItsKillerAmongItsFoesAndDeletesItAfterTheQuestion()
+    {
+        const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string foe = contacts + "Type(Clone)#3/Friends/Grid/Friend(Clone)";
+        using (Program slain = JoinAs("slain", 2))
+        using (Program slayer = JoinAs("slayer", 1))
+        {
+            // The slayer, free to fight on the Blood Plain, kills the slain with a learned skill.
+            WorldJobsTests.ToBloodPlain(slain);
+            WorldJobsTests.ToBloodPlain(slayer);
+            WorldJobsTests.LearnFirstSkill(slayer);
+            WorldJobsTests.PKMode(slayer, 4);
+            WorldJobsTests.TargetRole(slayer, "Slain");
+            slayer.Send("click UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/Skill1");
+            slain.Screen(s => s.Contains("RoleDeadWin(Clone)/Manual/Btns/BackCityBtn"));
+            slain.Send("click UIRoot/Normal/RoleDeadWin(Clone)/Manual/Btns/BackCityBtn");
+
+            // The slain's contacts list the slayer as its foe; its menu's Delete foe asks first:
+            // cancelled, the foe stays; agreed, it is gone.
+            World.OpenSystem(slain, "FriendNewWin");
+            slain.Send("click " + MenuItem(slain.Screen(s => MenuItem(s, "Contacts") != null && !s.Contains("RoleDeadWin")), "Contacts"));
+            slain.Screen(s => s.Contains(contacts + "Type(Clone)#3/Name: " + World.TextOf(200124)) && s.Contains(contacts + "Type(Clone)#3/Num: 1/1"));
+            slain.Send("click " + contacts + "Type(Clone)#3");
+            slain.Screen(s => s.Contains(foe + "/Name: Slayer"));
+            for (int k = 0; k < 2; k++)
+            {
+                slain.Send("click " + foe + "/ExtendBtn");
+                slain.Send("click " + MenuItemNamed(slain.Screen(s => MenuItemNamed(s, World.TextOf(200112)) != null), World.TextOf(200112)));
+                slain.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420300).Replace("{0}", "Slayer")));
+                slain.Send("click " + confirm + (k == 0 ? "LeftBtn" : "RightBtn"));
+                slain.Screen(s => !s.Contains("CommonPopConfirmWin") && s.Contains(contacts + "Type(Clone)#3/Num: " + (k == 0 ? "1/1" : "0/0")));
+            }
+            Assert.DoesNotContain(foe, slain.Screen(s => true));
+            slain.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+            slain.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+            slayer.Send("quit");
+            slain.Send("quit");
+        }
+    }
 }

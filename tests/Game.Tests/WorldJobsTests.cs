@@ -337,7 +337,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     const string Cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
 
     /// <summary>The world map's Blood Plain: its hint, then the main window.</summary>
-    static void ToBloodPlain(Program client)
+    internal static void ToBloodPlain(Program client)
     {
         World.OpenSystem(client, "MapWin");
         client.Screen(s => s.Contains(Map + "WorldBtn"));
@@ -367,7 +367,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     /// <summary>Sets the PK mode from the main window's PK button.</summary>
-    static void PKMode(Program client, int mode)
+    internal static void PKMode(Program client, int mode)
     {
         client.Send("click " + World.Main + "RoleDisplay/PKBtn");
         client.Screen(s => s.Contains("PKWin(Clone)/Mode" + mode));
@@ -376,7 +376,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     /// <summary>Learns the first skill of the skill window for its silver; it takes the skill bar's first slot.</summary>
-    static void LearnFirstSkill(Program client)
+    internal static void LearnFirstSkill(Program client)
     {
         const string Learn = "UIRoot/Normal/SkillLearnWin(Clone)/";
         World.OpenSystem(client, "SkillWin");
@@ -391,7 +391,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     /// <summary>Clicks the next target until the one of the name is chosen.</summary>
-    static void TargetRole(Program client, string name)
+    internal static void TargetRole(Program client, string name)
     {
         for (int k = 0; k < 3; k++)
         {
