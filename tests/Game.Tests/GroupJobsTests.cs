@@ -675,7 +675,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     /// <summary>Gives the debug client's role items through its test window's additem command.</summary>
-    static void GiveItem(Program client, int item, int count)
+    internal static void GiveItem(Program client, int item, int count)
     {
         const string test = "UIRoot/Normal/TestView(Clone)/";
         const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
@@ -716,7 +716,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     }
 
     /// <summary>The client's role founds a guild of the name from the guild list's create page.</summary>
-    static void FoundGuild(Program client, string name)
+    internal static void FoundGuild(Program client, string name)
     {
         World.OpenSystem(client, "GangPlatformWin");
         client.Screen(s => s.Contains(Guilds + "CreateGangTab"));

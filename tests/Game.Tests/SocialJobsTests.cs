@@ -780,4 +780,47 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
             slain.Send("quit");
         }
     }
+
+    [Fact]
+    public void AGuildsHallShowsItsPanelWhoseBanquetViewShowsOnceTheRoleHasDrunk()
+    {
+        const string gang = "UIRoot/Normal/GangWin(Clone)/";
+        const string banquet = "UIRoot/Normal/WineTaoistsWin(Clone)/";
+        Program feaster = mWorld.Join("feaster", true);
+        GroupJobsTests.GiveItem(feaster, 20004, 50);
+        GroupJobsTests.FoundGuild(feaster, "Revellers");
+        feaster.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
+
+        // The gathering takes the guild's member to its hall, whose guild mode opens the guild's panel:
+        // its task view, as no banquet is on for the role.
+        WorldJobsTests.TakeErrand(feaster, World.TextOf(1402003));
+        WorldJobsTests.Follow(feaster, World.TextOf(1402003));
+        string screen = feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101301)) && s.Contains(gang + "TaskAndTeam/Title: " + World.TextOf(1101301)));
+        Assert.DoesNotContain(gang + "WineAndTeam", screen);
+
+        // A cup of the banquet's wine: the panel shows the banquet (its guests and rate), and the
+        // guild mode asks the Taoists' question.
+        World.OpenSystem(feaster, "ActivityWin");
+        screen = feaster.Screen(s => s.Contains("/Name: " + World.TextOf(311010)));
+        string row = Array.Find(screen.Split('\n'), x => x.Trim().EndsWith("/Name: " + World.TextOf(311010))).Trim();
+        feaster.Send("click " + row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        feaster.Screen(s => s.Contains(banquet + "WineBtn"));
+        feaster.Send("click " + banquet + "WineBtn");
+        feaster.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/RightBtn"));
+        feaster.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        screen = feaster.Screen(s => s.Contains(gang + "WineAndTeam/Wine/Rate: Experience +5%") && s.Contains("TaoistsQuestionWin(Clone)/Question/Title"));
+        Assert.Contains(gang + "WineAndTeam/Wine/Guests: Guests 1", screen);
+        Assert.DoesNotContain(gang + "TaskAndTeam", screen);
+        feaster.Send("click UIRoot/Normal/TaoistsQuestionWin(Clone)/CloseBtn");
+        feaster.Send("click " + banquet + "CloseBtn");
+        feaster.Send("click UIRoot/Normal/ActivityWin(Clone)/CloseBtn");
+
+        // Back in the main city the guild's panel is gone.
+        World.OpenSystem(feaster, "MapWin");
+        feaster.Screen(s => s.Contains("MapWin(Clone)/WorldBtn"));
+        feaster.Send("click UIRoot/Normal/MapWin(Clone)/WorldBtn");
+        feaster.Screen(s => s.Contains("MapWin(Clone)/WorldMap/Scenes/Scene/Name"));
+        feaster.Send("click UIRoot/Normal/MapWin(Clone)/WorldMap/Scenes/Scene");
+        feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && !s.Contains("GangWin(Clone)") && !s.Contains("MapWin(Clone)"));
+    }
 }

@@ -348,7 +348,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     /// <summary>Takes the errand of the name from the task window's Errands.</summary>
-    static void TakeErrand(Program client, string name)
+    internal static void TakeErrand(Program client, string name)
     {
         World.OpenSystem(client, "TaskWin");
         client.Screen(s => s.Contains(Tasks + "CanReceiveTab"));
@@ -361,7 +361,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     }
 
     /// <summary>Clicks the task track's item of the name.</summary>
-    static void Follow(Program client, string name)
+    internal static void Follow(Program client, string name)
     {
         client.Send("click " + LabelOf(client.Screen(s => LabelOf(s, TrackList, name) != null), TrackList, name));
     }
