@@ -806,4 +806,89 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         client.Screen(s => s.Contains(SelfGang + "Info/NameLab: " + name));
     }
+
+    [Fact]
+    public void ARoleKilledOnTheBloodPlainListsItsKillerAmongItsFoesAndDeletesItAfterTheQuestion()
+    {
+        const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
+        const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
+        const string foe = contacts + "Type(Clone)#3/Friends/Grid/Friend(Clone)";
+        using (Program slain = JoinAs("slain", 2))
+        using (Program slayer = JoinAs("slayer", 1))
+        {
+            // The slayer, free to fight on the Blood Plain, kills the slain with a learned skill.
+            WorldJobsTests.ToBloodPlain(slain);
+            WorldJobsTests.ToBloodPlain(slayer);
+            WorldJobsTests.LearnFirstSkill(slayer);
+            WorldJobsTests.PKMode(slayer, 4);
+            WorldJobsTests.TargetRole(slayer, "Slain");
+            slayer.Send("click UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/Skill1");
+            slain.Screen(s => s.Contains("RoleDeadWin(Clone)/Manual/Btns/BackCityBtn"));
+            slain.Send("click UIRoot/Normal/RoleDeadWin(Clone)/Manual/Btns/BackCityBtn");
+
+            // The slain's contacts list the slayer as its foe; its menu's Delete foe asks first:
+            // cancelled, the foe stays; agreed, it is gone.
+            World.OpenSystem(slain, "FriendNewWin");
+            slain.Send("click " + MenuItem(slain.Screen(s => MenuItem(s, "Contacts") != null && !s.Contains("RoleDeadWin")), "Contacts"));
+            slain.Screen(s => s.Contains(contacts + "Type(Clone)#3/Name: " + World.TextOf(200124)) && s.Contains(contacts + "Type(Clone)#3/Num: 1/1"));
+            slain.Send("click " + contacts + "Type(Clone)#3");
+            slain.Screen(s => s.Contains(foe + "/Name: Slayer"));
+            for (int k = 0; k < 2; k++)
+            {
+                slain.Send("click " + foe + "/ExtendBtn");
+                slain.Send("click " + MenuItemNamed(slain.Screen(s => MenuItemNamed(s, World.TextOf(200112)) != null), World.TextOf(200112)));
+                slain.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420300).Replace("{0}", "Slayer")));
+                slain.Send("click " + confirm + (k == 0 ? "LeftBtn" : "RightBtn"));
+                slain.Screen(s => !s.Contains("CommonPopConfirmWin") && s.Contains(contacts + "Type(Clone)#3/Num: " + (k == 0 ? "1/1" : "0/0")));
+            }
+            Assert.DoesNotContain(foe, slain.Screen(s => true));
+            slain.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+            slain.Screen(s => !s.Contains("FriendNewWin(Clone)"));
+            slayer.Send("quit");
+            slain.Send("quit");
+        }
+    }
+
+    [Fact]
+    public void AGuildsHallShowsItsPanelWhoseBanquetViewShowsOnceTheRoleHasDrunk()
+    {
+        const string gang = "UIRoot/Normal/GangWin(Clone)/";
+        const string banquet = "UIRoot/Normal/WineTaoistsWin(Clone)/";
+        Program feaster = mWorld.Join("feaster", true);
+        GroupJobsTests.GiveItem(feaster, 20004, 50);
+        GroupJobsTests.FoundGuild(feaster, "Revellers");
+        feaster.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
+
+        // The gathering takes the guild's member to its hall, whose guild mode opens the guild's panel:
+        // its task view, as no banquet is on for the role.
+        WorldJobsTests.TakeErrand(feaster, World.TextOf(1402003));
+        WorldJobsTests.Follow(feaster, World.TextOf(1402003));
+        string screen = feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101301)) && s.Contains(gang + "TaskAndTeam/Title: " + World.TextOf(1101301)));
+        Assert.DoesNotContain(gang + "WineAndTeam", screen);
+
+        // A cup of the banquet's wine: the panel shows the banquet (its guests and rate), and the
+        // guild mode asks the Taoists' question.
+        World.OpenSystem(feaster, "ActivityWin");
+        screen = feaster.Screen(s => s.Contains("/Name: " + World.TextOf(311010)));
+        string row = Array.Find(screen.Split('\n'), x => x.Trim().EndsWith("/Name: " + World.TextOf(311010))).Trim();
+        feaster.Send("click " + row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        feaster.Screen(s => s.Contains(banquet + "WineBtn"));
+        feaster.Send("click " + banquet + "WineBtn");
+        feaster.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/RightBtn"));
+        feaster.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        screen = feaster.Screen(s => s.Contains(gang + "WineAndTeam/Wine/Rate: Experience +5%") && s.Contains("TaoistsQuestionWin(Clone)/Question/Title"));
+        Assert.Contains(gang + "WineAndTeam/Wine/Guests: Guests 1", screen);
+        Assert.DoesNotContain(gang + "TaskAndTeam", screen);
+        feaster.Send("click UIRoot/Normal/TaoistsQuestionWin(Clone)/CloseBtn");
+        feaster.Send("click " + banquet + "CloseBtn");
+        feaster.Send("click UIRoot/Normal/ActivityWin(Clone)/CloseBtn");
+
+        // Back in the main city the guild's panel is gone.
+        World.OpenSystem(feaster, "MapWin");
+        feaster.Screen(s => s.Contains("MapWin(Clone)/WorldBtn"));
+        feaster.Send("click UIRoot/Normal/MapWin(Clone)/WorldBtn");
+        feaster.Screen(s => s.Contains("MapWin(Clone)/WorldMap/Scenes/Scene/Name"));
+        feaster.Send("click UIRoot/Normal/MapWin(Clone)/WorldMap/Scenes/Scene");
+        feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && !s.Contains("GangWin(Clone)") && !s.Contains("MapWin(Clone)"));
+    }
 }
