@@ -10,4 +10,21 @@ public class PlayerStallItemModel : ShopItemModelBase
     {
     }
 
+    /// <summary>
+    /// The stall window's goods under the uid of a listing the market's stall requests answered.
+    /// </summary>
+    public static PlayerStallItemModel Create(MarketStallItemBaseModel data)
+    {
+        PlayerStallItemModel model = SetService.FindElseCreatePlayerStallItemModel(data.uid, data.cfgId);
+        model.uid = data.uid;
+        model.price = data.price;
+        model.shopItemCount = data.count;
+        model.currency = ItemService.FindElseCreateItemCfg(data.stallCfgModel.useItemId) as PlayerSpecialItemModel;
+        return model;
+    }
+
+    public override void Buy(long count = 1)
+    {
+        GameFacade.QuestStallBuyItem(uid, count, cfgId, price);
+    }
 }

@@ -85,6 +85,8 @@ public class StallBuyItemWin : WindowModel
             return;
         }
         currency = sim.currency;
+        item.datum = sim.buyItem;
+        item.UpdatePropName();
 
         int count = sim.shopItemCount;
         // The quantity ranges from 1 to the listed stock, starting at countMin.
@@ -146,6 +148,7 @@ public class StallBuyItemWin : WindowModel
         OperationResult result = sim.CheckCanBuy(buy_item_count);
         if (result.success)
         {
+            sim.Buy(buy_item_count);
         }
         else
         {

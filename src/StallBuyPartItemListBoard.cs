@@ -34,11 +34,13 @@ public class StallBuyPartItemListBoard : UIViewModelBase
     protected override void Awake()
     {
         base.Awake();
+        EventService.GSResponseEvents.OnStallBuyItemSucceedEvt += OnBuyItemSucceed;
     }
 
     protected override void DoOnDestroy()
     {
         base.DoOnDestroy();
+        EventService.GSResponseEvents.OnStallBuyItemSucceedEvt -= OnBuyItemSucceed;
     }
 
     #region 数据读取
@@ -104,6 +106,7 @@ public class StallBuyPartItemListBoard : UIViewModelBase
                     Debug.Log("当前cfg为空！");
                     return;
                 }
+                Singleton<MarketService>.instance.QuestStallDetailInfo(cfg.cfgId, page, SetUpPageInfo);
             }
         }
     }
@@ -163,6 +166,10 @@ public class StallBuyPartItemListBoard : UIViewModelBase
     /// </summary>
     public void SetUpPageInfo()
     {
+        maxPage = MarketService.StallDetailInfoPageCount;
+        curList = MarketService.marketStallItemModelSet.GetAllModels().ConvertAll<PlayerStallItemModel>(PlayerStallItemModel.Create);
+        adapter.SetItemList(curList);
+        curPage.SetTextByStr(page + "/" + maxPage);
     }
 
     /// <summary>

@@ -55,8 +55,10 @@ public class StallBuyPartItemView : UIViewModelBase
         }
 
         item.SetPropShowOpeation = UIPropService.PROP_SHOW_OPERATION.PROP_SHOW_OPEARTION_PREVIEW_ITEM;
+        item.datum = psim.buyItem;
         item.UpdatePropName();
         item.SetCount(psim.shopItemCount);
+        currencyCount.SetTextByStr(psim.price.ToString());
 
         UpdateCountDown(null);
     }
@@ -81,6 +83,10 @@ public class StallBuyPartItemView : UIViewModelBase
 
     protected override void OnClick()
     {
+        // The stall's lists tell the window which part the goods are in: its buy or show list, or the
+        // role's own goods for sale.
+        StallBuyPartItemListBoard board = GetComponentInParent<StallBuyPartItemListBoard>();
+        NotifyParentWin(board == null ? "OnStallOnSaleItemClicked" : board.isBuyPage ? "OnStallBuyItemClicked" : "OnStallShowItemClicked", this);
     }
 
     public void InitToggle()

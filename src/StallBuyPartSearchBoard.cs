@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 //摆摊购买搜索界面
@@ -112,10 +113,12 @@ public class StallBuyPartSearchBoard : UIViewModelBase
         int nameOpt = condEnum == CondEnum.name ? 0 : nameCondOpt;
 
 
-        List<PlayerStallCfg> listData = null;
+        // The zone's stall rows that fit the other conditions, one for each value of this one.
+        List<PlayerStallCfg> listData = Select(zone, levelOpt, classify1Opt, classify2Opt, colorOpt, nameOpt)
+            .GroupBy(x => new[] { x.levelCond, x.classifyCond, x.subClassifyCond, x.colorCond, x.itemId }[cond - 1])
+            .Select(x => x.First()).ToList();
 
-        // listData is always null here, so this method always stops at this point.
-        if (listData == null)
+        if (listData.Count == 0)
         {
             Debug.Log("没有符合条件的搜索配置");
             return;
@@ -257,7 +260,7 @@ public class StallBuyPartSearchBoard : UIViewModelBase
             //做筛选
             int zone = cfg.stallZone;
 
-            List<PlayerStallCfg> selectList = null;
+            List<PlayerStallCfg> selectList = Select(zone, levelCondOpt, ClassifyCond1Opt, ClassifyCond2Opt, ColorCondOpt, nameCondOpt);
 
             if (selectList != null && selectList.Count > 0)
             {
@@ -267,6 +270,17 @@ public class StallBuyPartSearchBoard : UIViewModelBase
                 EquipName.SetColor(UIPropService.GetColorByQua(item.quality));
             }
         }
+    }
+
+    /// <summary>
+    /// The zone's stall rows with the conditions given; a condition 0 takes any.
+    /// </summary>
+    static List<PlayerStallCfg> Select(int zone, int level, int classify1, int classify2, int color, int name)
+    {
+        return SetService.gPlayerStallCfgSet.FindAllModel(x => x.stallZone == zone
+            && (level == 0 || x.levelCond == level) && (classify1 == 0 || x.classifyCond == classify1)
+            && (classify2 == 0 || x.subClassifyCond == classify2) && (color == 0 || x.colorCond == color)
+            && (name == 0 || x.itemId == name));
     }
 
     //搜索，搜索成功，关闭窗口

@@ -68,20 +68,13 @@ public class StallNestTableItem : NestTableItemBase
 
         if (cfg.stallType == StallType.Std)
         {
-            // The toggle is read after base.OnClick; a value of true returns before notifying the
-            // parent.
+            // The zone's other stall rows are its sub rows, handed on before base.OnClick opens them; a
+            // row opened (toggle on) returns before notifying the parent.
+            data = ZoneCfgs().ConvertAll(x => (ModelBase)x);
             base.OnClick();
             if (toggle.toggle.value)
             {
                 return;
-            }
-
-            // tempList is always null here, so data keeps its existing value.
-            var tempList = null as List<PlayerStallCfg>;
-
-            if (tempList != null)
-            {
-                data = tempList.ConvertAll(x => (ModelBase)x);
             }
             NotifyParentWin("OnBuyPartNoSearchBtnClicked", this);
         }
@@ -102,6 +95,11 @@ public class StallNestTableItem : NestTableItemBase
 
     }
 
+    List<PlayerStallCfg> ZoneCfgs()
+    {
+        return SetService.gPlayerStallCfgSet.FindAllModel(x => x.stallZone == cfg.stallZone && x != cfg);
+    }
+
     void OnStallLikeBtnClicked()
     {
         base.OnClick();
@@ -116,6 +114,7 @@ public class StallNestTableItem : NestTableItemBase
             return;
         }
 
+        data = ZoneCfgs().ConvertAll(x => (ModelBase)x);
         base.OnClick();
 
         if (toggle.toggle.value)
@@ -125,12 +124,6 @@ public class StallNestTableItem : NestTableItemBase
 
         if (cfg.stallType == StallType.Std)
         {
-            var tempList = null as List<PlayerStallCfg>;
-
-            if (tempList != null)
-            {
-                data = tempList.ConvertAll(x => (ModelBase)x);
-            }
             NotifyParentWin("OnClassifyShowNoSearchBtnClicked", this);
         }        
 

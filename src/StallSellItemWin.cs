@@ -63,8 +63,16 @@ public class StallSellItemWin : WindowModel {
         Init();
     }
 
+    protected override void Awake() {
+        base.Awake();
+        EventService.GSResponseEvents.OnStallOnSaleSucceedEvt += OnDoOnSaleSucceedEvt;
+        EventService.GSResponseEvents.OnStallOffSaleSucceedEvt += OnDoOffSaleSucceedEvt;
+    }
+
     protected override void DoOnDestroy() {
         base.DoOnDestroy();
+        EventService.GSResponseEvents.OnStallOnSaleSucceedEvt -= OnDoOnSaleSucceedEvt;
+        EventService.GSResponseEvents.OnStallOffSaleSucceedEvt -= OnDoOffSaleSucceedEvt;
     }
 
     private void Init() {
@@ -72,11 +80,14 @@ public class StallSellItemWin : WindowModel {
         // so off-sale mode wins over sell mode.
         itemModel = intent.item;
         if (itemModel != null) {
+            SetService.FillAllPlayerStallCfg(SetService.gPlayerStallCfgSet);
+            cfg = SetService.gPlayerStallCfgSet.FindModel(x => x.itemId == itemModel.cfgId);
             SwitchSalePart(true);
             InitSell(itemModel);
         }
         psim = intent.GetValue<PlayerStallItemModel>("item", null);
         if (psim != null) {
+            cfg = SetService.FindElseCreatePlayerStallCfg(psim.cfgId, psim.cfgId);
             SwitchSalePart(false);
             InitOffSale();
         } else if (itemModel == null) {
@@ -122,6 +133,7 @@ public class StallSellItemWin : WindowModel {
 
     private void InitOffSale() {
         onsale = false;
+        item.datum = psim.buyItem;
         // All range values are equal, so a listing's count and price are shown but can't be
         // changed.
         count.SetRange(psim.shopItemCount, psim.shopItemCount, psim.shopItemCount, 1);

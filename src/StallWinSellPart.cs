@@ -7,19 +7,54 @@ public class StallWinSellPart : UIViewModelBase {
     public StallSellPartPackageItemAdapter packagerAdapter;
     public StallSellPartOnSaleItemAdapter onsaleAdapter;
 
-    private void UpdatePackageAdapter() {
+    protected override void Awake() {
+        base.Awake();
+        PackageService.mPackageItemModelSet.onDataChangeEvts += UpdatePackageAdapter;
+        MarketService.marketStallSellItemModelSet.onDataChangeEvts += UpdateOnSaleAdapter;
+        EventService.GSResponseEvents.OnStallOnSaleSucceedEvt += OnDoOnSaleSucceedEvt;
+        EventService.GSResponseEvents.OnStallOffSaleSucceedEvt += OnDoOnSaleSucceedEvt;
     }
 
+    protected override void DoOnDestroy() {
+        base.DoOnDestroy();
+        PackageService.mPackageItemModelSet.onDataChangeEvts -= UpdatePackageAdapter;
+        MarketService.marketStallSellItemModelSet.onDataChangeEvts -= UpdateOnSaleAdapter;
+        EventService.GSResponseEvents.OnStallOnSaleSucceedEvt -= OnDoOnSaleSucceedEvt;
+        EventService.GSResponseEvents.OnStallOffSaleSucceedEvt -= OnDoOnSaleSucceedEvt;
+    }
+
+    protected override void DoEnable() {
+        base.DoEnable();
+        UpdatePackageAdapter();
+        OnDoOnSaleSucceedEvt();
+    }
+
+    /// <summary>
+    /// The bag's items that a stall takes.
+    /// </summary>
+    private void UpdatePackageAdapter() {
+        packagerAdapter.SetData(PackageService.GetAllNormalItemModel().FindAll(x => x.isCanStall()));
+    }
+
+    /// <summary>
+    /// The role's own goods on its booths.
+    /// </summary>
     private void UpdateOnSaleAdapter() {
+        onsaleAdapter.SetData(MarketService.marketStallSellItemModelSet.GetAllModels().ConvertAll<PlayerStallItemModel>(PlayerStallItemModel.Create));
     }
 
     public void OnStallOnSaleItemClicked(StallBuyPartItemView item) {
         PlayerStallItemModel psim = item.datumAs<PlayerStallItemModel>();
         if (psim == null) {
             Debug.Log("psim为空！");
+            return;
         }
+        Intent intent = new Intent(null, 9060003);
+        intent.SetValue("item", psim);
+        UIService.OpenWindow(intent);
     }
     void OnDoOnSaleSucceedEvt() {
+        Singleton<MarketService>.instance.QuestStallDetailBoothList();
     }
 
     /// <summary>
