@@ -332,7 +332,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     {
         const string Stall = "UIRoot/Normal/StallWin(Clone)/";
         Program client = mWorld.Client;
-        // The stall window opens on its stalls' buy page, whose list the game's code never fills (page 0).
+        // The stall window opens on its stalls' buy page, with no kind chosen yet (page 0).
         World.OpenSystem(client, "StallWin");
         client.Screen(s => s.Contains(Stall + "Baitan/BuyTab: on") && s.Contains(Stall + "Baitan/Buy/List/BuyBtn"));
         client.Send("toggle " + Stall + "Baitan/ShowTab");
@@ -352,6 +352,84 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Screen(s => !s.Contains("MarketPopListWin(Clone)"));
         client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
+    public void TheStallWindowListsTheStallsGoodsBuysThemAndTakesTheRolesOwnOff()
+    {
+        const string Stall = "UIRoot/Normal/StallWin(Clone)/Baitan/";
+        const string Market = "UIRoot/Normal/MarketWin(Clone)/Stall/";
+        const string Sale = "UIRoot/Normal/MarketOnOffSaleWin(Clone)/Right/StallOnSale/OnSaleBtn";
+        const string Pop = "UIRoot/Normal/CommonPopUpList(Clone)/Scroll/Container/Grid/Item(Clone)";
+        const string BuyWin = "UIRoot/Normal/StallBuyItemWin(Clone)/";
+        const string SellWin = "UIRoot/Normal/StallSellItemWin(Clone)/";
+        // A role puts its jade pendant (20) and silk scroll (90) up at the market's stalls.
+        Program seller = mWorld.Join("hawker");
+        World.OpenSystem(seller, "MarketWin");
+        seller.Screen(s => s.Contains("MarketWin(Clone)/StallToggle"));
+        seller.Send("toggle UIRoot/Normal/MarketWin(Clone)/StallToggle");
+        seller.Send("toggle " + Market + "SellToggle");
+        for (int k = 0; k < 2; k++)
+        {
+            seller.Screen(s => s.Contains(Market + "Sell/SellItems/Grid/SellItem(Clone)") && !s.Contains("MarketOnOffSaleWin"));
+            seller.Send("click " + Market + "Sell/SellItems/Grid/SellItem(Clone)");
+            seller.Screen(s => s.Contains(Sale));
+            seller.Send("click " + Sale);
+        }
+        seller.Screen(s => !s.Contains("MarketOnOffSaleWin") && !s.Contains("SellItem(Clone)"));
+        seller.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+
+        // Another role's stall window shows the pendant under its zone's kind, and buys it with 20 of its 60 silver.
+        Program buyer = mWorld.Join("haggler");
+        World.OpenSystem(buyer, "StallWin");
+        buyer.Screen(s => s.Contains(Stall + "Buy/Menu/Grid/MenuItem(Clone)/Name: Trinkets") && s.Contains("MenuItem(Clone)#2/Name: Scrolls"));
+        buyer.Send("toggle " + Stall + "ShowTab");
+        buyer.Send("click " + Stall + "Show/Menu/Grid/MenuItem(Clone)");
+        buyer.Send("click " + Stall + "Show/Menu/Grid/MenuItem(Clone)/Subs/Grid/SubItem(Clone)");
+        buyer.Screen(s => s.Contains(Stall + "Show/List/Items/Grid/Item(Clone)/Prop/Name: Jade Pendant") && s.Contains(Stall + "Show/List/Page: 1/1"));
+        buyer.Send("toggle " + Stall + "BuyTab");
+        buyer.Send("click " + Stall + "Buy/Menu/Grid/MenuItem(Clone)");
+        buyer.Screen(s => s.Contains("MenuItem(Clone)/Subs/Grid/SubItem(Clone)/Name: Pendants"));
+        buyer.Send("click " + Stall + "Buy/Menu/Grid/MenuItem(Clone)/Subs/Grid/SubItem(Clone)");
+        buyer.Screen(s => s.Contains(Stall + "Buy/List/Items/Grid/Item(Clone)/Price: 20"));
+        buyer.Send("click " + Stall + "Buy/List/Items/Grid/Item(Clone)");
+        buyer.Send("click " + Stall + "Buy/List/BuyBtn");
+        buyer.Screen(s => s.Contains(BuyWin + "Item/Name: Jade Pendant") && s.Contains(BuyWin + "Total: 20") && s.Contains(BuyWin + "Have: 60"));
+        buyer.Send("click " + BuyWin + "BuyBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(10046)) && !s.Contains(BuyWin) && !s.Contains(Stall + "Buy/List/Items/Grid/Item(Clone)"));
+
+        // The scroll's zone searches: each condition's button lists its choices in the pop-up list.
+        buyer.Send("click " + Stall + "Buy/Menu/Grid/MenuItem(Clone)#2");
+        foreach (string cond in new[] { "Level", "Classify1", "Classify2", "Color" })
+        {
+            buyer.Send("click " + Stall + "Buy/Conds/" + cond + "Btn");
+            buyer.Screen(s => s.Contains(Pop + "/Label") && !s.Contains(Pop + "#2"));
+            buyer.Send("click " + Pop);
+        }
+        buyer.Screen(s => s.Contains(Stall + "Buy/Search/Classify2: Silk") && s.Contains(Stall + "Buy/Search/Name: Silk Scroll"));
+        buyer.Send("click " + Stall + "Buy/Conds/SearchBtn");
+        buyer.Screen(s => s.Contains(Stall + "Buy/List/Items/Grid/Item(Clone)/Price: 90"));
+        buyer.Send("click " + Stall + "Buy/List/Items/Grid/Item(Clone)");
+        buyer.Send("click " + Stall + "Buy/List/BuyBtn");
+        buyer.Screen(s => s.Contains(BuyWin + "Item/Name: Silk Scroll") && s.Contains(BuyWin + "Have: 40"));
+        // 40 silver is too little for it.
+        buyer.Send("click " + BuyWin + "BuyBtn");
+        buyer.Screen(s => s.Contains(World.TextOf(1900014)) && s.Contains(BuyWin));
+        buyer.Send("click " + BuyWin + "CancelBtn");
+        buyer.Send("click UIRoot/Normal/StallWin(Clone)/CloseBtn");
+        buyer.Screen(s => !s.Contains("StallWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+
+        // The seller's stall window lists its goods on sale, the scroll alone now; it takes the scroll off, back to its bag.
+        World.OpenSystem(seller, "StallWin");
+        seller.Send("toggle " + Stall + "SellTab");
+        seller.Screen(s => s.Contains(Stall + "Sell/OnSale/Grid/Item(Clone)/Prop/Name: Silk Scroll") && !s.Contains("OnSale/Grid/Item(Clone)#2") && !s.Contains("Sell/Bag/Grid/BagItem(Clone)"));
+        seller.Send("click " + Stall + "Sell/OnSale/Grid/Item(Clone)");
+        seller.Screen(s => s.Contains(SellWin + "Item/Icon: item_silk_scroll") && s.Contains(SellWin + "Total: 90") && s.Contains(SellWin + "OffSale/OffSaleBtn/Label: " + World.TextOf(170099)));
+        seller.Send("click " + SellWin + "OffSale/OffSaleBtn");
+        seller.Screen(s => s.Contains(World.TextOf(170101)) && !s.Contains(SellWin) && !s.Contains("Sell/OnSale/Grid/Item(Clone)")
+            && s.Contains(Stall + "Sell/Bag/Grid/BagItem(Clone)/Icon: item_silk_scroll"));
+        seller.Send("click UIRoot/Normal/StallWin(Clone)/CloseBtn");
+        seller.Screen(s => !s.Contains("StallWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
     }
 
     [Fact]
