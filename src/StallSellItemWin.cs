@@ -80,8 +80,6 @@ public class StallSellItemWin : WindowModel {
         // so off-sale mode wins over sell mode.
         itemModel = intent.item;
         if (itemModel != null) {
-            SetService.FillAllPlayerStallCfg(SetService.gPlayerStallCfgSet);
-            cfg = SetService.gPlayerStallCfgSet.FindModel(x => x.itemId == itemModel.cfgId);
             SwitchSalePart(true);
             InitSell(itemModel);
         }

@@ -364,7 +364,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         const string BuyWin = "UIRoot/Normal/StallBuyItemWin(Clone)/";
         const string SellWin = "UIRoot/Normal/StallSellItemWin(Clone)/";
         // A role puts its jade pendant (20) and silk scroll (90) up at the market's stalls.
-        Program seller = mWorld.Join("hawker");
+        Program seller = mWorld.Join("stallkeeper");
         World.OpenSystem(seller, "MarketWin");
         seller.Screen(s => s.Contains("MarketWin(Clone)/StallToggle"));
         seller.Send("toggle UIRoot/Normal/MarketWin(Clone)/StallToggle");
