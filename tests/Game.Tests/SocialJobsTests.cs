@@ -890,5 +890,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         feaster.Screen(s => s.Contains("MapWin(Clone)/WorldMap/Scenes/Scene/Name"));
         feaster.Send("click UIRoot/Normal/MapWin(Clone)/WorldMap/Scenes/Scene");
         feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && !s.Contains("GangWin(Clone)") && !s.Contains("MapWin(Clone)"));
+        // Its role leaves the world, so that its guild takes no place in the guild war's test.
+        feaster.Send("quit");
     }
 }
