@@ -5,7 +5,8 @@
 //
 // Typed on stdin: "drop" closes the client connections, "drop tokens" also forgets the reconnect tokens;
 // "notice TEXT" and "announce PICTURE [COMMANDS]" push a notice and a picture announcement to the world;
-// "quiz" starts the double quiz in the main city; "battle ID" begins the great battlefield's time ID.
+// "quiz" starts the double quiz in the main city; "battle ID" begins the great battlefield's time ID;
+// "hunt" ends the boss hunt.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
 // 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
@@ -100,6 +101,13 @@ namespace GameServer
 					lock (Accounts.Sync)
 					{
 						Console.WriteLine("asked {0} roles", GameSession.BeginGreatBattle(long.Parse(words[1])));
+					}
+				}
+				else if (words.Length > 0 && words[0] == "hunt")
+				{
+					lock (Accounts.Sync)
+					{
+						Console.WriteLine("ended the hunt of {0} roles", GameSession.EndBossHunt());
 					}
 				}
 				else if (words.Length > 0 && words[0] == "quiz")

@@ -27,7 +27,9 @@ namespace GameServer
 			case 3:
 				return role.achieveScore;
 			case 11:
-				// The challenge boss's list: the power of the role's hits on it.
+			case HitBossActivity:
+				// The challenge boss's list: the power of the role's hits on it (asked by the boss hunt's
+				// activity type too, by its window at the hunt's end).
 				return role.bossHits;
 			case 12:
 				// The school trial's list: the trials the role joined.

@@ -8,7 +8,7 @@
 // lists tell, per map line, the kings or bosses and the monsters still alive there. The fallen stars'
 // bosses stand on field maps of three tiers: their list tells each map's bosses alive and how many
 // are out in all. The challenge boss (the boss-hit activity) tells the schools by the power their roles
-// have hit it with, the most first. The bomb man: a role signs in and waits for its match, or cancels;
+// have hit it with, the most first; the hunt's end tells each role that hit it its place and awards. The bomb man: a role signs in and waits for its match, or cancels;
 // matched, it goes to the bomb field, where every role there plants its power's bombs and the list
 // ranks them by bombs; leaving (as a copy's) takes it back.
 using System;
@@ -210,6 +210,41 @@ namespace GameServer
 			rsp.errno = 0;
 			rsp.desc = CBossDesc;
 			rsp.career_list = Schools.OrderByDescending(c => Accounts.AllRoles().Where(r => r.career == c).Sum(r => r.bossHits)).Select(c => (long)c).ToList();
+		}
+
+		/// <summary>The challenge boss's rank list, and its awards by place (conf_cli_battle_pvp_rank_award's rows of battle type 6).</summary>
+		private const long HitBossRanks = 11;
+		private static readonly Tuple<int, int, string>[] HitBossAwards = { Tuple.Create(1, 1, "20001:300"), Tuple.Create(2, 10, "20001:100") };
+
+		/// <summary>
+		/// Ends the boss hunt ("hunt" typed in the server's terminal): each role that hit the challenge boss is
+		/// told its place in its school's list, its score (all its hits) and its score at the last end, and the
+		/// awards of its place, which go into its bag.
+		/// </summary>
+		public static int EndBossHunt()
+		{
+			List<Role> hitters = OnlineRoles().Where(x => x.bossHits > 0).ToList();
+			Dictionary<Role, int> ranks = hitters.ToDictionary(x => x, x => Ranked(HitBossRanks, x.career).IndexOf(x) + 1);
+			foreach (Role role in hitters)
+			{
+				GameS2CSprotoType.game_s2c_activity_result.request result = new GameS2CSprotoType.game_s2c_activity_result.request();
+				result.activity_type = HitBossActivity;
+				result.cur_rank = ranks[role];
+				result.result_score = role.bossHits;
+				result.last_score = role.lastBossHits;
+				Tuple<int, int, string> award = Array.Find(HitBossAwards, x => x.Item1 <= ranks[role] && ranks[role] <= x.Item2);
+				result.reward_list = new List<award_info>();
+				foreach (string part in award != null ? award.Item3.Split(';') : new string[0])
+				{
+					string[] cells = part.Split(':');
+					result.reward_list.Add(new award_info { itemid = int.Parse(cells[0]), itemcount = long.Parse(cells[1]) });
+					role.AddItem(int.Parse(cells[0]), long.Parse(cells[1]));
+				}
+				role.lastBossHits = role.bossHits;
+				PushToRole(role.uid, GameS2CProtocol.game_s2c_activity_result.Tag, result);
+				PushBag(role);
+			}
+			return hitters.Count;
 		}
 
 		/// <summary>The schools (careers) of the game.</summary>

@@ -580,6 +580,45 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     }
 
     [Fact]
+    public void TheBossHuntsEndTellsEachHitterItsPlaceTheOneAboveAndItsAwards()
+    {
+        // Two roles of one school hit the boss for the same power: the first by name ranks above.
+        Program[] hunters = { mWorld.Join("archer", false, 1), mWorld.Join("bowman", false, 1) };
+        foreach (Program hunter in hunters)
+        {
+            World.OpenSystem(hunter, "ActivityWin");
+            string line = hunter.Screen(s => s.Contains("/Name: " + World.TextOf(311043))).Split('\n').Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311043)));
+            hunter.Send("click " + line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+            hunter.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+            hunter.Send("click UIRoot/Normal/HitBossWin(Clone)/BattleBtn");
+            hunter.Screen(s => !s.Contains("HitBossWin(Clone)") && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: Activity point +10"));
+            hunter.Send("click " + Activity + "CloseBtn");
+        }
+
+        // The hunt ends (typed on the server's terminal): each one's result shows its place, score and awards;
+        // the second's also the one above it, asked of the ranks.
+        const string Result = "UIRoot/Normal/ThemeResultWin(Clone)/";
+        mWorld.Server.Send("hunt");
+        string screen = hunters[0].Screen(s => s.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count"));
+        Assert.Contains(Result + "Self/Rank: Rank: 1", screen);
+        Assert.Contains(Result + "Self/Score: Score: 1,000", screen);
+        Assert.Contains(Result + "Self/Up/Score: +1,000", screen);
+        Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
+        Assert.DoesNotContain(Result + "Other", screen);
+        screen = hunters[1].Screen(s => s.Contains(Result + "Other/Name") && s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100"));
+        Assert.Contains(Result + "Self/Rank: Rank: 2", screen);
+        Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x100", screen);
+        Assert.Contains(Result + "Other/Name: Archer", screen);
+        Assert.Contains(Result + "Other/Rank: Rank: 1", screen);
+        Assert.Contains(Result + "Other/Score: Score: 1,000", screen);
+        foreach (Program hunter in hunters)
+        {
+            hunter.Send("click " + Result + "OkBtn");
+            hunter.Screen(s => !s.Contains("ThemeResultWin(Clone)"));
+        }
+    }
+
+    [Fact]
     public void AGoblinTravelsRestsIsWashedAndDecomposed()
     {
         Program client = mWorld.Client;

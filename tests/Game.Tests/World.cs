@@ -39,12 +39,14 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// A client of its own on this server, logged in with a new account whose role takes the
-    /// account's name, in the main city; in debug mode it has the game's test window.
+    /// account's name, in the main city (of the career-th career, else a random one); in debug mode it has the game's test window.
     /// </summary>
-    public Program Join(string account, bool debug = false)
+    public Program Join(string account, bool debug = false, int career = 0)
     {
         Program client = LogIn(account, debug);
         client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        if (career > 0)
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/Careers/Grid/CareerItem(Clone)" + (career > 1 ? "#" + career : ""));
         client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
         client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
         client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
