@@ -359,9 +359,14 @@ public class CharacterAccountModel : LiteModelBase
         GameFacade.QuestFirstRole(name, career, sex, (int error) => {
             if (error == 0)
             {
+                // The first fight is entered as SelectRole enters the world.
+                UIMainWinService.DestroyMainWin();
+                ZoneObjectService.SelectRole();
+                GameService.SetFirstEnter(true);
+                GameStateService.EnterGame();
             }
             else {
-                // EnterGame is called only when the first-role request returns a nonzero error.
+                // A refused first fight enters the game state all the same.
                 GameStateService.EnterGame();
             }
         });

@@ -111,14 +111,46 @@ namespace GameServer
 			rsp.challenge_time = mRole.duelReadyAt;
 		}
 
+		/// <summary>The born map (Formula.FMA_PLAYER_BORN_MAP_ID): a role still on it has its first fight to fight there.</summary>
+		private const int FirstFightMapId = 11001;
+
+		/// <summary>Whether a role has its first fight before it enters the world: one born on the born map (the server's start map) that has not won it.</summary>
+		private static bool IsFirstFight(Role role)
+		{
+			return role.mapId == FirstFightMapId;
+		}
+
 		/// <summary>
-		/// A new role's first fight: the stand-in has none (its roles come with is_first_enter off, so
-		/// the client doesn't ask); asked, it refuses, and the client enters the world as usual.
+		/// A new role's first fight: the role named (of this account, not yet through it) is chosen and
+		/// put on the born map, whose wave of bandits it fights.
 		/// </summary>
 		[Answers(GameProtocol.game_c2s_first_fight_data.Tag)]
 		private void FirstFightData(game_c2s_first_fight_data.request req, game_c2s_first_fight_data.response rsp)
 		{
-			rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+			Role role = mAccount != null ? mAccount.roles.Find(x => x.name == req.player_name && IsFirstFight(x)) : null;
+			if (role == null)
+			{
+				rsp.errno = ErrorCode.ERR_NOT_MEET_CONDITION;
+				return;
+			}
+			mRole = role;
+			mAccount.currentRole = role;
+			mMapUid = null;
+			// It stands on the road, beside the wave of bandits (Scene.cs).
+			role.posX = 1500;
+			role.posZ = 1500;
+			rsp.errno = 0;
+			rsp.guid_player = MakePlayer(role);
+		}
+
+		/// <summary>The first fight won: the role starts in the main city, where its client selects it (SelectRoleCmd, 245) to enter the world.</summary>
+		private void EndFirstFightFrom(GameSession from)
+		{
+			mRole.mapId = MainCityMapId;
+			mMapUid = null;
+			game_s2c_client_cmd.request cmd = new game_s2c_client_cmd.request();
+			cmd.list = new List<GameS2CSprotoType.client_cmd> { new GameS2CSprotoType.client_cmd { role_uid = mRole.uid, id = "245", args = new List<string>() } };
+			from.PushTo(this, GameS2CProtocol.game_s2c_client_cmd.Tag, cmd);
 		}
 
 		/// <summary>

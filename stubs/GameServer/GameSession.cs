@@ -338,7 +338,7 @@ namespace GameServer
 				info.player_sex = role.sex;
 				info.player_fight = 0;
 				info.level = role.level;
-				info.is_first_enter = false;
+				info.is_first_enter = IsFirstFight(role);
 				info.equipment = new equipment_visual();
 				list.Add(info);
 			}
@@ -362,7 +362,7 @@ namespace GameServer
 			Console.WriteLine("{0} role {1} '{2}' created", mName, role.uid, role.name);
 			rsp.errno = 0;
 			rsp.role_uid = role.uid;
-			rsp.is_first_enter = false;
+			rsp.is_first_enter = IsFirstFight(role);
 		}
 
 		private void SelectRole(game_c2s_select_role.request req, game_c2s_select_role.response rsp)

@@ -16,6 +16,7 @@ namespace GameServer
 		private static readonly Dictionary<int, Dictionary<int, int[][]>> gWaves = new Dictionary<int, Dictionary<int, int[][]>>
 		{
 			{ 11009, new Dictionary<int, int[][]> { { 1, new[] { new[] { 1200301, 2, 100, 1800, 1800 }, new[] { 1200301, 2, 100, 1900, 1600 } } } } },
+			{ FirstFightMapId, new Dictionary<int, int[][]> { { 1, new[] { new[] { 1200301, 2, 100, 1800, 1800 }, new[] { 1200301, 2, 100, 1900, 1600 } } } } },
 		};
 		/// <summary>The task a map's wave finishes once its monsters are all dead, by map.</summary>
 		private static readonly Dictionary<int, int> gWaveTasks = new Dictionary<int, int> { { 11009, 14031 } };
@@ -117,7 +118,7 @@ namespace GameServer
 
 		/// <summary>
 		/// After a hit on a wave's monster: the wave's last one dead finishes the map's task, and the
-		/// map's roles are told to leave.
+		/// map's roles are told to leave (or, after their first fight, to enter the world).
 		/// </summary>
 		private void AfterWaveHit(string uid)
 		{
@@ -132,6 +133,11 @@ namespace GameServer
 			}
 			foreach (GameSession s in InWorld().Where(x => x.mRole.mapId == mRole.mapId))
 			{
+				if (IsFirstFight(s.mRole))
+				{
+					s.EndFirstFightFrom(this);
+					continue;
+				}
 				int taskId;
 				RoleTask t;
 				if (gWaveTasks.TryGetValue(mRole.mapId, out taskId) && s.mRole.tasks != null && s.mRole.tasks.TryGetValue(taskId, out t) && t.status == TaskAccepted)

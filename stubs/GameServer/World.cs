@@ -44,7 +44,7 @@ namespace GameServer
 		public static readonly HashSet<int> PkFields = new HashSet<int> { 11012 };
 
 		/// <summary>The maps where a role may fight by itself.</summary>
-		public static readonly HashSet<int> AutoFight = new HashSet<int> { 11007, 11008, 11009, 11011, 11012 };
+		public static readonly HashSet<int> AutoFight = new HashSet<int> { 11001, 11007, 11008, 11009, 11011, 11012 };
 
 		/// <summary>Where a role that leaves a map when told, or relives in the city, is put: the main city's gate.</summary>
 		public const int City = 11006;

@@ -8,6 +8,12 @@ public class FightJobsWorld : World
     public FightJobsWorld() : base(7660, "fighter") { }
 }
 
+/// <summary>A server whose new roles are born on the born map, where they fight their first fight.</summary>
+public class FirstFightWorld : World
+{
+    public FirstFightWorld() : base(7664, null, "11001") { }
+}
+
 /// <summary>
 /// The fight jobs from the main window: battlefields and PK, copies and the tower, bosses, the
 /// goblin, quizzes.
@@ -580,6 +586,27 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     }
 
     [Fact]
+    public void ANewRoleFightsItsFirstFightOnTheBornMapThenEntersTheWorld()
+    {
+        using (FirstFightWorld world = new FirstFightWorld())
+        {
+            // A new role is born on the born map: FirstBattleWin and the fight's skills take the main window's place.
+            Program client = world.LogIn("newbie", false);
+            client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Newbie");
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            string screen = client.Screen(s => s.Contains("FirstBattleWin(Clone)/Hint/Label: " + World.TextOf(311074)) && s.Contains("SkillList/HangUpBtn"));
+            Assert.DoesNotContain("MainWin(Clone)", screen);
+            Assert.DoesNotContain("CreateRoleWin(Clone)", screen);
+
+            // Fighting the bandits on the road beats them: the role enters the world in the main city.
+            client.Send("click UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/HangUpBtn");
+            screen = client.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && !s.Contains("FirstBattleWin(Clone)"));
+            Assert.Contains(World.Main + "ExtendBtn", screen);
+        }
+    }
+
+    [Fact]
     public void TheBossHuntsEndTellsEachHitterItsPlaceTheOneAboveAndItsAwards()
     {
         // Two roles of one school hit the boss for the same power: the first by name ranks above.
@@ -605,7 +632,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         Assert.Contains(Result + "Self/Up/Score: +1,000", screen);
         Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
         Assert.DoesNotContain(Result + "Other", screen);
-        screen = hunters[1].Screen(s => s.Contains(Result + "Other/Name") && s.Contains(Hint + "Template(Clone)") && s.Contains(": Silver Coin +100"));
+        screen = hunters[1].Screen(s => s.Contains(Result + "Other/Name") && s.Contains("/Line(Clone)/Text: Silver Coin +100"));
         Assert.Contains(Result + "Self/Rank: Rank: 2", screen);
         Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x100", screen);
         Assert.Contains(Result + "Other/Name: Archer", screen);

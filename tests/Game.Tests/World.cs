@@ -19,7 +19,8 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
-    /// the ports (the start map, the queue, the package folder, then the gift codes it takes).
+    /// the ports (the start map, the queue, the package folder, then the gift codes it takes). With
+    /// no account no client joins.
     /// </summary>
     protected World(int port, string account, string serverArgs = null)
     {
@@ -27,7 +28,7 @@ public abstract class World : IDisposable
         Server = new Program("stubs/GameServer", "GameServer.dll", port + " " + (port + 1) + (serverArgs != null ? " " + serverArgs : string.Empty));
         try
         {
-            Client = Join(account);
+            Client = account != null ? Join(account) : null;
         }
         catch
         {
@@ -64,7 +65,7 @@ public abstract class World : IDisposable
     }
 
     /// <summary>A client of its own with a data folder of its own, logged in with the account and past the server screen.</summary>
-    Program LogIn(string account, bool debug)
+    public Program LogIn(string account, bool debug)
     {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
