@@ -9,7 +9,8 @@
 // takes a duel ticket and is fought plainly (the stronger wins), a win over a rival above swaps their
 // places, and a challenge starts a cooldown that silver resets. Its record lists the role's duels,
 // newest first, in pages around the time the client asks for. The ranks of the arena's points and of
-// the ladder are told by place.
+// the ladder are told by place. A role born on the born map fights its first fight there (a wave of
+// bandits) before it enters the world in the main city.
 using System;
 using System.Collections.Generic;
 using System.Linq;

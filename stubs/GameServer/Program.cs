@@ -9,9 +9,10 @@
 // "hunt" ends the boss hunt.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
-// 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
-// many places back (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host
-// serves under /res/ ("-" for none). The gift codes are the only ones the server takes.
+// 11006 (Formula.FMA_MAINCITY_MAPID); on 11001, the born map, they fight their first fight before they
+// enter the world. QUEUE > 0 makes the server full: each game login queues that many places back
+// (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host serves under /res/
+// ("-" for none). The gift codes are the only ones the server takes.
 using System;
 using System.Net;
 using System.Net.Sockets;

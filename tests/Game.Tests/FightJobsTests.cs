@@ -8,10 +8,10 @@ public class FightJobsWorld : World
     public FightJobsWorld() : base(7660, "fighter") { }
 }
 
-/// <summary>A server whose new roles are born on the born map, where they fight their first fight.</summary>
-public class FirstFightWorld : World
+/// <summary>A server of a test's own, with no client in it yet (serverArgs: as World's).</summary>
+public class BareWorld : World
 {
-    public FirstFightWorld() : base(7664, null, "11001") { }
+    public BareWorld(int port, string serverArgs = null) : base(port, null, serverArgs) { }
 }
 
 /// <summary>
@@ -588,7 +588,8 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     [Fact]
     public void ANewRoleFightsItsFirstFightOnTheBornMapThenEntersTheWorld()
     {
-        using (FirstFightWorld world = new FirstFightWorld())
+        // Started with the born map as its start map, the server has its new roles born there.
+        using (World world = new BareWorld(7664, "11001"))
         {
             // A new role is born on the born map: FirstBattleWin and the fight's skills take the main window's place.
             Program client = world.LogIn("newbie", false);
@@ -609,39 +610,42 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     [Fact]
     public void TheBossHuntsEndTellsEachHitterItsPlaceTheOneAboveAndItsAwards()
     {
-        // Two roles of one school hit the boss for the same power: the first by name ranks above.
-        Program[] hunters = { mWorld.Join("archer", false, 1), mWorld.Join("bowman", false, 1) };
-        foreach (Program hunter in hunters)
+        // On a server of its own two roles of one school hit the boss for the same power: the first by name ranks above.
+        using (World world = new BareWorld(7666))
         {
-            World.OpenSystem(hunter, "ActivityWin");
-            string line = hunter.Screen(s => s.Contains("/Name: " + World.TextOf(311043))).Split('\n').Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311043)));
-            hunter.Send("click " + line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
-            hunter.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
-            hunter.Send("click UIRoot/Normal/HitBossWin(Clone)/BattleBtn");
-            hunter.Screen(s => !s.Contains("HitBossWin(Clone)") && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: Activity point +10"));
-            hunter.Send("click " + Activity + "CloseBtn");
-        }
+            Program[] hunters = { world.Join("archer", false, 1), world.Join("bowman", false, 1) };
+            foreach (Program hunter in hunters)
+            {
+                World.OpenSystem(hunter, "ActivityWin");
+                string line = hunter.Screen(s => s.Contains("/Name: " + World.TextOf(311043))).Split('\n').Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311043)));
+                hunter.Send("click " + line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+                hunter.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+                hunter.Send("click UIRoot/Normal/HitBossWin(Clone)/BattleBtn");
+                hunter.Screen(s => !s.Contains("HitBossWin(Clone)") && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: Activity point +10"));
+                hunter.Send("click " + Activity + "CloseBtn");
+            }
 
-        // The hunt ends (typed on the server's terminal): each one's result shows its place, score and awards;
-        // the second's also the one above it, asked of the ranks.
-        const string Result = "UIRoot/Normal/ThemeResultWin(Clone)/";
-        mWorld.Server.Send("hunt");
-        string screen = hunters[0].Screen(s => s.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count"));
-        Assert.Contains(Result + "Self/Rank: Rank: 1", screen);
-        Assert.Contains(Result + "Self/Score: Score: 1,000", screen);
-        Assert.Contains(Result + "Self/Up/Score: +1,000", screen);
-        Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
-        Assert.DoesNotContain(Result + "Other", screen);
-        screen = hunters[1].Screen(s => s.Contains(Result + "Other/Name") && s.Contains("/Line(Clone)/Text: Silver Coin +100"));
-        Assert.Contains(Result + "Self/Rank: Rank: 2", screen);
-        Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x100", screen);
-        Assert.Contains(Result + "Other/Name: Archer", screen);
-        Assert.Contains(Result + "Other/Rank: Rank: 1", screen);
-        Assert.Contains(Result + "Other/Score: Score: 1,000", screen);
-        foreach (Program hunter in hunters)
-        {
-            hunter.Send("click " + Result + "OkBtn");
-            hunter.Screen(s => !s.Contains("ThemeResultWin(Clone)"));
+            // The hunt ends (typed on the server's terminal): each one's result shows its place, score and awards;
+            // the second's also the one above it, asked of the ranks.
+            const string Result = "UIRoot/Normal/ThemeResultWin(Clone)/";
+            world.Server.Send("hunt");
+            string screen = hunters[0].Screen(s => s.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count"));
+            Assert.Contains(Result + "Self/Rank: Rank: 1", screen);
+            Assert.Contains(Result + "Self/Score: Score: 1,000", screen);
+            Assert.Contains(Result + "Self/Up/Score: +1,000", screen);
+            Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
+            Assert.DoesNotContain(Result + "Other", screen);
+            screen = hunters[1].Screen(s => s.Contains(Result + "Other/Name") && s.Contains("/Line(Clone)/Text: Silver Coin +100"));
+            Assert.Contains(Result + "Self/Rank: Rank: 2", screen);
+            Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x100", screen);
+            Assert.Contains(Result + "Other/Name: Archer", screen);
+            Assert.Contains(Result + "Other/Rank: Rank: 1", screen);
+            Assert.Contains(Result + "Other/Score: Score: 1,000", screen);
+            foreach (Program hunter in hunters)
+            {
+                hunter.Send("click " + Result + "OkBtn");
+                hunter.Screen(s => !s.Contains("ThemeResultWin(Clone)"));
+            }
         }
     }
 
