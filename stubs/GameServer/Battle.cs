@@ -144,10 +144,12 @@ namespace GameServer
 			rsp.guid_player = MakePlayer(role);
 		}
 
-		/// <summary>The first fight won: the role starts in the main city, where its client selects it (SelectRoleCmd, 245) to enter the world.</summary>
+		/// <summary>The first fight won: the role starts at the main city's gate, where its client selects it (SelectRoleCmd, 245) to enter the world.</summary>
 		private void EndFirstFightFrom(GameSession from)
 		{
-			mRole.mapId = MainCityMapId;
+			mRole.mapId = Maps.City;
+			mRole.posX = Maps.CityX;
+			mRole.posZ = Maps.CityZ;
 			mMapUid = null;
 			game_s2c_client_cmd.request cmd = new game_s2c_client_cmd.request();
 			cmd.list = new List<GameS2CSprotoType.client_cmd> { new GameS2CSprotoType.client_cmd { role_uid = mRole.uid, id = "245", args = new List<string>() } };
