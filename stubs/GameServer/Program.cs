@@ -7,11 +7,13 @@
 // "notice TEXT" and "announce PICTURE [COMMANDS]" push a notice and a picture announcement to the world;
 // "quiz" starts the double quiz in the main city; "battle ID" begins the great battlefield's time ID;
 // "war" begins the guild war, "war end" ends it.
+// "hunt" ends the boss hunt.
 //
 // HTTP_PORT defaults to PORT + 1, START_MAP_ID (the map new roles start on) to the main city,
-// 11006 (Formula.FMA_MAINCITY_MAPID). QUEUE > 0 makes the server full: each game login queues that
-// many places back (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host
-// serves under /res/ ("-" for none). The gift codes are the only ones the server takes.
+// 11006 (Formula.FMA_MAINCITY_MAPID); on 11001, the born map, they fight their first fight before they
+// enter the world. QUEUE > 0 makes the server full: each game login queues that many places back
+// (LineUp.cs). PACKAGE_DIR holds the resource packages (zip files) the update host serves under /res/
+// ("-" for none). The gift codes are the only ones the server takes.
 using System;
 using System.Net;
 using System.Net.Sockets;
@@ -110,6 +112,13 @@ namespace GameServer
 						bool end = words.Length > 1 && words[1] == "end";
 						int roles = end ? GameSession.EndGuildWar() : GameSession.BeginGuildWar();
 						Console.WriteLine(roles < 0 ? (end ? "no guild war runs" : "a guild war runs, or no guild has a rival") : (end ? "told {0} roles" : "took {0} roles"), roles);
+					}
+				}
+				else if (words.Length > 0 && words[0] == "hunt")
+				{
+					lock (Accounts.Sync)
+					{
+						Console.WriteLine("ended the hunt of {0} roles", GameSession.EndBossHunt());
 					}
 				}
 				else if (words.Length > 0 && words[0] == "quiz")

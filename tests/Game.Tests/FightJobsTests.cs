@@ -8,6 +8,12 @@ public class FightJobsWorld : World
     public FightJobsWorld() : base(7660, "fighter") { }
 }
 
+/// <summary>A server of a test's own, with no client in it yet (serverArgs: as World's).</summary>
+public class BareWorld : World
+{
+    public BareWorld(int port, string serverArgs = null) : base(port, null, serverArgs) { }
+}
+
 /// <summary>
 /// The fight jobs from the main window: battlefields and PK, copies and the tower, bosses, the
 /// goblin, quizzes.
@@ -577,6 +583,70 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
         warrior.Screen(s => s.Contains(Great + "Wins: Entries 0/1") && s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/Over"));
         warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+    }
+
+    [Fact]
+    public void ANewRoleFightsItsFirstFightOnTheBornMapThenEntersTheWorld()
+    {
+        // Started with the born map as its start map, the server has its new roles born there.
+        using (World world = new BareWorld(7664, "11001"))
+        {
+            // A new role is born on the born map: FirstBattleWin and the fight's skills take the main window's place.
+            Program client = world.LogIn("newbie", false);
+            client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+            client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Newbie");
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
+            string screen = client.Screen(s => s.Contains("FirstBattleWin(Clone)/Hint/Label: " + World.TextOf(311074)) && s.Contains("SkillList/HangUpBtn"));
+            Assert.DoesNotContain("MainWin(Clone)", screen);
+            Assert.DoesNotContain("CreateRoleWin(Clone)", screen);
+
+            // Fighting the bandits on the road beats them: the role enters the world in the main city.
+            client.Send("click UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/HangUpBtn");
+            screen = client.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)) && !s.Contains("FirstBattleWin(Clone)"));
+            Assert.Contains(World.Main + "ExtendBtn", screen);
+        }
+    }
+
+    [Fact]
+    public void TheBossHuntsEndTellsEachHitterItsPlaceTheOneAboveAndItsAwards()
+    {
+        // On a server of its own two roles of one school hit the boss for the same power: the first by name ranks above.
+        using (World world = new BareWorld(7666))
+        {
+            Program[] hunters = { world.Join("archer", false, 1), world.Join("bowman", false, 1) };
+            foreach (Program hunter in hunters)
+            {
+                World.OpenSystem(hunter, "ActivityWin");
+                string line = hunter.Screen(s => s.Contains("/Name: " + World.TextOf(311043))).Split('\n').Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311043)));
+                hunter.Send("click " + line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+                hunter.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
+                hunter.Send("click UIRoot/Normal/HitBossWin(Clone)/BattleBtn");
+                hunter.Screen(s => !s.Contains("HitBossWin(Clone)") && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: Activity point +10"));
+                hunter.Send("click " + Activity + "CloseBtn");
+            }
+
+            // The hunt ends (typed on the server's terminal): each one's result shows its place, score and awards;
+            // the second's also the one above it, asked of the ranks.
+            const string Result = "UIRoot/Normal/ThemeResultWin(Clone)/";
+            world.Server.Send("hunt");
+            string screen = hunters[0].Screen(s => s.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count"));
+            Assert.Contains(Result + "Self/Rank: Rank: 1", screen);
+            Assert.Contains(Result + "Self/Score: Score: 1,000", screen);
+            Assert.Contains(Result + "Self/Up/Score: +1,000", screen);
+            Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x300", screen);
+            Assert.DoesNotContain(Result + "Other", screen);
+            screen = hunters[1].Screen(s => s.Contains(Result + "Other/Name") && s.Contains("/Line(Clone)/Text: Silver Coin +100"));
+            Assert.Contains(Result + "Self/Rank: Rank: 2", screen);
+            Assert.Contains(Result + "Awards/Grid/AwardItem(Clone)/Count: x100", screen);
+            Assert.Contains(Result + "Other/Name: Archer", screen);
+            Assert.Contains(Result + "Other/Rank: Rank: 1", screen);
+            Assert.Contains(Result + "Other/Score: Score: 1,000", screen);
+            foreach (Program hunter in hunters)
+            {
+                hunter.Send("click " + Result + "OkBtn");
+                hunter.Screen(s => !s.Contains("ThemeResultWin(Clone)"));
+            }
+        }
     }
 
     [Fact]

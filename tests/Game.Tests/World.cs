@@ -19,7 +19,8 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
-    /// the ports (the start map, the queue, the package folder, then the gift codes it takes).
+    /// the ports (the start map, the queue, the package folder, then the gift codes it takes). With
+    /// no account no client joins.
     /// </summary>
     protected World(int port, string account, string serverArgs = null)
     {
@@ -27,7 +28,7 @@ public abstract class World : IDisposable
         Server = new Program("stubs/GameServer", "GameServer.dll", port + " " + (port + 1) + (serverArgs != null ? " " + serverArgs : string.Empty));
         try
         {
-            Client = Join(account);
+            Client = account != null ? Join(account) : null;
         }
         catch
         {
@@ -39,12 +40,14 @@ public abstract class World : IDisposable
 
     /// <summary>
     /// A client of its own on this server, logged in with a new account whose role takes the
-    /// account's name, in the main city; in debug mode it has the game's test window.
+    /// account's name, in the main city (of the career-th career, else a random one); in debug mode it has the game's test window.
     /// </summary>
-    public Program Join(string account, bool debug = false)
+    public Program Join(string account, bool debug = false, int career = 0)
     {
         Program client = LogIn(account, debug);
         client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
+        if (career > 0)
+            client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/Careers/Grid/CareerItem(Clone)" + (career > 1 ? "#" + career : ""));
         client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));
         client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/CreateBtn");
         client.Screen(s => s.Contains("MainWin(Clone)") && !s.Contains("CreateRoleWin"));
@@ -62,7 +65,7 @@ public abstract class World : IDisposable
     }
 
     /// <summary>A client of its own with a data folder of its own, logged in with the account and past the server screen.</summary>
-    Program LogIn(string account, bool debug)
+    public Program LogIn(string account, bool debug)
     {
         string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(data);
