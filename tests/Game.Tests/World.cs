@@ -143,7 +143,14 @@ public abstract class World : IDisposable
     {
         foreach (Program client in mClients)
         {
-            client.Send("quit");
+            try
+            {
+                client.Send("quit");
+            }
+            catch (IOException)
+            {
+                // A client that its test has quit already takes no more lines.
+            }
             client.Dispose();
         }
         Server.Dispose();
