@@ -749,8 +749,10 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         // Two more players in debug mode, whose test windows give them the guilds' cost.
         Program hawk = mWorld.Join("hawk", true);
         Program wolf = mWorld.Join("wolf", true);
-        FoundGuild(hawk, "Hawks");
-        FoundGuild(wolf, "Wolves");
+        GroupJobsTests.GiveItem(hawk, 20004, 50);
+        GroupJobsTests.FoundGuild(hawk, "Hawks");
+        GroupJobsTests.GiveItem(wolf, 20004, 50);
+        GroupJobsTests.FoundGuild(wolf, "Wolves");
         // Before a war the standing has no group, and a group's tab without guilds says so.
         wolf.Send("click " + SelfGang + "ActivityTab");
         wolf.Screen(s => s.Contains(SelfGang + "Activity/Activities/Grid/ActivityItem(Clone)/Name: Guild war"));
@@ -781,30 +783,6 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         wolf.Send("click " + War + "CloseBtn");
         wolf.Send("click " + SelfGang + "CloseBtn");
         wolf.Screen(s => !s.Contains("SelfGangWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
-    }
-
-    /// <summary>The debug client's role gets the guild's cost from its test window and founds a guild of the name.</summary>
-    static void FoundGuild(Program client, string name)
-    {
-        const string test = "UIRoot/Normal/TestView(Clone)/";
-        const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
-        const string guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
-        client.Send("click " + test + "OpenBtn");
-        client.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
-        client.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
-        client.Send("input " + gm + "Param 20004 50");
-        client.Send("click " + gm + "SendBtn");
-        client.Screen(s => s.Contains("+50"));
-        client.Send("click " + test + "OpenBtn");
-        World.OpenSystem(client, "GangPlatformWin");
-        client.Screen(s => s.Contains(guilds + "CreateGangTab"));
-        client.Send("click " + guilds + "CreateGangTab");
-        client.Screen(s => s.Contains(guilds + "CreateGang/CreateGangBtn"));
-        client.Send("input " + guilds + "CreateGang/NameInput " + name);
-        client.Send("click " + guilds + "CreateGang/CreateGangBtn");
-        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
-        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        client.Screen(s => s.Contains(SelfGang + "Info/NameLab: " + name));
     }
 
     [Fact]
