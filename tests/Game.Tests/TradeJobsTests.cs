@@ -256,27 +256,12 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         const string Lots = Gang + "Current/Items/Grid/AuctionItem(Clone)";
         const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
         const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
-        const string Gm = "UIRoot/Normal/TestView(Clone)/Content/Panel/GMCmdWin(Clone)/";
-        const string Guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
         const string Skills = "UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/";
         const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
         // A role in debug mode gets the guild's cost from its test window and founds a guild.
         Program chief = mWorld.Join("chief", true);
-        chief.Send("click UIRoot/Normal/TestView(Clone)/OpenBtn");
-        chief.Screen(s => s.Contains(Gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
-        chief.Send("click " + Gm + "Cmds/CmdBtn(Clone)#2");
-        chief.Send("input " + Gm + "Param 20004 50");
-        chief.Send("click " + Gm + "SendBtn");
-        chief.Screen(s => s.Contains("+50"));
-        chief.Send("click UIRoot/Normal/TestView(Clone)/OpenBtn");
-        World.OpenSystem(chief, "GangPlatformWin");
-        chief.Screen(s => s.Contains(Guilds + "CreateGangTab"));
-        chief.Send("click " + Guilds + "CreateGangTab");
-        chief.Send("input " + Guilds + "CreateGang/NameInput Merchants");
-        chief.Send("click " + Guilds + "CreateGang/CreateGangBtn");
-        chief.Screen(s => s.Contains(Confirm + "RightBtn"));
-        chief.Send("click " + Confirm + "RightBtn");
-        chief.Screen(s => s.Contains("SelfGangWin(Clone)/Info/NameLab: Merchants"));
+        GroupJobsTests.GiveItem(chief, 20004, 50);
+        GroupJobsTests.FoundGuild(chief, "Merchants");
         chief.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
 
         // It learns two skills and kills the wild boar: the boar's pendant and scroll go up at the guild's auction.

@@ -458,25 +458,8 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         watcher.Screen(s => s.Contains(PopHint + World.TextOf(20189)));
         using (Program founder = DebugClient("founder"))
         {
-            const string test = "UIRoot/Normal/TestView(Clone)/";
-            const string gm = test + "Content/Panel/GMCmdWin(Clone)/";
-            const string guilds = "UIRoot/Normal/GangPlatformWin(Clone)/";
-            founder.Send("click " + test + "OpenBtn");
-            founder.Screen(s => s.Contains(gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
-            founder.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
-            founder.Send("input " + gm + "Param 20004 50");
-            founder.Send("click " + gm + "SendBtn");
-            founder.Screen(s => s.Contains("+50"));
-            founder.Send("click " + test + "OpenBtn");
-            World.OpenSystem(founder, "GangPlatformWin");
-            founder.Screen(s => s.Contains(guilds + "CreateGangTab"));
-            founder.Send("click " + guilds + "CreateGangTab");
-            founder.Screen(s => s.Contains(guilds + "CreateGang/CreateGangBtn"));
-            founder.Send("input " + guilds + "CreateGang/NameInput Scouts");
-            founder.Send("click " + guilds + "CreateGang/CreateGangBtn");
-            founder.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
-            founder.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-            founder.Screen(s => s.Contains("SelfGangWin(Clone)/Info/NameLab: Scouts"));
+            GroupJobsTests.GiveItem(founder, 20004, 50);
+            GroupJobsTests.FoundGuild(founder, "Scouts");
             founder.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
             TakeErrand(founder, World.TextOf(1402003));
             Follow(founder, World.TextOf(1402003));
