@@ -70,6 +70,7 @@ public class MultiSelectGiftBagWin : WindowModel
         for( int i = 0; i<selectItemList.Count; i++)
         {
             selectList.Add(selectItemList[i].toggle);
+            selectItemList[i].toggle.OnToggledParamEvt = ToggleChange;
         }
     }
    public void ToggleChange(ToggleModel toggle)

@@ -27,7 +27,7 @@ namespace GameServer
 			new[] { 1010004, 1 },
 			new[] { 30007, 2 },    // forge chests: pick two of three
 			new[] { 30008, 1 },    // an elite forge chest (level 30)
-			new[] { 21049, 2 },    // experience pills
+			new[] { 21049, 3 },    // experience pills
 			new[] { 210102, 1 },   // a tower ticket bundle
 			new[] { DuelTicket, 3 }, // the day's duel tickets
 			new[] { BanquetWine, 2 }, // the banquet's wine
@@ -225,13 +225,14 @@ namespace GameServer
 
 		/// <summary>
 		/// Uses args[0] (one by default) of a stack: the role's level must reach the item's. Used
-		/// with a name (a rename card), args[0] is the name and one is used.
+		/// with a name (a rename card), args[0] is the name, and with picks (a chest) the args are the
+		/// picks; then one is used.
 		/// </summary>
 		[Answers(GameProtocol.game_c2s_use_item.Tag)]
 		private void UseItem(game_c2s_use_item.request req, game_c2s_use_item.response rsp)
 		{
 			BagItem item = mRole != null ? mRole.FindItem(req.itemguid) : null;
-			long count = req.mode != UseWithName && req.HasArgs && req.args.Count > 0 ? long.Parse(req.args[0]) : 1;
+			long count = req.mode != UseWithName && req.mode != UseWithPicks && req.HasArgs && req.args.Count > 0 ? long.Parse(req.args[0]) : 1;
 			int level;
 			int[] gives;
 			if (item == null || item.packageType != Role.BagPackage || count < 1 || item.count < count)
@@ -261,7 +262,8 @@ namespace GameServer
 				GameS2CSprotoType.game_s2c_update_hang_exp.request hang = new GameS2CSprotoType.game_s2c_update_hang_exp.request();
 				hang.vaild_time = mRole.hangExpUntil;
 				hang.left_exp = 0;
-				Push(GameS2CProtocol.game_s2c_update_hang_exp.Tag, hang);
+				// Sent at once, before the pill's new count: the pill's window reads the time when its pill changes.
+				Deliver(GameS2CProtocol.game_s2c_update_hang_exp.Tag, hang);
 				rsp.errno = 0;
 			}
 			else if (!gUseGives.TryGetValue(item.cfgId, out gives))

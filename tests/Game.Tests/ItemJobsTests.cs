@@ -676,12 +676,14 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     {
         Program client = mWorld.Join("opener", true);
         World.OpenSystem(client, "PackageWin");
-        // A forge chest: two of its three picks; the second pick turns its button on.
+        // A forge chest: two of its three picks; Open stays off (pressed, nothing opens) until the second pick.
         const string Pick = "UIRoot/Normal/MultiSelectGiftBagWin(Clone)/";
+        const string Off = "button " + Pick + "ConfirmBtn (disabled)";
         UseMenu(client, CellOf(client, Bag, "item_forge_chest"), "Forge Chest", "Btn(Clone)");
-        client.Screen(s => s.Contains(Pick + "Tips: Pick 2") && s.Contains(Pick + "Gifts/Grid/Gift(Clone)#3/Count: 200"));
+        client.Screen(s => s.Contains(Pick + "Tips: Pick 2") && s.Contains(Pick + "Gifts/Grid/Gift(Clone)#3/Count: 200") && s.Contains(Off));
         client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)/Toggle");
-        client.Screen(s => s.Contains("button " + Pick + "ConfirmBtn (disabled)"));
+        client.Send("click " + Pick + "ConfirmBtn");
+        client.Screen(s => s.Contains(Pick + "Gifts/Grid/Gift(Clone)/Toggle: on") && s.Contains(Off));
         client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)#3/Toggle");
         client.Screen(s => s.Contains("button " + Pick + "ConfirmBtn\n"));
         client.Send("click " + Pick + "ConfirmBtn");
@@ -691,16 +693,29 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Assert.Contains(Got + "Award(Clone)/Prop/PropItem(Clone)/Num: 10", screen);
         client.Screen(s => s.Contains("UIRoot/Normal/CommonGetAward2Win(Clone)/CloseBtn"));
         client.Send("click UIRoot/Normal/CommonGetAward2Win(Clone)/CloseBtn");
+        // The second chest comes with none picked; a third pick unticks the first, leaving another pair.
+        UseMenu(client, CellOf(client, Bag, "item_forge_chest"), "Forge Chest", "Btn(Clone)");
+        client.Screen(s => s.Contains(Pick + "Gifts/Grid/Gift(Clone)/Toggle: off") && s.Contains(Pick + "Gifts/Grid/Gift(Clone)#3/Toggle: off") && s.Contains(Off));
+        client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)/Toggle");
+        client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)#2/Toggle");
+        client.Send("click " + Pick + "Gifts/Grid/Gift(Clone)#3/Toggle");
+        client.Screen(s => s.Contains(Pick + "Gifts/Grid/Gift(Clone)/Toggle: off") && s.Contains("button " + Pick + "ConfirmBtn\n"));
+        client.Send("click " + Pick + "ConfirmBtn");
+        screen = client.Screen(s => !s.Contains(Pick) && s.Contains(Got + "Award(Clone)/Prop/PropItem(Clone)/Name: Jade Shard"));
+        Assert.Contains(Got + "Award(Clone)#2/Prop/PropItem(Clone)/Num: 200", screen);
+        client.Send("click UIRoot/Normal/CommonGetAward2Win(Clone)/CloseBtn");
         // The elite chest is for level 30: the server's check refuses it.
         UseMenu(client, CellOf(client, Bag, "item_elite_forge_chest"), "Elite Forge Chest", "Btn(Clone)");
         client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
 
-        // An experience pill: its hour of hang experience counts down.
+        // Two experience pills: each adds its hour of hang experience, counting down.
         const string Pill = "UIRoot/Normal/ExperienceDanTipsWin(Clone)/";
         UseMenu(client, CellOf(client, Bag, "item_experience_pill"), "Experience Pill", "Btn(Clone)");
         client.Screen(s => s.Contains(Pill + "Duration: Each pill lasts 60 minutes") && s.Contains(Pill + "Left: Hang experience left: 00h00m00s"));
         client.Send("click " + Pill + "OpenBtn");
         client.Screen(s => s.Contains(Pill + "Left: Hang experience left: 00h59m"));
+        client.Send("click " + Pill + "OpenBtn");
+        client.Screen(s => s.Contains(Pill + "Left: Hang experience left: 01h59m"));
         client.Send("click " + Pill + "CloseBtn");
 
         // Not enough experience for level 2; 350 make it level 3.
