@@ -439,7 +439,10 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         ranker.Send("click " + Skills + "SkillItem(Clone)#2");
         ranker.Screen(s => s.Contains(Learn + "Name: " + World.TextOf(1400171)));
         ranker.Send("click " + Learn + "LearnBtn");
-        ranker.Screen(s => s.Contains(Skills + "SkillItem(Clone)#2/Level: Lv.1") && !s.Contains(Learn));
+        // Past the skills, their evolutions, none learned.
+        screen = ranker.Screen(s => s.Contains(Skills + "SkillItem(Clone)#2/Level: Lv.1") && !s.Contains(Learn));
+        Assert.Contains(Skills + "SkillItem(Clone)#5/Icon: skill_1401101", screen);
+        Assert.Contains(Skills + "SkillItem(Clone)#12/Icon: skill_1401204", screen);
         ranker.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
         World.OpenSystem(ranker, "TitleWin");
         ranker.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
@@ -481,7 +484,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         ranker.Send("click UIRoot/Normal/MagicalPrewWin(Clone)/CloseBtn");
         ranker.Send("click UIRoot/Normal/FirstDayWin(Clone)/CloseBtn");
 
-        // Another role's skills, from its info window: the ones it learned show.
+        // Another role's skills, from its info window, each with its two evolutions: the ones it
+        // has not learned show locked.
         ranker.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
         mClient.Send("click UIRoot/Normal/FullChatWin(Clone)/ChatBtn");
         mClient.Screen(s => s.Contains(Chat + "Input/Keyboard/SendBtn"));
@@ -493,10 +497,15 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/Menu/Grid/MenuItem(Clone)#3");
         mClient.Screen(s => s.Contains("TargetRoleInfoWin(Clone)/SkillBtn"));
         mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/SkillBtn");
-        screen = mClient.Screen(s => s.Contains(SpSkill + "Skills/Grid/Group(Clone)#3/Skill/Icon: skill_1401003"));
+        screen = mClient.Screen(s => s.Contains(SpSkill + "Skills/Grid/Group(Clone)#4/E2/Icon: skill_1401204"));
         Assert.Contains(SpSkill + "Board/Title: Ranker", screen);
         Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)/Skill/Icon: skill_1401001", screen);
-        Assert.DoesNotContain(SpSkill + "Skills/Grid/Group(Clone)#2/Skill/Icon", screen);
+        Assert.DoesNotContain(SpSkill + "Skills/Grid/Group(Clone)/Skill/Lock", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)/E1/Icon: skill_1401101", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)/E1/Lock: lock", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)#2/Skill/Icon: skill_1401002", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)#2/Skill/Lock: lock", screen);
+        Assert.Contains(SpSkill + "Skills/Grid/Group(Clone)#3/Skill/Icon: skill_1401003", screen);
         mClient.Send("click " + SpSkill + "Board/CloseBtn");
         mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/Board/CloseBtn");
         mClient.Send("click " + Chat + "CloseBtn");

@@ -715,8 +715,12 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         screen = client.Screen(s => s.Contains(Info + "Level: Level 3") && s.Contains(Hint + "Template(Clone): " + World.TextOf(131030)));
         Assert.Contains(Info + "Exp/Lab: 50/300", screen);
+        // The stuck level's button tells, from the server, up to which level it is raised by hand.
+        client.Send("click " + Win + "RoleAttr/LeftContent/DescBtn");
+        client.Screen(s => s.Contains("UIRoot/Normal/RuleDescPopWin(Clone)/Content/Desc: " + string.Format(World.TextOf(2602603), 5)));
+        client.Send("click UIRoot/Normal/RuleDescPopWin(Clone)/CloseBtn");
         client.Send("click " + Win + "CloseBtn");
-        client.Screen(s => !s.Contains(Win));
+        client.Screen(s => !s.Contains(Win) && !s.Contains("RuleDescPopWin(Clone)"));
 
         // The tower's tickets: a bundle opens into five, told in the drop window, whose button goes to the tower.
         const string Open = "UIRoot/Normal/CommonConsumeItemWin(Clone)/";
