@@ -13,4 +13,17 @@ public class TargetRoleInfoWin_RoleVisualView : FragmentModel
 	/// </summary>
 	public float mStep = 20f;
 	public float mInterval = 0.03f;
+
+	/// <summary>The other player's score and the parts it wears.</summary>
+	protected override void DoUpdateView ()
+	{
+		base.DoUpdateView ();
+		var role = datumAs<SystemPlayerModel> ();
+		if (role != null) {
+			SetLabelData (mPowerLab, role.baseInfo.totalScore.ToString ());
+			if (equipPartAdapter != null) {
+				equipPartAdapter.SetParam (role.equipParts.GetAllModels ());
+			}
+		}
+	}
 }

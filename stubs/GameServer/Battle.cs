@@ -211,7 +211,7 @@ namespace GameServer
 				player_sex = x.Sex,
 				player_career = x.Career,
 				player_level = x.Level,
-				head_icon = string.Empty,
+				head_icon = x.role != null ? HeadIcon(x.role) : string.Empty,
 				rank = Duel.Ladder.IndexOf(x) + 1,
 				fight = x.Power,
 			}).ToList();
@@ -265,7 +265,7 @@ namespace GameServer
 			record.league_name = string.Empty;
 			record.player_sex = rival.Sex;
 			record.player_career = rival.Career;
-			record.head_icon = string.Empty;
+			record.head_icon = rival.role != null ? HeadIcon(rival.role) : string.Empty;
 			record.is_bechallenged = false;
 			record.is_win = win;
 			record.rank = Duel.RankOf(mRole);

@@ -61,12 +61,12 @@ namespace GameServer
 			line.sender_player_career = mRole.career;
 			line.sender_player_level = mRole.level;
 			line.sender_player_sex = mRole.sex;
-			line.sender_player_vip_level = 0;
+			line.sender_player_vip_level = VipLevel(mRole);
 			line.channel = req.channel;
 			line.group_uid = req.group_uid ?? string.Empty;
 			line.message = req.message;
 			line.message_type = req.message_type;
-			line.sender_player_head_icon = string.Empty;
+			line.sender_player_head_icon = HeadIcon(mRole);
 			foreach (Role role in to)
 			{
 				if (role == mRole)

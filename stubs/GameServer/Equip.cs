@@ -89,10 +89,18 @@ namespace GameServer
 			return gEquipScore.TryGetValue(piece.cfgId, out score) ? score : 0;
 		}
 
-		/// <summary>The role's total score: its level's power and the scores of the pieces it wears.</summary>
-		private static long TotalScore(Role role)
+		/// <summary>The role's total score: its level's power (a thousand a level) and the scores of the pieces it wears.</summary>
+		internal static long TotalScore(Role role)
 		{
-			return role.Power + role.equipped.Values.Sum(x => PieceScore(x));
+			return role.level * 1000L + role.equipped.Values.Sum(x => PieceScore(x));
+		}
+
+		/// <summary>The pieces the role wears as others see them on it: each part's piece.</summary>
+		private static equipment_visual VisualEquipment(Role role)
+		{
+			equipment_visual visual = new equipment_visual();
+			visual.list = role.equipped.Select(x => new equipt_item_visual { part = x.Key, itemid = x.Value.cfgId, effect_id = 0, is_fashion = 0 }).ToList();
+			return visual;
 		}
 
 		/// <summary>The soul score of a piece: what its entries add.</summary>
@@ -118,6 +126,7 @@ namespace GameServer
 		{
 			PushEquipPart(part);
 			PushScore();
+			PushVisualEquipment();
 			GameS2CSprotoType.game_s2c_update_attr.request update = new GameS2CSprotoType.game_s2c_update_attr.request();
 			update.show_attr = ShowAttrs(mRole, 100);
 			Push(GameS2CProtocol.game_s2c_update_attr.Tag, update);

@@ -28,8 +28,8 @@ namespace GameServer
 			info.player_sex = role.sex;
 			info.league_uid = role.guild != null ? role.guild.uid : string.Empty;
 			info.league_name = role.guild != null ? role.guild.name : string.Empty;
-			info.vip_level = 0;
-			info.head_icon = string.Empty;
+			info.vip_level = VipLevel(role);
+			info.head_icon = HeadIcon(role);
 			info.extra_type = 0;
 			info.is_foe = type == Role.Foe;
 			info.map_id = role.mapId;
@@ -56,8 +56,8 @@ namespace GameServer
 			update.social.level = mRole.level;
 			update.social.league_uid = mRole.guild != null ? mRole.guild.uid : string.Empty;
 			update.social.league_name = mRole.guild != null ? mRole.guild.name : string.Empty;
-			update.social.vip_level = 0;
-			update.social.head_icon = string.Empty;
+			update.social.vip_level = VipLevel(mRole);
+			update.social.head_icon = HeadIcon(mRole);
 			foreach (Role other in OnlineRoles())
 			{
 				if (other.RelationTo(mRole.uid) != 0)

@@ -336,10 +336,10 @@ namespace GameServer
 				info.player_name = role.name;
 				info.player_career = role.career;
 				info.player_sex = role.sex;
-				info.player_fight = 0;
+				info.player_fight = role.Power;
 				info.level = role.level;
 				info.is_first_enter = IsFirstFight(role);
-				info.equipment = new equipment_visual();
+				info.equipment = VisualEquipment(role);
 				list.Add(info);
 			}
 			rsp.errno = 0;
@@ -418,7 +418,7 @@ namespace GameServer
 			p.skill_fit = SkillFit(role);
 			p.mission_package = new package_data();
 			p.equip = MakeEquipData(role);
-			p.equipment = new equipment_visual();
+			p.equipment = VisualEquipment(role);
 			p.achieve = AchieveInfo(role);
 			p.pet_data = MakePetData(role);
 			p.show_attr = ShowAttrs(role, basic.hp);
@@ -491,8 +491,8 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// Once its map is loaded the client is told how its role looks: no equipment shown, so the
-		/// career's default pieces make the body.
+		/// Once its map is loaded, and when what it wears changes, the client and those that see the role
+		/// are told how it looks: the pieces it wears, the career's default pieces on the other parts.
 		/// </summary>
 		private void PushVisualEquipment()
 		{
@@ -502,8 +502,8 @@ namespace GameServer
 			}
 			GameS2CSprotoType.game_s2c_update_visual_equipment.request visual = new GameS2CSprotoType.game_s2c_update_visual_equipment.request();
 			visual.role_uid = mRole.uid;
-			visual.equipment = new equipment_visual();
-			Push(GameS2CProtocol.game_s2c_update_visual_equipment.Tag, visual);
+			visual.equipment = VisualEquipment(mRole);
+			PushToSeers(GameS2CProtocol.game_s2c_update_visual_equipment.Tag, visual);
 		}
 
 		private void GetReconnectToken(game_c2s_get_reconnect_token.response rsp)

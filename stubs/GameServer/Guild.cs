@@ -31,6 +31,8 @@ namespace GameServer
 		public readonly List<long> buildings = new List<long>(Guilds.firstBuildings);
 		/// <summary>The donations made to the guild, the latest last.</summary>
 		public readonly List<KeyValuePair<long, string>> donations = new List<KeyValuePair<long, string>>();
+		/// <summary>Role uid to its contribution: what its donations added to the fund.</summary>
+		public readonly Dictionary<string, long> offers = new Dictionary<string, long>();
 		/// <summary>Role uid to the title the leader gave it (conf_cli_league_title); others are members.</summary>
 		public readonly Dictionary<string, long> titles = new Dictionary<string, long>();
 		/// <summary>Role uid to when it joined (Unix seconds).</summary>
@@ -249,6 +251,7 @@ namespace GameServer
 			guild.joinTimes.Remove(role.uid);
 			guild.titles.Remove(role.uid);
 			guild.rights.Remove(role.uid);
+			guild.offers.Remove(role.uid);
 			role.guild = null;
 			if (guild.members.Count == 0)
 			{
@@ -410,8 +413,10 @@ namespace GameServer
 			member.player_career = role.career;
 			member.player_name = role.name;
 			member.right_list = new List<long>(Guilds.RightsOf(guild, role));
-			member.week_offer = 0;
-			member.histroy_offer = 0;
+			long offer;
+			guild.offers.TryGetValue(role.uid, out offer);
+			member.week_offer = offer;
+			member.histroy_offer = offer;
 			member.week_score = role.Power;
 			member.total_score = role.Power;
 			member.chengwei_id = 0;
@@ -419,7 +424,7 @@ namespace GameServer
 			long joined;
 			guild.joinTimes.TryGetValue(role.uid, out joined);
 			member.join_time = joined;
-			member.head_icon = string.Empty;
+			member.head_icon = HeadIcon(role);
 			return member;
 		}
 
@@ -473,7 +478,7 @@ namespace GameServer
 				: events.Where(x => x.id < req.id).Reverse().Take(page).Reverse().ToList();
 		}
 
-		/// <summary>A donation takes its cost from the role's bag and adds to the guild's fund.</summary>
+		/// <summary>A donation takes its cost from the role's bag and adds to the guild's fund and to the role's contribution.</summary>
 		[Answers(GameProtocol.game_c2s_add_league_money.Tag)]
 		private void AddLeagueMoney(game_c2s_add_league_money.request req, game_c2s_add_league_money.response rsp)
 		{
@@ -499,6 +504,9 @@ namespace GameServer
 			rsp.errno = 0;
 			mRole.donations[donation.shopId] = made + 1;
 			guild.money += donation.addMoney;
+			long offered;
+			guild.offers.TryGetValue(mRole.uid, out offered);
+			guild.offers[mRole.uid] = offered + donation.addMoney;
 			guild.donations.Add(new KeyValuePair<long, string>(req.cfg_id, mRole.name));
 			GameS2CSprotoType.game_s2c_update_ban.request ban = new GameS2CSprotoType.game_s2c_update_ban.request();
 			ban.bandata = RoleBan();

@@ -1,7 +1,7 @@
 // Stand-in for the game's server: what one role may see of another. The query names the other role
 // by its uid; the answer is that role as the server holds it: its brief info (name, level, career,
-// its guild and title, its team: the player menu, the chat's heads) or the whole player, the same way
-// a role's own player is sent at login.
+// score, head, VIP level, its guild and title, its team: the player menu, the chat's heads) or the
+// whole player (with the pieces it wears), the same way a role's own player is sent at login.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -33,15 +33,15 @@ namespace GameServer
 				lite.level = other.level;
 				lite.player_career = other.career;
 				lite.player_sex = other.sex;
-				lite.player_fight = 0;
+				lite.player_fight = other.Power;
 				lite.player_id = 0;
-				lite.head_icon = string.Empty;
+				lite.head_icon = HeadIcon(other);
 				lite.league_uid = other.guild != null ? other.guild.uid : string.Empty;
 				lite.league_name = other.guild != null ? other.guild.name : string.Empty;
 				lite.league_title = other.guild != null ? Guilds.TitleOf(other.guild, other) : 0;
 				lite.group_uid = other.team != null ? other.team.uid : string.Empty;
 				lite.group_member_count = other.team != null ? other.team.members.Count : 0;
-				lite.vip_level = 0;
+				lite.vip_level = VipLevel(other);
 				lite.is_online = OnlineRoles().Contains(other);
 				rsp.player_lite = lite;
 			}

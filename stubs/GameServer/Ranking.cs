@@ -26,6 +26,9 @@ namespace GameServer
 				return role.activePoint;
 			case 3:
 				return role.achieveScore;
+			case 4:
+				// The score list: the role's total score, as the main window shows it.
+				return role.Power;
 			case 11:
 			case HitBossActivity:
 				// The challenge boss's list: the power of the role's hits on it (asked by the boss hunt's

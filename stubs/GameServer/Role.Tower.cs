@@ -10,10 +10,10 @@ namespace GameServer
 		/// <summary>The least life (hundredths of a percent) the next floor's guardian kept; 0: not fought.</summary>
 		public long towerBestRate;
 
-		/// <summary>The role's power in a fight: a thousand a level.</summary>
+		/// <summary>The role's power in a fight: its total score (Equip.cs), the one every message carries.</summary>
 		public long Power
 		{
-			get { return level * 1000L; }
+			get { return GameSession.TotalScore(this); }
 		}
 	}
 }

@@ -120,7 +120,7 @@ namespace GameServer
 			member.is_follow = team.following.TryGetValue(role.uid, out by);
 			member.opr_follow_uid = by ?? string.Empty;
 			member.player_score = role.Power;
-			member.head_icon = string.Empty;
+			member.head_icon = HeadIcon(role);
 			return member;
 		}
 
@@ -361,7 +361,7 @@ namespace GameServer
 					info.player_career = role.career;
 					info.level = role.level;
 					info.player_sex = role.sex;
-					info.head_icon = string.Empty;
+					info.head_icon = HeadIcon(role);
 					near.list.Add(info);
 				}
 			}

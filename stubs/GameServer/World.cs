@@ -343,10 +343,10 @@ namespace GameServer
 			return new bioticor_visual
 			{
 				role_uid = role.uid,
-				basic = new basicply_visual { player_name = role.name, player_career = role.career, player_sex = role.sex, level = role.level, hp = role.hp, max_hp = RoleHp, head_icon = HeadIcon(role) },
+				basic = new basicply_visual { player_name = role.name, player_career = role.career, player_sex = role.sex, level = role.level, hp = role.hp, max_hp = RoleHp, head_icon = HeadIcon(role), player_fight = role.Power },
 				extra = new extraply_visual { camp = 0, pk_mode = role.pkMode, protect_mask = role.protectMask, cur_pk = role.pkValue },
 				pos = new position { map_id = role.mapId, pos_x = role.posX, pos_y = role.posY, pos_z = role.posZ, direct = role.direct },
-				equipment = new equipment_visual(),
+				equipment = VisualEquipment(role),
 				buff_box = role.dead ? new List<buffply> { DeadBuff() } : new List<buffply>(),
 			};
 		}

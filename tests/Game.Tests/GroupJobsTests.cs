@@ -35,6 +35,11 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     {
         Program leader = mWorld.Client;
         Program member = mWorld.Join("member");
+        // The other role puts on its sword: its main window's score is the one its team shows.
+        World.OpenSystem(member, "PackageWin");
+        ItemJobsTests.PutOn(member, "equip_iron_sword", "Iron Sword");
+        member.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+        member.Screen(s => s.Contains(World.Main + "RoleDisplay/Score/Label: 1200") && !s.Contains("PackageWin(Clone)"));
 
         // The leader creates a team from the team list and sets its target.
         World.OpenSystem(leader, "GroupPlatformWin");
@@ -65,7 +70,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         Assert.Contains(Invited + "LeaderLab: Leader", invitation);
         Assert.Contains(Invited + "TargetLab: " + World.TextOf(9110202), invitation);
         member.Send("click " + Invited + "SureBtn");
-        leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
+        Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Score: 1200", leader.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member")));
         string joined = member.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Member"));
         Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)/Have/Name: Leader", joined);
         Assert.Contains(MyGroup + "MyGroup/RightBottomGrid/FollowBtn", joined);
@@ -254,6 +259,10 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
         using (Program founder = DebugClient("founder"))
         {
             GiveItem(founder, 20004, 1060);
+            World.OpenSystem(founder, "PackageWin");
+            ItemJobsTests.PutOn(founder, "equip_iron_sword", "Iron Sword");
+            founder.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
+            founder.Screen(s => !s.Contains("PackageWin(Clone)"));
 
             // An empty name is refused with the game's message; a name creates the guild.
             World.OpenSystem(founder, "GangPlatformWin");
@@ -284,7 +293,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Send("click " + Confirm + "RightBtn");
             founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns") && s.Contains(Hint + World.TextOf(290205)));
 
-            // A donation from the welfare list raises the guild's fund.
+            // Two donations from the welfare list raise the guild's fund.
             const string donate = "UIRoot/Normal/GangDonateWin(Clone)/";
             founder.Send("click " + SelfGang + "WelfareTab");
             founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)/OpenBtn"));
@@ -294,9 +303,13 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(Confirm + "RightBtn"));
             founder.Send("click " + Confirm + "RightBtn");
             founder.Screen(s => s.Contains(donate + "Donates/Grid/DonateItem(Clone)#2/Count: 1/3") && s.Contains(donate + "Events/Grid/EventItem(Clone)/Text: Founder"));
+            founder.Send("click " + donate + "Donates/Grid/DonateItem(Clone)/DonateBtn");
+            founder.Screen(s => s.Contains(Confirm + "RightBtn"));
+            founder.Send("click " + Confirm + "RightBtn");
+            founder.Screen(s => s.Contains(donate + "Donates/Grid/DonateItem(Clone)/Count: 1/5"));
             founder.Send("click " + donate + "CloseBtn");
             founder.Send("click " + SelfGang + "InfoTab");
-            founder.Screen(s => s.Contains(SelfGang + "Info/MoneyLab: 1000"));
+            founder.Screen(s => s.Contains(SelfGang + "Info/MoneyLab: 1100"));
 
             // The hall is upgraded from the fund: the guild's level rises.
             const string build = "UIRoot/Normal/GangBuildWin(Clone)/";
@@ -310,7 +323,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290416), World.TextOf(9210143))));
             founder.Send("click " + build + "CloseBtn");
             founder.Send("click " + SelfGang + "InfoTab");
-            founder.Screen(s => s.Contains(SelfGang + "Info/LevelLab: 2") && s.Contains(SelfGang + "Info/MoneyLab: 500"));
+            founder.Screen(s => s.Contains(SelfGang + "Info/LevelLab: 2") && s.Contains(SelfGang + "Info/MoneyLab: 600"));
 
             // The other role finds it in the guild list and applies.
             Program member = mWorld.Client;
@@ -328,8 +341,14 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             founder.Screen(s => s.Contains(SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/Name: Leader"));
             founder.Send("click " + SelfGang + "Member/ApplyContent/Applies/Grid/ApplyItem(Clone)/AgreeBtn");
             founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290133), "Leader")));
+            // The members list shows the founder's score with its sword, the one its main window
+            // shows, and its two donations' contribution.
             founder.Send("click " + SelfGang + "Member/MemberContentTab");
-            founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Leader"));
+            string members = founder.Screen(s => s.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Name: Leader"));
+            Assert.Contains(World.Main + "RoleDisplay/Score/Label: 1200", members);
+            Assert.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)/FightScore: 1200/1200", members);
+            Assert.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)/Contribute: 1100/1100", members);
+            Assert.Contains(SelfGang + "Member/MemberContent/Members/Grid/MemberItem(Clone)#2/Contribute: 0/0", members);
             string joined = member.Screen(s => s.Contains(SelfGang + "Info/NameLab: Wyverns"));
             Assert.Contains(SelfGang + "Info/MemberCountLab: 2/", joined);
 

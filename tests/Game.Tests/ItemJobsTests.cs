@@ -139,7 +139,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     }
 
     /// <summary>Puts on the bag's piece of the icon and name; the attribute change window that follows is closed.</summary>
-    static void PutOn(Program client, string icon, string name)
+    internal static void PutOn(Program client, string icon, string name)
     {
         UseMenu(client, CellOf(client, Bag, icon), name, "Btn(Clone)");
         client.Screen(s => FindCell(s, Bag, icon) == null && s.Contains(Change + "/Attrs/Grid/Attr(Clone)/Name"));

@@ -99,15 +99,32 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
         string school = screen.Replace("\r", "").Split('\n').First(l => l.Contains(Rank + "Right/Mine/School: "));
         Assert.Contains(school.Substring(school.IndexOf(": ") + 2), new[] { World.TextOf(1001001), World.TextOf(1001003), World.TextOf(1001005) });
 
-        // A row's name opens that role's menu, whose View info shows its info.
+        // The rival puts on its sword: the score list ranks it by the score its main window shows.
+        World.OpenSystem(rival, "PackageWin");
+        ItemJobsTests.PutOn(rival, "equip_iron_sword", "Iron Sword");
+        rival.Send("click " + Package + "CloseBtn");
+        rival.Screen(s => s.Contains(World.Main + "RoleDisplay/Score/Label: 1200") && !s.Contains(Package));
+        client.Send("click " + Rank + "Menu/Grid/MainMenuItem(Clone)/Subs/Grid/SubItem(Clone)#4");
+        screen = client.Screen(s => s.Contains(Rank + "Right/List/Grid/Row(Clone)/Value: 1200"));
+        Assert.Contains(Rank + "Right/Header/H5: " + World.TextOf(370127), screen);
+        Assert.Contains(Rank + "Right/List/Grid/Row(Clone)/Name: Rival", screen);
+        Assert.Contains(Rank + "Right/List/Grid/Row(Clone)#2/Value: 1000", screen);
+
+        // A row's name opens that role's menu with its head, whose View info shows its info: its
+        // score and the sword on its part.
         const string menu = "TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
+        const string info = "UIRoot/Normal/TargetRoleInfoWin(Clone)/";
         client.Send("click " + Rank + "Right/List/Grid/Row(Clone)/Name");
         screen = client.Screen(s => s.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name"));
         Assert.Contains(menu + "Top/Name: Rival", screen);
+        Assert.Contains(menu + "Top/Icon: head_plain", screen);
         Assert.Contains(menu + "Menu/Grid/MenuItem(Clone)/Name: " + World.TextOf(1400161), screen);
         client.Send("click UIRoot/Normal/" + menu + "Menu/Grid/MenuItem(Clone)");
-        Assert.Contains("TargetRoleInfoWin(Clone)/Board/Title: Rival", client.Screen(s => s.Contains("TargetRoleInfoWin(Clone)/Attr/Level")));
-        client.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/Board/CloseBtn");
+        screen = client.Screen(s => s.Contains(info + "Attr/Level") && s.Contains(info + "Visual/Parts/Grid/PartItem(Clone)#2/Empty"));
+        Assert.Contains(info + "Board/Title: Rival", screen);
+        Assert.Contains(info + "Visual/Power: 1200", screen);
+        Assert.Contains(info + "Visual/Parts/Grid/PartItem(Clone)/Icon: equip_iron_sword", screen);
+        client.Send("click " + info + "Board/CloseBtn");
         client.Screen(s => !s.Contains("TargetRoleInfoWin(Clone)"));
 
         client.Send("click " + Rank + "CloseBtn");
