@@ -42,8 +42,8 @@ public class PackageWin_Depot : FragmentModel
     private void _SetNumLab()
     {
         // Items stored over storage slots opened.
-        SetLabelData(depotNumLab,(object)PackageService.GetAllStorageItemModel().Count,PackageService.StoragePackageOpenNum);
-        SetLabelData(packageNumLab, (object)PackageService.GetAllNormalItemModel().Count, PackageService.NormalPackageOpenNum);
+        SetLabelData(depotNumLab,PackageService.GetAllStorageItemModel().Count,PackageService.StoragePackageOpenNum);
+        SetLabelData(packageNumLab, PackageService.GetAllNormalItemModel().Count, PackageService.NormalPackageOpenNum);
     }
 
     private void OnClickDepotMadeBtn(ButtonModel btn)

@@ -541,6 +541,15 @@ public class UIViewModelBase : ViewModelBase
         }
     }
 
+    /// <summary>
+    /// Fills the label's configured text with two numbers (a page and the pages, a count and its
+    /// most), which the text id overloads would take the first of as a text id.
+    /// </summary>
+    protected void SetLabelData(LabelModel lab, int value0, int value1)
+    {
+        SetLabelData(lab, new List<object> { value0, value1 });
+    }
+
     protected void SetLabelData(UILabel lab, string str)
     {
         if (lab != null)

@@ -20,7 +20,19 @@ namespace GameServer
 			{ 10102, 2 },
 			{ 10103, 1 },
 			{ 10104, 1 },
+			{ 10105, 1 },
 		};
+
+		/// <summary>The equip sheet's quality of each piece: those of the halo quality the client counts rare (isZhen), and only they go up at auction.</summary>
+		private static readonly Dictionary<int, int> gEquipQuality = new Dictionary<int, int>
+		{
+			{ 10101, 2 },
+			{ 10102, 2 },
+			{ 10103, 1 },
+			{ 10104, 3 },
+			{ 10105, 7 },
+		};
+		private const int HaloQuality = 7;
 
 		/// <summary>The base attributes of each piece: attribute id and value.</summary>
 		private static readonly Dictionary<int, int[]> gEquipBaseAttr = new Dictionary<int, int[]>
@@ -37,6 +49,7 @@ namespace GameServer
 			{ 10102, 150 },
 			{ 10103, 20 },
 			{ 10104, 300 },
+			{ 10105, 500 },
 		};
 
 		/// <summary>The equip sheet's appraise consume of each piece: silver coins (what appraising one that waits for it costs).</summary>
@@ -155,7 +168,8 @@ namespace GameServer
 			e.random_attr = new List<equipt_tip>();
 			e.wash_times = 0;
 			SetRecast(role, item, e);
-			e.is_rare = 0;
+			int quality;
+			e.is_rare = gEquipQuality.TryGetValue(item.cfgId, out quality) && quality == HaloQuality ? 1 : 0;
 			return e;
 		}
 

@@ -1,7 +1,7 @@
 // Stand-in for the game's server: the GM commands of the client's test window (the command sheet
 // conf_cli_gmcmd_cmd names them). The stand-in runs those it can do from its memory: the role's
-// level, items and silver coins; the bag changes reach the client with the bag's push. Anything
-// else, or arguments that don't fit, answers an error.
+// level, items (pieces of equipment each their own) and silver coins; the bag changes reach the
+// client with the bag's push. Anything else, or arguments that don't fit, answers an error.
 using System;
 using GameSprotoType;
 
@@ -40,8 +40,16 @@ namespace GameServer
 					break;
 				case "additem":
 					int vip = VipLevel(mRole);
-					done = args.Length == 2 && long.TryParse(args[0], out a) && long.TryParse(args[1], out b) && b > 0
-						&& mRole.AddItem((int)a, b) != null;
+					if (args.Length == 2 && long.TryParse(args[0], out a) && long.TryParse(args[1], out b) && b > 0)
+					{
+						// Pieces of equipment come one by one, each its own.
+						bool pieces = gEquipPart.ContainsKey((int)a);
+						done = true;
+						for (long given = 0; done && given < (pieces ? b : 1); given++)
+						{
+							done = mRole.AddItem((int)a, pieces ? 1 : b, pieces) != null;
+						}
+					}
 					PushVipLevelSince(vip);
 					break;
 				case "addmoney":

@@ -1,12 +1,14 @@
 // Stand-in for the game's server: the market's auction house. What one role puts up (taken from its
-// bag) is kept in memory for every role to find in the latest listings; a bid at the fixed (bite)
-// price buys it at once: the buyer's money goes to the seller, less the deal tax, and the goods to
-// the buyer's bag. A lower bid holds the bidder's money until a higher one returns it. The seller can
-// take an unsold listing off (the goods go back to its bag, a held bid back to its bidder). Each deal
-// is kept in both roles' records. Putting up costs the listing fee. The goods of one auction row are
+// bag; a piece of equipment, which the client offers only when it is rare, goes up itself) is kept
+// in memory for every role to find in the latest listings; a bid at the fixed (bite) price buys it
+// at once: the buyer's money goes to the seller, less the deal tax, and the goods to the buyer's
+// bag (a piece with what its seller kept of it). A lower bid holds the bidder's money until a
+// higher one returns it. The seller can take an unsold listing off (the goods go back to its bag, a
+// held bid back to its bidder). Each deal is kept in both roles' records. Putting up costs the
+// listing fee. The goods of one auction row, and the listings a role holds the highest bid on, are
 // found a page at a time, and how many each row has up. A monster killed by a guild's member leaves
 // its spoils to the guild's auction, where only its members bid; what they pay goes to the guild's
-// fund, and the guild's deals are its auction history.
+// fund (its members are told the guild at once), and the guild's deals are its auction history.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,6 +35,7 @@ namespace GameServer
 			{ 1903, new AuctionRow { itemId = 10103, subType = 2, currency = Role.Silver, averagePrice = 50 } },
 			{ 1904, new AuctionRow { itemId = 10101, subType = 2, currency = Role.Silver, averagePrice = 50 } },
 			{ 1905, new AuctionRow { itemId = 10102, subType = 3, currency = Role.Silver, averagePrice = 50 } },
+			{ 1906, new AuctionRow { itemId = 10105, subType = 2, currency = Role.Silver, averagePrice = 20 } },
 		};
 
 		/// <summary>The auction rows a monster leaves to its killer's guild, by monster id: the wild boar's pendant and scroll.</summary>
@@ -64,6 +67,8 @@ namespace GameServer
 			public string uid;
 			public int auctionId;
 			public TradeItem item;
+			/// <summary>The piece of equipment put up, as its seller kept it; null for other goods.</summary>
+			public BagItem piece;
 			public Role seller;
 			public long startMs;
 			public long endMs;
@@ -171,8 +176,9 @@ namespace GameServer
 		{
 			Market.AuctionRow row;
 			TradeItem stack = mRole != null ? mRole.bag.Find(x => x.guid == req.item_guid) : null;
+			BagItem piece = stack != null ? mRole.FindItem(stack.guid) : null;
 			if (stack == null || !Market.AuctionRows.TryGetValue((int)req.auction_id, out row) || row.itemId != stack.itemId
-				|| req.count <= 0 || req.price <= 0 || req.bite_price < req.price * req.count)
+				|| req.count <= 0 || req.price <= 0 || req.bite_price < req.price * req.count || piece.isEquip && req.count != 1)
 			{
 				rsp.errno = 1;
 				return;
@@ -184,7 +190,12 @@ namespace GameServer
 				return;
 			}
 			game_s2c_update_item.request update = Role.NewUpdate();
-			if (!mRole.TakeItem(stack.itemId, req.count, update))
+			// A piece goes up itself, the rest as a count of the item.
+			if (piece.isEquip)
+			{
+				mRole.RemoveItem(piece);
+			}
+			else if (!mRole.TakeItem(stack.itemId, req.count, update))
 			{
 				rsp.errno = ErrNotEnoughItems;
 				return;
@@ -194,6 +205,7 @@ namespace GameServer
 			auction.uid = Market.NewUid("A");
 			auction.auctionId = (int)req.auction_id;
 			auction.item = new TradeItem { guid = auction.uid + "-item", itemId = stack.itemId, count = req.count };
+			auction.piece = piece.isEquip ? piece : null;
 			auction.seller = mRole;
 			auction.startMs = UnixMs;
 			auction.endMs = auction.startMs + Market.Hours * 3600000L;
@@ -224,12 +236,15 @@ namespace GameServer
 			rsp.list = latest.Skip((page - 1) * Market.PageSize).Take(Market.PageSize).Select(AuctionInfo).ToList();
 		}
 
-		/// <summary>The auctions this role holds the highest bid on.</summary>
+		/// <summary>The auctions this role holds the highest bid on, a page at a time.</summary>
 		[Answers(GameProtocol.game_c2s_get_auction_bidder_list.Tag)]
 		private void AuctionBidderList(game_c2s_get_auction_bidder_list.request req, game_c2s_get_auction_bidder_list.response rsp)
 		{
-			rsp.total_page = 1;
-			rsp.list = Market.Auctions.Where(x => x.bidder == mRole).Select(AuctionInfo).ToList();
+			List<Market.Auction> lots = Market.Auctions.Where(x => x.bidder == mRole).ToList();
+			int pages = Math.Max(1, (lots.Count + Market.PageSize - 1) / Market.PageSize);
+			int page = (int)Math.Min(Math.Max(req.page, 1), pages);
+			rsp.total_page = pages;
+			rsp.list = lots.Skip((page - 1) * Market.PageSize).Take(Market.PageSize).Select(AuctionInfo).ToList();
 		}
 
 		[Answers(GameProtocol.game_c2s_get_aution_info.Tag)]
@@ -289,7 +304,15 @@ namespace GameServer
 				return;
 			}
 			Market.Auctions.Remove(auction);
-			mRole.AddItem(auction.item.itemId, auction.item.count, update);
+			if (auction.piece != null)
+			{
+				auction.seller.HandPieceTo(mRole, auction.piece);
+				mRole.AddPiece(auction.piece, update);
+			}
+			else
+			{
+				mRole.AddItem(auction.item.itemId, auction.item.count, update);
+			}
 			Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
 			long tax = price * Market.DealTax / 100;
 			long now = UnixMs;
@@ -297,6 +320,7 @@ namespace GameServer
 			{
 				auction.guild.money += price - tax;
 				Market.GuildDealsOf(auction.guild).Add(new AuctionDeal { uid = Market.NewUid("D"), auctionId = auction.auctionId, finalPrice = price, timeMs = now, income = price - tax, tax = tax, other = mRole, count = auction.item.count });
+				PushGuild(auction.guild);
 				return;
 			}
 			game_s2c_update_item.request paid = Role.NewUpdate();
@@ -319,7 +343,14 @@ namespace GameServer
 			Market.Auctions.Remove(auction);
 			ReturnBid(auction, Market.AuctionRows[auction.auctionId].currency);
 			game_s2c_update_item.request update = Role.NewUpdate();
-			mRole.AddItem(auction.item.itemId, auction.item.count, update);
+			if (auction.piece != null)
+			{
+				mRole.AddPiece(auction.piece, update);
+			}
+			else
+			{
+				mRole.AddItem(auction.item.itemId, auction.item.count, update);
+			}
 			rsp.errno = 0;
 			Deliver(GameS2CProtocol.game_s2c_update_item.Tag, update);
 		}
@@ -431,7 +462,7 @@ namespace GameServer
 			info.end_time = auction.endMs;
 			info.price = auction.price;
 			info.bite_price = auction.bitePrice;
-			info.xitem = Role.XItem(auction.item);
+			info.xitem = auction.piece != null ? MakeXItem(auction.seller, auction.piece) : Role.XItem(auction.item);
 			info.role_uid = auction.seller != null ? auction.seller.uid : string.Empty;
 			info.bidder_uid = auction.bidder != null ? auction.bidder.uid : string.Empty;
 			return info;

@@ -41,6 +41,24 @@ namespace GameServer
 			return ranks.TryGetValue(part, out rank) ? rank : 0;
 		}
 
+		/// <summary>What this role kept of a piece (its appraisal, durability, entry's value and waiting rolls) goes with the piece to another role.</summary>
+		public void HandPieceTo(Role other, BagItem piece)
+		{
+			if (unappraised.Remove(piece.guid))
+			{
+				other.unappraised.Add(piece.guid);
+			}
+			foreach (Dictionary<string, int>[] kept in new[] { new[] { dury, other.dury }, new[] { recastRolls, other.recastRolls }, new[] { entryValues, other.entryValues }, new[] { washRolls, other.washRolls } })
+			{
+				int value;
+				if (kept[0].TryGetValue(piece.guid, out value))
+				{
+					kept[0].Remove(piece.guid);
+					kept[1][piece.guid] = value;
+				}
+			}
+		}
+
 		/// <summary>Puts a bag item back into the bag, in the given cell or else the first free one.</summary>
 		public bool PutInBag(BagItem item, int pos)
 		{

@@ -53,6 +53,13 @@ namespace GameServer
 			MoveChangesInto(update);
 		}
 
+		/// <summary>Puts a piece of equipment (each its own) into the bag; the change goes into the update.</summary>
+		public void AddPiece(BagItem piece, game_s2c_update_item.request update)
+		{
+			PutInBag(piece, 0);
+			MoveChangesInto(update);
+		}
+
 		/// <summary>Takes items out of the bag; false (and nothing taken) when the bag has too few.</summary>
 		public bool TakeItem(int itemId, long count, game_s2c_update_item.request update)
 		{

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class TradeWorld : World
@@ -145,7 +146,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         buyer.Send("click " + Bid + "BiteBtn");
         buyer.Screen(s => s.Contains(Confirm + "RightBtn"));
         buyer.Send("click " + Confirm + "RightBtn");
-        buyer.Screen(s => s.Contains(World.TextOf(320073)) && !s.Contains(Bid) && !s.Contains("AuctionItem(Clone)#2"));
+        buyer.Screen(s => s.Contains(World.TextOf(320073)) && !s.Contains(Bid) && !s.Contains(Latest + "Items/Grid/AuctionItem(Clone)#2/Name: Jade Pendant"));
 
         // The seller's stalls hold only the scroll now; it takes the scroll off, back to its bag.
         seller.Send("toggle " + Market + "Self/BidderToggle");
@@ -250,7 +251,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     }
 
     [Fact]
-    public void TheGuildAuctionSellsTheSpoilsOfAMembersKillToTheMembersAndKeepsItsHistory()
+    public void TheGuildAuctionSellsTheSpoilsOfAMembersKillsToTheMembersAPageAtATimeForTheGuildsFund()
     {
         const string Gang = "UIRoot/Normal/MarketWin(Clone)/Auction/Gang/";
         const string Lots = Gang + "Current/Items/Grid/AuctionItem(Clone)";
@@ -258,13 +259,14 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         const string Confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         const string Skills = "UIRoot/Normal/SkillWin(Clone)/Skill/Skills/Grid/";
         const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
+        const string Target = "TargetRoleView/Target/Hp: ";
         // A role in debug mode gets the guild's cost from its test window and founds a guild.
         Program chief = mWorld.Join("chief", true);
         GroupJobsTests.GiveItem(chief, 20004, 50);
         GroupJobsTests.FoundGuild(chief, "Merchants");
         chief.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
 
-        // It learns two skills and kills the wild boar: the boar's pendant and scroll go up at the guild's auction.
+        // It learns two skills and kills the wild boar five times: each kill puts the boar's pendant and scroll up at the guild's auction.
         World.OpenSystem(chief, "SkillWin");
         chief.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
         foreach (string skill in new[] { "SkillItem(Clone)", "SkillItem(Clone)#2" })
@@ -276,40 +278,83 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         }
         chief.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
         chief.Screen(s => !s.Contains("SkillWin(Clone)") && !s.Contains(SkillBar + "Skill2/OpenLv"));
-        chief.Send("click " + SkillBar + "ChangeBtn");
-        chief.Screen(s => s.Contains("TargetRoleView/Target/Hp: 300/300"));
-        chief.Send("click " + SkillBar + "Skill1");
-        chief.Screen(s => s.Contains("TargetRoleView/Target/Hp: 100/300"));
-        chief.Send("click " + SkillBar + "Skill2");
-        chief.Screen(s => !s.Contains("TargetRoleView/Target/"));
+        for (int kill = 1; kill <= 5; kill++)
+        {
+            // After a kill it comes back in the time its row gives.
+            if (kill > 1)
+                chief.Send("wait 5");
+            chief.Send("click " + SkillBar + "ChangeBtn");
+            chief.Screen(s => s.Contains(Target + "300/300"));
+            chief.Send("click " + SkillBar + "Skill1");
+            chief.Screen(s => s.Contains(Target + "100/300"));
+            // The second skill kills it the first time; later, while it cools down, two normal attacks do.
+            if (kill > 1)
+            {
+                chief.Send("click " + SkillBar + "Attack");
+                chief.Screen(s => s.Contains(Target + "50/300"));
+                chief.Send("wait 1");
+            }
+            chief.Send("click " + SkillBar + (kill > 1 ? "Attack" : "Skill2"));
+            chief.Screen(s => !s.Contains("TargetRoleView/Target/"));
+        }
 
-        // The guild's page lists both lots; the scroll's fixed 90 is more than the 60 silver held.
+        // The guild's page lists eight of the ten lots, the next page the last two.
         World.OpenSystem(chief, "MarketWin");
         chief.Screen(s => s.Contains("MarketWin(Clone)/Auction/GangToggle"));
         chief.Send("toggle UIRoot/Normal/MarketWin(Clone)/Auction/GangToggle");
-        chief.Screen(s => s.Contains(Lots + "/Name: Jade Pendant") && s.Contains(Lots + "#2/Name: Silk Scroll") && s.Contains(Lots + "#2/Bite/Num: 90"));
+        chief.Screen(s => s.Contains(Lots + "/Name: Jade Pendant") && s.Contains(Lots + "#2/Name: Silk Scroll") && s.Contains(Lots + "#8/Name: Silk Scroll") && !s.Contains(Lots + "#9")
+            && s.Contains(Gang + "Current/Bottom/Page: 1/2"));
+        chief.Send("click " + Gang + "Current/Bottom/NextBtn");
+        chief.Screen(s => s.Contains(Gang + "Current/Bottom/Page: 2/2") && s.Contains(Lots + "#2/Name: Silk Scroll") && !s.Contains(Lots + "#3"));
+        chief.Send("click " + Gang + "Current/Bottom/PreviousBtn");
+        chief.Screen(s => s.Contains(Gang + "Current/Bottom/Page: 1/2") && s.Contains(Lots + "#8"));
+        // The scroll's fixed 90 is more than the 60 silver held.
         chief.Send("click " + Lots + "#2");
         chief.Send("click " + Gang + "Current/Bottom/BidBtn");
-        chief.Screen(s => s.Contains(Bid + "BiteBtn"));
+        chief.Screen(s => s.Contains(Bid + "Bite/Num: 90"));
         chief.Send("click " + Bid + "BiteBtn");
         chief.Screen(s => s.Contains(Confirm + "RightBtn"));
         chief.Send("click " + Confirm + "RightBtn");
         chief.Screen(s => s.Contains(World.TextOf(1900014)));
         chief.Send("click " + Bid + "CloseBtn");
-        // The pendant's 30 it pays: the lot leaves the guild's page and shows in its history.
-        chief.Send("click " + Lots);
-        chief.Send("click " + Gang + "Current/Bottom/BidBtn");
-        chief.Screen(s => s.Contains(Bid + "Bite/Num: 30"));
-        chief.Send("click " + Bid + "BiteBtn");
-        chief.Screen(s => s.Contains(Confirm + "RightBtn"));
-        chief.Send("click " + Confirm + "RightBtn");
-        chief.Screen(s => s.Contains(World.TextOf(320073)) && s.Contains(Lots + "/Name: Silk Scroll") && !s.Contains(Lots + "#2"));
+        // A pendant's 30 it pays: the lot leaves the guild's page, and the guild's fund has it at once, less the 5% tax.
+        BuyGuildLot(chief, Lots);
+        chief.Screen(s => s.Contains(Lots + "/Name: Silk Scroll"));
+        ReadGuildFund(chief, 29);
+        // A second pendant for its last 30: the fund has both.
+        World.OpenSystem(chief, "MarketWin");
+        chief.Screen(s => s.Contains("MarketWin(Clone)/Auction/GangToggle"));
+        chief.Send("toggle UIRoot/Normal/MarketWin(Clone)/Auction/GangToggle");
+        chief.Screen(s => s.Contains(Lots + "#2/Name: Jade Pendant"));
+        BuyGuildLot(chief, Lots + "#2");
         chief.Send("toggle " + Gang + "HistoryToggle");
-        chief.Screen(s => s.Contains(Gang + "History/Records/Grid/Record(Clone)/Name: Jade Pendant") && s.Contains(Gang + "History/Records/Grid/Record(Clone)/Price: 30")
+        chief.Screen(s => s.Contains(Gang + "History/Records/Grid/Record(Clone)#2/Name: Jade Pendant") && s.Contains(Gang + "History/Records/Grid/Record(Clone)/Price: 30")
             && s.Contains(Gang + "History/Records/Grid/Record(Clone)/Buyer: Chief"));
+        ReadGuildFund(chief, 58);
+    }
 
-        chief.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
-        chief.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    /// <summary>Buys the guild's lot at its fixed price from the guild's page.</summary>
+    static void BuyGuildLot(Program client, string lot)
+    {
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        client.Send("click " + lot);
+        client.Send("click UIRoot/Normal/MarketWin(Clone)/Auction/Gang/Current/Bottom/BidBtn");
+        client.Screen(s => s.Contains(Bid + "Item/Name: Jade Pendant") && s.Contains(Bid + "Bite/Num: 30"));
+        client.Send("click " + Bid + "BiteBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
+        client.Screen(s => s.Contains(World.TextOf(320073)) && !s.Contains(Bid));
+    }
+
+    /// <summary>Closes the market and reads the guild's fund on the guild's window, then goes back to the main window.</summary>
+    static void ReadGuildFund(Program client, int fund)
+    {
+        client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+        World.OpenSystem(client, "GangPlatformWin");
+        client.Screen(s => s.Contains("UIRoot/Normal/SelfGangWin(Clone)/Info/MoneyLab: " + fund));
+        client.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
+        client.Screen(s => !s.Contains("SelfGangWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
     }
 
     [Fact]
@@ -369,6 +414,127 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
         client.Screen(s => s.Contains(Auction + "SubType/Content: Body armour") && s.Contains(Auction + "Name/Content: Leather Armor"));
         client.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    [Fact]
+    public void RareEquipmentGoesUpIsFoundByTheDropDownsAPageAtATimeBidOnAndBought()
+    {
+        const string Market = "UIRoot/Normal/MarketWin(Clone)/Auction/";
+        const string Auction = Market + "World/";
+        const string Lots = Auction + "Detail/";
+        const string Lot = Lots + "Items/Grid/AuctionItem(Clone)";
+        const string Mine = Market + "Self/OnSale/";
+        const string Bids = Market + "Self/Bidder/";
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        const string Pop = "UIRoot/Normal/MarketPopListWin(Clone)/List/Table/Item(Clone)";
+        // Three roles put up nine halo blades (a role's four booths take four lots).
+        PutUpBlades(mWorld, "smith", 4);
+        PutUpBlades(mWorld, "forger", 4);
+        PutUpBlades(mWorld, "tinker", 1);
+
+        // Another role's equipment search: levels 1 to 29 and blades are the first choices; the halo quality
+        // names the blade, which the name drop-down lists with the nine up, and its lots show eight to a page.
+        Program knight = mWorld.Join("knight", true);
+        GroupJobsTests.GiveItem(knight, 20003, 170);
+        World.OpenSystem(knight, "MarketWin");
+        knight.Screen(s => s.Contains(Auction + "Level/Content: Lv.1-29") && s.Contains(Auction + "SubType/Content: Blades"));
+        knight.Send("click " + Auction + "Quality");
+        knight.Screen(s => s.Contains(Pop + "#6/Content: Halo"));
+        knight.Send("click " + Pop + "#6");
+        knight.Screen(s => s.Contains(Auction + "Name/Content: Halo Blade"));
+        knight.Send("click " + Auction + "Name");
+        knight.Screen(s => s.Contains(Pop + "/Content: Halo Blade") && s.Contains(Pop + "/Count: " + string.Format(World.TextOf(1900070), 9)));
+        knight.Send("click " + Pop);
+        knight.Screen(s => s.Contains(Lot + "#8/Name: Halo Blade") && !s.Contains(Lot + "#9") && s.Contains(Lots + "Bottom/Page: 1/2"));
+        // The next page holds the ninth; a bid 5% over its 20 tops it.
+        knight.Send("click " + Lots + "Bottom/NextBtn");
+        knight.Screen(s => s.Contains(Lots + "Bottom/Page: 2/2") && s.Contains(Lot + "/Price/Num: 20") && !s.Contains(Lot + "#2"));
+        knight.Send("click " + Lot);
+        knight.Send("click " + Lots + "Bottom/BidBtn");
+        knight.Screen(s => s.Contains(Bid + "Item/Name: Halo Blade") && s.Contains(Bid + "Offer/Num: 21"));
+        knight.Send("click " + Bid + "BidBtn");
+        knight.Screen(s => s.Contains(World.TextOf(320070)) && !s.Contains(Bid) && s.Contains(Lot + "/Top"));
+        // The first page's eight, each bid on in turn.
+        knight.Send("click " + Lots + "Bottom/PreviousBtn");
+        knight.Screen(s => s.Contains(Lots + "Bottom/Page: 1/2") && !s.Contains("/Top"));
+        for (int topped = 1; topped < 9; topped++)
+        {
+            knight.Send("click " + Lot + (topped > 1 ? "#" + topped : ""));
+            knight.Send("click " + Lots + "Bottom/BidBtn");
+            knight.Screen(s => s.Contains(Bid + "Offer/Num: 21"));
+            knight.Send("click " + Bid + "BidBtn");
+            knight.Screen(s => !s.Contains(Bid) && s.Split('\n').Count(x => x.Contains("/Top")) == topped);
+        }
+
+        // Its bids list the nine eight to a page (its previous button goes on to the next page).
+        knight.Send("toggle " + Market + "SelfToggle");
+        knight.Send("toggle " + Market + "Self/BidderToggle");
+        knight.Screen(s => s.Contains(Bids + "Items/Grid/AuctionItem(Clone)#8/Top") && !s.Contains("AuctionItem(Clone)#9") && s.Contains(Bids + "Bottom/Page: 1/2"));
+        knight.Send("click " + Bids + "Bottom/PreviousBtn");
+        knight.Screen(s => s.Contains(Bids + "Bottom/Page: 2/2") && !s.Contains(Bids + "Items/Grid/AuctionItem(Clone)#2"));
+        knight.Send("click " + Bids + "Bottom/NextBtn");
+        knight.Screen(s => s.Contains(Bids + "Bottom/Page: 1/2"));
+        // It buys one at the fixed 60 (its bid of 21 counts); the blade lands in its bag, where it may go up again.
+        BuyBid(knight, Bids);
+        knight.Screen(s => s.Contains(World.TextOf(320073)) && !s.Contains(Bid) && s.Contains(Bids + "Bottom/Page: 1/1"));
+        // A second is past the silver left.
+        BuyBid(knight, Bids);
+        knight.Screen(s => s.Contains(World.TextOf(1900014)));
+        knight.Send("click " + Bid + "CloseBtn");
+        knight.Send("toggle " + Market + "Self/OnSaleToggle");
+        knight.Screen(s => s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#3") && !s.Contains("SellItem(Clone)#4"));
+
+        knight.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+        knight.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    /// <summary>
+    /// A new role in debug mode, given halo blades (the sheet's halo quality is rare) and the copper for
+    /// their fees from its test window, puts them up, a lot each, at the market's average price; its start
+    /// pieces, not rare, can't go up.
+    /// </summary>
+    static void PutUpBlades(TradeWorld world, string account, int blades)
+    {
+        const string Market = "UIRoot/Normal/MarketWin(Clone)/Auction/";
+        const string Mine = Market + "Self/OnSale/";
+        const string Sale = "UIRoot/Normal/MarketOnOffSaleWin(Clone)/Right/";
+        const string Gm = "UIRoot/Normal/TestView(Clone)/Content/Panel/GMCmdWin(Clone)/";
+        Program smith = world.Join(account, true);
+        smith.Send("click UIRoot/Normal/TestView(Clone)/OpenBtn");
+        smith.Screen(s => s.Contains(Gm + "Cmds/CmdBtn(Clone)#2/Label: additem"));
+        smith.Send("click " + Gm + "Cmds/CmdBtn(Clone)#2");
+        smith.Send("input " + Gm + "Param 10105 " + blades);
+        smith.Send("click " + Gm + "SendBtn");
+        smith.Send("input " + Gm + "Param 20002 150");
+        smith.Send("click " + Gm + "SendBtn");
+        smith.Screen(s => s.Contains("Copper +150"));
+        smith.Send("click UIRoot/Normal/TestView(Clone)/OpenBtn");
+        World.OpenSystem(smith, "MarketWin");
+        smith.Screen(s => s.Contains(Market + "SelfToggle"));
+        smith.Send("toggle " + Market + "SelfToggle");
+        smith.Send("toggle " + Market + "Self/OnSaleToggle");
+        smith.Screen(s => s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#" + (2 + blades)) && !s.Contains("SellItem(Clone)#" + (3 + blades)));
+        for (int blade = 1; blade <= blades; blade++)
+        {
+            smith.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)#3");
+            smith.Screen(s => s.Contains(Sale + "Name: Halo Blade") && s.Contains(Sale + "AuctionOnSale/Bite/Num: 60"));
+            smith.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
+            smith.Screen(s => !s.Contains(Sale) && s.Contains(Mine + "Booths/Grid/Booth(Clone)" + (blade > 1 ? "#" + blade : "") + "/Have/Name: Halo Blade"));
+        }
+        smith.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
+        smith.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
+    }
+
+    /// <summary>Bites the first lot of the role's bids at its fixed price.</summary>
+    static void BuyBid(Program client, string bids)
+    {
+        const string Bid = "UIRoot/Normal/MarketAuctionBidderWin(Clone)/";
+        client.Send("click " + bids + "Items/Grid/AuctionItem(Clone)");
+        client.Send("click " + bids + "Bottom/BidBtn");
+        client.Screen(s => s.Contains(Bid + "Item/Name: Halo Blade") && s.Contains(Bid + "Bite/Num: 60"));
+        client.Send("click " + Bid + "BiteBtn");
+        client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
+        client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
     }
 
     [Fact]
