@@ -29,7 +29,7 @@ namespace GameServer
 		private Account mAccount;
 		private Role mRole;
 		private string mMapUid;
-		/// <summary>The errno of a request with no answer: ERR_UNKOWN's value in conf_cli_define_ErrorCode (text 20102).</summary>
+		/// <summary>The errno of a request with no answer, or whose answer throws: ERR_UNKOWN's value in conf_cli_define_ErrorCode (text 20102).</summary>
 		private const long ErrUnanswered = 1;
 		/// <summary>
 		/// The client only hands a push on when its header has a session, so pushes get their own.
@@ -287,20 +287,28 @@ namespace GameServer
 					}
 					catch (TargetInvocationException e)
 					{
+						// An answer that throws fails its request, as one with no answer does.
 						Console.WriteLine("{0} {1} failed: {2}", mName, method.Name, e.InnerException);
+						Fail(response);
 					}
 				}
 				else
 				{
 					// A request the server has no answer for fails, as the error sheet's ERR_UNKOWN.
 					Console.WriteLine("{0} request {1} unanswered", mName, tag);
-					PropertyInfo errno = response != null ? response.GetType().GetProperty("errno") : null;
-					if (errno != null)
-					{
-						errno.SetValue(response, ErrUnanswered);
-					}
+					Fail(response);
 				}
 				break;
+			}
+		}
+
+		/// <summary>Sets the errno of a response (when it has one) to ERR_UNKOWN's.</summary>
+		private static void Fail(SprotoTypeBase response)
+		{
+			PropertyInfo errno = response != null ? response.GetType().GetProperty("errno") : null;
+			if (errno != null)
+			{
+				errno.SetValue(response, ErrUnanswered);
 			}
 		}
 

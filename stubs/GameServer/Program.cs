@@ -39,6 +39,7 @@ namespace GameServer
 			{
 				Operation.GiftCodes.Add(args[i]);
 			}
+			Errors.Load();
 			Accounts.GameHost = "127.0.0.1:" + port;
 			Accounts.AuthHost = "127.0.0.1:" + httpPort;
 

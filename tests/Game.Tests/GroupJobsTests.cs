@@ -504,6 +504,11 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             squire.Screen(s => s.Contains(Confirm + "Desc: " + string.Format(World.TextOf(292124), "(15, 23)", World.TextOf(1100701))));
             squire.Send("click " + Confirm + "RightBtn");
             squire.Screen(s => s.Contains("UIRoot/Normal/MapHintWin(Clone)/Content/Name: " + World.TextOf(1100701)));
+            // A second call-up finds the items spent: the game's message.
+            warden.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#5/OpenBtn");
+            warden.Screen(s => s.Contains(call + "Calls/Grid/CallItem(Clone)/CallBtn"));
+            warden.Send("click " + call + "Calls/Grid/CallItem(Clone)/CallBtn");
+            warden.Screen(s => s.Contains(Hint + World.TextOf(1900015)) && !s.Contains("GangCallWin"));
 
             // The pilgrim founds a guild of its own; the guild list (the welfare list's sixth item)
             // shows both with their hall's level and their lodge's members.
@@ -511,6 +516,11 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             World.OpenSystem(pilgrim, "GangPlatformWin");
             pilgrim.Send("click " + Guilds + "CreateGangTab");
             pilgrim.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
+            pilgrim.Send("input " + Guilds + "CreateGang/NameInput Falcons");
+            pilgrim.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+            pilgrim.Screen(s => s.Contains(Confirm + "RightBtn"));
+            pilgrim.Send("click " + Confirm + "RightBtn");
+            pilgrim.Screen(s => s.Contains(Hint + World.TextOf(1800186)));
             pilgrim.Send("input " + Guilds + "CreateGang/NameInput Herons");
             pilgrim.Send("click " + Guilds + "CreateGang/CreateGangBtn");
             pilgrim.Screen(s => s.Contains(Confirm + "RightBtn"));

@@ -529,6 +529,13 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         guest.Send("click UIRoot/Normal/FriendNewWin(Clone)/Mail/List/Grid/Item(Clone)#3");
         guest.Screen(s => s.Contains("UIRoot/Normal/FriendNewWin(Clone)/Mail/Content/Text: Groom and Bride marry at 21:00. Come to the feast!"));
         guest.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
+        // The Grand rank's 100 roses the groom lacks: the game's message.
+        groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(confirm)), "Wedding party"));
+        groom.Send("click " + levels + "Levels/Grid/LevelItem(Clone)#2");
+        groom.Send("click " + levels + "StartBtn");
+        groom.Screen(s => s.Contains(confirm + "RightBtn"));
+        groom.Send("click " + confirm + "RightBtn");
+        groom.Screen(s => s.Contains(hint + World.TextOf(1900015)) && !s.Contains(levels));
         groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(confirm)), "Wedding party"));
         groom.Send("click " + levels + "Levels/Grid/LevelItem(Clone)");
         groom.Send("click " + levels + "StartBtn");
