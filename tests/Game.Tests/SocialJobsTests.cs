@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 public class SocialWorld : World
@@ -475,17 +476,30 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         bride.Screen(s => !s.Contains("GroupBeInvitedWin"));
 
         // The chat settings (the chat window's SettingBtn) turn the world tab off the main window's
-        // chat, and keep it so once opened again.
+        // chat box, and keep it so once opened again: a world line shows in the full chat but not
+        // there, until the tab is on again.
         const string settings = "UIRoot/Normal/ChatWin_SettingView(Clone)/";
+        const string box = World.Main + "Chat/Messages/List/Table/";
         groom.Send("click " + Chat + "SettingBtn");
         groom.Screen(s => s.Contains(settings + "Tabs/Grid/TabItem(Clone): on") && s.Contains(settings + "Tabs/Grid/TabItem(Clone)/Name: " + World.TextOf(220041)));
         groom.Send("click " + settings + "Tabs/Grid/TabItem(Clone)");
         groom.Send("click " + settings + "CloseBtn");
-        groom.Screen(s => !s.Contains(settings));
+        groom.Send("click " + Chat + "CloseBtn");
+        groom.Screen(s => !s.Contains(settings) && !s.Contains(Chat));
+        guest.Send("click " + FullChat + "ChatBtn");
+        guest.Send("input " + Chat + "Input/Keyboard/Text while off");
+        guest.Send("click " + Chat + "Input/Keyboard/SendBtn");
+        guest.Screen(s => s.Contains("[World] Guest: while off"));
+        guest.Send("click " + Chat + "CloseBtn");
+        string off = groom.Screen(s => s.Contains("[World] Guest: [/url][-]while off"));
+        Assert.DoesNotContain(off.Split('\n'), l => l.Contains(box) && l.Contains("[World]"));
+        groom.Send("click " + FullChat + "ChatBtn");
         groom.Send("click " + Chat + "SettingBtn");
         groom.Screen(s => s.Contains(settings + "Tabs/Grid/TabItem(Clone): off"));
+        groom.Send("click " + settings + "Tabs/Grid/TabItem(Clone)");
         groom.Send("click " + settings + "CloseBtn");
         groom.Send("click " + Chat + "CloseBtn");
+        groom.Screen(s => s.Split('\n').Any(l => l.Contains(box) && l.EndsWith("[World] Guest: [/url][-]while off")));
 
         // They marry and answer the wedding question.
         World.OpenSystem(groom, "FriendNewWin");
