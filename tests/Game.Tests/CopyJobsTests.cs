@@ -113,10 +113,12 @@ public class CopyJobsTests : IClassFixture<CopyWorld>
         Assert.Contains(Ready + "Members/Grid/Member(Clone)/Ready: ready", screen);
         Assert.DoesNotContain(Ready + "Members/Grid/Member(Clone)#2/Ready", screen);
         Assert.DoesNotContain(Ready + "Ready/ReadyBtn", captain.Screen(s => s.Contains(Ready + "Members/Grid/Member(Clone)#2/Name: Mate")));
+        // A team copy takes its team in: no question to leave the team, as a copy for one asks.
         mate.Send("click " + Ready + "Ready/ReadyBtn");
         foreach (Program member in new[] { captain, mate })
         {
-            member.Screen(s => s.Contains("CopyWin(Clone)/CopyAndTeam/Title: " + World.TextOf(310906)) && !s.Contains("TeamCopyReadyAndWaitWin"));
+            screen = member.Screen(s => s.Contains("CopyWin(Clone)/CopyAndTeam/Title: " + World.TextOf(310906)) && s.Contains(Timer + "LeaveBtn") && !s.Contains("TeamCopyReadyAndWaitWin"));
+            Assert.DoesNotContain("CommonPopConfirmWin", screen);
             member.Send("click " + Timer + "LeaveBtn");
             member.Screen(s => s.Contains(World.Main + "ExtendBtn"));
         }
