@@ -261,6 +261,7 @@ namespace GameServer
 			case GameProtocol.game_c2s_load_map_ok.Tag:
 				PushVisualEquipment();
 				PushWorldBossRank();
+				Push(GameS2CProtocol.game_s2c_alcohol_update.Tag, BanquetState());
 				PushFightingData();
 				PushMonsters();
 				ShowOnMap();

@@ -7,7 +7,8 @@
 // The banquet of wine and Taoists runs all day: a cup of the banquet's wine (from the bag) raises the
 // role's experience rate, up to three cups a day; the first cup starts the Taoists' questions, one at a
 // time, each open a while; a right answer earns silver coins, and the next question follows the answer.
-// Every role drinking today counts among the banquet's guests.
+// Every role drinking today counts among the banquet's guests. A role is told the banquet (its time,
+// guests, rate and questions) as it comes onto a map, before its first cup.
 // The beginner quiz asks sums one after another (the first when asked for question 0): each answer is
 // checked, counted and awarded, and with six right the chest may be taken once.
 // The double quiz is started from the server's terminal ("quiz"): every role in the main city is asked

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 public class SocialWorld : World
@@ -849,7 +850,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     }
 
     [Fact]
-    public void AGuildsHallShowsItsPanelWhoseBanquetViewShowsOnceTheRoleHasDrunk()
+    public void AGuildsHallShowsItsPanelWithTheBanquetsTimeAndGuestsBeforeTheFirstCup()
     {
         const string gang = "UIRoot/Normal/GangWin(Clone)/";
         const string banquet = "UIRoot/Normal/WineTaoistsWin(Clone)/";
@@ -859,19 +860,20 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         feaster.Send("click UIRoot/Normal/SelfGangWin(Clone)/CloseBtn");
 
         // The gathering takes the guild's member to its hall, whose guild mode opens the guild's panel:
-        // its task view, as no banquet is on for the role.
+        // the banquet, on all day, told as the role came: its time left and its guests before any cup.
         WorldJobsTests.TakeErrand(feaster, World.TextOf(1402003));
         WorldJobsTests.Follow(feaster, World.TextOf(1402003));
-        string screen = feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101301)) && s.Contains(gang + "TaskAndTeam/Title: " + World.TextOf(1101301)));
-        Assert.DoesNotContain(gang + "WineAndTeam", screen);
+        string screen = feaster.Screen(s => s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1101301)) && s.Contains(gang + "WineAndTeam/Wine/Guests: Guests 0")
+            && Regex.IsMatch(s, Regex.Escape(gang + "WineAndTeam/Wine/Time: Ends in ") + "[0-9]"));
+        Assert.DoesNotContain(gang + "TaskAndTeam", screen);
 
-        // A cup of the banquet's wine: the panel shows the banquet (its guests and rate), and the
+        // The banquet's window shows them too; a cup of its wine: the guests and rate rise, and the
         // guild mode asks the Taoists' question.
         World.OpenSystem(feaster, "ActivityWin");
         screen = feaster.Screen(s => s.Contains("/Name: " + World.TextOf(311010)));
         string row = Array.Find(screen.Split('\n'), x => x.Trim().EndsWith("/Name: " + World.TextOf(311010))).Trim();
         feaster.Send("click " + row.Substring("label  ".Length, row.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
-        feaster.Screen(s => s.Contains(banquet + "WineBtn"));
+        feaster.Screen(s => s.Contains(banquet + "View/Guests: Guests 0") && Regex.IsMatch(s, Regex.Escape(banquet + "View/Time: Ends in ") + "[0-9]"));
         feaster.Send("click " + banquet + "WineBtn");
         feaster.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/RightBtn"));
         feaster.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
