@@ -241,7 +241,7 @@ namespace GameServer
 			mRole.wornFashion = PlainRobe(mRole);
 			rsp.errno = 0;
 			rsp.classify = req.classify;
-			rsp.cur_fashion = new cur_fashion { fashion_id = mRole.wornFashion, light_effect_id = mRole.wornLight, fashion_level = 0 };
+			rsp.cur_fashion = new cur_fashion { fashion_id = mRole.wornFashion, light_effect_id = mRole.wornLight, fashion_level = FashionLevel(mRole, mRole.wornFashion) };
 		}
 	}
 }

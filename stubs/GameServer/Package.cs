@@ -144,8 +144,8 @@ namespace GameServer
 		}
 
 		/// <summary>
-		/// Pushes a role's changed and removed items to its client. Runs after every answer for this
-		/// client's role; call it for another role whose bag a request changed.
+		/// Sends this client's role's changed and removed items at once: it runs before every answer,
+		/// so a window that redraws on the answer reads the bag as the request left it.
 		/// </summary>
 		private void PushBagChanges()
 		{
@@ -154,7 +154,7 @@ namespace GameServer
 				GameS2CSprotoType.game_s2c_update_item.request update = BagUpdate(mRole);
 				if (update != null)
 				{
-					Push(GameS2CProtocol.game_s2c_update_item.Tag, update);
+					Deliver(GameS2CProtocol.game_s2c_update_item.Tag, update);
 				}
 			}
 		}

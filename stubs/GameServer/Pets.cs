@@ -13,11 +13,14 @@ namespace GameServer
 {
 	public sealed partial class GameSession
 	{
-		/// <summary>The pets of the pet sheet: quality, and what decomposing one gives (item id, count).</summary>
+		/// <summary>
+		/// The pets of the pet sheet: quality, what decomposing one gives (item id, count), its fixed
+		/// (active) skill, and its hit points at each level.
+		/// </summary>
 		private static readonly Dictionary<int, int[]> gPets = new Dictionary<int, int[]>
 		{
-			{ 1101, new[] { 2, 160101, 2 } },
-			{ 1102, new[] { 3, 160101, 3 } },
+			{ 1101, new[] { 2, 160101, 2, 1603011, 80 } },
+			{ 1102, new[] { 3, 160101, 3, 1603021, 150 } },
 		};
 
 		/// <summary>The experience each level needs to reach the next (the pet exp sheet); the top level needs none.</summary>
@@ -120,7 +123,7 @@ namespace GameServer
 			info.pet_name = pet.name;
 			info.level = pet.level;
 			info.exp = pet.exp;
-			info.hp = 100;
+			info.hp = gPets[pet.cfgId][4] * pet.level;
 			long[] aptitudes = pet.aptitudes ?? gPetAptitudes[pet.cfgId];
 			info.total_score = PetScore(pet, aptitudes);
 			info.show_attr = new List<long>();
@@ -137,7 +140,7 @@ namespace GameServer
 			info.wash_pet_id = pet.washed != null ? pet.cfgId : 0;
 			info.wash_score = pet.washed != null ? PetScore(pet, pet.washed) : 0;
 			info.develop_times = pet.developTimes;
-			info.skill_box = new List<skillply>();
+			info.skill_box = new List<skillply> { new skillply { id = gPets[pet.cfgId][3], vaild_cd_time = 0, level_plus = 0, is_lock = 0 } };
 			info.passive_skill_box = pet.skills.Select(id => new skillply { id = id, vaild_cd_time = 0, level_plus = 0, is_lock = pet.lockedSkills.Contains(id) ? 1 : 0 }).ToList();
 			return info;
 		}
@@ -177,11 +180,12 @@ namespace GameServer
 			return 0;
 		}
 
+		/// <summary>Sent at once, before the bag's change and the answer, on which the pet's windows redraw.</summary>
 		private void PushPet(Pet pet)
 		{
 			GameS2CSprotoType.game_s2c_update_pet.request push = new GameS2CSprotoType.game_s2c_update_pet.request();
 			push.pet = MakePetInfo(pet);
-			Push(GameS2CProtocol.game_s2c_update_pet.Tag, push);
+			Deliver(GameS2CProtocol.game_s2c_update_pet.Tag, push);
 		}
 
 		private void PushPetData()

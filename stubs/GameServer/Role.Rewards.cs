@@ -1,5 +1,5 @@
 // Stand-in for the game's server: the reward jobs (activities, welfare, achievements) give their
-// items into the role's bag (Role.Package.cs), whose changes reach the client after the answer;
+// items into the role's bag (Role.Package.cs), whose changes reach the client before the answer;
 // what a role has of the strengthen guide's awards.
 using System;
 using System.Collections.Generic;

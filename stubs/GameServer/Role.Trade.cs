@@ -71,7 +71,7 @@ namespace GameServer
 			return true;
 		}
 
-		/// <summary>The bag's changes so far go with the trade's update, not again after the answer.</summary>
+		/// <summary>The bag's changes so far go with the trade's update, not again at the request's end.</summary>
 		private void MoveChangesInto(game_s2c_update_item.request update)
 		{
 			game_s2c_update_item.request changes = GameSession.BagUpdate(this);

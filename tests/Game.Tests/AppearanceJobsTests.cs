@@ -92,11 +92,15 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
         mClient.Send("click " + Win + "Full/Cmds/Req/UnlockBtn");
         mClient.Screen(s => !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Lock") && s.Contains(Win + "Full/Cmds/Req/TakeOnBtn"));
 
-        // The jade robe is worn, then taken off: the plain robe is worn again.
+        // The jade robe is worn, then taken off: the plain robe is worn again; then the jade robe once more.
         mClient.Send("click " + Win + "Full/Cmds/Req/TakeOnBtn");
         mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn") && s.Contains(Win + "Full/Cmds/Req/TakeOffBtn"));
         mClient.Send("click " + Win + "Full/Cmds/Req/TakeOffBtn");
         mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)/Attr/Worn") && !s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn"));
+        mClient.Send("click " + Win + "Items/Grid/Item(Clone)#3");
+        mClient.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604003)) && s.Contains(Win + "Full/Cmds/Req/TakeOnBtn"));
+        mClient.Send("click " + Win + "Full/Cmds/Req/TakeOnBtn");
+        mClient.Screen(s => s.Contains(Win + "Items/Grid/Item(Clone)#3/Attr/Worn") && !s.Contains(Win + "Items/Grid/Item(Clone)/Attr/Worn"));
         mClient.Send("click " + Win + "CloseBtn");
         mClient.Screen(s => !s.Contains(Win));
     }
@@ -145,13 +149,14 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
         dresser.Send("click " + Req + "TakeOffLightBtn");
         dresser.Screen(s => !s.Contains(Req + "TakeOffLightBtn") && s.Contains(Win + "Info/Name: " + World.TextOf(1604002)));
 
-        // The festival robe is owned for seven days for two iron ore, and extended by seven more.
+        // The festival robe is owned for seven days for two iron ore, and extended by seven more: its cost reads the bag left.
+        const string Ore = Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: ";
         dresser.Send("click " + Win + "Items/Grid/Item(Clone)#4");
-        dresser.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604041)) && s.Contains(Win + "Full/Fashion/Cond/Grid/Cost(Clone)/Num: 17/2"));
+        dresser.Screen(s => s.Contains(Win + "Info/Name: " + World.TextOf(1604041)) && s.Contains(Ore + "17/2"));
         dresser.Send("click " + Req + "UnlockBtn");
-        dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 7d00h") || s.Contains(Win + "Full/RemainTime/Label: 6d23h"));
+        Assert.Contains(Ore + "15/2", dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 7d00h") || s.Contains(Win + "Full/RemainTime/Label: 6d23h")));
         dresser.Send("click " + Req + "RenewalBtn");
-        dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 13d23h"));
+        Assert.Contains(Ore + "13/2", dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 13d23h")));
         dresser.Send("click " + Win + "CloseBtn");
         dresser.Screen(s => !s.Contains(Win));
     }

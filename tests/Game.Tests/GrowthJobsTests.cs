@@ -288,10 +288,10 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         mClient.Send("click " + Culture + "CloseBtn");
         mClient.Screen(s => !s.Contains(Culture));
 
-        // Learning a skill: the passive Thick hide, for the bag's book.
+        // Learning a skill: the tortoise has its own Shell bash; the passive Thick hide, for the bag's book.
         const string Learn = "UIRoot/Normal/PetLearnSkillWin(Clone)/";
         mClient.Send("click " + Pet + "Pet/Content/LearnSkillBtn");
-        mClient.Screen(s => s.Contains(Learn + "PassiveTab: off"));
+        mClient.Screen(s => s.Contains(Learn + "PassiveTab: off") && s.Contains(Learn + "Pet/SkillName: " + World.TextOf(1601068)));
         mClient.Send("click " + Learn + "PassiveTab");
         screen = mClient.Screen(s => s.Contains(Learn + "Skill/Name: " + World.TextOf(1601061)));
         Assert.Contains(Learn + "Skill/State: " + World.TextOf(240069), screen);
@@ -670,7 +670,9 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         tamer.Send("click " + Learn + "PassiveTab");
         tamer.Screen(s => s.Contains(Learn + "Skill/Name: " + World.TextOf(1601061)) && s.Contains(Learn + "Skill/LearnBtn"));
         tamer.Send("click " + Learn + "Skill/LearnBtn");
-        tamer.Screen(s => s.Contains(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level: Lv.1") && s.Contains(Learn + "Pet/LockBtn"));
+        tamer.Screen(s => s.Contains(Learn + "Pet/Skills/Passives/Grid/Passive(Clone)/Level: Lv.1"));
+        tamer.Send("click " + Learn + "Pet/Skills/Passives/Grid/Passive(Clone)");
+        tamer.Screen(s => s.Contains(Learn + "Pet/LockBtn"));
         tamer.Send("click " + Learn + "Pet/LockBtn");
         tamer.Screen(s => s.Contains(Hint + World.TextOf(240076)) && s.Contains(Learn + "Pet/UnLockBtn"));
         tamer.Send("click " + Learn + "Pet/UnLockBtn");

@@ -413,7 +413,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         Assert.Contains(Gem + "Gems/Grid/Gem(Clone)/Name: Ruby", screen);
         Assert.Contains(Gem + "Compose/Title/Name: Fine Ruby", screen);
         client.Send("click " + Gem + "Compose/ComposeOnceBtn");
-        screen = client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 1") && s.Contains(Gem + "Gems/Grid/Gem(Clone)/Num: 4"));
+        screen = client.Screen(s => s.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Num: 1") && s.Contains(Gem + "Gems/Grid/Gem(Clone)/Num: 4") && !s.Contains(Gem + "Compose/ComposeAllBtn (disabled)"));
         Assert.Contains(Gem + "Gems/Grid/Gem(Clone)#2/Name: Fine Ruby", screen);
         Assert.Contains("Fine Ruby[-] x1 composed", screen);
         // All at once: four rubies make one more, one is left.
@@ -520,9 +520,8 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
         client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)");
         client.Screen(s => s.Contains(Page + "Current: Rank 0 level 0"));
         client.Send("click " + Page + "Bottom/AllStrenBtn");
-        string screen = client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 0 +3") && s.Contains(Page + "Bottom/RankBtn"));
+        string screen = client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 0 +3") && s.Contains(Page + "Bottom/RankBtn") && s.Contains(Hint + "Template(Clone): " + World.TextOf(140054)));
         Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 0 +3", screen);
-        Assert.Contains(Hint + "Template(Clone): " + World.TextOf(140054), screen);
         Assert.Contains(Page + "NextSuit: Two parts at rank 1: 0/2", screen);
         Assert.Contains(Page + "Bottom/Cost/Prop/Num: 10/2", screen);
 
