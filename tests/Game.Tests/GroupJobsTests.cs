@@ -464,18 +464,22 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
             warden.Send("click " + Guilds + "CreateGangTab");
             warden.Screen(s => s.Contains(Guilds + "CreateGang/CreateGangBtn"));
             warden.Send("input " + Guilds + "CreateGang/NameInput Falcons");
-            warden.Send("click " + Guilds + "CreateGang/CreateGangBtn");
-            warden.Screen(s => s.Contains(Confirm + "RightBtn"));
-            warden.Send("click " + Confirm + "RightBtn");
-            warden.Screen(s => s.Contains(wait + "TitleLab: " + string.Format(World.TextOf(9210213), "Warden", "Falcons")) && s.Contains(wait + "Wait/Countdown"));
-            string asked = squire.Screen(s => s.Contains(wait + "Members/Grid/MemberItem(Clone)#2/Name: Squire") && s.Contains(wait + "Ready/ReadyBtn"));
-            Assert.Contains(wait + "Members/Grid/MemberItem(Clone)/Ready/Label: " + World.TextOf(9210216), asked);
-            Assert.DoesNotContain(wait + "Members/Grid/MemberItem(Clone)#2/Ready", asked);
-
-            // The guild has no applications yet: turning them down is refused with the game's message.
-            squire.Send("click " + wait + "Ready/ReadyBtn");
-            warden.Screen(s => s.Contains(SelfGang + "Info/NameLab: Falcons") && s.Contains(SelfGang + "Info/MemberCountLab: 2/20") && !s.Contains("GangCreateWaitWin"));
-            squire.Screen(s => !s.Contains("GangCreateWaitWin"));
+            // The squire refuses the first founding, which ends it; it agrees to the second. The wait
+            // window shows on both each time.
+            foreach (string answer in new[] { "CancelBtn", "ReadyBtn" })
+            {
+                warden.Send("click " + Guilds + "CreateGang/CreateGangBtn");
+                warden.Screen(s => s.Contains(Confirm + "RightBtn"));
+                warden.Send("click " + Confirm + "RightBtn");
+                warden.Screen(s => s.Contains(wait + "TitleLab: " + string.Format(World.TextOf(9210213), "Warden", "Falcons")) && s.Contains(wait + "Wait/Countdown"));
+                string asked = squire.Screen(s => s.Contains(wait + "Members/Grid/MemberItem(Clone)#2/Name: Squire") && s.Contains(wait + "Ready/ReadyBtn"));
+                Assert.Contains(wait + "Members/Grid/MemberItem(Clone)/Ready/Label: " + World.TextOf(9210216), asked);
+                Assert.DoesNotContain(wait + "Members/Grid/MemberItem(Clone)#2/Ready", asked);
+                squire.Send("click " + wait + "Ready/" + answer);
+                warden.Screen(s => !s.Contains("GangCreateWaitWin"));
+                squire.Screen(s => !s.Contains("GangCreateWaitWin"));
+            }
+            warden.Screen(s => s.Contains(SelfGang + "Info/NameLab: Falcons") && s.Contains(SelfGang + "Info/MemberCountLab: 2/20"));
             // Its team is done with: the warden breaks it up.
             warden.Send("click " + MyGroup + "MyGroupTab");
             warden.Send("click " + MyGroup + "MyGroup/LeftBottomGrid/DissolveGroupBtn");
