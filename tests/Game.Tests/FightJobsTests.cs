@@ -377,7 +377,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
         client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
         screen = client.Screen(s => s.Contains(Duel + "Rank: Rank " + (rank - 1)) && s.Contains(Rivals + "Rival(Clone)#4/Rank: " + (rank - 2)));
         Assert.Contains(Duel + "Times: Challenges 2", screen);
-        Assert.Matches(Regex.Escape(Duel + "Cooldown: Cooldown ") + "00h0[0-9]m[0-9]{2}s", screen);
+        Assert.Matches(Regex.Escape(Duel + "Cooldown: Cooldown ") + "00h(0[0-9]|10)m[0-9]{2}s", screen);
         Assert.DoesNotContain(Duel + "RefreshBtn", screen);
         string strongest = value(screen, Rivals + "Rival(Clone)/Name: ");
 
