@@ -513,8 +513,8 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
 
         // Guard again on the boar come back, broken by a transfer to the field while it sings: it
         // gives no buff (and leaves the boar whole).
-        ranker.Send("click " + SkillBar + "ChangeBtn");
-        ranker.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        // The boar is back five seconds after its death: until then the next target finds none.
+        ranker.Screen(s => { if (s.Contains(Target + "Hp: 300/300")) return true; ranker.Send("click " + SkillBar + "ChangeBtn"); return false; });
         World.OpenSystem(ranker, "MapWin");
         ranker.Send("click " + Map + "WorldBtn");
         ranker.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene#2/Name"));

@@ -80,7 +80,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
         me.Send("input " + Chat + "Input/Keyboard/Text second line");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string tooSoon = World.TextOf(220026);
-        Assert.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + tooSoon.Substring(0, tooSoon.IndexOf('{')), me.Screen(s => s.Contains("DefPopHintWin")));
+        me.Screen(s => s.Contains("DefPopHintWin") && s.Contains(tooSoon.Substring(0, tooSoon.IndexOf('{'))));
         me.Send("wait 3");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
         string screen = me.Screen(s => s.Contains(": [World] Social: second line"));

@@ -64,7 +64,8 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
 
         // A new role is below the level the third map needs.
         client.Send("click " + Scenes + "Scene#3");
-        Assert.Contains(World.TextOf(230211), client.Screen(s => s.Contains("DefPopHintWin")));
+        // The hint may come after another that still shows.
+        client.Screen(s => s.Contains("DefPopHintWin") && s.Contains(World.TextOf(230211)));
 
         // The field: the map window closes, the field loads with its play mode, whose hint names
         // the map for a while, and the main window shows again, without the riding button the
