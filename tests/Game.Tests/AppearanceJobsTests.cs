@@ -8,7 +8,7 @@ public class AppearanceWorld : World
 /// <summary>
 /// The appearance jobs from the main window: renaming the role, fashions.
 /// </summary>
-public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
+public class AppearanceJobsTests : IClassFixture<AppearanceWorld>, System.IDisposable
 {
     const string Buy = "UIRoot/Normal/ShopWin(Clone)/ShopPage/BuyPage/";
     const string Package = "UIRoot/Normal/PackageWin(Clone)/";
@@ -21,6 +21,11 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>
     {
         mWorld = world;
         mClient = world.Client;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     /// <summary>Clicks the bag's filled cells in turn until the tips show the item; returns its cell.</summary>

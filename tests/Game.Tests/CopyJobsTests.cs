@@ -10,7 +10,7 @@ public class CopyWorld : World
 /// The copies from the main window: enter a material copy and leave it, sweep one, and a copy with
 /// no tries left; a team copy that a team enters together.
 /// </summary>
-public class CopyJobsTests : IClassFixture<CopyWorld>
+public class CopyJobsTests : IClassFixture<CopyWorld>, System.IDisposable
 {
     const string Copies = "UIRoot/Normal/SampleCopyWin(Clone)/";
     const string Timer = "UIRoot/Normal/DefTimerWin(Clone)/CopyTimer/";
@@ -21,6 +21,11 @@ public class CopyJobsTests : IClassFixture<CopyWorld>
     public CopyJobsTests(CopyWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]

@@ -18,7 +18,7 @@ public class BareWorld : World
 /// The fight jobs from the main window: battlefields and PK, copies and the tower, bosses, the
 /// goblin, quizzes.
 /// </summary>
-public class FightJobsTests : IClassFixture<FightJobsWorld>
+public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
 {
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Quiz = "UIRoot/Normal/QuestionWin(Clone)/Question/";
@@ -30,6 +30,11 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>
     public FightJobsTests(FightJobsWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]

@@ -9,7 +9,7 @@ public class GroupJobsWorld : World
 /// <summary>
 /// The group jobs with a second role on the same server: each its own client and account.
 /// </summary>
-public class GroupJobsTests : IClassFixture<GroupJobsWorld>
+public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
 {
     const string Platform = "UIRoot/Normal/GroupPlatformWin(Clone)/";
     const string MyGroup = "UIRoot/Normal/MyGroupWin(Clone)/";
@@ -28,6 +28,11 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>
     public GroupJobsTests(GroupJobsWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]

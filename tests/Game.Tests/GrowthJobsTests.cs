@@ -9,7 +9,7 @@ public class GrowthJobsWorld : World
 /// <summary>
 /// The growth jobs from the main window: skills, pets, mounts, titles, heads and VIP.
 /// </summary>
-public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
+public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposable
 {
     const string Mount = "UIRoot/Normal/MountWin(Clone)/";
     const string Meridian = "UIRoot/Normal/SkillWin(Clone)/Meridian/";
@@ -29,6 +29,11 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
     {
         mWorld = world;
         mClient = world.Client;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     /// <summary>The head button of the last chat line the named role said in the chat window.</summary>
@@ -150,7 +155,9 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>
         Assert.Contains(Vip + "GiftBag/BuyBtn (disabled)", screen);
         Assert.Contains(Vip + "Privilege/Desc: " + World.TextOf(1600221), screen);
         Assert.Contains(Vip + "Privilege/GetBtn (disabled)", screen);
-        // A greyed button takes no click: nothing is bought and nothing is asked of the server.
+        // A greyed button takes no click: nothing is bought and nothing is asked of the server
+        // (once the login's own hints are gone).
+        mClient.Screen(s => !s.Contains("DefPopHintWin"));
         mClient.Send("click " + Vip + "GiftBag/BuyBtn");
         mClient.Send("wait 1");
         Assert.DoesNotContain("DefPopHintWin", mClient.Screen(s => s.Contains(Vip + "GiftBag/BuyBtn (disabled)")));

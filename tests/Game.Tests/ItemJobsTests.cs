@@ -9,7 +9,7 @@ public class ItemJobsWorld : World
 /// The item jobs from the main window: the bag, equipment, compose and decompose, the strengthen
 /// guide. The new role's bag holds what the server stand-in gives a new role.
 /// </summary>
-public class ItemJobsTests : IClassFixture<ItemJobsWorld>
+public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
 {
     const string Win = "UIRoot/Normal/PackageWin(Clone)/";
     const string Bag = Win + "Package/Bag/Cells/Wrap/";
@@ -24,6 +24,11 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>
     public ItemJobsTests(ItemJobsWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     /// <summary>

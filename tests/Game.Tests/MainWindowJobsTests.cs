@@ -12,7 +12,7 @@ public class MainWindowJobsWorld : World
 /// The jobs around the main window: settings, GM commands and the Lua console, hot update,
 /// network state and reconnect, and the login's other paths.
 /// </summary>
-public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
+public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.IDisposable
 {
     const string Main = World.Main;
     const string Login = "UIRoot/Normal/LoginView(Clone)/";
@@ -22,6 +22,11 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>
     public MainWindowJobsTests(MainWindowJobsWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]

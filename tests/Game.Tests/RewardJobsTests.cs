@@ -12,7 +12,7 @@ public class RewardWorld : World
 /// The reward jobs from the main window: the day's activities, welfare, achievements and the ranking
 /// lists, each answered by the server stand-in for the test's own role.
 /// </summary>
-public class RewardJobsTests : IClassFixture<RewardWorld>
+public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
 {
     const string Activity = "UIRoot/Normal/ActivityWin(Clone)/";
     const string Rank = "UIRoot/Normal/RankWin(Clone)/";
@@ -24,6 +24,11 @@ public class RewardJobsTests : IClassFixture<RewardWorld>
     public RewardJobsTests(RewardWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]

@@ -33,7 +33,7 @@ public class SocialWorld : World
     /// <summary>A second player on the same server, for the jobs that take two.</summary>
     public Program Other
     {
-        get { return mOther ?? (mOther = Join("mate")); }
+        get { return mOther ?? (mOther = Keep(Join("mate"))); }
     }
 }
 
@@ -41,7 +41,7 @@ public class SocialWorld : World
 /// The social jobs from the main window: chat, mail, friends, bulletins, marriage and sworn
 /// brothers, with a second client where a job takes two players.
 /// </summary>
-public class SocialJobsTests : IClassFixture<SocialWorld>
+public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
 {
     const string FullChat = "UIRoot/Normal/FullChatWin(Clone)/";
     const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
@@ -53,6 +53,11 @@ public class SocialJobsTests : IClassFixture<SocialWorld>
     public SocialJobsTests(SocialWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]

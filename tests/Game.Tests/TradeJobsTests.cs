@@ -13,7 +13,7 @@ public class TradeWorld : World
 /// The trade jobs as a player does them from the main window: the shops, the market and the
 /// operation events, each from the main window back to it.
 /// </summary>
-public class TradeJobsTests : IClassFixture<TradeWorld>
+public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
 {
     const string Shop = "UIRoot/Normal/ShopWin(Clone)/";
     const string Buy = Shop + "ShopPage/BuyPage/";
@@ -23,6 +23,11 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
     public TradeJobsTests(TradeWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     [Fact]
@@ -293,6 +298,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>
                 chief.Send("click " + SkillBar + "Attack");
                 chief.Screen(s => s.Contains(Target + "50/300"));
                 chief.Send("wait 1");
+                chief.Screen(s => !s.Contains(SkillBar + "Attack/CDTime"));
             }
             chief.Send("click " + SkillBar + (kill > 1 ? "Attack" : "Skill2"));
             chief.Screen(s => !s.Contains("TargetRoleView/Target/"));

@@ -16,6 +16,7 @@ public abstract class World : IDisposable
     public readonly Program Client;
     readonly int mPort;
     readonly List<Program> mClients = new List<Program>();
+    readonly List<Program> mKept = new List<Program>();
 
     /// <summary>
     /// port: the game port; the HTTP port is the next one. serverArgs: the server's arguments after
@@ -139,20 +140,43 @@ public abstract class World : IDisposable
         return lines[Array.IndexOf(lines, id.ToString()) + 1];
     }
 
+    /// <summary>A client joined by a test that the class's later tests share.</summary>
+    public Program Keep(Program client)
+    {
+        mKept.Add(client);
+        return client;
+    }
+
+    /// <summary>
+    /// Quits the clients the test joined as it ends, the class's own and kept ones aside, so the
+    /// clients of earlier tests don't slow the later ones down.
+    /// </summary>
+    public void EndTest()
+    {
+        foreach (Program client in mClients.Where(x => x != Client && !mKept.Contains(x)).ToList())
+        {
+            Quit(client);
+            mClients.Remove(client);
+        }
+    }
+
     public void Dispose()
     {
         foreach (Program client in mClients)
-        {
-            try
-            {
-                client.Send("quit");
-            }
-            catch (IOException)
-            {
-                // A client that its test has quit already takes no more lines.
-            }
-            client.Dispose();
-        }
+            Quit(client);
         Server.Dispose();
+    }
+
+    static void Quit(Program client)
+    {
+        try
+        {
+            client.Send("quit");
+        }
+        catch (IOException)
+        {
+            // A client that its test has quit already takes no more lines.
+        }
+        client.Dispose();
     }
 }

@@ -11,7 +11,7 @@ public class WorldJobsWorld : World
 /// others see, a map's commands, deaths and relives, lines, task tips, a new function, auto fight
 /// and PK values.
 /// </summary>
-public class WorldJobsTests : IClassFixture<WorldJobsWorld>
+public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
 {
     const string Map = "UIRoot/Normal/MapWin(Clone)/";
     const string Scenes = Map + "WorldMap/Scenes/";
@@ -28,6 +28,11 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
     public WorldJobsTests(WorldJobsWorld world)
     {
         mWorld = world;
+    }
+
+    public void Dispose()
+    {
+        mWorld.EndTest();
     }
 
     /// <summary>Clicks the bag's filled cells in turn until the tips show the item; returns its cell.</summary>
@@ -235,7 +240,8 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>
         client.Send("click " + Carry + "Left/SelfBtns/CompleteBtn");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(360033)));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        screen = client.Screen(s => s.Contains("Template(Clone): " + World.TextOf(1500005) + " +360") && !s.Contains("GangCarryWin"));
+        // Its hint may be gone by then: the chat keeps it.
+        screen = client.Screen(s => s.Contains(World.TextOf(1500005) + " +360") && !s.Contains("GangCarryWin"));
         Assert.Null(LabelOf(screen, TrackList, World.TextOf(1400117)));
     }
 
