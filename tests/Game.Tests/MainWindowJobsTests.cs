@@ -70,7 +70,8 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
 
         // The server forgets the tokens it handed out: the reconnect is refused and login comes back.
         mWorld.Server.Send("drop tokens");
-        client.Screen(s => s.Contains("NetworkWin(Clone)"));
+        // The network window may be gone by the next look: the refusal is quick.
+        client.Screen(s => s.Contains("NetworkWin(Clone)") || s.Contains("ServerView(Clone)/LoginGameBtn"));
         Assert.DoesNotContain(Main, client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn") && !s.Contains("NetworkWin(Clone)")));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
         client.Screen(s => s.Contains("SelectRoleWin(Clone)/EnterBtn"));

@@ -328,8 +328,8 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         newcomer.Send("click " + items + "Item(Clone)#2/GetBtn");
         newcomer.Screen(s => s.Contains(items + "Item(Clone)#2/Taken"));
         newcomer.Send("click " + first + "Total/GetBtn");
-        screen = newcomer.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +400"));
-        Assert.DoesNotContain(first + "Total/GetBtn", screen);
+        // Its hint may be gone by then: the chat keeps it.
+        newcomer.Screen(s => s.Contains("Silver Coin +400") && !s.Contains(first + "Total/GetBtn"));
 
         newcomer.Send("click " + first + "CloseBtn");
         newcomer.Screen(s => !s.Contains("FirstDayWin(Clone)"));
