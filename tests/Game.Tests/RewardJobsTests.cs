@@ -61,7 +61,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
 
         // The first point reward is reached: it is taken (its hint follows the hints of the items it gives).
         client.Send("click " + Activity + "Points/Rewards/Grid/PointItem(Clone)");
-        screen = client.Screen(s => s.Split('\n').Any(x => x.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && x.EndsWith(": " + World.TextOf(260011))));
+        screen = client.Screen(s => World.ShowsHint(s, World.TextOf(260011)));
         Assert.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label", screen);
         Assert.DoesNotContain("PointItem(Clone)#2/Got", screen);
 

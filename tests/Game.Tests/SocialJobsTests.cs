@@ -430,7 +430,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(462015)));
         me.Send("click " + times + "Times/Grid/Time(Clone)#2");
         me.Send("click " + times + "OkBtn");
-        string booked = me.Screen(s => s.Split('\n').Any(x => x.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && x.EndsWith(": " + World.TextOf(462026))) && s.Contains(times + "Times/Grid/Time(Clone)#2/Groom: Social"));
+        string booked = me.Screen(s => World.ShowsHint(s, World.TextOf(462026)) && s.Contains(times + "Times/Grid/Time(Clone)#2/Groom: Social"));
         Assert.Contains(times + "Times/Grid/Time(Clone)#2/Bride: Mate", booked);
         Assert.Contains(times + "Times/Grid/Time(Clone)#2/Booked: Booked", booked);
         me.Send("click " + times + "CloseBtn");

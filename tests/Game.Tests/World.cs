@@ -140,6 +140,12 @@ public abstract class World : IDisposable
         return lines[Array.IndexOf(lines, id.ToString()) + 1];
     }
 
+    /// <summary>Whether a hint on the screen reads the text, at any place in the stack of hints.</summary>
+    public static bool ShowsHint(string screen, string text)
+    {
+        return screen.Split('\n').Any(x => x.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && x.EndsWith(": " + text));
+    }
+
     /// <summary>A client joined by a test that the class's later tests share.</summary>
     public Program Keep(Program client)
     {

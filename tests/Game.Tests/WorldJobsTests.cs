@@ -70,7 +70,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         // A new role is below the level the third map needs.
         client.Send("click " + Scenes + "Scene#3");
         // The hint may come after another that still shows.
-        client.Screen(s => s.Contains("DefPopHintWin") && s.Contains(World.TextOf(230211)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(230211)));
 
         // The field: the map window closes, the field loads with its play mode, whose hint names
         // the map for a while, and the main window shows again, without the riding button the
