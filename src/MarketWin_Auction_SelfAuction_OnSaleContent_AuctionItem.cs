@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using DG.Tweening;
 
@@ -24,7 +25,7 @@ public class MarketWin_Auction_SelfAuction_OnSaleContent_AuctionItem : WrapConte
         {
             // The label shows the VIP level that unlocks this slot.
             int unLockVipID = MarketService.GetVipIDByStallSellID(memId, 2);
-            SetLabelData(lockLab, unLockVipID);
+            SetLabelData(lockLab, new List<object> { unLockVipID });
         }
 
         haveItem.datum = datum;

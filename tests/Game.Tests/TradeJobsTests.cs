@@ -156,11 +156,11 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         // The seller's stalls hold only the scroll now; it takes the scroll off, back to its bag.
         seller.Send("toggle " + Market + "Self/BidderToggle");
         seller.Send("toggle " + Market + "Self/OnSaleToggle");
-        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)/Have/Name: Silk Scroll") && !s.Contains("Booth(Clone)#2"));
+        seller.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)/Have/Name: Silk Scroll") && !s.Contains("Booth(Clone)#2/Have"));
         seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
         seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll") && s.Contains(Sale + "AuctionOffSale/OffSaleBtn"));
         seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
-        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)"));
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)/Have") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)"));
 
         // The records: the seller got the 30 less the 5% tax, the buyer paid 30.
         seller.Send("click " + Mine + "RecordBtn");
@@ -235,13 +235,13 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
         seller.Screen(s => s.Contains(Sale + "Name: Jade Pendant"));
         seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
-        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)#2"));
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)#2/Have"));
         seller.Send("click " + Mine + "Booths/Grid/Booth(Clone)");
         seller.Screen(s => s.Contains(Sale + "Name: Silk Scroll"));
         seller.Send("click " + Sale + "AuctionOffSale/OffSaleBtn");
         seller.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/RightBtn"));
         seller.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#2"));
+        seller.Screen(s => !s.Contains(Sale) && !s.Contains("Booth(Clone)/Have") && s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#2"));
         seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
         seller.Screen(s => s.Contains(Sale + "AuctionOnSale/Fee/Num: 100"));
         seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
@@ -442,6 +442,10 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         // names the blade, which the name drop-down lists with the nine up, and its lots show eight to a page.
         Program knight = mWorld.Join("knight", true);
         GroupJobsTests.GiveItem(knight, 20003, 170);
+        // VIP exp that reaches VIP 1, whose five booths show below.
+        GroupJobsTests.GiveItem(knight, 20054, 150);
+        knight.Screen(s => s.Contains("VipLevelUpWin(Clone)/CloseBtn"));
+        knight.Send("click UIRoot/Normal/VipLevelUpWin(Clone)/CloseBtn");
         World.OpenSystem(knight, "MarketWin");
         knight.Screen(s => s.Contains(Auction + "Level/Content: Lv.1-29") && s.Contains(Auction + "SubType/Content: Blades"));
         knight.Send("click " + Auction + "Quality");
@@ -489,6 +493,9 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         knight.Send("click " + Bid + "CloseBtn");
         knight.Send("toggle " + Market + "Self/OnSaleToggle");
         knight.Screen(s => s.Contains(Mine + "SellItems/Grid/SellItem(Clone)#3") && !s.Contains("SellItem(Clone)#4"));
+        // VIP 1's five booths are open, VIP 2 opens the sixth and VIP 3 the last two.
+        knight.Screen(s => s.Contains(Mine + "Booths/Grid/Booth(Clone)#5") && !s.Contains("Booth(Clone)#5/Lock")
+            && s.Contains(Mine + "Booths/Grid/Booth(Clone)#6/Lock/Label: VIP 2") && s.Contains(Mine + "Booths/Grid/Booth(Clone)#8/Lock/Label: VIP 3"));
 
         knight.Send("click UIRoot/Normal/MarketWin(Clone)/CloseBtn");
         knight.Screen(s => !s.Contains("MarketWin(Clone)") && s.Contains(World.Main + "ExtendBtn"));
