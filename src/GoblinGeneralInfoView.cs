@@ -140,7 +140,7 @@ public class GoblinGeneralInfoView : UIViewModelBase
             {
                 pbgLevelup.value = 1.0f;
             }
-            SetLabelData(lblLevel, item.level);
+            SetLabelData(lblLevel, new List<object> { item.level });
             SetLabelData(lblExp, item.exp, maxExp);
             if (item.travelStatus == 3)
             {

@@ -97,7 +97,7 @@ public class Pet_AptitudeItem : UIViewModelBase
                 break;
             case ShowType.IN_UP:
                 {
-                    SetLabelData(mTipsLab, data.curValue);
+                    SetLabelData(mTipsLab, new System.Collections.Generic.List<object> { data.curValue });
                 }
                 break;
         }

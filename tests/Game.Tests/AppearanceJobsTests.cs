@@ -161,7 +161,7 @@ public class AppearanceJobsTests : IClassFixture<AppearanceWorld>, System.IDispo
         dresser.Send("click " + Req + "UnlockBtn");
         Assert.Contains(Ore + "15/2", dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 7d00h") || s.Contains(Win + "Full/RemainTime/Label: 6d23h")));
         dresser.Send("click " + Req + "RenewalBtn");
-        Assert.Contains(Ore + "13/2", dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 13d23h")));
+        Assert.Contains(Ore + "13/2", dresser.Screen(s => s.Contains(Win + "Full/RemainTime/Label: 14d00h") || s.Contains(Win + "Full/RemainTime/Label: 13d23h")));
         dresser.Send("click " + Win + "CloseBtn");
         dresser.Screen(s => !s.Contains(Win));
     }

@@ -798,6 +798,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Send("click " + LvUp + "UpLvOneBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20137)));
         client.Send("click " + LvUp + "CloseBtn");
+        client.Screen(s => !s.Contains(LvUp) && s.Contains(Goblin + "Main/Info/Level: Goblin level 2"));
 
         // The hour the travels begin, and travel hours bought for silver.
         const string Setting = "UIRoot/Normal/GoblinSettingWin(Clone)/";

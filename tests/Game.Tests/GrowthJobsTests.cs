@@ -278,7 +278,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         mClient.Screen(s => s.Contains(World.TextOf(240043)) && s.Contains(Pet + "Left/List/Wrap/Slot(Clone)#2/Add: +"));
 
-        // Culturing with the essence: at level 3 twice, each raising every aptitude by 20.
+        // Culturing with the essence: at level 3 twice, each raising every aptitude by 20; the pet page shows the aptitude without it.
         const string Culture = "UIRoot/Normal/PetAptitudeCultureWin(Clone)/";
         mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
         mClient.Screen(s => s.Contains(Pet + "Left/Base/Name: Pebble"));
@@ -293,7 +293,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + Culture + "CultureBtn");
         mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/") && s.Contains(World.TextOf(240050)));
         mClient.Send("click " + Culture + "CloseBtn");
-        mClient.Screen(s => !s.Contains(Culture));
+        mClient.Screen(s => !s.Contains(Culture) && s.Contains(Pet + "Pet/Content/AptitudeSkill/Aptitudes/Aptitude(Clone)/Value: 1100"));
 
         // Learning a skill: the tortoise has its own Shell bash; the passive Thick hide, for the bag's book.
         const string Learn = "UIRoot/Normal/PetLearnSkillWin(Clone)/";
