@@ -67,7 +67,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + Meridian + "Skills/Skill1");
         mClient.Screen(s => s.Contains(Meridian + "Costs/Have1/Num: 100") && s.Contains(Meridian + "Costs/Consume1/Num: 500"));
         mClient.Send("click " + Meridian + "Costs/UpLvBtn");
-        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
+        mClient.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
 
         // The skills page: each active skill costs 50 silver to learn; a learned one shows its level once it reaches the skill bar.
         mClient.Send("click UIRoot/Normal/SkillWin(Clone)/Menu/Grid/MenuItem(Clone)#2");
@@ -82,7 +82,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + Skills + "SkillItem(Clone)#3");
         Assert.DoesNotContain("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005)), mClient.Screen(s => s.Contains(Learn + "Costs/Grid/Cost(Clone)/Num: 0/50")));
         mClient.Send("click " + Learn + "LearnBtn");
-        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))) && s.Contains(Learn));
+        mClient.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1500005))) && s.Contains(Learn));
         mClient.Send("click " + Learn + "CloseBtn");
         mClient.Screen(s => !s.Contains(Learn));
         mClient.Send("click UIRoot/Normal/SkillWin(Clone)/CloseBtn");
@@ -179,7 +179,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + Title + "Normal/ShowBtn");
         mClient.Screen(s => s.Contains(Title + "Normal/CancelBtn") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(400021)));
         mClient.Send("click " + Title + "Normal/CancelBtn");
-        mClient.Screen(s => s.Contains(Title + "Normal/ShowBtn") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(400022)));
+        mClient.Screen(s => s.Contains(Title + "Normal/ShowBtn") && World.ShowsHint(s, World.TextOf(400022)));
         mClient.Send("click " + Title + "CloseBtn");
         mClient.Screen(s => !s.Contains(Title));
     }
@@ -457,7 +457,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         ranker.Send("click " + Form + "ActiveBtn");
         ranker.Screen(s => s.Contains(Hint + World.TextOf(400020)) && s.Contains(Form + "ShowBtn"));
         ranker.Send("click " + Form + "ShowBtn");
-        ranker.Screen(s => s.Contains(Hint + World.TextOf(400021)) && s.Contains(Form + "CancelBtn"));
+        ranker.Screen(s => World.ShowsHint(s, World.TextOf(400021)) && s.Contains(Form + "CancelBtn"));
         ranker.Send("click " + Title + "CloseBtn");
 
         // The skill settings list the role's skills: the learned one may be used in auto fight.
@@ -668,7 +668,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Send("click " + Polish + "SaveBtn");
         tamer.Screen(s => s.Contains(Polish + "Cur/List/Grid/Item(Clone)/Value: 937/1200") && s.Contains(Pet + "Left/Base/Score: Score 263"));
         tamer.Send("click " + Polish + "PolishBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
 
         // The learned passive is locked and unlocked; chosen again, it shows its tips.
         tamer.Send("click " + Pet + "PetTab");
@@ -681,9 +681,9 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Send("click " + Learn + "Pet/Skills/Passives/Grid/Passive(Clone)");
         tamer.Screen(s => s.Contains(Learn + "Pet/LockBtn"));
         tamer.Send("click " + Learn + "Pet/LockBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(240076)) && s.Contains(Learn + "Pet/UnLockBtn"));
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(240076)) && s.Contains(Learn + "Pet/UnLockBtn"));
         tamer.Send("click " + Learn + "Pet/UnLockBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(240075)) && s.Contains(Learn + "Pet/LockBtn"));
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(240075)) && s.Contains(Learn + "Pet/LockBtn"));
         tamer.Send("click " + Learn + "Pet/Skills/Passives/Grid/Passive(Clone)");
         tamer.Screen(s => s.Contains("PetSkillTipsWin(Clone)/Name: " + World.TextOf(1601061)) && s.Contains("PetSkillTipsWin(Clone)/NextDesc: " + World.TextOf(1601065)));
         tamer.Send("click UIRoot/Normal/PetSkillTipsWin(Clone)/CloseBtn");
