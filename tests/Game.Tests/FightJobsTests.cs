@@ -626,7 +626,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
                 hunter.Send("click " + line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
                 hunter.Send("click UIRoot/Normal/ActivityEnterWin(Clone)/View/GotoBtn");
                 hunter.Send("click UIRoot/Normal/HitBossWin(Clone)/BattleBtn");
-                hunter.Screen(s => !s.Contains("HitBossWin(Clone)") && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: Activity point +10"));
+                hunter.Screen(s => !s.Contains("HitBossWin(Clone)") && s.Contains("MainWin(Clone)/Chat/Messages/List/Table/Item(Clone)/Line(Clone)/Text: Activity point +10"));
                 hunter.Send("click " + Activity + "CloseBtn");
             }
 

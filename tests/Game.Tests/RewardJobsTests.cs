@@ -697,7 +697,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         Assert.Contains(pop + "Item(Clone)/Label: " + World.TextOf(210018).Replace("{0}", World.TextOf(220041)), screen);
         client.Send("click " + pop + "Item(Clone)");
         client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(210507).Replace("{0}", World.TextOf(220041)))
-            && s.Contains("FullChatWin(Clone)/Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Rider: "));
+            && s.Contains("MainWin(Clone)/Chat/Messages/List/Table/Item(Clone)/Line(Clone)/Text: [World] Rider: "));
         client.Send("click UIRoot/Normal/MyGroupWin(Clone)/CloseBtn");
 
         // An announcement's Go opens the go-to window, whose Go leads to the activities.

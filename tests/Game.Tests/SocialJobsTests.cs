@@ -93,7 +93,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         Assert.Contains("/Player(Clone)/Text(Clone)/Label: " + line, screen);
         // The other player reads both lines in the main window's chat panel, the sender's name a link.
         screen = other.Screen(s => s.Contains("[World] Social: [/url][-]second line"));
-        Assert.Contains(FullChat + "Messages/List/Table/Item(Clone)", screen);
+        Assert.Contains(World.Main + "Chat/Messages/List/Table/Item(Clone)", screen);
         Assert.Contains("[World] Social: [/url][-]" + line, screen);
 
         // A paid line: its window shows the price; an empty line is refused with the game's
@@ -373,7 +373,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Sworn brothers") != null), "Sworn brothers"));
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200141)));
         me.Send("click " + cost + "RightBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200142)) && !s.Contains(cost));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(200142)) && !s.Contains(cost));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200143)));
         other.Send("click " + confirm + "RightBtn");
         other.Screen(s => !s.Contains(confirm));
@@ -385,19 +385,19 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => true), "Part"));
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200145)));
         me.Send("click " + cost + "RightBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(20102)));
 
         // A marriage is only for a friend: the server's refusal first, then the friendship.
         me.Send("click " + MenuItem(me.Screen(s => true), "Marriage"));
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200151)));
         me.Send("click " + cost + "RightBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200158)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(200158)));
         me.Send("click " + cost + "LeftBtn");
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Send("click " + FullChat + "ChatBtn");
         me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && !s.Contains("FriendNewWin(Clone)")), "Mate"));
         me.Send("click " + MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(10075)) && !s.Contains(menu));
         me.Send("click " + Chat + "CloseBtn");
 
         // The marriage offered and taken; the wedding's question to both, each guessing the groom's
@@ -407,7 +407,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Marriage") != null), "Marriage"));
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200151)));
         me.Send("click " + cost + "RightBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200152)) && !s.Contains(cost));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(200152)) && !s.Contains(cost));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(200153)));
         other.Send("click " + confirm + "RightBtn");
         foreach (Program client in new[] { me, other })
@@ -482,8 +482,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         bride.Screen(s => !s.Contains("GroupBeInvitedWin"));
 
         // The chat settings (the chat window's SettingBtn) turn the world tab off the main window's
-        // chat box, and keep it so once opened again: a world line shows in the full chat but not
-        // there, until the tab is on again.
+        // chat box, and keep it so once opened again: a world line shows in the chat window but
+        // nowhere on the main screen, until the tab is on again.
         const string settings = "UIRoot/Normal/ChatWin_SettingView(Clone)/";
         const string box = World.Main + "Chat/Messages/List/Table/";
         groom.Send("click " + Chat + "SettingBtn");
@@ -497,7 +497,11 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         guest.Send("click " + Chat + "Input/Keyboard/SendBtn");
         guest.Screen(s => s.Contains("[World] Guest: while off"));
         guest.Send("click " + Chat + "CloseBtn");
-        string off = groom.Screen(s => s.Contains("[World] Guest: [/url][-]while off"));
+        groom.Send("click " + FullChat + "ChatBtn");
+        groom.Screen(s => s.Contains("/Player(Clone)/Text(Clone)/Label: while off"));
+        groom.Send("click " + Chat + "CloseBtn");
+        string off = groom.Screen(s => !s.Contains(Chat));
+        Assert.DoesNotContain("while off", off);
         Assert.DoesNotContain(off.Split('\n'), l => l.Contains(box) && l.Contains("[World]"));
         groom.Send("click " + FullChat + "ChatBtn");
         groom.Send("click " + Chat + "SettingBtn");
