@@ -39,7 +39,7 @@ public class CopyJobsTests : IClassFixture<CopyWorld>, System.IDisposable
         client.Send("click " + Copies + "Sweep");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(310902).Replace("{0}", "")));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        client.Screen(s => !s.Contains("CommonPopConfirmWin(Clone)") && s.Contains(Hint + "Template(Clone): Silver Coin +300") && s.Contains(Copies + "LeftTime: 1"));
+        client.Screen(s => !s.Contains("CommonPopConfirmWin(Clone)") && World.ShowsHint(s, "Silver Coin +300") && s.Contains(Copies + "LeftTime: 1"));
 
         // The copy is a map of its own: its play mode shows CopyWin in place of the main window,
         // and the copy's timer, whose button leaves.
@@ -60,7 +60,7 @@ public class CopyJobsTests : IClassFixture<CopyWorld>, System.IDisposable
         World.OpenSystem(client, "SampleCopyWin");
         client.Screen(s => s.Contains(Copies + "Copies/Grid/CopyItem(Clone)/GoBtn") && s.Contains(Copies + "LeftTime: 0"));
         client.Send("click " + Copies + "Copies/Grid/CopyItem(Clone)/GoBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20194)));
+        screen = client.Screen(s => World.ShowsHint(s, World.TextOf(20194)));
         Assert.Contains(World.Main + "ExtendBtn", screen);
         Assert.DoesNotContain("CopyWin(Clone)/CopyAndTeam", screen);
     }
@@ -145,7 +145,7 @@ public class CopyJobsTests : IClassFixture<CopyWorld>, System.IDisposable
             member.Screen(s => s.Contains(World.Main + "ExtendBtn"));
         }
         captain.Send("click " + Choose + "EnterBtn");
-        captain.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20194)) && s.Contains(List + "Tries/Num: 0"));
+        captain.Screen(s => World.ShowsHint(s, World.TextOf(20194)) && s.Contains(List + "Tries/Num: 0"));
         captain.Send("click " + Choose + "CloseBtn");
         captain.Send("click " + List + "CloseBtn");
         captain.Screen(s => !s.Contains("TeamCopyWin(Clone)") && !s.Contains("TeamCopyChooseWin(Clone)"));

@@ -88,7 +88,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Send("click " + Tower + "ChallengeBtn");
         string screen = client.Screen(s => s.Contains("TowerSuccWin(Clone)/One/Layer: 1"));
         Assert.DoesNotContain("TowerWin(Clone)", screen);
-        client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +500"));
+        client.Screen(s => World.ShowsHint(s, "Silver Coin +500"));
 
         // The second asks more: the guardian keeps a third of its life.
         client.Send("click UIRoot/Normal/TowerSuccWin(Clone)/Normal/NextBtn");
@@ -262,7 +262,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
 
         // A team sign-in needs a team.
         client.Send("click " + Arena + "TeamBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270701)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(270701)));
 
         // Alone the role is matching until it cancels.
         client.Send("click " + Arena + "SelfBtn");
@@ -390,7 +390,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Send("click " + Rivals + "Rival(Clone)/ChallengeBtn");
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Special/Cost/Num: 50"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(270135)) && s.Contains(Duel + "RefreshBtn"));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(270135)) && s.Contains(Duel + "RefreshBtn"));
         client.Send("click " + Rivals + "Rival(Clone)/ChallengeBtn");
         client.Screen(s => !s.Contains(Duel + "Rivals"));
         client.Send("click " + Window + "Battles/Grid/BattleItem(Clone)#2");
@@ -440,7 +440,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
 
         // The Taoists come once the role has drunk.
         client.Send("click " + Banquet + "TaoistsBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(400056)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(400056)));
         client.Send("click " + Banquet + "WineBtn");
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Normal/Costs/Grid/Cost(Clone)/Num: 2/1"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
@@ -740,7 +740,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
 
         // The lot is drawn only while a goblin travels.
         client.Send("click " + Lot + "None/DrawBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20488)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(20488)));
 
         // The chosen goblin's details: its main character and what its level and character bring.
         const string Desc = "UIRoot/Normal/GoblinDescWin(Clone)/";
@@ -761,7 +761,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Send("click " + Adventure + "RightBtn");
         client.Screen(s => s.Contains(Confirm + "Desc: Buy the hint for 20"));
         client.Send("click " + Confirm + "RightBtn");
-        client.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(431052)) && s.Contains(Hint + "Template(Clone): " + World.TextOf(430197)));
+        client.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(431052)) && World.ShowsHint(s, World.TextOf(430197)));
         client.Send("click " + Confirm + "CenterBtn");
         client.Send("click " + Goblin + "Main/AdventureBtn");
         client.Screen(s => s.Contains(Adventure + "LeftBtn"));

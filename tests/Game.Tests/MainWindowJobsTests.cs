@@ -239,7 +239,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("click " + gm + "Cmds/CmdBtn(Clone)#3");
             client.Send("input " + gm + "Param 500");
             client.Send("click " + gm + "SendBtn");
-            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +500"));
+            client.Screen(s => World.ShowsHint(s, "Silver Coin +500"));
             client.Send("click " + gm + "Cmds/CmdBtn(Clone)#2");
             Assert.Contains(gm + "Param/Label: 30003 5", client.Screen(s => s.Contains(gm + "Param/Label: 30003 5")));
             client.Send("click " + gm + "SendBtn");
@@ -249,7 +249,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("click " + gm + "Cmds/CmdBtn(Clone)");
             client.Send("input " + gm + "Param ten");
             client.Send("click " + gm + "SendBtn");
-            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20102)));
+            client.Screen(s => World.ShowsHint(s, World.TextOf(20102)));
             // A level: the level list of the ranking shows the role's new level.
             client.Send("input " + gm + "Param 12");
             client.Send("click " + gm + "SendBtn");

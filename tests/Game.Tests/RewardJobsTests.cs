@@ -176,7 +176,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         client.Send("click " + cost + "RightBtn");
         client.Screen(s => s.Contains(draw + "Cards/Grid/Card(Clone)#6/Prize/Count"));
         client.Send("click " + draw + "OneTimeBtn");
-        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(465016)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(465016)));
         // All cards turned: their extra prize is taken once.
         const string allTurned = "UIRoot/Normal/OneKeyAllCoverWin(Clone)/";
         client.Send("click " + draw + "AllTurnedBtn");
@@ -218,7 +218,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         const string offline = "UIRoot/Normal/OffLineExpWin(Clone)/";
         System.Threading.Thread.Sleep(Math.Max(0, (int)(left.AddSeconds(61) - DateTime.Now).TotalMilliseconds));
         away.Send("click " + select + "EnterBtn");
-        screen = away.Screen(s => s.Contains(offline + "Exp") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(2602626) + " +10"));
+        screen = away.Screen(s => s.Contains(offline + "Exp") && World.ShowsHint(s, World.TextOf(2602626) + " +10"));
         Assert.Contains(offline + "Time: You were away 1 minutes.", screen);
         Assert.Contains(offline + "Exp: Experience gained: 10", screen);
         away.Send("click " + offline + "OkBtn");
@@ -441,7 +441,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
 
             // The second day is not reached yet: it tells when it opens.
             client.Send("click " + target + "Days/Day2/Lock");
-            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(380008).Replace("{0}", "1")));
+            client.Screen(s => World.ShowsHint(s, World.TextOf(380008).Replace("{0}", "1")));
             client.Send("click " + target + "CloseBtn");
             client.Screen(s => !s.Contains("SevenTargetWin(Clone)"));
 
@@ -450,7 +450,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
             World.OpenSystem(client, "SevenTargetWin");
             client.Screen(s => s.Contains(target + "Progress/Lab: 2/2") && s.Contains(target + "TotalBtn"));
             client.Send("click " + target + "TotalBtn");
-            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +5000") && !s.Contains("SevenTargetWin(Clone)"));
+            client.Screen(s => World.ShowsHint(s, "Silver Coin +5000") && !s.Contains("SevenTargetWin(Clone)"));
             World.OpenSystem(client, "SevenTargetWin");
             screen = client.Screen(s => s.Contains(target + "HadGet/Label"));
             Assert.DoesNotContain(target + "TotalBtn", screen);
@@ -477,9 +477,9 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
 
         // A new role has 60 silver: too little for the full price.
         client.Send("click " + item + "Btns/PerfectBtn");
-        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(1900014)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(1900014)));
         client.Send("click " + item + "Btns/NormalBtn");
-        screen = client.Screen(s => s.Contains(item + "Taken/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(2602626) + " +150"));
+        screen = client.Screen(s => s.Contains(item + "Taken/Label") && World.ShowsHint(s, World.TextOf(2602626) + " +150"));
         Assert.DoesNotContain(item + "Btns/NormalBtn", screen);
 
         client.Send("click " + Welfare + "CloseBtn");
@@ -500,10 +500,10 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
             Assert.Contains(score + "NextPower: " + World.TextOf(1500726).Replace("{0}", "1"), screen);
 
             client.Send("click " + score + "DailyBox");
-            screen = client.Screen(s => s.Contains(score + "OpenedBox/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +200"));
+            screen = client.Screen(s => s.Contains(score + "OpenedBox/Label") && World.ShowsHint(s, "Silver Coin +200"));
             Assert.DoesNotContain(score + "DailyBox", screen);
             client.Send("click " + score + "PowerBox");
-            client.Screen(s => s.Contains(score + "NextPower: " + World.TextOf(1500726).Replace("{0}", "2")) && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +300"));
+            client.Screen(s => s.Contains(score + "NextPower: " + World.TextOf(1500726).Replace("{0}", "2")) && World.ShowsHint(s, "Silver Coin +300"));
 
             // The next award asks for 20000: its box shows what it gives.
             client.Send("click " + score + "PowerBox");
@@ -556,7 +556,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
             client.Send("click " + win + "Menu/Grid/MenuItem(Clone)#6");
             client.Screen(s => s.Contains(win + "Pages/Tasks/Name: Winter Race") && s.Contains(tasks + "Task(Clone)/GoBtn"));
             client.Send("click " + tasks + "Task(Clone)/GoBtn");
-            client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(460004)));
+            client.Screen(s => World.ShowsHint(s, World.TextOf(460004)));
 
             // The contest tells the role's place in the activity points' list, and leads to the ranking.
             client.Send("click " + win + "Menu/Grid/MenuItem(Clone)#7");
@@ -590,7 +590,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         Assert.Contains(win + "Days/Grid/Day(Clone)/Name: Day 1", screen);
         Assert.Contains(win + "Content/Awards/Grid/AwardItem(Clone)/Count: x1000", screen);
         client.Send("click " + win + "Content/GetBtn");
-        screen = client.Screen(s => s.Contains(win + "Content/Taken/Label") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): Silver Coin +1000"));
+        screen = client.Screen(s => s.Contains(win + "Content/Taken/Label") && World.ShowsHint(s, "Silver Coin +1000"));
         Assert.Contains(win + "Days/Grid/Day(Clone)/Complete/Label", screen);
         // The second day is not reached: no button.
         client.Send("click " + win + "Days/Grid/Day(Clone)#2");
@@ -625,7 +625,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         groom.Send("click " + bonus + "OkBtn");
         groom.Screen(s => s.Contains(confirm + "RightBtn"));
         groom.Send("click " + confirm + "RightBtn");
-        groom.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(20153)));
+        groom.Screen(s => World.ShowsHint(s, World.TextOf(20153)));
         // The small one is shared among the other roles in the world.
         groom.Send("click " + bonus + "Bonuses/Grid/Bonus(Clone)");
         groom.Send("click " + bonus + "OkBtn");

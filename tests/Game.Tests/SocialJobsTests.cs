@@ -101,7 +101,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + Chat + "CostBtn");
         me.Screen(s => s.Contains(Cost + "Title: 5[50C850][Silver][-]"));
         me.Send("click " + Cost + "SendBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(310103)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(310103)));
         me.Send("input " + Cost + "Input paid words");
         me.Send("click " + Cost + "SendBtn");
         other.Screen(s => s.Contains("[World] Social: [/url][-]paid words"));
@@ -161,7 +161,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         other.Screen(s => s.Contains(FullChat + "Announce/Container/Msg/Text: [Horn] Social: hear ye again"));
         me.Send("input " + Chat + "Input/Keyboard/Text and again");
         me.Send("click " + Chat + "Input/Keyboard/SendBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", "Horn")));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", "Horn")));
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat));
 
@@ -204,7 +204,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + mail + "List/Grid/Item(Clone)#2");
         me.Screen(s => s.Contains(mail + "Content/Text: Be kind to other travellers.") && s.Contains(mail + "Content/DelBtn"));
         me.Send("click " + mail + "Content/DelBtn");
-        screen = me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
+        screen = me.Screen(s => World.ShowsHint(s, World.TextOf(10062)) && !s.Contains(mail + "List/Grid/Item(Clone)#2"));
         Assert.Contains(mail + "List/Grid/Item(Clone)/Title: Welcome", screen);
 
         // Take all takes the attachment, a silver pouch, into the bag (a new role has three): the
@@ -244,7 +244,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Find") != null && !s.Contains("ShopWin(Clone)")), "Find"));
         me.Screen(s => s.Contains(meet + "SearchBtn"));
         me.Send("click " + meet + "SearchBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200028)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(200028)));
 
         me.Send("input " + meet + "Input ma");
         me.Send("click " + meet + "SearchBtn");
@@ -256,7 +256,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Screen(s => s.Contains("/Player(Clone)/Text(Clone)/Label: psst"));
         // A tap on the voice button is too short a recording (the voice service records nothing here).
         me.Send("click " + meet + "Chat/Input/Keyboard/VoiceBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(220104)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(220104)));
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)"));
 
@@ -268,7 +268,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + FullChat + "ChatBtn");
         me.Send("click " + HeadOf(me.Screen(s => HeadOf(s, "Mate") != null), "Mate"));
         me.Send("click " + MenuItemNamed(me.Screen(s => s.Contains(menu + "Top/Name: Mate") && MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10075)) && !s.Contains(menu));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(10075)) && !s.Contains(menu));
         // The friend's menu sends flowers: the three roses leave the bag, which holds none after.
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
         me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null);
@@ -292,7 +292,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => true), "Send a gift"));
         me.Screen(s => s.Contains(gift + "Gifts/Grid/Gift(Clone)/Friendship: " + World.TextOf(200017).Replace("{0}", "2")) && s.Contains(gift + "Gifts/Grid/Gift(Clone)/Num: 10") && s.Contains(gift + "Items/Grid/Item(Clone)/Num: 20"));
         me.Send("click " + gift + "SendGiftBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200063)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(200063)));
         me.Send("click " + gift + "Friends/Grid/Friend(Clone)");
         me.Send("click " + gift + "Gifts/Grid/Gift(Clone)");
         me.Send("click " + gift + "SendGiftBtn");
@@ -323,7 +323,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         other.Send("click " + MenuItemNamed(other.Screen(s => s.Contains(menu + "Top/Name: Social") && MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
         other.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(420310).Replace("{0}", "Social")));
         other.Send("click " + confirm + "RightBtn");
-        other.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Social")));
+        other.Screen(s => World.ShowsHint(s, World.TextOf(420311).Replace("{0}", "Social")));
         other.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         other.Screen(s => !s.Contains("FriendNewWin(Clone)") && !s.Contains(confirm));
         me.Send("click " + HeadOf(me.Screen(s => true), "Mate"));
@@ -347,7 +347,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => MenuItem(s, "Sworn brothers") != null), "Sworn brothers"));
         me.Screen(s => s.Contains(cost + "Desc: " + World.TextOf(200141)));
         me.Send("click " + cost + "RightBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(200130)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(200130)));
         me.Send("click " + cost + "LeftBtn");
         me.Send("click UIRoot/Normal/FriendNewWin(Clone)/CloseBtn");
         me.Screen(s => !s.Contains("FriendNewWin(Clone)") && !s.Contains(cost));
@@ -427,7 +427,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + MenuItem(me.Screen(s => true), "Wedding time"));
         me.Screen(s => s.Contains(times + "Times/Grid/Time(Clone)#2/Span: 20:00-20:30") && s.Contains(times + "Times/Grid/Time(Clone)#2/Free: Free"));
         me.Send("click " + times + "OkBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(462015)));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(462015)));
         me.Send("click " + times + "Times/Grid/Time(Clone)#2");
         me.Send("click " + times + "OkBtn");
         string booked = me.Screen(s => World.ShowsHint(s, World.TextOf(462026)) && s.Contains(times + "Times/Grid/Time(Clone)#2/Groom: Social"));
@@ -443,7 +443,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         me.Send("click " + HeadOf(me.Screen(s => s.Contains("Label: team up?") && !s.Contains("FriendNewWin(Clone)")), "Mate"));
         me.Send("click " + MenuItemNamed(me.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
         me.Send("click " + confirm + "RightBtn");
-        me.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(420311).Replace("{0}", "Mate")));
+        me.Screen(s => World.ShowsHint(s, World.TextOf(420311).Replace("{0}", "Mate")));
         me.Send("click " + Chat + "CloseBtn");
         me.Screen(s => !s.Contains(Chat) && !s.Contains(confirm));
     }
@@ -454,7 +454,6 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         const string cost = "UIRoot/Normal/CommonCostItemDefaultWin(Clone)/";
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         const string menu = "UIRoot/Normal/TargetRoleLiteInfoAndMenuWin(Clone)/Bg/";
-        const string hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
         Program groom = mWorld.Join("groom");
         Program bride = mWorld.Join("bride");
         Program guest = mWorld.Join("guest");
@@ -472,7 +471,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         {
             groom.Send("click " + HeadOf(groom.Screen(s => HeadOf(s, name) != null), name));
             groom.Send("click " + MenuItemNamed(groom.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
-            groom.Screen(s => s.Contains(hint + World.TextOf(10075)) && !s.Contains(menu));
+            groom.Screen(s => World.ShowsHint(s, World.TextOf(10075)) && !s.Contains(menu));
         }
         groom.Send("click " + HeadOf(groom.Screen(s => true), "Bride"));
         groom.Send("click " + MenuItemNamed(groom.Screen(s => MenuItemNamed(s, World.TextOf(200148)) != null), World.TextOf(200148)));
@@ -536,7 +535,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         groom.Send("click " + levels + "StartBtn");
         groom.Screen(s => s.Contains(confirm + "Desc: " + World.TextOf(462019)));
         groom.Send("click " + confirm + "RightBtn");
-        groom.Screen(s => s.Contains(hint + World.TextOf(462027)));
+        groom.Screen(s => World.ShowsHint(s, World.TextOf(462027)));
         const string times = "UIRoot/Normal/MarriageTimeWin(Clone)/";
         groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(levels)), "Wedding time"));
         groom.Screen(s => s.Contains(times + "Times/Grid/Time(Clone)#3/Free: Free"));
@@ -559,7 +558,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         groom.Send("click " + levels + "StartBtn");
         groom.Screen(s => s.Contains(confirm + "RightBtn"));
         groom.Send("click " + confirm + "RightBtn");
-        groom.Screen(s => s.Contains(hint + World.TextOf(1900015)) && !s.Contains(levels));
+        groom.Screen(s => World.ShowsHint(s, World.TextOf(1900015)) && !s.Contains(levels));
         groom.Send("click " + MenuItem(groom.Screen(s => !s.Contains(confirm)), "Wedding party"));
         groom.Send("click " + levels + "Levels/Grid/LevelItem(Clone)");
         groom.Send("click " + levels + "StartBtn");
@@ -584,7 +583,6 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         const string confirm = "UIRoot/Normal/CommonPopConfirmWin(Clone)/";
         const string gift = "UIRoot/Normal/FriendSendGiftWin(Clone)/";
         const string contacts = "UIRoot/Normal/FriendNewWin(Clone)/Contacts/Types/Grid/";
-        const string hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
         using (Program healer = JoinAs("healer", 3))
         using (Program knight = JoinAs("knight", 1))
         {
@@ -596,7 +594,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
             knight.Send("click " + FullChat + "ChatBtn");
             knight.Send("click " + HeadOf(knight.Screen(s => HeadOf(s, "Healer") != null), "Healer"));
             knight.Send("click " + MenuItemNamed(knight.Screen(s => MenuItemNamed(s, World.TextOf(200110)) != null), World.TextOf(200110)));
-            knight.Screen(s => s.Contains(hint + World.TextOf(10075)));
+            knight.Screen(s => World.ShowsHint(s, World.TextOf(10075)));
             knight.Send("click " + HeadOf(knight.Screen(s => true), "Healer"));
             knight.Send("click " + MenuItemNamed(knight.Screen(s => MenuItemNamed(s, World.TextOf(200148)) != null), World.TextOf(200148)));
             healer.Screen(s => s.Contains(World.Main + "TipsView/TeamInvite/Child/Btn"));
@@ -641,7 +639,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
             knight.Send("click " + HeadOf(knight.Screen(s => HeadOf(s, "Healer") != null && !s.Contains("FriendNewWin(Clone)")), "Healer"));
             knight.Send("click " + MenuItemNamed(knight.Screen(s => MenuItemNamed(s, World.TextOf(200111)) != null), World.TextOf(200111)));
             knight.Send("click " + confirm + "RightBtn");
-            knight.Screen(s => s.Contains(hint + World.TextOf(420311).Replace("{0}", "Healer")));
+            knight.Screen(s => World.ShowsHint(s, World.TextOf(420311).Replace("{0}", "Healer")));
             knight.Send("click " + Chat + "CloseBtn");
             World.OpenSystem(healer, "FriendNewWin");
             healer.Send("click " + MenuItem(healer.Screen(s => MenuItem(s, "Contacts") != null), "Contacts"));

@@ -783,7 +783,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         client.Screen(s => s.Contains(Win + "Attr/Name: Jade Talisman") && s.Contains(List + "#3/PropItem(Clone)/Icon: talisman_dragon")
             && s.Contains(Win + "Attr/Base/Grid/AttrItem(Clone)/Lab: Attack +20") && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)/Lab: " + World.TextOf(150009)));
         client.Send("click " + Win + "Attr/AppraisalBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192) + " +8"));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192) + " +8"));
         // Recasting the second entry (picked by a click) gives it another one, with its value.
         client.Send("click " + Win + "RecastTab");
         client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
@@ -800,7 +800,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         client.Send("click " + List + "#2");
         client.Screen(s => s.Contains(Win + "Attr/Name: Dragon Talisman"));
         client.Send("click " + Win + "Attr/WearBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): Requires level 30."));
+        client.Screen(s => World.ShowsHint(s, "Requires level 30."));
 
         // Decomposing the bronze one gives the sheet's jade shards.
         client.Send("click " + List);

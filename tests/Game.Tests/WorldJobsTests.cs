@@ -91,7 +91,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         Assert.Contains(Dungeons + "MapItem(Clone)#2/Name: " + World.TextOf(1101101), screen);
         Assert.Contains(Dungeons + "MapItem(Clone)#2/Level: 40", screen);
         client.Send("click " + Dungeons + "MapItem(Clone)#2");
-        client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(230211)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(230211)));
         client.Send("click " + Dungeons + "MapItem(Clone)");
         client.Screen(s => s.Contains(Hint + "Name: " + World.TextOf(1100901)) && !s.Contains("DungeonMapWin") && !s.Contains("MapWin(Clone)"));
 
@@ -334,7 +334,6 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         captain.Screen(s => !s.Contains("TargetRole") && !s.Contains("MyGroupWin"));
     }
 
-    const string PopHint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
     const string SkillBar = "UIRoot/Normal/FightWidgetsDownRight(Clone)/SkillList/";
     const string Target = World.Main + "TargetRoleView/Target/";
     const string Pos = World.Main + "MiniMap/Pos: ";
@@ -425,7 +424,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         World.OpenSystem(walker, "MainCityWin");
         walker.Screen(s => s.Contains("MainCityWin(Clone)/RideBtn"));
         walker.Send("click UIRoot/Normal/MainCityWin(Clone)/RideBtn");
-        walker.Screen(s => s.Contains(PopHint + World.TextOf(250022)));
+        walker.Screen(s => World.ShowsHint(s, World.TextOf(250022)));
         walker.Send("click UIRoot/Normal/MainCityWin(Clone)/CloseBtn");
         World.OpenSystem(walker, "WBMainWin");
         walker.Screen(s => s.Contains("WBMainWin(Clone)/Title: " + World.TextOf(1402044)) && !s.Contains("MainCityWin(Clone)"));
@@ -435,7 +434,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         // finishes the errand there (its silver), and the watcher loses it from sight.
         TakeErrand(walker, World.TextOf(1402001));
         Follow(walker, World.TextOf(1402001));
-        walker.Screen(s => s.Contains(Pos + "50, 50") && s.Contains(PopHint + World.TextOf(1500005) + " +100"));
+        walker.Screen(s => s.Contains(Pos + "50, 50") && World.ShowsHint(s, World.TextOf(1500005) + " +100"));
         watcher.Screen(s => !s.Contains(Target));
 
         // The watcher walks there too and has the walker in sight again.
@@ -462,7 +461,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         // A guild's member gathers in its hall: the gathering asks for the guild's hall, and takes
         // the role there. Without a guild it can't be taken.
         TakeErrand(watcher, World.TextOf(1402003));
-        watcher.Screen(s => s.Contains(PopHint + World.TextOf(20189)));
+        watcher.Screen(s => World.ShowsHint(s, World.TextOf(20189)));
         using (Program founder = DebugClient("founder"))
         {
             GroupJobsTests.GiveItem(founder, 20004, 50);
@@ -509,7 +508,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         victim.Send("click " + Dead + "Manual/Btns/ReliveHereBtn");
         victim.Screen(s => s.Contains(Cost + "Special/Have/Num: 400"));
         victim.Send("click " + Cost + "RightBtn");
-        victim.Screen(s => s.Contains(PopHint + World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
+        victim.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
         victim.Send("click " + Cost + "LeftBtn");
         victim.Send("click " + Dead + "Manual/Btns/BackCityBtn");
         victim.Screen(s => !s.Contains("RoleDeadWin") && s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)));
@@ -539,7 +538,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         carrier.Send("click " + World.Main + "MiniMap/LineBtn");
         carrier.Screen(s => s.Contains(Lines + "LineItem(Clone)#2/State"));
         carrier.Send("click " + Lines + "LineItem(Clone)#2");
-        carrier.Screen(s => s.Contains(PopHint + World.TextOf(20341)));
+        carrier.Screen(s => World.ShowsHint(s, World.TextOf(20341)));
         World.OpenSystem(carrier, "MapWin");
         carrier.Screen(s => s.Contains(Map + "WorldBtn"));
         carrier.Send("click " + Map + "WorldBtn");
@@ -566,7 +565,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         carrier.Screen(s => s.Contains(TaskTips + "/Name"));
         carrier.Send("click " + TaskTips);
         Follow(carrier, World.TextOf(1402004));
-        carrier.Screen(s => s.Contains("TaskCompleteTipsWin(Clone)/CheckTaskBtn") && s.Contains(Pos + "40, 40") && s.Contains(PopHint + World.TextOf(1500005) + " +50"));
+        carrier.Screen(s => s.Contains("TaskCompleteTipsWin(Clone)/CheckTaskBtn") && s.Contains(Pos + "40, 40") && World.ShowsHint(s, World.TextOf(1500005) + " +50"));
         carrier.Send("click UIRoot/Normal/TaskCompleteTipsWin(Clone)/CheckTaskBtn");
         carrier.Screen(s => s.Contains(Tasks + "CloseBtn") && !s.Contains("TaskCompleteTipsWin"));
         carrier.Send("click " + Tasks + "CloseBtn");
@@ -614,7 +613,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
 
         // Auto fight is not allowed in the main city: the game's message.
         hunter.Send("click " + World.Main + "HangUpBtn");
-        hunter.Screen(s => s.Contains(PopHint + World.TextOf(270513)));
+        hunter.Screen(s => World.ShowsHint(s, World.TextOf(270513)));
 
         // The PK window's protection keeps the team out of the role's attacks, kept by the server;
         // its read-me tells the rules.
@@ -648,7 +647,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         prey.Send("click " + Dead + "Gotos/Grid/GotoItem(Clone)");
         prey.Screen(s => s.Contains(Cost + "Desc: " + World.TextOf(1402040).Replace("{0}", "100")));
         prey.Send("click " + Cost + "RightBtn");
-        prey.Screen(s => s.Contains(PopHint + World.TextOf(20500)));
+        prey.Screen(s => World.ShowsHint(s, World.TextOf(20500)));
         prey.Send("click " + Cost + "LeftBtn");
         prey.Send("click " + Dead + "Manual/Btns/BackCityBtn");
         prey.Screen(s => !s.Contains("RoleDeadWin"));
@@ -664,7 +663,7 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         hunter.Send("click " + Dead + "Gotos/Grid/GotoItem(Clone)");
         hunter.Screen(s => s.Contains(Cost + "Special/Have/Num: 950"));
         hunter.Send("click " + Cost + "RightBtn");
-        hunter.Screen(s => s.Contains(PopHint + World.TextOf(490060)) && !s.Contains("RoleDeadWin") && s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)));
+        hunter.Screen(s => World.ShowsHint(s, World.TextOf(490060)) && !s.Contains("RoleDeadWin") && s.Contains(World.Main + "MiniMap/Name: " + World.TextOf(1100601)));
     }
 
     /// <summary>The count the countdown window shows, -1 when it shows none.</summary>
