@@ -92,7 +92,7 @@ public class EquipmentForgeWin_LeftListItemView : WrapContentItemView {
 
 			PlayerEquipmentModel tempDatum = datum as PlayerEquipmentModel;
 			if (tempDatum != null) {
-				SetLabelData (mEquipLvLab, tempDatum.upLevel);
+				SetLabelData (mEquipLvLab, new List<object> { tempDatum.upLevel });
 				SetLabelColor(mEquipLvLab, SysDefService.GetColorById(meetColorId));
 			}
 			ResetEffectData();

@@ -1,6 +1,6 @@
 // Stand-in for the game's server: the strengthen guide's scores. The stronger list holds one score
 // per way of growing, computed from what the role has: its worn pieces (their scores), its parts'
-// strengthen levels, its pieces' entries (their soul) and its level (the role's power, a thousand a
+// strengthen levels, its pieces' entries (their soul) and its level (its level's power, a thousand a
 // level); the client adds slots 1 and 6 for the total, the role's total score. The guide's daily box
 // is taken once a day, and each power award (the rows of conf_cli_strengthen_power_reward, in turn)
 // once the total reaches its power.
@@ -49,7 +49,7 @@ namespace GameServer
 			{
 				list[1] += level * 50;
 			}
-			list[5] = mRole.Power;
+			list[5] = mRole.level * 1000L;
 			return list;
 		}
 

@@ -198,7 +198,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Batch + "Input/SubBtn");
         client.Screen(s => s.Contains(Batch + "Input/Num: 2"));
         client.Send("click " + Batch + "OkBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +200") && !s.Contains(Batch));
+        screen = client.Screen(s => World.ShowsHint(s, "Silver Coin +200") && !s.Contains(Batch));
         Assert.Contains(pouch + "/PropItem(Clone)/Icon: item_silver_pouch", screen);
         Assert.DoesNotContain(pouch + "/PropItem(Clone)/Num", screen);
         // The quick-use window offers the last one: its use opens it, and the pouch is gone.
@@ -207,19 +207,19 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Quick + "UseBtn");
         client.Screen(s => s.Contains(Batch + "Input/Num: 1"));
         client.Send("click " + Batch + "OkBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +100") && !s.Contains(Quick));
+        screen = client.Screen(s => World.ShowsHint(s, "Silver Coin +100") && !s.Contains(Quick));
         Assert.Null(FindCell(screen, Bag, "item_silver_pouch"));
 
         // The elixir needs level 30: the server refuses it with the game's message.
         UseMenu(client, CellOf(client, Bag, "item_elixir"), "Elixir of Might", "Btn(Clone)");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(20157)));
 
         // Twenty iron ore recycled for two silver each, after the game's question.
         string ore = CellOf(client, Bag, "item_iron_ore");
         UseMenu(client, ore, "Iron Ore", "Btn(Clone)#2");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: Recycle [FFFFFF]Iron Ore[-] x20"));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): Silver Coin +40"));
+        screen = client.Screen(s => World.ShowsHint(s, "Silver Coin +40"));
         Assert.DoesNotContain(ore + "/PropItem", screen);
 
         // Sorting again closes the gaps of the pouches and the ore: the jade moves up, no empty cell before it.
@@ -234,7 +234,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + locked);
         client.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/Desc: Spend 50"));
         client.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(130095)));
+        screen = client.Screen(s => World.ShowsHint(s, World.TextOf(130095)));
         Assert.Equal(Bag + "Cell(Clone)#" + (first + 5), FirstLocked(screen, Bag));
 
         // The elixirs go to the depot and come back.
@@ -267,7 +267,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         World.OpenSystem(client, "PackageWin");
         // The sword and the armor each go onto their part.
         UseMenu(client, CellOf(client, Bag, "equip_iron_sword"), "Iron Sword", "Btn(Clone)");
-        client.Screen(s => s.Contains("button " + Parts + "Part(Clone)\n") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10000)));
+        client.Screen(s => s.Contains("button " + Parts + "Part(Clone)\n") && World.ShowsHint(s, World.TextOf(10000)));
         UseMenu(client, CellOf(client, Bag, "equip_leather_armor"), "Leather Armor", "Btn(Clone)");
         string screen = client.Screen(s => s.Contains("button " + Parts + "Part(Clone)#2\n"));
         Assert.Contains("button " + Parts + "Part(Clone)\n", screen);
@@ -288,7 +288,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Parts + "Part(Clone)");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Iron Sword"));
         client.Send("click " + Menu + "Btn(Clone)");
-        client.Screen(s => s.Contains("button " + Parts + "Part(Clone) (disabled)") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10001)));
+        client.Screen(s => s.Contains("button " + Parts + "Part(Clone) (disabled)") && World.ShowsHint(s, World.TextOf(10001)));
         client.Send("click " + Parts + "Part(Clone)#2");
         client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)/Name: Leather Armor"));
         client.Send("click " + Menu + "Btn(Clone)");
@@ -337,7 +337,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
 
         // Four ore left for a level that takes eight: the game's message, the level stays.
         client.Send("click " + Page + "Bottom/StrenBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        screen = client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Iron Ore")));
         Assert.Contains(Page + "Current: Rank 0 level 2", screen);
 
         // The inlay tab: the sword's first hole is empty, the bag's seven rubies are offered.
@@ -349,7 +349,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Inlay + "Types/Grid/Type(Clone)/Stones/Grid/Stone(Clone)");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(140079)));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        screen = client.Screen(s => s.Contains(Hole + "Name: Lv.1") && s.Contains(Hint + "Template(Clone): " + World.TextOf(10030)));
+        screen = client.Screen(s => s.Contains(Hole + "Name: Lv.1") && World.ShowsHint(s, World.TextOf(10030)));
         Assert.Contains(Hole + "Desc: Attack +10", screen);
         Assert.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem (set)", screen);
         // Three rubies fed to it make it a fine ruby: its attribute rises.
@@ -367,12 +367,13 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Screen(s => !s.Contains(Up) && s.Contains(Hole + "Name: Lv.2") && s.Contains(Hole + "Desc: Attack +30"));
         // Taken off, it is back in the bag beside the three rubies left.
         client.Send("click " + Hole + "DropBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x4"));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(10032)) && s.Contains(Inlay + "Types/Grid/Type(Clone)/Name: Gem x4"));
 
         // The polish tab: the sword's entry, rolled anew for two of the four ore left; the second roll replaces it.
         const string Polish = Forge + "Polish/Can/";
         client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)#2");
-        screen = client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2"));
+        // The list shows the pieces with their levels.
+        screen = client.Screen(s => s.Contains(Polish + "Cur/Desc: Attack +8") && s.Contains(Polish + "Cost/Prop/Num: 4/2") && s.Contains(Forge + "Parts/Grid/Part(Clone)/Lv: Level 1"));
         Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Name: Iron Sword", screen);
         Assert.DoesNotContain(Forge + "Parts/Grid/Part(Clone)/Level", screen);
         client.Send("click " + Polish + "Manual/PolishBtn");
@@ -384,7 +385,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Screen(s => s.Contains(Polish + "Cur/Desc: " + rolled) && LabelOf(s, Polish + "New/Desc") == null);
         // No ore left for another: the game says so.
         client.Send("click " + Polish + "Manual/PolishBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Iron Ore")));
         // The material window offers jade instead: one shard rolls it again.
         const string Choose = "UIRoot/Normal/EquipPolishSelectItemWin(Clone)/Items/Grid/";
         client.Send("click " + Polish + "ChooseBtn");
@@ -429,7 +430,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
 
         // One ruby is too few: the game says so.
         client.Send("click " + Gem + "Compose/ComposeOnceBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Ruby")));
+        client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Ruby")));
         client.Send("click " + Gem + "CloseBtn");
         client.Screen(s => !s.Contains(Gem));
     }
@@ -448,8 +449,14 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)/Grade: Weak", screen);
         Assert.Contains(Guide + "Ways/Grid/Way(Clone)#2/Name: Character level", screen);
 
+        // The Go button opens the bag. With the sword worn the server's scores grade the equipment Good, and the guide reads the main window's score.
         client.Send("click " + Guide + "Ways/Grid/Way(Clone)/GoBtn");
-        client.Screen(s => s.Contains(Win + "Package/Bag/SortBtn"));
+        PutOn(client, "equip_iron_sword", "Iron Sword");
+        screen = client.Screen(s => s.Contains(Guide + "Ways/Grid/Way(Clone)/Grade: Good"));
+        Assert.Contains(Guide + "Score/Power: 1200", screen);
+        Assert.Contains(World.Main + "RoleDisplay/Score/Label: 1200", screen);
+        UseMenu(client, Win + "Package/LeftContent/Parts/Grid/Part(Clone)", "Iron Sword", "Btn(Clone)");
+        client.Screen(s => s.Contains(Guide + "Ways/Grid/Way(Clone)/Grade: Weak") && s.Contains(Guide + "Score/Power: 1000"));
         client.Send("click " + Win + "CloseBtn");
         client.Screen(s => !s.Contains(Win) && s.Contains(Guide + "CloseBtn"));
         client.Send("click " + Guide + "CloseBtn");
@@ -479,7 +486,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
 
         // No jade left: the game says so and sends nothing.
         client.Send("click " + Compose + "ComposeBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(472009)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(472009)));
         // The short need tells where to get more: its way opens the activities.
         const string Get = "UIRoot/Normal/GetItemWin(Clone)/";
         client.Send("click " + Compose + "Needs/Grid/Need(Clone)");
@@ -496,7 +503,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         // Each worn dagger decomposes into four iron ore.
         string ore = CellOf(client, Bag, "item_iron_ore");
         UseMenu(client, CellOf(client, Bag, "equip_worn_dagger"), "Worn Dagger", "Btn(Clone)#4");
-        client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 24") && s.Contains(Hint + "Template(Clone): Got [FFFFFF]Iron Ore[-] x4"));
+        client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 24") && World.ShowsHint(s, "Got [FFFFFF]Iron Ore[-] x4"));
         UseMenu(client, CellOf(client, Bag, "equip_worn_dagger"), "Worn Dagger", "Btn(Clone)#4");
         string screen = client.Screen(s => s.Contains(ore + "/PropItem(Clone)/Num: 28"));
         Assert.Null(FindCell(screen, Bag, "equip_worn_dagger"));
@@ -525,7 +532,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Forge + "Tabs/Grid/Tab(Clone)");
         client.Screen(s => s.Contains(Page + "Current: Rank 0 level 0"));
         client.Send("click " + Page + "Bottom/AllStrenBtn");
-        string screen = client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 0 +3") && s.Contains(Page + "Bottom/RankBtn") && s.Contains(Hint + "Template(Clone): " + World.TextOf(140054)));
+        string screen = client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 0 +3") && s.Contains(Page + "Bottom/RankBtn") && World.ShowsHint(s, World.TextOf(140054)));
         Assert.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 0 +3", screen);
         Assert.Contains(Page + "NextSuit: Two parts at rank 1: 0/2", screen);
         Assert.Contains(Page + "Bottom/Cost/Prop/Num: 10/2", screen);
@@ -549,7 +556,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Page + "Bottom/AllStrenBtn");
         client.Screen(s => s.Contains(Forge + "Parts/Grid/Part(Clone)/Level: Rank 1 +1"));
         client.Send("click " + Page + "Bottom/AllStrenBtn");
-        screen = client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Iron Ore")));
+        screen = client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Iron Ore")));
         Assert.Contains(Forge + "Parts/Grid/Part(Clone)#2/Level: Rank 1 +0", screen);
         client.Send("click " + Forge + "CloseBtn");
         client.Screen(s => !s.Contains(Forge));
@@ -581,7 +588,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + dagger);
         screen = client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)#2/Name: Worn Dagger") && s.Contains(Menu + "Btn(Clone)#4/Label"));
         client.Send("click " + MenuButton(screen, "Repair"));
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10003), "60[FFFFFF][Silver Coin][-]", 100)));
+        client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10003), "60[FFFFFF][Silver Coin][-]", 100)));
         client.Send("click " + dagger);
         screen = client.Screen(s => s.Contains(Tips + "Table/TipsWin_EquipTips(Clone)#2/Name: Worn Dagger") && s.Contains(Menu + "Btn(Clone)#4/Label"));
         Assert.Null(MenuButton(screen, "Repair"));
@@ -609,7 +616,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         }
         client.Screen(s => s.Contains(Recast + "Can/Cost/Prop/Num: 0/2"));
         client.Send("click " + Recast + "Can/ContinueBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Jade Shard")));
+        client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Jade Shard")));
         // Its entries: the range each may roll in.
         client.Send("click " + Recast + "Can/EntriesBtn");
         client.Screen(s => s.Contains("CommonShowEntryWin(Clone)/Entries/Scroll/List/Grid/Entry(Clone)/Range: Attack +5~15"));
@@ -634,7 +641,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         Assert.Contains(Advanced + "Cost/Num: 1500", screen);
         Assert.Contains(Advanced + "Have/Num: 1000", screen);
         client.Send("click " + Advanced + "DecomposeBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Silver Coin")));
+        client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Silver Coin")));
         Gm(client, 3, "1000", "Silver Coin +1000");
         client.Send("click " + Advanced + "DecomposeBtn");
         client.Screen(s => !s.Contains(Advanced) && s.Contains("Iron Ore[-][/url][-] x10") && FindCell(s, Bag, "equip_unknown_blade") == null);
@@ -710,7 +717,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click UIRoot/Normal/CommonGetAward2Win(Clone)/CloseBtn");
         // The elite chest is for level 30: the server's check refuses it.
         UseMenu(client, CellOf(client, Bag, "item_elite_forge_chest"), "Elite Forge Chest", "Btn(Clone)");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(20157)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(20157)));
 
         // Two experience pills: each adds its hour of hang experience, counting down.
         const string Pill = "UIRoot/Normal/ExperienceDanTipsWin(Clone)/";
@@ -727,12 +734,12 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + Win + "AttrTab");
         client.Screen(s => s.Contains(Info + "Exp/Lab: 0/100"));
         client.Send("click " + Info + "UpLvBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + World.TextOf(131027)));
+        client.Screen(s => World.ShowsHint(s, World.TextOf(131027)));
         Gm(client, 2, "20009 350", Info + "Exp/Lab: 350/100");
         client.Send("click " + Info + "UpLvBtn");
         client.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + string.Format(World.TextOf(131029), 3)));
         client.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
-        screen = client.Screen(s => s.Contains(Info + "Level: Level 3") && s.Contains(Hint + "Template(Clone): " + World.TextOf(131030)));
+        screen = client.Screen(s => s.Contains(Info + "Level: Level 3") && World.ShowsHint(s, World.TextOf(131030)));
         Assert.Contains(Info + "Exp/Lab: 50/300", screen);
         // The stuck level's button tells, from the server, up to which level it is raised by hand.
         client.Send("click " + Win + "RoleAttr/LeftContent/DescBtn");
@@ -759,7 +766,7 @@ public class ItemJobsTests : IClassFixture<ItemJobsWorld>, System.IDisposable
         client.Send("click " + add);
         client.Screen(s => s.Contains(Open + "View/Costs/Grid/Cost(Clone)/Num: 0/1"));
         client.Send("click " + Open + "ExchangeBtn");
-        client.Screen(s => s.Contains(Hint + "Template(Clone): " + string.Format(World.TextOf(10023), "Tower Ticket Bundle")));
+        client.Screen(s => World.ShowsHint(s, string.Format(World.TextOf(10023), "Tower Ticket Bundle")));
         client.Send("click " + Open + "CancelBtn");
         client.Send("click UIRoot/Normal/ActivityWin(Clone)/CloseBtn");
         client.Screen(s => !s.Contains("ActivityWin(Clone)/") && !s.Contains(Open) && !s.Contains("TowerWin(Clone)/"));
