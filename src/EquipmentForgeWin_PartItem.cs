@@ -111,14 +111,6 @@ public partial class EquipmentForgeWin_PartItem : WrapContentItemView
 			else
 			mRankAndStrenLvLab.SetTextByParam(new List<object>() { model.rankLv, model.CalcStren });
 		}
-		else
-		{
-			// A piece of the equipment list (the polish tab) shows its name, with no rank or holes.
-			PlayerEquipmentModel piece = datum as PlayerEquipmentModel;
-			mNameLab.SetTextByStr(piece != null && piece.nameText != null ? piece.nameText.finalText : string.Empty);
-			mRankAndStrenLvLab.gameObject.SetActive(false);
-			mGemHoleGrid.gameObject.SetActive(false);
-		}
 	}
 	#endregion
 
