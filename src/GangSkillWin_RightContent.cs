@@ -70,7 +70,7 @@ public class GangSkillWin_RightContent : UIViewModelBase
         }
         lastModel = curModel;
 
-        SetLabelData(lvLab, curModel.level);
+        SetLabelData(lvLab, new List<object> { curModel.level });
         SetLabelData(nameLab, curModel.nameText);
         // At level 0 there is no current effect to describe, so a fixed text id is shown instead.
         if (curModel.level == 0)
@@ -82,7 +82,7 @@ public class GangSkillWin_RightContent : UIViewModelBase
             SetLabelData(curAttrLab, curModel.descTxt);
         }
         SetLabelData(nextAttrLab, curModel.nextSkill != null ? curModel.nextSkill.descTxt : null);
-        SetLabelData(practiceLab, curModel.needPlayerLv);
+        SetLabelData(practiceLab, new List<object> { curModel.needPlayerLv });
 
         SetGameObjectState(canHideContent, !curModel.isMaxLv);
         SetGameObjectState(lvToMaxLab, curModel.isMaxLv);

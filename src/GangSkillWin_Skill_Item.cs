@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -33,7 +34,7 @@ public class GangSkillWin_Skill_Item : ListItemView
                 curSkillLvModel = data;
                 progess.SetValue(0, data.exp);
             }
-            SetLabelData(lvLab, curSkillLvModel.level);
+            SetLabelData(lvLab, new List<object> { curSkillLvModel.level });
             // The lock text holds the building name and the building level the skill needs.
             SetLabelData(lockLab, data.buildTypeCfg != null && data.buildTypeCfg.nameTxt != null ? data.buildTypeCfg.nameTxt.finalText : string.Empty, data.buildLv);
             SetGameObjectState(lockLab, !curSkillLvModel.isCanUpLv);
