@@ -100,6 +100,7 @@ public class GroupService : Singleton<GroupService>, IServiceUpdatedCfg, IServic
         {
             gameGroupModel = SetService.FindElseCreateGameGroupModel(gGameGroupSet, data.guid, 0);
             gameGroupModel.SetByNetParam(data);
+            gameGroupModel.NotifyDatumChange();
         }
         return gameGroupModel;
 

@@ -107,13 +107,15 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
         leader.Screen(s => !s.Contains("MyGroupWin(Clone)"));
 
         // Through the team list the old leader finds the team by its target and applies; the new
-        // leader takes it in from the apply list. It leaves, and comes back the same way.
+        // leader takes it in from the apply list. It leaves, and comes back the same way. The list
+        // shows the rows of its last opening (applied to, no ApplyBtn) until its new list comes, and
+        // the last application's hint may still show.
         for (int i = 0; i < 2; i++)
         {
             World.OpenSystem(leader, "GroupPlatformWin");
-            leader.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)));
+            leader.Screen(s => s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/Target: " + World.TextOf(9110202)) && s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
             leader.Send("click " + Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn");
-            leader.Screen(s => s.Contains(Hint + World.TextOf(10101)));
+            leader.Screen(s => s.Contains(Hint + World.TextOf(10101)) && !s.Contains(Platform + "Groups/Grid/GroupItem(Clone)/ApplyBtn"));
             member.Send("click " + MyGroup + "ApplyTab");
             member.Screen(s => s.Contains(MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/Name: Leader"));
             member.Send("click " + MyGroup + "ApplyList/Applies/Grid/ApplyItem(Clone)/AcceptBtn");
@@ -177,8 +179,9 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
         Program captain = mWorld.Join("captain");
         Program matcher = mWorld.Join("matcher");
 
-        // The captain's team matches for its target (the target window's AutoMatchToggle starts on):
-        // its empty slots show it matching.
+        // The captain's team matches for its target (the target window's AutoMatchToggle starts on;
+        // not the first test's target, whose team that test leaves matching if it fails): its empty
+        // slots show it matching.
         World.OpenSystem(captain, "GroupPlatformWin");
         captain.Screen(s => s.Contains(Platform + "BtnGrid/CreateGroupBtn"));
         captain.Send("click " + Platform + "BtnGrid/CreateGroupBtn");
@@ -186,8 +189,8 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
         captain.Send("click " + MyGroup + "MyGroup/SetTargetBtn");
         captain.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
         captain.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
-        captain.Screen(s => s.Contains(Target + "GroupTargets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
-        captain.Send("click " + Target + "GroupTargets/Grid/TargetItem(Clone)");
+        captain.Screen(s => s.Contains(Target + "GroupTargets/Grid/TargetItem(Clone)#2/Name: " + World.TextOf(9110203)));
+        captain.Send("click " + Target + "GroupTargets/Grid/TargetItem(Clone)#2");
         captain.Send("click " + Target + "OkBtn");
         captain.Screen(s => s.Contains(Hint + World.TextOf(10131)) && s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Matching") && s.Contains(MyGroup + "MyGroup/TopGrid/CancelAutoMatchingBtn"));
 
@@ -197,8 +200,8 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
         matcher.Send("click " + Platform + "SettingBtn");
         matcher.Screen(s => s.Contains(Target + "Types/Grid/TypeItem(Clone)#2"));
         matcher.Send("click " + Target + "Types/Grid/TypeItem(Clone)#2");
-        matcher.Screen(s => s.Contains(Target + "Targets/Grid/TargetItem(Clone)/Name: " + World.TextOf(9110202)));
-        matcher.Send("click " + Target + "Targets/Grid/TargetItem(Clone)");
+        matcher.Screen(s => s.Contains(Target + "Targets/Grid/TargetItem(Clone)#2/Name: " + World.TextOf(9110203)));
+        matcher.Send("click " + Target + "Targets/Grid/TargetItem(Clone)#2");
         matcher.Send("click " + Target + "OkBtn");
         // Each member's score is its role's power (a thousand a level).
         Assert.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Score: 1000", captain.Screen(s => s.Contains(MyGroup + "MyGroup/Members/MemberItem(Clone)#2/Have/Name: Matcher")));
@@ -615,7 +618,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
             founder.Send("click " + SelfGang + "WelfareTab");
             founder.Screen(s => s.Contains(SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#3/OpenBtn"));
             founder.Send("click " + SelfGang + "Welfare/Welfares/Grid/WelfareItem(Clone)#3/OpenBtn");
-            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210173)) && s.Contains(skill + "Right/Progress/Label: 0/20"));
+            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210173)) && s.Contains(skill + "Right/Progress/Label: 0/20") && s.Contains(skill + "Right/LvLab: Lv.0") && s.Contains(skill + "Right/PracticeLab: " + string.Format(World.TextOf(290813), 1)));
 
             // A training adds to the skill; the one-key training, confirmed for its cost, reaches the next level.
             founder.Send("click " + skill + "Right/Content/OnceBtn");
@@ -623,13 +626,14 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
             founder.Send("click " + skill + "Right/Content/OneKeyBtn");
             founder.Screen(s => s.Contains(Confirm + "RightBtn"));
             founder.Send("click " + Confirm + "RightBtn");
-            string trained = founder.Screen(s => s.Contains(skill + "Right/CurAttrLab: " + World.TextOf(9210176)));
+            string trained = founder.Screen(s => s.Contains(skill + "Right/CurAttrLab: " + World.TextOf(9210176)) && s.Contains(skill + "Skills/Grid/SkillItem(Clone)/Level: Lv.1"));
+            Assert.Contains(skill + "Right/LvLab: Lv.1", trained);
             Assert.Contains(skill + "Right/NextAttrLab: " + World.TextOf(9210177), trained);
             Assert.Contains(skill + "Right/Progress/Label: 0/20", trained);
 
             // A skill of the second type needs a higher role level: the game's message.
             founder.Send("click " + skill + "Types/Grid/TypeItem(Clone)#2");
-            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210174)));
+            founder.Screen(s => s.Contains(skill + "Right/NameLab: " + World.TextOf(9210174)) && s.Contains(skill + "Right/PracticeLab: " + string.Format(World.TextOf(290813), 99)));
             founder.Send("click " + skill + "Right/Content/OnceBtn");
             founder.Screen(s => s.Contains(Hint + string.Format(World.TextOf(290813), 99)));
             founder.Send("click " + skill + "CloseBtn");
@@ -658,7 +662,8 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
             founder.Send("click " + buy + "Items/Grid/ShopItem(Clone)#2");
             founder.Screen(s => s.Contains(buy + "Right/Name: " + World.TextOf(1900030)));
             founder.Send("click " + buy + "Right/BuyBtn");
-            founder.Screen(s => s.Contains(buy + "Right/Have: Have: 1"));
+            // A new role has one Jade Pendant already.
+            founder.Screen(s => s.Contains(buy + "Right/Have: Have: 2"));
             founder.Send("click " + buy + "Items/Grid/ShopItem(Clone)");
             founder.Screen(s => s.Contains(buy + "Right/Name: Healing Potion"));
             founder.Send("click " + buy + "Right/BuyBtn");
@@ -780,7 +785,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
         client.Send("input " + login + "Account " + account);
         client.Send("input " + login + "Password secret");
         client.Send("click " + login + "LoginBtn");
-        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Screen(s => s.Contains("ServerView(Clone)/ServerBtn/Name: "));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
         client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
         client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));

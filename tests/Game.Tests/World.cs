@@ -81,7 +81,7 @@ public abstract class World : IDisposable
         client.Send("input " + login + "Account " + account);
         client.Send("input " + login + "Password secret");
         client.Send("click " + login + "LoginBtn");
-        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Screen(s => s.Contains("ServerView(Clone)/ServerBtn/Name: "));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
         return client;
     }
