@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -97,7 +98,7 @@ public class Pet_AptitudeItem : UIViewModelBase
                 break;
             case ShowType.IN_UP:
                 {
-                    SetLabelData(mTipsLab, new System.Collections.Generic.List<object> { data.curValue });
+                    SetLabelData(mTipsLab, new List<object> { data.curValue });
                 }
                 break;
         }

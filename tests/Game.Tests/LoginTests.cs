@@ -29,7 +29,7 @@ public class LoginTests
             client.Send("input " + Login + "Account bob");
             client.Send("input " + Login + "Password secret");
             client.Send("click " + Login + "LoginBtn");
-            client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+            client.Screen(s => s.Contains("ServerView(Clone)/ServerBtn/Name: Local"));
             client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
             Assert.Contains("CreateRoleWin(Clone)/CreateBtn", client.Screen(s => s.Contains("CreateRoleWin(Clone)")));
 
@@ -58,7 +58,7 @@ public class LoginTests
                     client.Send("input " + Login + "Account " + account);
                     client.Send("input " + Login + "Password secret");
                     client.Send("click " + Login + "LoginBtn");
-                    client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+                    client.Screen(s => s.Contains("ServerView(Clone)/ServerBtn/Name: Local"));
                     client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
                     client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
                     // Carol's role takes the name; Dave's role may not, and takes its own.

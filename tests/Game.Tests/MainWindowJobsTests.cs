@@ -138,7 +138,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("input " + Login + "Account mira");
             client.Send("input " + Login + "Password secret");
             client.Send("click " + Login + "LoginBtn");
-            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Screen(s => s.Contains(Server + "ServerBtn/Name: Local"));
             client.Send("click " + Server + "LoginGameBtn");
             const string select = "UIRoot/Normal/SelectRoleWin(Clone)/";
             Assert.Contains(select + "Roles/Grid/RoleItem(Clone)/Have/Name: Mira", client.Screen(s => s.Contains(select + "BackBtn")));
@@ -161,7 +161,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("input " + Login + "Account olga");
             client.Send("input " + Login + "Password pw");
             client.Send("click " + Login + "LoginBtn");
-            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Screen(s => s.Contains(Server + "ServerBtn/Name: Local"));
             client.Send("click " + Server + "LoginGameBtn");
             // The line-up screen shows place 0 until the server's first answer, then place 2.
             client.Screen(s => s.Contains("LoginLineUpWin(Clone)/Desc: " + World.TextOf(100040).Replace("{0}", "2")));
@@ -223,7 +223,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("input " + Login + "Account pia");
             client.Send("input " + Login + "Password pw");
             client.Send("click " + Login + "LoginBtn");
-            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Screen(s => s.Contains(Server + "ServerBtn/Name: Local"));
             client.Send("click " + Server + "LoginGameBtn");
             client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
             client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Pia");
@@ -289,7 +289,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("input " + Login + "Account quin");
             client.Send("input " + Login + "Password pw");
             client.Send("click " + Login + "LoginBtn");
-            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Screen(s => s.Contains(Server + "ServerBtn/Name: Local"));
             client.Send("click " + Server + "LoginGameBtn");
             client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
             client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Quin");
@@ -405,7 +405,7 @@ public class MainWindowJobsTests : IClassFixture<MainWindowJobsWorld>, System.ID
             client.Send("input " + Login + "Account remy");
             client.Send("input " + Login + "Password pw");
             client.Send("click " + Login + "LoginBtn");
-            client.Screen(s => s.Contains(Server + "LoginGameBtn"));
+            client.Screen(s => s.Contains(Server + "ServerBtn/Name: Local"));
             client.Send("click " + Server + "LoginGameBtn");
             client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
             client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput Remy");

@@ -348,7 +348,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         client.Send("input " + login + "Account " + account);
         client.Send("input " + login + "Password secret");
         client.Send("click " + login + "LoginBtn");
-        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Screen(s => s.Contains("ServerView(Clone)/ServerBtn/Name: Local"));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
         client.Screen(s => s.Contains("CreateRoleWin(Clone)/CreateBtn"));
         client.Send("input UIRoot/Normal/CreateRoleWin(Clone)/NameInput " + char.ToUpperInvariant(account[0]) + account.Substring(1));

@@ -691,7 +691,7 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
     Program JoinAs(string account, int career)
     {
         Program client = mWorld.AtServerScreen(account);
-        client.Screen(s => s.Contains("ServerView(Clone)/LoginGameBtn"));
+        client.Screen(s => s.Contains("ServerView(Clone)/ServerBtn/Name: Local"));
         client.Send("click UIRoot/Normal/ServerView(Clone)/LoginGameBtn");
         client.Screen(s => s.Contains("CreateRoleWin(Clone)/CareerDesc: "));
         client.Send("click UIRoot/Normal/CreateRoleWin(Clone)/Careers/Grid/CareerItem(Clone)" + (career > 1 ? "#" + career : ""));
