@@ -111,7 +111,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
     {
         // Riding before a mount is chosen shows the game's message.
         mClient.Send("click " + World.Main + "RideBtn");
-        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(250050)));
+        mClient.Screen(s => World.ShowsHint(s, World.TextOf(250050)));
 
         mClient.Send("click " + World.Main + "QuickRidingBtn");
         mClient.Screen(s => s.Contains(Mount + "Level/Right/Name: " + World.TextOf(1600001)) && s.Contains(Mount + "Level/Right/Cmds/UnlockBtn"));
@@ -177,7 +177,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         // The first title, earned by every role, is chosen.
         mClient.Screen(s => s.Contains(Title + "Normal/Info/Name: " + World.TextOf(1600401)) && s.Contains(Title + "Normal/ShowBtn"));
         mClient.Send("click " + Title + "Normal/ShowBtn");
-        mClient.Screen(s => s.Contains(Title + "Normal/CancelBtn") && s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(400021)));
+        mClient.Screen(s => s.Contains(Title + "Normal/CancelBtn") && World.ShowsHint(s, World.TextOf(400021)));
         mClient.Send("click " + Title + "Normal/CancelBtn");
         mClient.Screen(s => s.Contains(Title + "Normal/ShowBtn") && World.ShowsHint(s, World.TextOf(400022)));
         mClient.Send("click " + Title + "CloseBtn");
@@ -230,7 +230,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + Pet + "Pet/Content/EmbattleBtn");
         mClient.Screen(s => s.Contains(Embattle + "Fight/None") && s.Contains(Embattle + "FightBtn"));
         mClient.Send("click " + Embattle + "FightBtn");
-        mClient.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(240055)) && !s.Contains(Pet) && !s.Contains(Embattle));
+        mClient.Screen(s => World.ShowsHint(s, World.TextOf(240055)) && !s.Contains(Pet) && !s.Contains(Embattle));
         World.OpenSystem(mClient, "PetWin");
         mClient.Send("click " + Pet + "Left/List/Wrap/Slot(Clone)");
         mClient.Screen(s => s.Contains("/PetItem(Clone)/Fighting: In battle") && s.Contains(Pet + "Pet/Content/RestBtn"));
@@ -397,7 +397,6 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         const string BuffInfo = "UIRoot/Normal/BuffInfoWin(Clone)";
         const string Chat = "UIRoot/Normal/ChatMainWin(Clone)/";
         const string SpSkill = "UIRoot/Normal/SPSkillWin(Clone)/";
-        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
         Program ranker = mWorld.Join("ranker", true);
 
         // VIP exp from the GM window's additem reaches VIP 1: the level-up window tells it.
@@ -420,7 +419,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         Assert.Contains(Rank + "Cost/Prop/Num: 8/3", screen);
         ranker.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         ranker.Send("click " + Rank + "PromoteBtn");
-        ranker.Screen(s => s.Contains(Hint + World.TextOf(400061)) && s.Contains(Rank + "Curr/Rank: Rank 1"));
+        ranker.Screen(s => World.ShowsHint(s, World.TextOf(400061)) && s.Contains(Rank + "Curr/Rank: Rank 1"));
         ranker.Send("click " + Rank + "CloseBtn");
 
         // Hero of the Plains is formed of Newcomer and Meridian Master: a meridian skill at level 3
@@ -455,7 +454,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         ranker.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
         ranker.Screen(s => s.Contains(Form + "ActiveBtn"));
         ranker.Send("click " + Form + "ActiveBtn");
-        ranker.Screen(s => s.Contains(Hint + World.TextOf(400020)) && s.Contains(Form + "ShowBtn"));
+        ranker.Screen(s => World.ShowsHint(s, World.TextOf(400020)) && s.Contains(Form + "ShowBtn"));
         ranker.Send("click " + Form + "ShowBtn");
         ranker.Screen(s => World.ShowsHint(s, World.TextOf(400021)) && s.Contains(Form + "CancelBtn"));
         ranker.Send("click " + Title + "CloseBtn");
@@ -538,7 +537,6 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
     {
         const string Fate = Mount + "Fate/Right/";
         const string Materials = "UIRoot/Normal/MountMaterialWin(Clone)/";
-        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
         Program rider = mWorld.Join("rider");
         // The bond of the plains asks both mounts unlocked: till then its unlock is off.
         rider.Send("click " + World.Main + "QuickRidingBtn");
@@ -568,7 +566,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         rider.Send("click " + Mount + "Level/Right/Cmds/UpBtn");
         rider.Screen(s => s.Contains(Mount + "Level/Right/Score/Lab: 200") && s.Contains(Mount + "Level/Right/Prop/Num: 12/15"));
         rider.Send("click " + Mount + "Level/Right/Cmds/UpBtn");
-        rider.Screen(s => s.Contains(Hint + World.TextOf(20137)) && s.Contains(Mount + "Level/Right/Score/Lab: 200"));
+        rider.Screen(s => World.ShowsHint(s, World.TextOf(20137)) && s.Contains(Mount + "Level/Right/Score/Lab: 200"));
         rider.Send("click " + Mount + "CloseBtn");
 
         // Exploring mount materials for an explore token shows three; taking one gives what it gives.
@@ -586,7 +584,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         rider.Send("click " + Materials + "Free/ExploreBtn");
         rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)/Has/Name: " + World.TextOf(1600054)) && s.Contains(Materials + "Cost/ExploreBtn"));
         rider.Send("click " + Materials + "Cost/ExploreBtn");
-        rider.Screen(s => s.Contains(Hint + World.TextOf(20137)));
+        rider.Screen(s => World.ShowsHint(s, World.TextOf(20137)));
         rider.Send("click " + Materials + "CloseBtn");
         rider.Screen(s => !s.Contains(Materials));
     }
@@ -594,7 +592,6 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
     [Fact]
     public void PetsTakeAFreeOneReleaseOneWashLockRaiseAndTipASkillAndFillAFormationEyeKeptByTheRole()
     {
-        const string Hint = "DefPopHintWin(Clone)/Hints/Template(Clone): ";
         const string Map = "UIRoot/Normal/PetWin_PetMap(Clone)/";
         const string Choose = "UIRoot/Normal/PetChooseWin(Clone)/Pets/Grid/";
         const string Release = "UIRoot/Normal/PetDecomposeWin(Clone)/";
@@ -612,7 +609,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Send("click UIRoot/Normal/GetItemWin(Clone)/Ways/Wrap/Way(Clone)");
         tamer.Screen(s => s.Contains(Choose + "Pet(Clone)/Name: " + World.TextOf(1601001)) && s.Contains(Choose + "Pet(Clone)#2/Name: " + World.TextOf(1601002)));
         tamer.Send("click " + Choose + "Pet(Clone)/GetBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(230026)) && !s.Contains("PetChooseWin(Clone)"));
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(230026)) && !s.Contains("PetChooseWin(Clone)"));
         tamer.Send("click UIRoot/Normal/GetItemWin(Clone)/CloseBtn");
         tamer.Send("click " + Map + "CloseBtn");
         // The tortoise and a fox summoned; the other fox stays in the bag.
@@ -635,7 +632,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Send("click " + Tips + "Btn(Clone)#3");
         tamer.Screen(s => s.Contains(Release + "Consume/Num: 2") && s.Contains(Release + "Have/Num: 0"));
         tamer.Send("click " + Release + "DecomposeBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1601041))));
         tamer.Send("click " + Release + "CancelBtn");
         tamer.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
         // The tortoise decomposed gives three; the fox is released for two of them.
@@ -654,7 +651,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Send("click " + Tips + "Btn(Clone)#3");
         tamer.Screen(s => s.Contains(Release + "Have/Num: 3"));
         tamer.Send("click " + Release + "DecomposeBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(430136)) && !s.Contains(Release) && FoxCell(s) == null);
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(430136)) && !s.Contains(Release) && FoxCell(s) == null);
         tamer.Send("click UIRoot/Normal/PackageWin(Clone)/CloseBtn");
 
         // Washing the fox for the last essence rolls new aptitudes; kept, they raise its score.
@@ -710,7 +707,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Send("click " + Pet + "PetTab");
         tamer.Screen(s => s.Contains(Pet + "Pet/Content/EmbattleBtn"));
         tamer.Send("click " + Pet + "Pet/Content/EmbattleBtn");
-        tamer.Screen(s => s.Contains(Hint + World.TextOf(240154)));
+        tamer.Screen(s => World.ShowsHint(s, World.TextOf(240154)));
 
         // Logging in again, the formation is the role's.
         Program again = mWorld.Return("tamer");
