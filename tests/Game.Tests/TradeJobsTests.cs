@@ -569,7 +569,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         {
             seller.Screen(s => s.Contains(Market + "Sell/SellItems/Grid/SellItem(Clone)") && !s.Contains("MarketOnOffSaleWin"));
             seller.Send("click " + Market + "Sell/SellItems/Grid/SellItem(Clone)");
-            seller.Screen(s => s.Contains(Sale));
+            seller.Screen(s => s.Contains(Sale) && s.Contains("StallOnSale/Total/Num: " + (k == 0 ? 20 : 90)));
             seller.Send("click " + Sale);
         }
         seller.Screen(s => !s.Contains("MarketOnOffSaleWin") && !s.Contains("SellItem(Clone)"));
