@@ -105,7 +105,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Send("click " + Tower + "QuickBtn");
         screen = client.Screen(s => s.Contains(Tower + "ChallengeBtn/Tries: Tries 2/5"));
         Assert.DoesNotContain(Tower + "QuickBtn", screen);
-        client.Screen(s => s.Contains("Silver Coin +100"));
+        client.Screen(s => World.ShowsHint(s, "Silver Coin +100"));
 
         // The next floor asks more power than the role has: the game warns before the fight.
         client.Send("click " + Tower + "ChallengeBtn");
@@ -669,9 +669,9 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
 
         // It sets out; a travelling goblin can't be decomposed.
         client.Send("click " + Goblin + "Package/Content/TravelBtn");
-        screen = client.Screen(s => s.Contains(Goblin + "Main/Travel/Name: " + World.TextOf(310302)) && s.Contains(Goblin + "Package/Content/RestBtn"));
+        screen = client.Screen(s => s.Contains(Goblin + "Main/Travel/Name: " + World.TextOf(310302)) && s.Contains(Goblin + "Package/Content/RestBtn")
+            && s.Contains(Goblin + "Main/Info/Status: [508CFF][" + World.TextOf(310302) + "][-] is travelling."));
         Assert.Contains(Box + "Item(Clone)/Travel/Label: Travelling", screen);
-        Assert.Contains(Goblin + "Main/Info/Status: [508CFF][" + World.TextOf(310302) + "][-] is travelling.", screen);
         client.Send("click " + Goblin + "Package/Content/DecomposeBtn");
         client.Screen(s => s.Contains(Hint + "Template(Clone)") && s.Contains(": " + World.TextOf(20515)));
 
@@ -753,9 +753,8 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         // On its travels it finds a treasure map: its hint is bought for silver, the adventure given up.
         const string Adventure = "UIRoot/Normal/GoblinAdventureWin(Clone)/Content/";
         client.Send("click " + Goblin + "Package/Content/TravelBtn");
-        client.Screen(s => s.Contains(Goblin + "Package/Content/RestBtn"));
-        client.Send("click " + Goblin + "Main/AdventureBtn");
-        screen = client.Screen(s => s.Contains(Adventure + "RightBtn/Label: " + World.TextOf(431043)));
+        // The treasure map comes after the travel's status: until then the adventure button opens nothing.
+        screen = client.Screen(s => { if (s.Contains(Adventure + "RightBtn/Label: " + World.TextOf(431043))) return true; client.Send("click " + Goblin + "Main/AdventureBtn"); return false; });
         Assert.Contains(Adventure + "Type: " + World.TextOf(431041), screen);
         Assert.Contains(Adventure + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 50", screen);
         client.Send("click " + Adventure + "RightBtn");

@@ -282,7 +282,7 @@ public class GroupJobsTests : IClassFixture<GroupJobsWorld>, System.IDisposable
             founder.Send("click " + Guilds + "CreateGang/CreateGangBtn");
             founder.Screen(s => s.Contains(Confirm + "RightBtn"));
             founder.Send("click " + Confirm + "RightBtn");
-            string guild = founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Dragons"));
+            string guild = founder.Screen(s => s.Contains(SelfGang + "Info/NameLab: Dragons") && s.Contains(SelfGang + "Info/OnlineLab: 1"));
             Assert.Contains(SelfGang + "Info/HeadLab: Founder", guild);
             Assert.Contains(SelfGang + "Info/EnounceLab: " + World.TextOf(290026), guild);
 

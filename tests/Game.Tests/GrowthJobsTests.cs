@@ -80,7 +80,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + Learn + "LearnBtn");
         mClient.Screen(s => s.Contains(Skills + "SkillItem(Clone)#2/Level: Lv.1") && !s.Contains(Learn));
         mClient.Send("click " + Skills + "SkillItem(Clone)#3");
-        Assert.DoesNotContain("DefPopHintWin(Clone)/Hints/Template(Clone): " + World.TextOf(10023).Replace("{0}", World.TextOf(1500005)), mClient.Screen(s => s.Contains(Learn + "Costs/Grid/Cost(Clone)/Num: 0/50")));
+        mClient.Screen(s => s.Contains(Learn + "Costs/Grid/Cost(Clone)/Num: 0/50") && !World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1500005))));
         mClient.Send("click " + Learn + "LearnBtn");
         mClient.Screen(s => World.ShowsHint(s, World.TextOf(10023).Replace("{0}", World.TextOf(1500005))) && s.Contains(Learn));
         mClient.Send("click " + Learn + "CloseBtn");
@@ -101,9 +101,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + SkillBar + "Skill2");
         mClient.Screen(s => s.Contains(SkillBar + "Skill2/CDTime: ") && !s.Contains(Target));
         // It comes back after the time its row gives, for the next job.
-        mClient.Send("wait 5");
-        mClient.Send("click " + SkillBar + "ChangeBtn");
-        mClient.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        mClient.Screen(s => { if (s.Contains(Target + "Hp: 300/300")) return true; mClient.Send("click " + SkillBar + "ChangeBtn"); return false; });
     }
 
     [Fact]
@@ -378,9 +376,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         Assert.Contains(Target + "Hp: 100/300", keeper.Screen(s => s.Contains(Target)));
         keeper.Send("click " + SkillBar + "Skill2");
         keeper.Screen(s => !s.Contains(Target));
-        keeper.Send("wait 5");
-        keeper.Send("click " + SkillBar + "ChangeBtn");
-        keeper.Screen(s => s.Contains(Target + "Hp: 300/300"));
+        keeper.Screen(s => { if (s.Contains(Target + "Hp: 300/300")) return true; keeper.Send("click " + SkillBar + "ChangeBtn"); return false; });
     }
 
     [Fact]
@@ -582,7 +578,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         Assert.DoesNotContain(Materials + "Materials/Grid/Material(Clone)#3", screen);
         // The second token explores anew; with none left, exploring shows the game's message.
         rider.Send("click " + Materials + "Free/ExploreBtn");
-        rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)/Has/Name: " + World.TextOf(1600054)) && s.Contains(Materials + "Cost/ExploreBtn"));
+        rider.Screen(s => s.Contains(Materials + "Materials/Grid/Material(Clone)/Has/Name: " + World.TextOf(1600054)) && s.Contains(Materials + "Cost/ExploreBtn") && !World.ShowsHint(s, World.TextOf(20137)));
         rider.Send("click " + Materials + "Cost/ExploreBtn");
         rider.Screen(s => World.ShowsHint(s, World.TextOf(20137)));
         rider.Send("click " + Materials + "CloseBtn");

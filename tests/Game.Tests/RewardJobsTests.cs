@@ -61,8 +61,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
 
         // The first point reward is reached: it is taken (its hint follows the hints of the items it gives).
         client.Send("click " + Activity + "Points/Rewards/Grid/PointItem(Clone)");
-        screen = client.Screen(s => World.ShowsHint(s, World.TextOf(260011)));
-        Assert.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label", screen);
+        screen = client.Screen(s => World.ShowsHint(s, World.TextOf(260011)) && s.Contains(Activity + "Points/Rewards/Grid/PointItem(Clone)/Got/Label"));
         Assert.DoesNotContain("PointItem(Clone)#2/Got", screen);
 
         // A reward the points don't reach yet is not asked for: its tips show what it gives.
@@ -204,7 +203,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         const string online = Welfare + "Pages/OnLineGift/List/Grid/";
         client.Send("click " + Welfare + "Menu/Grid/MenuItem(Clone)#5");
         client.Screen(s => s.Contains(online + "Item(Clone)#3/Time: After 900 s online"));
-        client.Send("click " + online + "Item(Clone)#2/GetBtn");
+        client.Send("click " + online + "Item(Clone)#3/GetBtn");
         client.Screen(s => s.Contains("DefPopHintWin(Clone)/Hints/Template(Clone)") && s.Contains(World.TextOf(20172)));
         client.Send("click " + online + "Item(Clone)/GetBtn");
         screen = client.Screen(s => s.Contains(online + "Item(Clone)#3/Taken/Label"));
@@ -691,7 +690,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         client.Screen(s => s.Contains(target + "GroupTargets/Grid/TargetItem(Clone)/Name"));
         client.Send("click " + target + "GroupTargets/Grid/TargetItem(Clone)");
         client.Send("click " + target + "OkBtn");
-        client.Screen(s => !s.Contains("GroupTargetWin(Clone)"));
+        client.Screen(s => !s.Contains("GroupTargetWin(Clone)") && s.Contains(group + "TargetLab: " + World.TextOf(9110202)));
         client.Send("click " + group + "LeftBottomGrid/OneKeySayBtn");
         screen = client.Screen(s => s.Contains(pop + "Item(Clone)#2/Label"));
         Assert.Contains(pop + "Item(Clone)/Label: " + World.TextOf(210018).Replace("{0}", World.TextOf(220041)), screen);

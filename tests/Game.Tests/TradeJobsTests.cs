@@ -196,7 +196,7 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         foreach (string goods in new[] { "Jade Pendant", "Silk Scroll" })
         {
             seller.Send("click " + Mine + "SellItems/Grid/SellItem(Clone)");
-            seller.Screen(s => s.Contains(Sale + "Name: " + goods) && s.Contains(Sale + "AuctionOnSale/Fee/Num: 100"));
+            seller.Screen(s => s.Contains(Sale + "Name: " + goods) && s.Contains(Sale + "AuctionOnSale/Fee/Num: 100") && s.Contains(Sale + "AuctionOnSale/Bite/Num: " + (goods == "Jade Pendant" ? 30 : 90)));
             seller.Send("click " + Sale + "AuctionOnSale/OnSaleBtn");
             seller.Screen(s => !s.Contains(Sale) && s.Contains("/Have/Name: " + goods));
         }
