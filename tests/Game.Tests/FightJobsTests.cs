@@ -754,7 +754,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         const string Adventure = "UIRoot/Normal/GoblinAdventureWin(Clone)/Content/";
         client.Send("click " + Goblin + "Package/Content/TravelBtn");
         // The treasure map comes after the travel's status: until then the adventure button opens nothing.
-        screen = client.Screen(s => { if (s.Contains(Adventure + "RightBtn/Label: " + World.TextOf(431043))) return true; client.Send("click " + Goblin + "Main/AdventureBtn"); return false; });
+        screen = client.ClickUntil(Goblin + "Main/AdventureBtn", s => s.Contains(Adventure + "RightBtn/Label: " + World.TextOf(431043)));
         Assert.Contains(Adventure + "Type: " + World.TextOf(431041), screen);
         Assert.Contains(Adventure + "Awards/Grid/AwardItem(Clone)/Prop/PropItem(Clone)/Num: 50", screen);
         client.Send("click " + Adventure + "RightBtn");

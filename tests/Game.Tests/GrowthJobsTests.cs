@@ -101,7 +101,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click " + SkillBar + "Skill2");
         mClient.Screen(s => s.Contains(SkillBar + "Skill2/CDTime: ") && !s.Contains(Target));
         // It comes back after the time its row gives, for the next job.
-        mClient.Screen(s => { if (s.Contains(Target + "Hp: 300/300")) return true; mClient.Send("click " + SkillBar + "ChangeBtn"); return false; });
+        mClient.ClickUntil(SkillBar + "ChangeBtn", s => s.Contains(Target + "Hp: 300/300"));
     }
 
     [Fact]
@@ -376,7 +376,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         Assert.Contains(Target + "Hp: 100/300", keeper.Screen(s => s.Contains(Target)));
         keeper.Send("click " + SkillBar + "Skill2");
         keeper.Screen(s => !s.Contains(Target));
-        keeper.Screen(s => { if (s.Contains(Target + "Hp: 300/300")) return true; keeper.Send("click " + SkillBar + "ChangeBtn"); return false; });
+        keeper.ClickUntil(SkillBar + "ChangeBtn", s => s.Contains(Target + "Hp: 300/300"));
     }
 
     [Fact]
@@ -516,7 +516,7 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         // Guard again on the boar come back, broken by a transfer to the field while it sings: it
         // gives no buff (and leaves the boar whole).
         // The boar is back five seconds after its death: until then the next target finds none.
-        ranker.Screen(s => { if (s.Contains(Target + "Hp: 300/300")) return true; ranker.Send("click " + SkillBar + "ChangeBtn"); return false; });
+        ranker.ClickUntil(SkillBar + "ChangeBtn", s => s.Contains(Target + "Hp: 300/300"));
         World.OpenSystem(ranker, "MapWin");
         ranker.Send("click " + Map + "WorldBtn");
         ranker.Screen(s => s.Contains(Map + "WorldMap/Scenes/Scene#2/Name"));

@@ -57,6 +57,12 @@ public sealed class Program : IDisposable
         throw new TimeoutException("the screen never showed what was awaited:\n" + screen);
     }
 
+    /// <summary>Clicks the element until the screen shows what is awaited, where a click finds nothing till a push has come.</summary>
+    public string ClickUntil(string path, Func<string, bool> awaited)
+    {
+        return Screen(s => { if (awaited(s)) return true; Send("click " + path); return false; });
+    }
+
     public void Dispose()
     {
         if (!mProcess.WaitForExit(mQuitWait))
