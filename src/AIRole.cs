@@ -126,9 +126,9 @@ public class AIRole : ModelBase
 
         if (needWait)
         {
-            // Waits a fraction of the state's current time times its speed; for example, time 2,
+            // Waits a fraction of the clip length times its speed; for example, length 2,
             // speed 1 and breakPercent 0.5 wait 1 second.
-            yield return Sleep(animState.time * animState.speed * breakPercent);
+            yield return Sleep(animState.length * animState.speed * breakPercent);
         }
     }
 
