@@ -46,8 +46,12 @@ public class ActivityInfoWin : WindowModel
 
     private void UpdateTimes()
     {
-        // Assumes the datum is already a PlayerActivityModel whenever package data changes.
+        // The datum may not be a PlayerActivityModel yet when package data changes.
         var data = this.datumAs<PlayerActivityModel>();
+        if (data == null)
+        {
+            return;
+        }
 
         SetLabelData(timesLab, new List<object>() {
             PackageService.GetItemCountById(data.package_timesId)
