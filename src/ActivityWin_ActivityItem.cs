@@ -253,8 +253,8 @@ public class ActivityWin_ActivityItem : UIViewModelBase
 
     private void Update()
     {
-        // Runs each frame while a time-limited activity waits to be ready, updating the countdown.
-        if (model != null && model.isTimeLimit && model.GetModelNotOpenState == OpenState.WaitToReady)
+        // Runs each frame while a time-limited activity is ready, updating the countdown.
+        if (model != null && model.isTimeLimit && model.GetModelNotOpenState == OpenState.Ready)
         {
             long remainTime = model.GetRemainTime();
 
