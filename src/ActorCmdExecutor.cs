@@ -435,7 +435,7 @@ public class ActorCmdExecutor : ViewModelBase
 			{
 				particles.Follow(performance.targetRole.mainActor, performance.targetRole.mainActor.GetHitPoint(base.transform.position));
 			}
-			else if (actor.role._targetRole != null)
+			else if (actor.role._targetRole != null && actor.role._targetRole.mainActor != null)
 			{
 				particles.Follow(actor.role._targetRole.mainActor, actor.role._targetRole.mainActor.GetHitPoint(base.transform.position));
 			}
@@ -450,7 +450,7 @@ public class ActorCmdExecutor : ViewModelBase
 				particles.Follow(vector);
 			}
 		}
-		else if (actor.role._targetRole != null)
+		else if (actor.role._targetRole != null && actor.role._targetRole.mainActor != null)
 		{
 			particles.Follow(actor.role._targetRole.mainActor, actor.role._targetRole.mainActor.GetHitPoint(base.transform.position));
 		}
