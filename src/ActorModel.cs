@@ -709,6 +709,7 @@ public class ActorModel : ViewModelBase, IAnimEventAdapter, IParticlesAdapter
             && (Time.realtimeSinceStartup - mLastUpdateVisible > 3)
             )
         {
+            mLastUpdateVisible = Time.realtimeSinceStartup;
             _ReupdateVisual();
             if (ZoneService.selfActor == this)
             {
