@@ -83,7 +83,7 @@ public class ActorService : Singleton<ActorService>
         float fps = App.avgFps;
         float fpsMax = 30.0f;
         float fpsMin = 5.0f;
-        switch (LocalDataService.gGameOption.textureDetailLvl)
+        switch (LocalDataService.gGameOption != null ? LocalDataService.gGameOption.textureDetailLvl : 0)
         {
             case 1: max = Mathf.Min(30, max); fpsMin = 5.0f; fpsMax = 25.0f; break;
             case 2: max = Mathf.Min(50, max); fpsMin = 10.0f; fpsMax = 30.0f; break;
