@@ -135,7 +135,7 @@ public sealed class AnimAction : AnimBaseModel
             body.resInst.onRecyleEvts += OnRecycleEvt;
         }
 
-        if (datum != null)
+        if (body != null && body.bodyPrefab != null)
         {
             mBodyPrefab = body.bodyPrefab;
             mBodyCfg = body.bodyPrefab.cfg;
@@ -585,8 +585,8 @@ public sealed class AnimAction : AnimBaseModel
 
         if (defAct)
         {
-            // The default action comes back after 80 percent of the clip's current time value.
-            Invoke("CompleteExtAction", animS.time * 0.8f);
+            // The default action comes back after 80 percent of the clip's length.
+            Invoke("CompleteExtAction", animS.length * 0.8f);
         }
 
         mLastActionName = mCurrActionName;
@@ -649,7 +649,7 @@ public sealed class AnimAction : AnimBaseModel
 
         // Replays the last requested action so the new prefix shows at once, falling back to the
         // default stand.
-        UseActionInner(mOrginAct, 0, gDefaultStand);
+        UseActionInner(mOrginAct ?? gDefaultStand, 0, gDefaultStand);
     }
 
     /// <summary>
