@@ -382,7 +382,7 @@ public class AnimBaseState : FSMState {
   public virtual void DoFightChanged(bool value) {}
 
   /// <summary>
-  /// Caches shared references; requires body.bodyPrefab to be set.
+  /// Caches shared references; bodyCfg is null while body.bodyPrefab is not set.
   /// </summary>
   public void SetAnimState(AnimState value) {
     if (value == null || value.body == null) {
@@ -391,7 +391,7 @@ public class AnimBaseState : FSMState {
     animState = value;
     animAction = value.animAction;
     animEvent = value.animEvent;
-    bodyCfg = value.body.bodyPrefab.cfg;
+    bodyCfg = value.body.bodyPrefab != null ? value.body.bodyPrefab.cfg : null;
   }
 }
   
