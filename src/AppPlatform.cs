@@ -6,9 +6,10 @@ public class AppPlatform : Singleton<AppPlatform>
 
     void Awake()
     {
-        // The Windows component is added only if adding the Android one returns null.
-        gAppPlatform = gameObject.AddComponent<App_android>();
-        if(gAppPlatform == null) {
+        // The Windows component is added when not running on Android.
+        if(Application.platform == RuntimePlatform.Android) {
+            gAppPlatform = gameObject.AddComponent<App_android>();
+        } else {
             gAppPlatform = gameObject.AddComponent<App_win>();
         }
     }
