@@ -10,7 +10,7 @@ public class App_android : MonoBehaviour, IAppPlatform
     }
 
     /// <summary>
-    /// Reads the kernel's battery percentage file and returns the raw integer, e.g. 85. Any read or
+    /// Reads the kernel's battery percentage file and returns it as a 0-1 fraction, e.g. 0.85. Any read or
     /// parse failure returns 0.5 instead.
     /// </summary>
     public float GetBatteryCapacity()
@@ -18,7 +18,7 @@ public class App_android : MonoBehaviour, IAppPlatform
         try
         {
             var battv = File.ReadAllText("/sys/class/power_supply/battery/capacity");
-            return int.Parse(battv);
+            return int.Parse(battv) / 100f;
         }
         catch (Exception e)
         {
