@@ -14,8 +14,13 @@ public class ApperanceBaseView :UIViewModelBase
 
     protected void UpdateApperance(ApperanceBaseModel datum)
     {
-        // Dispatch by runtime type; data that is neither type is ignored, and UpdateAsNull is
-        // never called here.
+        // Dispatch by runtime type; null data goes to UpdateAsNull, and data that is
+        // neither type is ignored.
+        if (datum == null)
+        {
+            UpdateAsNull();
+            return;
+        }
         var fm = datum as FashionModel;
         if (fm!=null) 
         {

@@ -67,6 +67,7 @@ public class ApperanceSelItem_FullInfoView : ApperanceBaseView
 		if (fashionViewTemp != null)
 		{
 			fashionView.showCond = true;
+			this.SetGameObjectState(fashionView.goTarget, true);
 			fashionView.datum = this.datum;
 			// The light panel's datum is cleared as well as hidden, so it keeps no stale selection
 			// under a fashion.
