@@ -301,7 +301,8 @@ public class ApperanceReqCmdsView : ApperanceBaseView
 			case CmdType.getWay:
 			{
 				// The item to get is the first consume entry, or 0 when the list is empty.
-				var consume = this.mApperance.GetConsumeFromCondCmd(mCondCmdId); 
+				var condId = this.mApperance.nowUnclockState == NowUnclockState.PermanentClockOnly ? ApperanceUnlockConsume.UnlockModel.model_3 : mCondCmdId;
+				var consume = this.mApperance.GetConsumeFromCondCmd(condId); 
 				Singleton<GetItemService>.instance.OpenGetItemWin((consume.consumeList != null && consume.consumeList.Count > 0) ? consume.consumeList[0].itemId : 0);
 
 			} break;
