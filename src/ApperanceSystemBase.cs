@@ -54,7 +54,7 @@ public class ApperanceSystemBase : MonoBehaviour
         // A null value falls back to the given classify so a slot can be cleared; otherwise the
         // model's own equipPos decides.
         int iClassify = value == null ? classify : value.equipPos;
-        if (value != null)
+        if (value != null || classify != 0)
         {
             switch (iClassify)
             {
