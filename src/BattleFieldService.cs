@@ -349,6 +349,7 @@ public class BattleFieldService : Singleton<BattleFieldService>,IServiceUpdatedC
                         }
                     });
                     break;
+                case WindowModel.ModalResult.mrNo:
                 case WindowModel.ModalResult.mrCancel:
                     GameFacade.Quest20V20Confirm(false, (int)request.id);
                     break;
@@ -764,9 +765,10 @@ public class BattleFieldService : Singleton<BattleFieldService>,IServiceUpdatedC
 
         if (isSelfCamp)
         {
-            playerList.Add(playerInfo);
+            if (playerInfo != null)
+                playerList.Add(playerInfo);
             var dpsList = playerBattlefieldInfoSet.FindAllModel(x => x.camp.Equals(selfCamp) && !x.isSelf);
-            if (playerList != null)
+            if (dpsList != null)
             {
                 playerList.AddRange(dpsList);
             }
