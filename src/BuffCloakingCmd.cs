@@ -37,6 +37,8 @@ public class BuffCloakingCmd : ActorCmd
     {
         base.DoExecute();
         { 
+            if (actor != null && !onlyBody && !full)
+                mOriginShowShadow = actor.bodyView.showShadow;
             // The controlled actor is only hidden when actSelf is set. Otherwise the local player
             // would vanish for themselves.
             if (actor != null)
