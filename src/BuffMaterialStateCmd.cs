@@ -74,6 +74,10 @@ public class BuffMaterialStateCmd : ActorCmd
             }
         }
         // cmd is null when neither a match nor defaultState exists.
+        if (cmd == null)
+        {
+            return;
+        }
         mTSC.SetState(cmd.state);
     }
 
