@@ -37,7 +37,7 @@ public class BuffMaterialStateCmd : ActorCmd
     protected override void DoExecute()
     {
         base.DoExecute();
-        if (actor.bodyAdapter == null)
+        if (actor == null || actor.bodyAdapter == null)
         {
             return;
         }

@@ -27,7 +27,7 @@ public class BuffParticlesStateCmd : BuffBaseCmd
     protected override void DoExecute()
     {
         base.DoExecute();
-        if (actor.bodyAdapter == null)
+        if (actor == null || actor.bodyAdapter == null)
         {
             return;
         }
