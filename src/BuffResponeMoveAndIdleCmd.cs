@@ -46,10 +46,10 @@ public class BuffResponeMoveAndIdleCmd : BuffBaseCmd
         }
 
         // 1. move and idle
-        actor.bodyAdapter.SetResponseAct(!move, !idle);
+        actor.bodyAdapter.SetResponseAct(true, true);
 
         // 2. turn
-        actor.bodyView.enabled = !turn;
+        actor.bodyView.enabled = true;
 
         // Snap facing to the role's logical rotation once turning is handed back.
         if (!turn && actor.role != null)
