@@ -55,6 +55,19 @@ public class CameraBlur : CameraEffectBase {
 		if ( mRoleCamera != null )
 		{
 			mRoleCamera.enabled = false;
+			if ( mStoryCamera != null )
+			{
+				mStoryCamera.cullingMask |= mRoleCamera.cullingMask;
+			}
+		}
+	}
+
+	void OnEnable()
+	{
+		if ( mRoleCamera != null && mStoryCamera != null )
+		{
+			mStoryCamera.cullingMask &= ~mRoleCamera.cullingMask;
+			mRoleCamera.enabled = true;
 		}
 	}
 

@@ -166,10 +166,10 @@ public class CameraEffect : ViewModelBase
      
         var blur = camera.GetComponent<CameraBlur>();
         if (blur == null) blur = camera.gameObject.AddComponent<CameraBlur>();
-        blur.enabled = enable;
         // The mask is passed only when enabling. Disabling leaves the component attached.
         if (true == enable)
             blur.SetCameraBlur(mask);
+        blur.enabled = enable;
     }
 
     public void CameraHeatBlur(CameraHeatBlurCfg cfg)
