@@ -83,7 +83,7 @@ public class CameraFlash : CameraEffectBase
             else
             {
 
-                mat.SetFloat("dir", -(time - realtime) * (float)amount * 1.5f);
+                mat.SetFloat("dir", (time - realtime) * (float)amount * 1.5f);
             }
         }
         Graphics.Blit(source, destination, mat);
