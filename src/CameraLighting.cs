@@ -66,6 +66,6 @@ public class CameraLighting : CameraEffectBase
         }
            
         
-        Graphics.Blit(source, mat);
+        Graphics.Blit(source, destination, mat);
     }
 }
