@@ -127,6 +127,8 @@ public class CameraModel : ModelBase
             return;
         }
         Destroy(mShake);
+        Destroy(mShakeObj);
+        Destroy(mMoveObj);
     }
 
 
