@@ -29,7 +29,8 @@ public class ChangeEquipStrategy : ATBaseStrategy
     {
         if (mExecutor != null)
         {
-            // Disabling stops its coroutines, so no equip commands are sent while inactive.
+            // Stopping its coroutines and disabling it means no equip commands are sent while inactive.
+            mExecutor.StopAllCoroutines();
             mExecutor.enabled = false;
         }
         base.DoFinal(nextMind);
