@@ -22,6 +22,7 @@ public class ChapterViewModel : ViewModelBase
         fadeTo.Duration = fadeToTime;
 
         FadeIn();
+        Invoke("LoadText", loadTextTime);
 
         // Fade-out starts fadeToTime before duration so it ends at destruction. Duration 3 and
         // fadeToTime 0.5 start it at 2.5.
