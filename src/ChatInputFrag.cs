@@ -149,26 +149,28 @@ public class ChatInputFrag : FragmentModel {
     switch (type)
     {
       case ChatEmoLinkWin.LinkMode.his:
-        // History replaces the whole draft; the lists are shared with the history entry, not
-        // copied.
+        // History replaces the whole draft; the lists are copied from the history entry, not
+        // shared.
         InputHistoryModel his =  wm.resultIntent.GetValue<InputHistoryModel>("his",null);
         if (his != null)
         {
           //将历史消息赋值给输入框消息
           mInputModel.text = his.text;
-          mInputModel.viewList = his.viewList;
-          mInputModel.messageList = his.messageList;
+          mInputModel.viewList = new List<string>(his.viewList);
+          mInputModel.messageList = new List<string>(his.messageList);
           txtInput.value = his.text;
         }
         break;
       // Commands and stickers are sent right away instead of being inserted into the text.
       case ChatEmoLinkWin.LinkMode.cmd:
-                mInputModel.AddMessage(view, message);
+                mPendingLinkMessage = message;
                 OnSendString(view);
+                mPendingLinkMessage = null;
                 break;
       case ChatEmoLinkWin.LinkMode.pic:
-                mInputModel.AddMessage(view, message);
+                mPendingLinkMessage = message;
                 OnSendPic(view);
+                mPendingLinkMessage = null;
                 break;
       default:
         // The view is only inserted into the text when the model accepts the link.
@@ -180,6 +182,8 @@ public class ChatInputFrag : FragmentModel {
     }
   }
 
+
+  private string mPendingLinkMessage;
 
   void OnEmotionLinkBtnClicked(ButtonModel btn)
   {
@@ -351,6 +355,7 @@ public class ChatInputFrag : FragmentModel {
 
         // Overwrites the draft text with the command text; the draft's links are still sent with
         // it.
+        mInputModel.AddMessage(txt, mPendingLinkMessage);
         mInputModel.text = txt;
 
         //send message
@@ -426,6 +431,7 @@ public class ChatInputFrag : FragmentModel {
             return;
         }
 
+        mInputModel.AddMessage(txt, mPendingLinkMessage);
         mInputModel.text = txt;
         // msg is built but the sticker is sent by its sprite name alone.
         var msg = mInputModel.GenerateSendMessage();
