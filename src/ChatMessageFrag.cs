@@ -26,7 +26,11 @@ public class ChatMessageFrag : FragmentModel {
         base.Awake();
         ChatService.onBanPlayerEvt += new Action(this.UpdateAdapter);
         if (!string.IsNullOrEmpty(this.groupUid)) {
-            this.UpdateByGroup(this.groupUid, this.isPrivateGroup, this.channelGroupId);
+            string groupUid = this.groupUid;
+            // Resets the uid so UpdateByGroup's same-value early return does not skip the
+            // initial bind.
+            this.groupUid = (string) null;
+            this.UpdateByGroup(groupUid, this.isPrivateGroup, this.channelGroupId);
         } else {
             int chatTabItemId = this.chatTabItemId;
             // Resets the tab id so UpdateByChatTab's same-value early return does not skip the
