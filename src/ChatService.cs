@@ -623,9 +623,9 @@ public class ChatService : Singleton<ChatService>, IServiceUpdatedCfg, IService
 	}
 	public static List<ChatVoiceMenuModel> GetValidVoiceChatTab()
 	{
-		List<ChatVoiceMenuModel> models = ChatService.gVoiceMenuSet.models;
-		// Removes items from the shared gVoiceMenuSet.models list, not a copy, so failed entries
-		// are gone for later callers too.
+		List<ChatVoiceMenuModel> models = new List<ChatVoiceMenuModel>(ChatService.gVoiceMenuSet.models);
+		// Removes items from a copy of gVoiceMenuSet.models, so the shared list keeps every entry
+		// for later callers.
 		models.RemoveAll((ChatVoiceMenuModel x) => !x.CheckCond());
 		return models;
 	}
