@@ -87,6 +87,7 @@ public class ChatVoiceBtnBaseView : UIViewModelBase
         {
             return;
         }
+        this.mRecording = false;
 
         if (this.mVoiceStatusWin != null)
             this.mVoiceStatusWin.StopRecordVoice();
@@ -113,7 +114,7 @@ public class ChatVoiceBtnBaseView : UIViewModelBase
             if (errno == 0)
             {
                 // The callback may arrive after this view is destroyed.
-                if (this.gameObject == null)
+                if (this == null)
                     return;
                 this.NotifyFragment("DoSended");
             }
