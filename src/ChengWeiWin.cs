@@ -58,6 +58,7 @@ public class ChengWeiWin : WindowModel
     /// </summary>
     void CutsFinish()
     {
+        EnableRefresh();
         UIDefWinService.ShowMessage(TextService.GetTextModelFinalText(400073), () =>
             {
                 var m = ChengWeiService.gCurrChengWei;
@@ -238,8 +239,8 @@ public class ChengWeiWin : WindowModel
             return;
         }
         
-        // Refresh stays off until the cutscene and message finish, or until the request fails, so
-        // the old rank is not redrawn in the middle of the promotion.
+        // Refresh stays off until the cutscene finishes and the message appears, or until the
+        // request fails, so the old rank is not redrawn in the middle of the promotion.
         SetUpdateEnable(false);
         ChengWeiService.PromoteChengWei((error, args) =>
             {
