@@ -57,6 +57,7 @@ public class CmdExecutorContainer : MonoBehaviour
 		
 		cmdExecutor = new CommCmdExecutor();
 		cmdExecutor.cmdExecutorContainer = this;
+		cmdExecutor.parent = parent;
         cmdExecutor.onCompletedEvts = onCompletedEvt;
 		cmdExecutor.SetCmds(cmds);
 		StartCoroutine(cmdExecutor.ExecuteCo());
