@@ -70,9 +70,9 @@ public class CompositeModel : ModelBase
     {
         get
         {
-            // Matches by substring on the id text. For example, an id of 12 also matches a list
-            // that contains "112".
-            var m = ItemComposeService.composeSet.FindModel(x => composeItemList.Contains(x.GetConsumeList()[0].itemId.ToString()));
+            // Matches when the first consume id equals the result id of this recipe.
+            var resultId = composeItemList.Split(new char[] {':'})[0].CastTo<int>(0);
+            var m = ItemComposeService.composeSet.FindModel(x => x.GetConsumeList()[0].itemId == resultId);
 
             return m;
         }
