@@ -140,7 +140,7 @@ public class ConsumeItem : UIViewModelBase
                     // bound copy is owned.
                     mPropItem.SetConsume(vCount, 0, itemBindType.all, mConsumeStyle.Equals(ConsumeStyle.HaveName) ? 17 : 14);
 
-                    var count = PackageService.GetItemCountById(vItem.cfgId,itemBindType.bind, false);
+                    var count = vItem != null ? PackageService.GetItemCountById(vItem.cfgId,itemBindType.bind, false) : 0;
                     SetGameObjectState(mPropItem.mBinding,count > 0);
                 }
                 else
