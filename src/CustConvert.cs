@@ -135,6 +135,10 @@ public static class CustConvert
         if (dict.TryGetValue(key, out val))
         {
             var values = val as List<object>;
+            if (null == values)
+            {
+                return null;
+            }
             var lst = new List<T>();
             for (int i = 0, imax = values.Count; i < imax; i++)
             {

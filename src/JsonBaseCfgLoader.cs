@@ -23,13 +23,16 @@ public abstract class JsonBaseCfgLoader {
     }
 
     /// <summary>
-    /// Returns null when the key is absent, unlike the empty lists elsewhere; a present value that
-    /// is not an array throws on list.Count.
+    /// Returns null when the key is absent or its value is not an array, unlike the empty lists
+    /// elsewhere.
     /// </summary>
     public static List<T> DictToList<T>(Dictionary<string, object> dict, string key) {
         object valObj = null;
         if(dict.TryGetValue(key, out valObj)) {
             List<object> list = valObj as List<object>;
+            if(list == null) {
+                return null;
+            }
             List<T> lr = new List<T>();
             for(int i = 0, max = list.Count; i < max; i++) {
                 lr.Add(CustConvert.CastTo(list[i], default(T)));
