@@ -106,7 +106,7 @@ namespace DataCache
                 {
                     var c = caches[i];
                     caches.RemoveAt(i);
-                    if (null != c)
+                    if (null != c && !(c is UnityEngine.Object && (c as UnityEngine.Object) == null))
                     {
                         return c;
                     }
