@@ -86,7 +86,7 @@ public class DeviceSettings
         List<DeviceDefModel> list = new List<DeviceDefModel>();
         SetService.FillAllDeviceDefModelByList(list);
 
-        var sysMemory = SystemInfo.systemMemorySize / 1024 / 1024;
+        var sysMemory = SystemInfo.systemMemorySize;
         Debug.Log("SystemMemory: " + sysMemory);
 
         List<DeviceDefModel> memList = new List<DeviceDefModel>();
@@ -120,8 +120,8 @@ public class DeviceSettings
         }
 
 
-        // If no row fits, the last row is taken; an empty table throws here.
-        return list[list.Count - 1];
+        // If no row fits, the first row (smallest memSize) is taken; an empty table throws here.
+        return list[0];
     }
 
     /// <summary>
