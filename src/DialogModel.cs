@@ -211,6 +211,7 @@ public class DialogModel : ModelBase
     /// </summary>
     public void Close()
     {
+        CancelInvoke(gAutoNext);
         isOpened = false;
         if (onCloseDialogEvts != null)
         {
