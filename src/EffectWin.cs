@@ -79,6 +79,7 @@ public class EffectWin : WindowModel
         {
             // Immediate play skips the queue, becomes the current effect and schedules its own
             // advance.
+            if (effects.Exists(x => x.cfgId == id)) CancelInvoke("PlayNextEffectReally");
             PlayEffect(id);
         }
         else
