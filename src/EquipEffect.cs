@@ -86,6 +86,7 @@ public class EffectNode
 							// Particle renderers take the root's layer so they are drawn by the
 							// same cameras as the body.
 							psrs[j].gameObject.layer = mRootInst.gameObject.layer;
+							ParticlesService.SetParticleSortingOrder ( psrs[j] );
 						}
 						mPsrs.AddRange ( psrs );
 					}
