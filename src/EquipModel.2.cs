@@ -106,8 +106,8 @@ public class EquipPartsSortDef : ModelBase
                         stoneHole = SetService.gStoneHoleModelSet.FindModel(x => x.equipPos == cfgId && x.holeIndex == i + 1);
                     }
 
-					// The lookup result is used before any null check, so a missing hole row
-					// throws here.
+					// A hole entry with no matching local hole row is skipped.
+					if(stoneHole==null) continue;
 					stoneHole.SetDateByNet(data.hole_list[i]);
 					holeList.Add(stoneHole);
 					//设置 装备部位 已经插入的状态
