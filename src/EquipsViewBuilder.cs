@@ -223,7 +223,8 @@ public class EquipsViewBuilder : ActorViewBaseBuilder
             if (rootBody != null && rootInst != null)
             {
                 rootBody.datum = this.actor;
-                rootBody.bodyView.datum = this.actor;
+                if (rootBody.bodyView != null)
+                    rootBody.bodyView.datum = this.actor;
                 rootInst.SetActive(true);
             }
             var allInst = new List<ResInstance>();
@@ -241,7 +242,8 @@ public class EquipsViewBuilder : ActorViewBaseBuilder
                 for (int i = 0, count = otherInsts.Count; i < count; ++i)
                 {
                     var ei = otherInsts[i];
-                    ei.bodyAdapter.SetBodyType(BodyViewModel.BodyType.weapon);
+                    if (ei.bodyAdapter != null)
+                        ei.bodyAdapter.SetBodyType(BodyViewModel.BodyType.weapon);
                     // An empty bone name leaves the instance unparented but still active.
                     var boneName = ei.equip.GetParentBone(ei.index);
                     if (!string.IsNullOrEmpty(boneName))
@@ -415,7 +417,7 @@ public class EquipsViewBuilder : ActorViewBaseBuilder
 
     public override void Recycle()
     {
-        RecycleEquips(mLoadingInst);
+        RecycleEquips(mLoadingInst != null ? mLoadingInst.FindAll(x => x.isNew) : null);
         RecycleEquips(mInsts);
         equips = null;
         mInsts = null;
