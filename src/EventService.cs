@@ -105,6 +105,7 @@ public class EventService : Singleton<EventService>
     {
         mRequestResponseHandlers.Clear();
         mWaitingTags.Clear();
+        mDealyRequests.Clear();
     }
 
 	void InvokePing()
