@@ -36,6 +36,16 @@ public class FBGuideViewModel : MonoBehaviour
         LevelService.RemoveGuide(this);
     }
 
+    void OnEnable()
+    {
+        StartGradual();
+    }
+
+    void OnDisable()
+    {
+        StopGradual();
+    }
+
 
     void StartGradual()
     {
