@@ -148,7 +148,7 @@ public class FingerInput : ZoneBaseInput
                             fingerMoving = true;
                         }
                     }
-                    if (fingerMoving) {
+                    if (fingerMoving && Clicked3D(evt.Raycast)) {
                         var raycast = evt.Raycast;
 						//跟随 
 						MoveDirByDest(raycast.Hit3D.point);
