@@ -226,14 +226,14 @@ public class FmtUtility : MonoBehaviour
 
     public string OpenAchievementCmd(int roleName, int achieveName, int achieveid)
     {
-        // These only fill the first slots; OpenAchievementCmdFmt reads {3} and {4} and
-        // OpenTitleCmdFmt reads {2} and {3}, so string.Format throws FormatException.
-        return string.Format(this.OpenAchievementCmdFmt, roleName, achieveName, achieveid);
+        // The name and label slots are filled the same way as in FmtAchievementURL and
+        // FmtTitleURL.
+        return string.Format(this.OpenAchievementCmdFmt, new object[] { roleName, achieveName, achieveid, Singleton<AchievementService>.instance.GetModel(achieveid).nameText.finalText, TextService.GetTextModelFinalText(490000) });
     }
 
     public string OpenTitleCmd(int roleName, int achieveName)
     {
-        return string.Format(this.OpenTitleCmdFmt, roleName, achieveName);
+        return string.Format(this.OpenTitleCmdFmt, new object[] { roleName, achieveName, Singleton<TitleService>.instance.GetModelById(achieveName).nameText.finalText, TextService.GetTextModelFinalText(490001) });
     }
 
     /// <summary>
