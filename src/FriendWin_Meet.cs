@@ -31,7 +31,7 @@ public class FriendWin_Meet : FragmentModel
         {
             adapter.Refresh();
             adapter.SelectItem(mLastSel);
-            SearchResponse(true);
+            SearchResponse(false);
         });
     }
 
