@@ -104,7 +104,8 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
             voiceKey = mDefGameKey;
         }
 
-        if (!CheckSDK(t_GCloudVoice.SetAppInfo(voiceId, voiceKey, cfg.userId), VoiceErrCode.loginErr, cb)) {
+        if (!CheckSDK(t_GCloudVoice.SetAppInfo(voiceId, voiceKey, cfg.userId), VoiceErrCode.loginErr, null)) {
+            if (cb != null) cb(VoiceErrCode.loginErr);
             return;
         }
 
@@ -154,6 +155,9 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
 
         mLogined = false;
         enabled = false;
+
+        voiceState = VoiceState.nil;
+        rtState = RealtimeState.nil;
 
         mGCloudVoice = null;
     }
@@ -301,6 +305,12 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
             return;
         }
 
+        if (code != gcloud_voice.IGCloudVoice.GCloudVoiceCompleteCode.GV_ON_DOWNLOAD_RECORD_DONE) {
+            voiceState = VoiceState.idle;
+            mPlayingVoice = null;
+            return;
+        }
+
         // The state must be idle before PlayVoice, because that method only starts playback from a
         // state that allows playing.
         voiceState = VoiceState.idle;
@@ -345,8 +355,8 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
             return false;
         }
 
-        // Nil means the message key was never applied.
-        if (voiceState == VoiceState.nil) {
+        // Nil means the message key was never applied. An upload in progress must finish first.
+        if (voiceState == VoiceState.nil || voiceState == VoiceState.uploading) {
             return false;
         }
 
@@ -504,7 +514,8 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
 
         rtState = RealtimeState.joining;
 
-        if (!CheckSDK(mGCloudVoice.JoinTeamRoom(roomId, 15000), VoiceErrCode.loginErr, cb)) {
+        if (!CheckSDK(mGCloudVoice.JoinTeamRoom(roomId, 15000), VoiceErrCode.loginErr, null)) {
+            if (cb != null) cb(VoiceErrCode.loginErr);
             yield break;
         }
 

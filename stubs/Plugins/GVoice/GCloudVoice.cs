@@ -26,7 +26,8 @@ namespace gcloud_voice
         {
             GV_ON_JOINROOM_SUCC,
             GV_ON_QUITROOM_SUCC,
-            GV_ON_MESSAGE_KEY_APPLIED_SUCC
+            GV_ON_MESSAGE_KEY_APPLIED_SUCC,
+            GV_ON_DOWNLOAD_RECORD_DONE
         }
 
         public delegate void JoinRoomCompleteHandler(GCloudVoiceCompleteCode code, string roomName, int memberID);
