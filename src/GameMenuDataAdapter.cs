@@ -43,6 +43,7 @@ public class WorkClientItem
         {
             // Releases earlier bundle references before loading, so mABIs holds one load's worth.
             AssetBundleService.DecAssetBundles(mABIs, 0f);
+            if (mABIs == null) mABIs = new List<AssetBundleInfo>();
             UnityEngine.Object prefab = ResourcesService.Load(prefabPath, mABIs, false);
             if (prefab != null)
             {
