@@ -60,7 +60,7 @@ public class GangBattleService : Singleton<GangBattleService>
     void OnLeagueWarResult(GameS2CSprotoType.game_s2c_league_war_result.request request)
     {
         // The reward list is reused and cleared for each result. When a result has no award list,
-        // the rewards from the previous war stay.
+        // the list is left empty.
         if (request.HasAward_list)
         {
             if (awards == null)
@@ -76,6 +76,10 @@ public class GangBattleService : Singleton<GangBattleService>
                 ItemInfoModel itemInfoModel = new ItemInfoModel((int)request.award_list[i].itemid, (int)request.award_list[i].itemcount, itemBindType.all);
                 awards.Add(itemInfoModel);
             }
+        }
+        else if (awards != null)
+        {
+            awards.Clear();
         }
         UIService.OpenWindow(new Intent
         {
