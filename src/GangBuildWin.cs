@@ -87,12 +87,15 @@ public class GangBuildWin : WindowModel
             
             SetLabelData(upLvTimeLab, new List<object>() { model.cfg.levelUpTime });
             SetLabelData(consumeLab, new List<object>() { model.cfg.upgradeMoney });
-            // selfGangModel is used here without a null check, unlike the condition block above.
-            SetLabelColor(consumeLab, selfGangModel.gangMoney >= model.cfg.upgradeMoney ? meetColorId : unMeetColorId);
+            // selfGangModel is checked for null here, as in the condition block above.
+            if (selfGangModel != null)
+            {
+                SetLabelColor(consumeLab, selfGangModel.gangMoney >= model.cfg.upgradeMoney ? meetColorId : unMeetColorId);
 
-            //升级进度
-            moneyPro.SetValue(selfGangModel.gangMoney, model.cfg.upgradeNeedMoney);
-            moneyPro.DisplayValue();
+                //升级进度
+                moneyPro.SetValue(selfGangModel.gangMoney, model.cfg.upgradeNeedMoney);
+                moneyPro.DisplayValue();
+            }
 
             SetLabelData(curLvDescLab, model.cfg.descTxt);
 
