@@ -62,6 +62,10 @@ public class GangCarryWin_itemState : UIViewModelBase
                 SetGameObjectState(maskIcon.gameObject, !(model.state == CarryState.Helping));
                 SetComponentState(GetComponent<BoxCollider>(),(model.state == CarryState.Helping)); //该物品不能被点击
             }
+            else
+            {
+                SetGameObjectState(maskIcon.gameObject, false);
+            }
 
         }
     }
