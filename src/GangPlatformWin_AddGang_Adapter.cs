@@ -64,6 +64,9 @@ public class GangPlatformWin_AddGang_Adapter : AdapterBase
     {
         base.onMoveToBottomInDrag();
 
+        if (isQuestListing)
+            return;
+
         // Clamped to totalPage + 1, so drags past the end stop advancing the page.
         page = Mathf.Min(++page, totalPage + 1);
         _QuestList();

@@ -24,7 +24,7 @@ public class GroupPlatformWin_GroupItem_Adapter : AdapterBase
     {
         base.OnMoveToEnd();
 
-        if (isNearGroup)
+        if (isNearGroup || isQuestGroupListing)
             return;
 
         // At the last page curPage stays put and that page is requested again; duplicates are
