@@ -37,9 +37,9 @@ public class GangSkillWin_SkillType_Item : ListItemView
             toggle_begin.gameObject.SetActive(false);
         }
 
-        // mToggle persists from an earlier datum, so with a null model the old toggle is shown
-        // again.
-        if (mToggle != null)
+        // mToggle persists from an earlier datum, so it is only shown again when a model is
+        // present.
+        if (mToggle != null && model != null)
         {
             mToggle.lbl.SetText(model.nameText);
             mToggle.gameObject.SetActive(true);
