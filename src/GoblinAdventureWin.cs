@@ -38,9 +38,12 @@ public class GoblinAdventureWin : WindowModel
             }                
 
             SetLabelData(mDescLab, str);
-            // mAdventureType is dereferenced here without the null checks used on the following
+            // mAdventureType is checked here like on the following
             // lines.
-            SetLabelData(mTypeName, mode.mAdventureType.nameId);
+            if (mode.mAdventureType != null)
+            {
+                SetLabelData(mTypeName, mode.mAdventureType.nameId);
+            }
 
             SetGameObjectState(btnLeft,mode.mAdventureType != null && mode.mAdventureType.leftBtnTxtId != 0);
             SetGameObjectState(btnRight,mode.mAdventureType != null && mode.mAdventureType.rightBtnTxtId != 0);
