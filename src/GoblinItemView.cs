@@ -97,7 +97,7 @@ public class GoblinItemView : ListItemView
 
     void updateUIItems(GoblinBarItemModel item)
     {
-        SetGameObjectState(mTravel, item.mStatus == GoblinBarItemModel.Status.havedata);
+        SetGameObjectState(mTravel, item.mStatus == GoblinBarItemModel.Status.havedata && item.data is GoblinEntityModel);
         SetGameObjectState(mQuaBox, item.mStatus == GoblinBarItemModel.Status.havedata);
         SetGameObjectState(mIcon, item.mStatus == GoblinBarItemModel.Status.havedata);
         SetGameObjectState(mZhen, item.mStatus == GoblinBarItemModel.Status.havedata);
