@@ -27,7 +27,9 @@ public class GoblinModelAdapter : AdapterBase
             // descending order.
             models.Sort((l, r) =>
             {
-                if (r.uid.Equals(GoblinService.GenerralInfo.travelGoblinGuid))
+                if (r.uid.Equals(GoblinService.GenerralInfo.travelGoblinGuid) && l.uid.Equals(GoblinService.GenerralInfo.travelGoblinGuid))
+                    return 0;
+                else if (r.uid.Equals(GoblinService.GenerralInfo.travelGoblinGuid))
                     return 1;
                 else if (l.uid.Equals(GoblinService.GenerralInfo.travelGoblinGuid))
                     return -1;
