@@ -32,7 +32,7 @@ public class GoblinPackageAdapter : AdapterBase {
         }
 
         List<GoblinEntityModel> models = datumAs<GoblinEntityModelSet>().GetAllModels();
-        if (models != null && models.Count > 0) {
+        if (models != null) {
             models.Sort((GoblinEntityModel l, GoblinEntityModel r) => {
                 // Traveling creatures sort first, then by intimacy descending, then quality
                 // descending, then config id ascending.
