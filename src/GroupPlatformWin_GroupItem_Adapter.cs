@@ -9,6 +9,7 @@ public class GroupPlatformWin_GroupItem_Adapter : AdapterBase
     private int targetId;
     private bool isNearGroup;
     private bool isQuestGroupListing;
+    private int questVersion;
     private List<GameGroupModel> groupList = new List<GameGroupModel>();
 
     protected override void OnOrganizeData()
@@ -39,6 +40,8 @@ public class GroupPlatformWin_GroupItem_Adapter : AdapterBase
         curPage = 1;
         this.isNearGroup = nearGroup;
         this.targetId = targetId;
+        questVersion++;
+        isQuestGroupListing = false;
         groupList.Clear();
         BackToTop(true);
         _QuestList();
@@ -46,7 +49,7 @@ public class GroupPlatformWin_GroupItem_Adapter : AdapterBase
     
     private void _QuestList()
     {
-        // Only one request at a time; later calls are ignored until the response clears the flag.
+        // Only one request at a time; later calls are ignored until the response or a new query clears the flag.
         if (isQuestGroupListing)
             return;
 
@@ -59,8 +62,11 @@ public class GroupPlatformWin_GroupItem_Adapter : AdapterBase
 
     private void _NearGroup()
     {
+        int version = questVersion;
         GameFacade.QuestNearGroupList(rsp=>
         {
+            if (version != questVersion)
+                return;
             game_c2s_near_group.response rps = (game_c2s_near_group.response)rsp;
             if (rps.HasList)
             {
@@ -81,8 +87,11 @@ public class GroupPlatformWin_GroupItem_Adapter : AdapterBase
 
     private void _PlatformGroup()
     {
+        int version = questVersion;
         GameFacade.QuestGetGroupList(curPage, targetId, rsp=>
         {
+            if (version != questVersion)
+                return;
             game_c2s_get_group_list.response rps = (game_c2s_get_group_list.response)rsp;
             if (rps.HasList)
             {
