@@ -869,6 +869,7 @@ public class GroupService : Singleton<GroupService>, IServiceUpdatedCfg, IServic
         gGameGroupSet.ClearModel();
         gGameGroupMemberModelSet.ClearModel();
         gGameGroupBeInvitedModelSet.ClearModel();
+        myGroup = null;
         isAutoMatchGroup = false;
         isQuestSetAutoMatch = false;
 
