@@ -52,6 +52,16 @@ public class GuideCmdExecutor : BaseCmdExecutor
 
         // Stops any running step before restarting from the new top window.
         ClearCurrGuideCmds();
+		if(mCurrGuideCond != null)
+		{
+			mCurrGuideCond.Final();
+			mCurrGuideCond = null;
+		}
+		if(mCurrGuideCmd != null)
+		{
+			mCurrGuideCmd.Unexecute();
+			mCurrGuideCmd = null;
+		}
 		
 		GuideService.HidePointWidget();
 		
