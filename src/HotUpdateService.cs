@@ -924,6 +924,15 @@ public class HotUpdateService : Singleton<HotUpdateService>
              },
              () =>
              {
+                 lock (lc)
+                 {
+                     unzipCnt++;
+                     if (unzipCnt >= maxCnt)
+                     {
+                         unziped = true;
+                     }
+                     i++;
+                 }
                  downOk = true; //无声跳过 
              }
            );
