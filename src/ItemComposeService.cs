@@ -30,8 +30,8 @@ public class ItemComposeService : Singleton<ItemComposeService>
     }
 
     /// <summary>
-    /// Maps the first consume item id of each red-dot composite to that composite; Add throws if
-    /// two composites share a first item id.
+    /// Maps the first consume item id of each red-dot composite to that composite; if
+    /// two composites share a first item id, the earlier one is kept.
     /// </summary>
     private void SetComposeItemDic()
     {
@@ -44,7 +44,8 @@ public class ItemComposeService : Singleton<ItemComposeService>
                 if (composemodel!=null && composemodel.showRed && composemodel.GetConsumeList()!=null && composemodel.GetConsumeList().Count>0)
                 {
                     int itemid = composemodel.GetConsumeList()[0].itemId;
-                    showRedItemIdDic.Add(itemid, composemodel);
+                    if (!showRedItemIdDic.ContainsKey(itemid))
+                        showRedItemIdDic.Add(itemid, composemodel);
                 }
             }
         }
