@@ -172,7 +172,7 @@ public class ItemComposeWin : WindowModel
         else
         {
             //非绑合成数量
-            int bindComposeCount = 0;
+            int bindComposeCount = int.MaxValue;
             for (int i = 0; i < composeList.Count; i++)
             {
                 count = (int)(PackageService.GetItemCountById(composeList[i].itemId, itemBindType.bind) / composeList[i].composeNeedItemCount);
