@@ -65,11 +65,15 @@ public class ItemComposeWin_NeedItem : UIViewModelBase
     }
 
     /// <summary>
-    /// Same check as DoUpdateView without the null guard, run when the toggle or the count changes.
+    /// Same check as DoUpdateView, run when the toggle or the count changes.
     /// </summary>
     private void OnToggleOrNumInputChange()
     {
         ItemInfoModel data = this.liteDatumAs<ItemInfoModel>();
+        if (data == null)
+        {
+            return;
+        }
         int num = (int)PackageService.GetItemCountById(data.itemId, toggle.value ? itemBindType.nonbind : itemBindType.all);
         numberLab.SetText(num >= data.composeNeedItemCount * input.curr ? EnoughTextID : notEnoughTextId, new List<object> { num, (data.composeNeedItemCount * input.curr) });
         SetGameObjectState(getLab, num < data.composeNeedItemCount * input.curr);
