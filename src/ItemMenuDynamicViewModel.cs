@@ -399,9 +399,14 @@ public class ItemComposeCmd : CmdBaseModel
         if (itemModel != null)
         {
             List<CompositeModel> composeModelList = new List<CompositeModel>();
-            // FindModel is dereferenced directly, so an item used by no recipe throws here rather
-            // than returning.
-            int composeType = ItemComposeService.composeSet.FindModel(x => x.comsumeList.Contains(itemModel.cfgId.ToString())).composeType;
+            // An item used by no recipe closes the menu window and stops here.
+            CompositeModel usedCompose = ItemComposeService.composeSet.FindModel(x => x.comsumeList.Contains(itemModel.cfgId.ToString()));
+            if (usedCompose == null)
+            {
+                UIService.CloseWindow(9900005);
+                return;
+            }
+            int composeType = usedCompose.composeType;
             // Type 0 lists only recipes that consume this item; other types list every composable
             // recipe of that type.
             if (composeType == 0)
