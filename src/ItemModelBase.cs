@@ -269,21 +269,20 @@ public class ItemModelBase : ModelBase
         }
         else
         {
-            // gift_args is colon separated as flag:type:friendCount. Each slot is read only when
-            // at least one more field follows it, so "1:2" sets isGift but leaves giftType
-            // unchanged; "1:2:5:x" is needed for FriendCount to be set to 5.
+            // gift_args is colon separated as flag:type:friendCount. Each slot is read when it is
+            // present, so "1:2" sets isGift and giftType; "1:2:5" also sets FriendCount to 5.
             string[] tmpArr = giftArgs.Split(':');
-            if (tmpArr.Length > 1)
+            if (tmpArr.Length > 0)
             {
                 int tmpInit1 = MathHelper.TransStrToInt(tmpArr[0]);
                 isGift = MathHelper.SwitchIntToBool(tmpInit1);
             }
-            if (tmpArr.Length > 2)
+            if (tmpArr.Length > 1)
             {
                 int tmpInit = MathHelper.TransStrToInt(tmpArr[1]);
                 giftType = (ItemGiftType)tmpInit;
             }
-            if (tmpArr.Length > 3)
+            if (tmpArr.Length > 2)
             {
                 FriendCount = MathHelper.TransStrToInt(tmpArr[2]);
             }
@@ -445,7 +444,7 @@ public class ItemModelBase : ModelBase
         }
         else
         {
-            OnPreCmdsCompleted();
+            OnPreCmdsCompleted(CB);
         }
     }
 
