@@ -309,13 +309,13 @@ public class ItemService : Singleton<ItemService>, IServiceUpdatedCfg, IService
     {
         if (xitem == null)
             return 0;
-        if (xitem.HasItem && xitem.item.HasSrc)
+        if (xitem.HasItem && xitem.item.HasCount)
             return (int)xitem.item.count;
-        if (xitem.HasEquipt_item && xitem.equipt_item.HasSrc)
+        if (xitem.HasEquipt_item && xitem.equipt_item.HasCount)
             return (int)xitem.equipt_item.count;
-        if (xitem.HasPet && xitem.pet.HasSrc)
+        if (xitem.HasPet && xitem.pet.HasCount)
             return (int)xitem.pet.count;
-        if (xitem.HasTalisman_item && xitem.talisman_item.HasSrc)
+        if (xitem.HasTalisman_item && xitem.talisman_item.HasCount)
             return (int)xitem.talisman_item.count;
         return 0;
     }
@@ -380,7 +380,7 @@ public class ItemService : Singleton<ItemService>, IServiceUpdatedCfg, IService
 
                 var newItem = ItemService.FindElseCreateItemByXItem(xitem, 0);
 				if (newItem == null)
-					return;
+					continue;
 
 				// Args are copied as objects, and a change notice goes out so listeners see them.
 				if (xitem.HasItem && xitem.item.HasArgs)
