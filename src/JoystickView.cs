@@ -153,8 +153,9 @@ public class JoystickView : UIViewModelBase
 
     private void FingerUp(bool strict = false)
     {
-        // Disabled even when the release belongs to another touch.
-        enabled = false;
+        // Disabled only for a strict release or a release from the owning touch.
+        if (strict || UICamera.currentTouchID == mTouchId)
+            enabled = false;
 
         // A non-strict release from a different touch does not end the owning touch's drag.
         if (!strict && UICamera.currentTouchID != mTouchId)
