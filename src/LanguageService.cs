@@ -107,9 +107,10 @@ public class LanguageService : Singleton<LanguageService>, IServiceUpdatedCfg, I
         languages.ChangeLanguage(value);
         // Destroyed Unity views compare equal to null and are dropped before iterating.
         gLanguageViews.RemoveAll(x => x == null);
-        for (int i = 0, max = gLanguageViews.Count; i < max; i++)
+        List<LanguageView> views = new List<LanguageView>(gLanguageViews);
+        for (int i = 0, max = views.Count; i < max; i++)
         {
-            LanguageView v = gLanguageViews[i];
+            LanguageView v = views[i];
             if (v != null)
                 yield return v.ChangeLanguageCo(currLanguageId);
         }
