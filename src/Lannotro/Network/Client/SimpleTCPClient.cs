@@ -114,7 +114,7 @@ namespace Lannotro.Network.Client
 
 				lock (mSenderQueue)
 				{
-					bool ready = !mSenderQueue.IsSending && mSenderQueue.BeReadyToSend();
+					bool ready = mSenderQueue.IsSending || mSenderQueue.BeReadyToSend();
 					if (ready)
 					{
 						sender = mSenderQueue.Sending;
