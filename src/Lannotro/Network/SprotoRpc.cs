@@ -186,7 +186,10 @@ namespace Lannotro.Network
 			this.mClient.Close();
 			// Drops events from the closed connection so a late exception or message cannot
 			// trigger a second reconnect.
-			this.mEvents.Clear();
+			lock (this.mEvents)
+			{
+				this.mEvents.Clear();
+			}
 		}
 
 		public void Destroy()
@@ -413,9 +416,12 @@ namespace Lannotro.Network
 					//如果不处理放入事件队列
 					if (this.mDisable)
 					{
-						// Re-queued without the lock, while the socket thread may be adding to
+						// Re-queued under the lock, since the socket thread may be adding to
 						// mEvents at the same time.
-						this.mEvents.Add(peekEvts[i]);
+						lock (this.mEvents)
+						{
+							this.mEvents.Add(peekEvts[i]);
+						}
 					}
 					else
 					{
