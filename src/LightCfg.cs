@@ -30,7 +30,7 @@ public class LightCfg : MonoBehaviour
         }
 
         // If no player exists yet, wait for the controlled actor to change and fetch it then; the
-        // handler is never removed here.
+        // handler is removed when this object is destroyed.
         if (mplight.player == null && state)
         {
             ZoneService.onCtrlledActorChangedEvts += SetCtrlActor;
@@ -42,5 +42,10 @@ public class LightCfg : MonoBehaviour
     void SetCtrlActor()
     {
         mplight.player = DeviceService.SetLightSwitch();
+    }
+
+    void OnDestroy()
+    {
+        ZoneService.onCtrlledActorChangedEvts -= SetCtrlActor;
     }
 }
