@@ -155,7 +155,7 @@ public class ListViewModelBase : UIViewModelBase
 
     UIViewModelBase CreateViewModel()
     {
-        // Returns null if checkout fails, yet DoUpdateView dereferences the result directly.
+        // Returns null if checkout fails; DoUpdateView then stops adding items.
         GameObject item = UIService.CheckOut(itemPrefab, mContainer.transform);
         if (item == null)
         {
@@ -187,8 +187,8 @@ public class ListViewModelBase : UIViewModelBase
         }
         else
         {
-            // memId counts from zero within this batch only, not from the existing item count.
-            int memId = 0;
+            // memId continues from the existing item count, so new items get ids not yet in use.
+            int memId = mItems.Count;
             if (isChatView)
             {
                 int i = mItems.Count;
@@ -196,6 +196,10 @@ public class ListViewModelBase : UIViewModelBase
                 while (i < (dataCount > maxViewCount ? maxViewCount : dataCount))
                 {
                     UIViewModelBase view = CreateViewModel();
+                    if (view == null)
+                    {
+                        break;
+                    }
                     view.memId = memId++;
                     i++;
                 }
@@ -205,6 +209,10 @@ public class ListViewModelBase : UIViewModelBase
                 for (int i = mItems.Count; i < dataCount; i++)
                 {
                     UIViewModelBase view = CreateViewModel();
+                    if (view == null)
+                    {
+                        break;
+                    }
                     view.memId = memId++;
                 }
             }
