@@ -321,8 +321,8 @@ public class LocalDataService : Singleton<LocalDataService> , IServiceUpdatedCfg
     {
         if (string.IsNullOrEmpty(playerOrGroupUid))
             return;
-        // Deletes the bare uid key, not the group-plus-role key that SaveMessageLog writes.
-        PlayerPrefs.DeleteKey(playerOrGroupUid);
+        // Deletes the group-plus-role key that SaveMessageLog writes.
+        PlayerPrefs.DeleteKey(playerOrGroupUid + ZoneObjectService.selfUid);
     }
     /// <summary>
     /// 当以登录角色UID为key的聊天记录还不存在时，
