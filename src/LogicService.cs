@@ -116,8 +116,8 @@ public class LogicService : Singleton<LogicService>
         {
             Singleton<TaskService>.instance.SetTaskData(player.task.task_box);
             TargetService.SetByPlayerData();
-            // player.extra is read here without checking HasExtra.
-            if (player.extra.HasCur_title)
+            // player.extra is read here only when HasExtra is set.
+            if (player.HasExtra && player.extra.HasCur_title)
                 Singleton<TitleService>.instance.OnSetPlayerTitle((int)player.extra.cur_title);
         }
         //玩家数据
