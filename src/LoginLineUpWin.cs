@@ -46,7 +46,7 @@ public class LoginLineUpWin : WindowModel
 
 		// The poll runs every watiTime (5 s by default) until a StopCoroutine call or the object
 		// is disabled.
-		StartCoroutine(QuestLineUpInfo());
+		StartCoroutine("QuestLineUpInfo");
 		// Remove before adding so that reopening the window never leaves two handlers attached.
 		EventService.GSPushEvents.OnQueueResult -= OnCanEnterGame;
 		EventService.GSPushEvents.OnQueueResult += OnCanEnterGame;
@@ -76,7 +76,7 @@ public class LoginLineUpWin : WindowModel
 	private void OnClose()
 	{
 		// StopCoroutine with a string only stops coroutines started by that name, and this one is
-		// started from an IEnumerator.
+		// started by that name.
 		StopCoroutine("QuestLineUpInfo");
 		EventService.GSPushEvents.OnQueueResult -= OnCanEnterGame;
 	}
