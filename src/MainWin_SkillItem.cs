@@ -181,12 +181,15 @@ public class MainWin_SkillItem : UIViewModelBase
     bool pressed;
     void OnPress(bool down)
     {
-        if (!valid && down)
+        bool rejected = !valid && down;
+        if (rejected)
         {
             // An invalid button is treated as released so basic attack stops and no skill is cast.
             down = false;
         }
-        // Assumes a model was loaded by a refresh before any press arrives.
+        // A slot with no loaded model ignores presses.
+        if (playerSkillModel == null)
+            return;
         bool isBasic = playerSkillModel.isNormalSkill;
         //普通攻击处理
         if (isBasic)
@@ -196,7 +199,7 @@ public class MainWin_SkillItem : UIViewModelBase
         else
         {
             //释放技能
-            if (!down && !playerSkillModel.atCDing)
+            if (!down && !rejected && !playerSkillModel.atCDing)
                 AssistService.UseSkill(playerSkillModel.cfgId);
         }
         pressed = down;
