@@ -45,8 +45,8 @@ public class MarketAuctionItemBaseModel : ModelBase
         }
 
         // Percent the buyout price sits above the current price, rounded up; e.g. price 100,
-        // buyout 150 gives 50. A zero price makes the division non-finite.
-        this.maxFluctuate = Mathf.CeilToInt(((float) bitePrice / (float) totalPrice - 1) * 100);
+        // buyout 150 gives 50.
+        this.maxFluctuate = (int) Math.Ceiling(((decimal) bitePrice - totalPrice) * 100 / totalPrice);
 
     }
     void OnDestroy()
