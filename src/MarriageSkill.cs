@@ -34,8 +34,8 @@ public class MarriageSkill : FragmentModel
                 mStrL2.Add(mInfo[1]);
         }
 
-        // All values are passed as one list argument.
-        SetLabelData(skillDesc2Lab, skill.descId, new List<object>() { mStrL2});
+        // Each value is passed as its own format argument.
+        SetLabelData(skillDesc2Lab, skill.descId, mStrL2);
     }
 
 }
