@@ -65,9 +65,15 @@ public class MathHelper
             UnityEngine.Debug.Log("字符串" + s + "无法转换成数字！");
             return 0;
         }
-        // IsNumber only checks for a double, so a decimal or out-of-range value still reaches
-        // Convert.ToInt32 and can throw.
-        return Convert.ToInt32(s);
+        // IsNumber only checks for a double, so a decimal or out-of-range value is logged here
+        // and gives 0.
+        int result;
+        if (!int.TryParse(s, out result))
+        {
+            UnityEngine.Debug.Log("字符串" + s + "无法转换成数字！");
+            return 0;
+        }
+        return result;
     }
 
     public static long TransStrToLong(string s)
