@@ -68,7 +68,7 @@ public class MessageLogModel : LiteModelBase
             onAppendMessageEvts(mm);
         }
 
-        if (channels.Contains(Formula.FMA_GANG_CHAT_TAB_ID))
+        if (channels != null && channels.Contains(Formula.FMA_GANG_CHAT_TAB_ID))
         {
             SetService.gChatTabItemModelSet.SetDirty();
         }
