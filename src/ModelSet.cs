@@ -642,9 +642,8 @@ public class ModelSetCache<TK, TV> where TV : ModelBase
     public void SetCache(int value)
     {
         cache = value;
-        // Throws ArgumentOutOfRangeException if value is smaller than the number of items already
-        // held.
-        mCacheItems.Capacity = value;
+        // Capacity is never set below the number of items already held.
+        mCacheItems.Capacity = Math.Max(value, mCacheItems.Count);
     }
 
     public TV CheckOutByLast()
