@@ -285,7 +285,7 @@ public class ModelSetAPICheck : MonoBehaviour
 
 		#region check Package.BagPackage
 		{
-			var collection = EquipmentService.mEquipmentPackageSet;
+			var collection = PackageService.mPackageItemModelSet;
 			if (collection != null)
 			{
 				// A full recompute happens when strict or when any model in the set is dirty. It
