@@ -205,7 +205,7 @@ public class MountService : Singleton<MountService>, IServiceUpdatedCfg, IServic
 
     public static PlayerMountModel GetOthersEquipBySer(int cfgId)
     {
-        return MountService.GetModel(cfgId);
+        return MountService.GetOthersModel(cfgId);
     }
 
     /// <summary>
