@@ -52,8 +52,8 @@ public class MoveRandomly : AIBase
         float height = 0;
         if (considerY)
         {
-            // Next(0, 1) always returns 0, so the height offset is always minus sizerandom.
-            int r = random.Next(0, 1);
+            // Next(0, 2) returns 0 or 1, so the height offset is minus or plus sizerandom.
+            int r = random.Next(0, 2);
             height = sizerandom * (r * 2 - 1);
         }
 
