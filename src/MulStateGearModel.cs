@@ -40,7 +40,7 @@ public class MulStateGearModel : GearModelBase
         GetCurrState();
 
         // Uses the state cached from the last read, which may be null if no clip has played yet.
-        if (cmdDic.ContainsKey(currState) && cmdDic[currState] != null)
+        if (currState != null && cmdDic.ContainsKey(currState) && cmdDic[currState] != null)
         {
             CmdService.RemoveParallelCmdExecutor(mCmdExecutor);
             mCmdExecutor = CmdService.ExecuteParallelCmds(cmdDic[currState]);
