@@ -177,11 +177,11 @@ public class NPCDialogModel : ModelBase
             }
             else if (_taskCmds.Exists(x => ((TaskStateModel)x.parent).task.taskType == (int)TaskTypeEnum.TASK_MAIN && ((TaskStateModel)x.parent).state == TaskStateModel.TaskState.unacceptable))
             {
-                taskSceneState = TaskSceneState.stateMainAcceptable;
+                taskSceneState = TaskSceneState.stateMainCanntAccept;
             }
             else if (_taskCmds.Exists(x => ((TaskStateModel)x.parent).task.taskType != (int)TaskTypeEnum.TASK_MAIN && ((TaskStateModel)x.parent).state == TaskStateModel.TaskState.unacceptable))
             {
-                taskSceneState = TaskSceneState.stateOtherAcceptable;
+                taskSceneState = TaskSceneState.stateOtherCanntAccept;
             }
         }
     }
