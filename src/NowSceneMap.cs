@@ -339,7 +339,7 @@ public class NowSceneMap : UIViewModelBase
        
         if (objects != null)
         {
-            for (int i = 0; i < objects.Count; ++i)
+            for (int i = 0; i < objects.Count && i < mMinimapNpcs.Count; ++i)
             {
                 // Each NPC takes the pool slot with its own index; an NPC with isShowInMiniMap off
                 // keeps its slot but is hidden.
@@ -456,6 +456,7 @@ public class NowSceneMap : UIViewModelBase
             else
             {
                 CloseAllRouteItem();
+                IsRefreshRoute = true;
             }
         }
     }
@@ -714,7 +715,7 @@ public class NowSceneMap : UIViewModelBase
         }
         // Dot i is placed at list entry i, so the last entry, the point nearest the player, gets
         // no dot. More points than MostRoutPoint would run past the pool.
-        for (int i = 0; i < posRoute.Count - 1; i++)
+        for (int i = 0; i < posRoute.Count - 1 && i < routeItemList.Count; i++)
         {
             routeItemList[i].transform.localPosition = new Vector3(posRoute[i].x, posRoute[i].y, 0);
             OpenOrClose(routeItemList[i], true);
