@@ -24,6 +24,7 @@ public class OpenWinExecutor : ATBaseExecutor
     void OnDisable()
     {
         UIService.onWindowOpenedEvts -= OnWinOpened;
+        StopAllCoroutines();
     }
 
     void OnWinOpened(WindowModel win)
