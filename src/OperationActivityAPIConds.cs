@@ -37,9 +37,9 @@ public class OperationActivityAPIConds : SystemAPICondBaseModel
 
                 //·ĩŧØÂäīæÐȧĘ«ēēðIJķķÄŋąę ŧōĐĘūÏČ·ĩŧØģüĀīišŋîģįō÷Đ§ąļĮ°Đč÷ŌŠĩÄ
                 //ŋÉŌÔĮėČĄĩÄäÖĩĖđŦūĒąļĮ°ĩĢēŧŋÉŌÔĮėČĄäÖĩĖ
-                if (ConstantService.commonConst.checkOnClickOperationCfgIDs.Contains( model.belongActivity))
+                if (ConstantService.commonConst.checkOnClickOperationCfgIDs.Contains( model.belongActivity) && model.taskList != null)
                 {
-                    // taskList is read without a null check here; the null guard above covers only
+                    // taskList is checked for null in the condition above; the earlier null guard covers only
                     // the loop before it.
                     for (int i = 0; i < model.taskList.Count; i++)
                     {
