@@ -33,9 +33,8 @@ public class OperationCountDownView : OperationTargetBaseView
                 // Clears any earlier wait timer so refreshing does not stack several start
                 // callbacks.
                 TimerService.RemoveRealtimer(WaitCompletedEvt);
-                // The wait uses the millisecond remaining-time call, while the end countdown below
-                // uses the plain one.
-                TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtimeMs(mModel.startTime), null, WaitCompletedEvt);
+                // The wait uses the same remaining-time call as the end countdown below.
+                TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtime(mModel.startTime), null, WaitCompletedEvt);
                 CountDown(false);
             }
             else if (mModel.startTime <= TimerService.TransferNowToServTime() && mModel.endTime >= TimerService.TransferNowToServTime())

@@ -156,7 +156,7 @@ public class OperationModel : GameMenuItem
                     // Removing by callback keeps repeated SetByNet calls from stacking start
                     // timers.
                     TimerService.RemoveRealtimer(CountDownEvt);
-                    TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtimeMs(startTime), null, CountDownEvt);
+                    TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtime(startTime), null, CountDownEvt);
                 }
                 // During the event: a timer runs to endTime and ticks at the ext countDown
                 // interval.
@@ -166,8 +166,6 @@ public class OperationModel : GameMenuItem
                     {
                         TimerService.RemoveRealtimer(mRealTime);
                     }
-                    // The remaining time here comes from GetRemaintimeByValidtime, while the start
-                    // timer uses the Ms variant.
                     mRealTime = TimerService.InvokeCountDownEvt((int)TimerService.GetRemaintimeByValidtime(endTime), null, CountCompletedEvt, MathHelper.TransStrToInt(extDic["countDown"].ToString()));
                 }
             }
