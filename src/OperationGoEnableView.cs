@@ -101,14 +101,14 @@ public class OperationGoEnableView : FragmentModel
         {
             if (unfinishToggle != null)
             {
-                // After a click, the unfinished toggle is on for any state except unfinish, and
-                // the finished toggle only for unfinish.
-                unfinishToggle.value = state != OperationTaskModel.OperationTaskState.unfinish;
+                // After a click, the unfinished toggle is on only for unfinish, and the finished
+                // toggle for any state except unfinish.
+                unfinishToggle.value = state == OperationTaskModel.OperationTaskState.unfinish;
             }
 
             if (finishToggle != null)
             {
-                finishToggle.value = state == OperationTaskModel.OperationTaskState.unfinish;
+                finishToggle.value = state != OperationTaskModel.OperationTaskState.unfinish;
             }
         }
 
