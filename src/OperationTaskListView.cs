@@ -31,11 +31,11 @@ public class OperationTaskListView : OperationTargetBaseView
 		{
 			for (int i = 0, imax = operationTaskItemList.Count; i < imax; i++)
 			{
-                // Returning here also skips adapter.SetParam whenever there are more items than
+                // Stopping here still lets adapter.SetParam run whenever there are more items than
                 // tasks.
                 if (taskList.Count <= i)
 				{
-					return;
+					break;
 				}
 
                 // Items are filled in list order; items past the task count keep their old data.
