@@ -29,11 +29,10 @@ public class OperationView : UIViewModelBase
 		if(model == null) { return; }
         if (model.taskList != null && operationTaskItemList != null)
 		{
-			// Fills the fixed task items in order and stops once the tasks run out; the early
-			// return also skips the adapter, labels and read mark below.
+			// Fills the fixed task items in order and stops once the tasks run out.
 			for(int i = 0,imax = operationTaskItemList.Count; i<imax; i++)
 			{
-                if (model.taskList.Count <= i) return;
+                if (model.taskList.Count <= i) break;
                 SetViewDatum(operationTaskItemList[i], model.taskList[i]);
 			}
 		}
