@@ -95,8 +95,10 @@ public class PackageWin_PropItem : UIViewModelBase
                     break;
             }
 
-			// Assumes the child was spawned in Awake; this line runs before the retry load below.
-			mPropItem.SetPropShowOpeation = this.propShowOperation;
+			// Retries the spawn here if the load in Awake failed, so the child can take the operation.
+			LoadmPropItem();
+			if(mPropItem != null)
+				mPropItem.SetPropShowOpeation = this.propShowOperation;
         }
 
         mLock.gameObject.SetActive(isLock);
