@@ -20,11 +20,11 @@ public class PanicScheme : RoleBaseScheme
         {
             return;
         }
-        // Picks a random yaw from a unit-sphere sample. Only x and z feed Euler angles, so the
-        // heading varies a little. The distance along it is anywhere from 0 to range.
+        // Picks a random yaw around the vertical axis, so the heading can be any direction.
+        // The distance along it is anywhere from 0 to range.
         Vector3 rDir = Random.insideUnitSphere;
         rDir.y = 0;
-        Quaternion rRotation = Quaternion.Euler(rDir);
+        Quaternion rRotation = Quaternion.Euler(0f, Random.Range(0f, 360f), 0f);
         // The destination is taken around the position at init, so wandering stays within range of
         // that spot.
         Vector3 rDest = mInitPos + rRotation * (Vector3.forward * Random.Range(0, range));
