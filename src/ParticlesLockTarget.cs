@@ -31,6 +31,7 @@ public class ParticlesLockTarget : ParticlesCmd
 	/// </summary>
 	void OnDestroy ()
 	{
+		UnhookTargetInst ();
 		if (mTempTarget != null) {
 			Destroy (mTempTarget.gameObject);
 		}
@@ -83,9 +84,18 @@ public class ParticlesLockTarget : ParticlesCmd
 		target = mTempTarget;
 	}
 
+	private void UnhookTargetInst ()
+	{
+		if (mTargetInst != null) {
+			mTargetInst.onRecyleEvts -= OnTargetRecyleEvt;
+			mTargetInst = null;
+		}
+	}
+
 	protected override void DoExecute ()
 	{
 		base.DoExecute ();
+		UnhookTargetInst ();
 
 		if (pc == null)
 			return;
@@ -107,6 +117,7 @@ public class ParticlesLockTarget : ParticlesCmd
 	protected override void DoReset ()
 	{
 		base.DoReset ();
+		UnhookTargetInst ();
 		// Fetched here because Reset can run before Start.
 		if (linerenderer == null) {
 			linerenderer = line.line;

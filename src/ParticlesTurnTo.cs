@@ -13,6 +13,7 @@ public class ParticlesTurnTo : ParticlesCmd
 
     void OnDestroy()
     {
+        UnhookTargetInst();
         if (mTempTarget != null)
         {
             Destroy(mTempTarget.gameObject);
@@ -61,9 +62,19 @@ public class ParticlesTurnTo : ParticlesCmd
         }
     }
 
+    private void UnhookTargetInst()
+    {
+        if (mTargetInst != null)
+        {
+            mTargetInst.onRecyleEvts -= OnTargetRecyleEvt;
+            mTargetInst = null;
+        }
+    }
+
     protected override void DoExecute()
     {
         base.DoExecute();
+        UnhookTargetInst();
 
         if (pvm != null)
         {
@@ -79,5 +90,11 @@ public class ParticlesTurnTo : ParticlesCmd
                 }
             }
         }
+    }
+
+    protected override void DoReset()
+    {
+        base.DoReset();
+        UnhookTargetInst();
     }
 }
