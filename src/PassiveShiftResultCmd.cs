@@ -91,7 +91,7 @@ public class PassiveShiftResultCmd : ActorPerformCmd
             cmd.offset = 0;
             cmd.destPos = pos;
             // Scaled by the caster's skill speed, not the target's.
-            time = time / (actor.skillAction != null ? actor.skillAction.adjustSpeedTimes : 0);
+            time = time / (actor.skillAction != null ? actor.skillAction.adjustSpeedTimes : 1);
             cmd.shiftTime = time;
             target1.cmdExecutor.ExecuteSelfCmd(cmd);            
         }
