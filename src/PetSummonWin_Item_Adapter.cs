@@ -22,9 +22,9 @@ public class PetSummonWin_Item_Adapter : AdapterBase
     {
         base.OnOrganizeData();
         var pets = Singleton<PackageService>.instance.GetItemsByType(ItemType.PET);
-		// Sorted by quality id in descending order; every item must have a QuaDef or the comparer
-		// throws.
-		pets.Sort((x, y) => y.QuaDef.id.CompareTo(x.QuaDef.id));
+		// Sorted by quality id in descending order; items without a QuaDef are placed
+		// last.
+		pets.Sort((x, y) => x.QuaDef == null ? (y.QuaDef == null ? 0 : 1) : (y.QuaDef == null ? -1 : y.QuaDef.id.CompareTo(x.QuaDef.id)));
         data = pets.ConvertAll(x => (ModelBase)x);
     }
 }
