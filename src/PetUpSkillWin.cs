@@ -178,8 +178,9 @@ public class PetUpSkillWin : FragmentModel
             // its cost is settled.
             replaceView.SetCostValue(model.upgradeConsume, BeforeCheckCondition, OnReplaceSuccessEvt);
         }
-        // The detail item and the upgrade button are refreshed only when the same skill is clicked
-        // a second time, because mSelPetSkill is assigned only at the end.
+        // The selection is stored first so the detail item and the upgrade button follow every
+        // click.
+        mSelPetSkill = model;
         if (mSelPetSkill == model)
         {
             if (mPetSkillItem != null)
