@@ -99,7 +99,7 @@ public class PetWin_PetListAdapterBoard : AdapterBase
             }
         }
 
-        if (data != null && data.Count > 0 && idx < data.Count)
+        if (data != null && data.Count > 0 && idx >= 0 && idx < data.Count)
         {
             var mVM = GetViewByDatum(data[idx]);
             if (mVM != null)
