@@ -220,12 +220,12 @@ public class PetWin_Polish : FragmentModel
                 int messageId = 0;
                 PetMapModel mNewPatModel = mSelPet.washPetCfg;
 
-                // Unlike OnClickPolishBtn, washPetCfg is read here without a null check.
-                if (!mSelPet.isMutate && mNewPatModel.isMutate)
+                // Like OnClickPolishBtn, with no rolled config the roll goes straight through.
+                if (mNewPatModel != null && !mSelPet.isMutate && mNewPatModel.isMutate)
                 {
                     messageId = 240101;
                 }
-                else if (mSelPet.PetPolishTotalScore > mSelPet.PetTotalScore)
+                else if (mNewPatModel != null && mSelPet.PetPolishTotalScore > mSelPet.PetTotalScore)
                 {
                     messageId = 240102;
                 }
