@@ -37,6 +37,7 @@ public class Pet_PetFormation_FormationAdapter : AdapterBase
     public void SetParam(int memId)
     {
         // memId is an index in the sorted list, not a cfgId.
+        isDirty = false;
         SetSelIdx(memId);
         Refresh();
     }
