@@ -358,6 +358,7 @@ public class EntryInfoModel : LiteModelBase
             {
                 lvUpSkill = new GenerralData();
             }
+            lvUpSkill.id = cfg.lvUpSkill.id;
             lvUpSkill.max = cfg.lvUpSkill.max;
             lvUpSkill.min = cfg.lvUpSkill.min;
         }
@@ -459,11 +460,11 @@ public class EntryInfoModel : LiteModelBase
             if (isRange)
             {
                 // Stored in hundredths, so 250 is shown as 2.5 and a range of 100..300 as 1..3.
-                content = SysDefService.GetTextStrById(130088, new List<object>() { rdcDuryRateData.min / 100f, rdcDuryRateData.max / 100f });
+                content += SysDefService.GetTextStrById(130088, new List<object>() { rdcDuryRateData.min / 100f, rdcDuryRateData.max / 100f });
             }
             else
             {
-                content = SysDefService.GetTextStrById(130087, new List<object>() { rdcDuryRateData.value / 100f });
+                content += SysDefService.GetTextStrById(130087, new List<object>() { rdcDuryRateData.value / 100f });
             }
         }
         //强化倍率
@@ -477,17 +478,17 @@ public class EntryInfoModel : LiteModelBase
                 // 150:150 shows 1.5 instead of "1.5-1.5".
                 if (lvUpBateRateData.min != lvUpBateRateData.max)
                 {
-                    content = SysDefService.GetTextStrById(130030, new List<object>() { lvUpBateRateData.min / 100f, lvUpBateRateData.max / 100f });
+                    content += SysDefService.GetTextStrById(130030, new List<object>() { lvUpBateRateData.min / 100f, lvUpBateRateData.max / 100f });
                 }
                 else
                 {
-                    content = SysDefService.GetTextStrById(130028, new List<object>() { lvUpBateRateData.min / 100f });
+                    content += SysDefService.GetTextStrById(130028, new List<object>() { lvUpBateRateData.min / 100f });
                 }
             }
             else
             {
                 // The rolled multiplier is also in hundredths. A value of 0 is shown as 0.
-                content = SysDefService.GetTextStrById(130028, new List<object>() { lvUpBateRateData.value / 100f });
+                content += SysDefService.GetTextStrById(130028, new List<object>() { lvUpBateRateData.value / 100f });
             }
         }            
         return content;
