@@ -63,7 +63,7 @@ public class PlayerGangBuildLevelCfgModel : LiteModelBase
                             string targetStr = string.Empty;
                             // The text shows the target building's name and level, e.g. "3:5"
                             // names building type 3 and level 5.
-                            var typeCfg = SetService.FindElseCreatePlayerGangBuildTypeCfgModel(cfgIdAndLvList[0], cfgIdAndLvList[1]);
+                            var typeCfg = SetService.FindElseCreatePlayerGangBuildTypeCfgModel(cfgIdAndLvList[0], cfgIdAndLvList[0]);
                             var tmTmp = SysDefService.GetTMById(290400);
                             if (tmTmp != null)
                             {
