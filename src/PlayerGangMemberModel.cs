@@ -109,8 +109,8 @@ public class PlayerGangMemberModel : ModelBase
 
         SetPlayerIcon(data.head_icon);
 
-        // Assumes right_list is present; each id becomes a right row.
-        for (int i = 0; i < rightList.Count; i++)
+        // right_list may be absent; each id in it becomes a right row.
+        for (int i = 0; rightList != null && i < rightList.Count; i++)
         {
             int rightId = (int)rightList[i];
             var rightrCfg = SetService.FindElseCreatePlayerGangRightCfgModel(rightId, rightId);
