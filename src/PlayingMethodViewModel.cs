@@ -36,6 +36,7 @@ public class PlayingMethodViewModel : ViewModelBase
     public void Exited()
     {
         UIService.CloseWindow(playingMethodModel.mainWinId);
+        DoExited();
     }
     public void Final()
     {
