@@ -140,6 +140,7 @@ public class PoolService : Singleton<PoolService>
                 if (pool == null)
                 {
                     Debug.LogErrorFormat("Pool is destroied: {0}", ps);
+                    loader = null;
                     continue;
                 }
                 try
