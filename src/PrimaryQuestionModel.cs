@@ -93,7 +93,7 @@ public class SimpleQuestionModel : LiteModelBase
             // Copies the option references, so the marks below also change those same objects.
             oldAnswerList.AddRange(answerList);
 
-            oldQuestionCfg = new QuestionCfgModel();
+            oldQuestionCfg = nextQuestionCfg;
 
             // sel is 1-based; a sel of 0 or below would index out of range here.
             if (sel <= oldAnswerList.Count)
