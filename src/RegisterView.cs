@@ -40,7 +40,7 @@ public class RegisterView : WindowModel
 		string account = accountInput.value;
 		string pwd = pwdInput.value;
 		string confirmPwd = confirmPwdInput.value;
-		// Only emptiness is checked; confirmPwd is read but never compared with pwd.
+		// Emptiness is checked, and confirmPwd must match pwd.
 		if (string.IsNullOrEmpty (account))
 		{
 			UIDefWinService.ShowPopHintByTextId (10018);
@@ -49,6 +49,10 @@ public class RegisterView : WindowModel
 		if(string.IsNullOrEmpty(pwd))
 		{
 			UIDefWinService.ShowPopHintByTextId(10019);
+			return;
+		}
+		if(pwd != confirmPwd)
+		{
 			return;
 		}
 		// Stores the button's window parameter when registration starts.
