@@ -20,7 +20,9 @@ public class ReportBase
     {
         if (string.IsNullOrEmpty(originfile))
         {
-            return string.Format("{0}/../log/{1}_{2}{3}", Application.dataPath, prefix, System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"), ext);
+            string path = string.Format("{0}/../log/{1}_{2}{3}", Application.dataPath, prefix, System.DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"), ext);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            return path;
         }
         return originfile;
     }
