@@ -281,9 +281,9 @@ public class ResourcesWin : WindowModel {
 					else if (Application.internetReachability == NetworkReachability.ReachableViaCarrierDataNetwork)
 					{
 						var buttons = new List<ConfirmWinBtn>();
-						// Both buttons return mrOK, so IsContinueUpdate's quit branch is not
-						// reached from this dialog.
-						buttons.Add(new ConfirmWinBtn(ConfirmWinBtn.BtnType.BTN_TYPE_LEFT, 100002, ModalResult.mrOK));
+						// The left button returns mrCancel, which reaches IsContinueUpdate's quit
+						// branch; the right button returns mrOK.
+						buttons.Add(new ConfirmWinBtn(ConfirmWinBtn.BtnType.BTN_TYPE_LEFT, 100002, ModalResult.mrCancel));
 						buttons.Add(new ConfirmWinBtn(ConfirmWinBtn.BtnType.BTN_TYPE_RIGHT, 100007, ModalResult.mrOK));
 						UIDefWinService.ShowMessage(110005, null, 0, IsContinueUpdate, buttons);
 					}
