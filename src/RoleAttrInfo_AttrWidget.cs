@@ -44,9 +44,10 @@ public class RoleAttrInfo_AttrWidget : UIViewModelBase
                 attr.isRecommend = modelList[i].careers.Contains(career);
                 attrList.Add(attr);
             }
-            // zoneObj is used here without a null check, so a view with no ZoneObject cannot take
-            // this path.
-            attr.CalcuAttrValue = zoneObj.getShowAttrAtIndex(modelList[i].id);
+            // The value is only read when the parent view carries a ZoneObject; otherwise it is
+            // left as it was.
+            if (zoneObj != null)
+                attr.CalcuAttrValue = zoneObj.getShowAttrAtIndex(modelList[i].id);
         }
 
         if(widget != null)
