@@ -201,6 +201,7 @@ public class RoleDeadWin : WindowModel
     private void OnClose()
     {
         EndAutoRetime();
+        CancelInvoke("QuestBackMainCity");
     }
 
     /// <summary>
