@@ -27,6 +27,7 @@ public class RoleHUDViewModel : RoleHUDBaseViewModel
 		if (mHPViewInst != null)
 		{
 			mHPViewInst.CheckIn();
+			mHPViewInst = null;
 		}
 		// Drops the health bar and the event hooks held on the current datum.
 		RecoverDatum(datum as ActorModel);
