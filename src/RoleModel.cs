@@ -792,7 +792,7 @@ public class RoleModel : ModelBase
 
     public void ChangeSingleView(string prefab, bool imm = false)
     {
-        if(string.Equals(singleViewPrefab, prefab))
+        if(viewMode == ViewMode.singleView && string.Equals(singleViewPrefab, prefab))
         {
             return;
         }
