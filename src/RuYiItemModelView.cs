@@ -49,6 +49,10 @@ public class RuYiItemModelView : UIViewModelBase
         // state of its new data.
         InitTween(model.isCovered);
         InitBg(model.isCovered);
+        if (box != null)
+        {
+            box.enabled = true;
+        }
     }
 
     private void InitTween(bool showEffect)
