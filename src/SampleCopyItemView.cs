@@ -20,7 +20,7 @@ public class SampleCopyItemView : UIViewModelBase
         {
 
             SetLabelData(lblName, copy.nameText);
-            SetLabelData(lblLevelLimit, copy.level.ToString());
+            SetLabelData(lblLevelLimit, copy.level_limit.ToString());
             SetSprite(background, copy.icon);
 
             // The go button carries the copy so the window's click handler can read it back.
