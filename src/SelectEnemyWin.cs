@@ -66,6 +66,7 @@ public class SelectEnemyWin : WindowModel
 
         if (enemies.Count > 0)
         {
+            CancelInvoke("HideContentInner");
             // autoOpen goes false after a manual HideContent, so new enemies then no longer pop
             // the list open until ShowContent is called with its default argument.
             if (autoOpen && GameService.currMap != null && GameService.currMap.autoShowEnemyList)
