@@ -29,9 +29,9 @@ public class SelfGangWin_MemberItem : WrapContentItemView
         PlayerGangMemberModel model = datumAs<PlayerGangMemberModel>();
         if(model != null)
         {
-            // careerDef is read here before the null check below, so a null careerDef fails at
-            // this line.
-            SetSprite(careerSprite, model.careerDef.whiteIcon);
+            // careerDef may be null; the career icon is set only when it is present.
+            if (model.careerDef != null)
+                SetSprite(careerSprite, model.careerDef.whiteIcon);
             SetLabelData(nameLab, model.playerName);
             SetLabelColor(nameLab, model.isOnline ? onlineColorId : offlineColorId);
             SetLabelData(lvLab, model.level.ToString());
