@@ -24,10 +24,13 @@ public class SevenDayItemView : UIViewModelBase
     private SevenDayModel mSevenDayModel;
 
     private WelfareConst mWelfareConst;
+
+    private int mBgBaseHeight;
     protected override void Awake()
     {
         base.Awake();
         mWelfareConst = ConstantService.welfareConst;
+        mBgBaseHeight = bgSprite.height;
     }
     protected override void DoUpdateView()
     {
@@ -62,10 +65,11 @@ public class SevenDayItemView : UIViewModelBase
 
             // The background grows only when the rewards need more than one row. For example, 7
             // rewards in 4 columns need 2 rows, so the height grows by one itemHeightOffset.
+            bgSprite.height = mBgBaseHeight;
             if (mSevenDayModel.awardsList.Count > column)
             {
                 int row = (int)Math.Ceiling((double)mSevenDayModel.awardsList.Count / column);
-                bgSprite.height = bgSprite.height + mWelfareConst.itemHeightOffset * (row - 1);
+                bgSprite.height = mBgBaseHeight + mWelfareConst.itemHeightOffset * (row - 1);
             }
 
             sdAwardsAdapter.SetLiteData(mSevenDayModel.awardsList.ConvertAll(x => x as LiteModelBase));
