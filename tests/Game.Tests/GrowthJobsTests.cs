@@ -686,6 +686,11 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         tamer.Screen(s => s.Contains(Pet + "Skill/Content/Cost/Prop/Num: 3/1"));
         tamer.Send("click " + Pet + "Skill/Content/UpBtn");
         tamer.Screen(s => s.Contains(Pet + "Skill/Content/Selected/Level: Lv.2"));
+        // The detail follows each skill clicked: the will-bring skill at level 1, then the passive again.
+        tamer.Send("click " + Pet + "Skill/Content/Skills/WillBring");
+        tamer.Screen(s => s.Contains(Pet + "Skill/Content/Skills/WillBring: on") && s.Contains(Pet + "Skill/Content/Selected/Level: Lv.1"));
+        tamer.Send("click " + Pet + "Skill/Content/Skills/Passives/Grid/Passive(Clone)");
+        tamer.Screen(s => s.Contains(Pet + "Skill/Content/Skills/Passives/Grid/Passive(Clone): on") && s.Contains(Pet + "Skill/Content/Selected/Level: Lv.2"));
 
         // The fox in the first eye adds its rank's share of its score; the second eye opens at level 10.
         tamer.Send("click " + Pet + "FormationTab");
