@@ -560,7 +560,17 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         warrior.Send("click " + Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn");
         warrior.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/CancelBtn"));
         warrior.Send("click UIRoot/Normal/BattleFieldWin(Clone)/CloseBtn");
+        // A third role signs in to the same time and, asked to enter, declines (the prompt's left button).
+        Program knight = mWorld.Join("knight");
+        World.OpenSystem(knight, "BattleFieldWin");
+        knight.Screen(s => s.Contains("BattleItem(Clone)#3/Name"));
+        knight.Send("click UIRoot/Normal/BattleFieldWin(Clone)/Battles/Grid/BattleItem(Clone)#3");
+        knight.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn"));
+        knight.Send("click " + Great + "Times/Grid/TimeItem(Clone)#3/SignInBtn");
+        knight.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/CancelBtn"));
         mWorld.Server.Send("battle 3");
+        knight.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(270506)));
+        knight.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/LeftBtn");
         warrior.Screen(s => s.Contains("CommonPopConfirmWin(Clone)/Desc: " + World.TextOf(270506)));
         warrior.Send("click UIRoot/Normal/CommonPopConfirmWin(Clone)/RightBtn");
         string screen = warrior.Screen(s => s.Contains(Fight + "Fighting/OurScore: Our camp 10"));
@@ -568,6 +578,8 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         Assert.Contains(Fight + "Fighting/TheirScore: Their camp 0", screen);
         Assert.DoesNotContain(World.Main, screen);
         warrior.Send("click " + Fight + "Fighting/FightingBtn");
+        // The refusal reached the server: neither role is signed in to the time any more.
+        knight.Screen(s => s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/Over") && s.Contains(Great + "Times/Grid/TimeItem(Clone)#3/Signed: 0"));
 
         // Now the role watches it, from the same Go: it stands in no camp.
         World.OpenTip(client, World.TextOf(310351));
