@@ -163,14 +163,10 @@ public class ChatInputFrag : FragmentModel {
         break;
       // Commands and stickers are sent right away instead of being inserted into the text.
       case ChatEmoLinkWin.LinkMode.cmd:
-                mPendingLinkMessage = message;
-                OnSendString(view);
-                mPendingLinkMessage = null;
+                OnSendString(view, message);
                 break;
       case ChatEmoLinkWin.LinkMode.pic:
-                mPendingLinkMessage = message;
-                OnSendPic(view);
-                mPendingLinkMessage = null;
+                OnSendPic(view, message);
                 break;
       default:
         // The view is only inserted into the text when the model accepts the link.
@@ -182,8 +178,6 @@ public class ChatInputFrag : FragmentModel {
     }
   }
 
-
-  private string mPendingLinkMessage;
 
   void OnEmotionLinkBtnClicked(ButtonModel btn)
   {
@@ -296,7 +290,7 @@ public class ChatInputFrag : FragmentModel {
         }
     }
 
-    void OnSendString(string  txt)
+    void OnSendString(string  txt, string linkMessage)
     {
         if (onMainChat)
         {
@@ -355,7 +349,7 @@ public class ChatInputFrag : FragmentModel {
 
         // Overwrites the draft text with the command text; the draft's links are still sent with
         // it.
-        mInputModel.AddMessage(txt, mPendingLinkMessage);
+        mInputModel.AddMessage(txt, linkMessage);
         mInputModel.text = txt;
 
         //send message
@@ -374,7 +368,7 @@ public class ChatInputFrag : FragmentModel {
         }
     }
 
-    void OnSendPic(string txt)
+    void OnSendPic(string txt, string linkMessage)
     {
         if (onMainChat)
         {
@@ -431,7 +425,7 @@ public class ChatInputFrag : FragmentModel {
             return;
         }
 
-        mInputModel.AddMessage(txt, mPendingLinkMessage);
+        mInputModel.AddMessage(txt, linkMessage);
         mInputModel.text = txt;
         // msg is built but the sticker is sent by its sprite name alone.
         var msg = mInputModel.GenerateSendMessage();

@@ -908,7 +908,8 @@ public class HotUpdateService : Singleton<HotUpdateService>
 
             string serverPath = mUpdatePath + list[i].ToString();
             string localPath = AssetBundlePath._Instance.sandPath + list[i].ToString();
-            yield return DownFileByUnityWebRequest(serverPath, localPath, () =>
+            // A failed file is counted and skipped like a finished one, but not recorded.
+            System.Action<bool> fileDone = (recorded) =>
              {
                  lock (lc)
                  {
@@ -917,25 +918,13 @@ public class HotUpdateService : Singleton<HotUpdateService>
                      {
                          unziped = true;
                      }
-                     CreateUpdatedRemainFileList(list[i].ToString());
+                     if (recorded)
+                         CreateUpdatedRemainFileList(list[i].ToString());
                      i++;
                      downOk = true;
                  }
-             },
-             () =>
-             {
-                 lock (lc)
-                 {
-                     unzipCnt++;
-                     if (unzipCnt >= maxCnt)
-                     {
-                         unziped = true;
-                     }
-                     i++;
-                 }
-                 downOk = true; //无声跳过 
-             }
-           );
+             };
+            yield return DownFileByUnityWebRequest(serverPath, localPath, () => fileDone(true), () => fileDone(false) /*无声跳过*/);
             while (!downOk) { yield return null; };
         }
         while (!unziped) { yield return null; }

@@ -60,15 +60,10 @@ public class MathHelper
     /// </summary>
     public static int TransStrToInt(string s)
     {
-        if (!IsNumber(s))
-        {
-            UnityEngine.Debug.Log("字符串" + s + "无法转换成数字！");
-            return 0;
-        }
-        // IsNumber only checks for a double, so a decimal or out-of-range value is logged here
+        // IsNumber only checks for a double, so a decimal or out-of-range value is logged as well
         // and gives 0.
         int result;
-        if (!int.TryParse(s, out result))
+        if (!IsNumber(s) || !int.TryParse(s, out result))
         {
             UnityEngine.Debug.Log("字符串" + s + "无法转换成数字！");
             return 0;

@@ -22,8 +22,6 @@ public class PanicScheme : RoleBaseScheme
         }
         // Picks a random yaw around the vertical axis, so the heading can be any direction.
         // The distance along it is anywhere from 0 to range.
-        Vector3 rDir = Random.insideUnitSphere;
-        rDir.y = 0;
         Quaternion rRotation = Quaternion.Euler(0f, Random.Range(0f, 360f), 0f);
         // The destination is taken around the position at init, so wandering stays within range of
         // that spot.

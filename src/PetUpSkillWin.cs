@@ -181,22 +181,16 @@ public class PetUpSkillWin : FragmentModel
         // The selection is stored first so the detail item and the upgrade button follow every
         // click.
         mSelPetSkill = model;
-        if (mSelPetSkill == model)
+        if (mPetSkillItem != null)
         {
-            if (mPetSkillItem != null)
-            {
-                mPetSkillItem.datum = model;
-            }
-            mUpBtn.SetAPIViewDatum(model);
-            mUpBtn.gameObject.SetActive(mSelPetSkill != null);
-
-        } 
+            mPetSkillItem.datum = model;
+        }
+        mUpBtn.SetAPIViewDatum(model);
+        mUpBtn.gameObject.SetActive(mSelPetSkill != null);
         if (upSkillBtn != null)
         {
             upSkillBtn.SetAPIViewDatum(model);
         }
-      
-        mSelPetSkill = model;
     }
 
     private bool BeforeCheckCondition()
