@@ -57,15 +57,15 @@ public class CommonAddItem2 : CommonAddItemBase
     }
 
     /// <summary>
-    /// The list is indexed directly by VIP level: [0,1,3] at level 2 gives 3. An empty or null list
-    /// gives 0, meaning nothing can be bought.
+    /// The list is indexed by VIP level: [0,1,3] at level 2 gives 3, and a level past the list's end
+    /// uses the last entry. An empty or null list gives 0, meaning nothing can be bought.
     /// </summary>
     private int CanBuyCountByVip(int vipLv, List<int> countList)
     {
         int count = 0;
         if (countList != null && countList.Count > 0)
         {
-            count = countList[vipLv];
+            count = countList[Mathf.Min(vipLv, countList.Count - 1)];
         }
         return count;
     }

@@ -264,7 +264,7 @@ public class PlayerActivityModel : ModelBase
 
         qualityDef = SetService.FindElseCreateQualityDef(qualityIcon, qualityIcon);
 
-        // A VIP level beyond this list's length will throw in ActivityMaxCountAddVip.
+        // A VIP level beyond this list's length uses its last entry in ActivityMaxCountAddVip.
         vipActivityMaxList = MathHelper.ParseNumList(activity_count_list, ';');
     }
 
@@ -578,9 +578,9 @@ public class PlayerActivityModel : ModelBase
     {
         get
         {
-            // This throws when the VIP level is outside vipActivityMaxList, or when the list is
+            // A VIP level past the list's end uses the last entry. This throws when the list is
             // empty because activity_count_list was unset.
-            return this.vipActivityMaxList[ZoneObjectService.selfVipLevel];
+            return this.vipActivityMaxList[Math.Min(ZoneObjectService.selfVipLevel, this.vipActivityMaxList.Count - 1)];
         }
     }
 }

@@ -166,8 +166,8 @@ public class ShopItemModel : ShopItemModelBase
         var count = 0;
         if (personalBanCountList!=null&&personalBanCountList.Count > 0)
         {
-            // The list is indexed directly by VIP level, so a level past the list's end throws.
-            count = personalBanCountList[vipLv];
+            // The list is indexed by VIP level, and a level past the list's end uses the last entry.
+            count = personalBanCountList[Math.Min(vipLv, personalBanCountList.Count - 1)];
         }
         return count;
     }
