@@ -137,8 +137,8 @@ public class ShortTargetService : Singleton<ShortTargetService>
     public static List<ShortTargetModel> GetShortTargets()
     {
         List<ShortTargetModel> ret = mySet.GetAllModels();
-        // Sorts by sortWeight descending, so a higher weight comes first.
-        ret.Sort((lh, rh) => { return rh.sortWeight.CompareTo(lh.sortWeight); });
+        // Sorts by sortWeight ascending, so a lower weight comes first.
+        ret.Sort((lh, rh) => { return lh.sortWeight.CompareTo(rh.sortWeight); });
         return ret;
     }
 }
