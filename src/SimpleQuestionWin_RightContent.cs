@@ -41,7 +41,7 @@ public class SimpleQuestionWin_RightContent : UIViewModelBase
 					}
 					else
 					{
-						SetLabelData (titleNumLab, interestingQuestionTitleNumId, new List<object> { model.idx,model.maxAnswers});
+						SetLabelData (titleNumLab, simpleQuestionTitleNumId, new List<object> { model.idx,model.maxAnswers});
 					}
 					// A missing next question config passes null as the question text.
 					SetLabelData (titleContentLab, new List<object> { model.nextQuestionCfg != null ? model.nextQuestionCfg.questionTxt : null});
@@ -58,7 +58,7 @@ public class SimpleQuestionWin_RightContent : UIViewModelBase
 				}
 				else
 				{
-					SetLabelData (titleNumLab, interestingQuestionTitleNumId, new List<object> { model.idx,model.maxAnswers});
+					SetLabelData (titleNumLab, simpleQuestionTitleNumId, new List<object> { model.idx,model.maxAnswers});
 				}
 
 				SetLabelData (titleContentLab, new List<object> { model.nextQuestionCfg != null ? model.nextQuestionCfg.questionTxt : null});
