@@ -353,7 +353,7 @@ public class StoryBaseService : Singleton<StoryBaseService>, IServiceUpdatedCfg,
     /// </summary>
     static void OnEnterMap()
     {
-        CutScene2Model model = SetService.gCutScene2ModelSet.FindModel(x => x.mapId == GameService.currMapCfgId);
+        CutScene2Model model = SetService.gCutScene2ModelSet.FindModel(x => x.mapId == GameService.currMapCfgId && null != cutScene2Dic && cutScene2Dic.ContainsKey(x));
 
         if (model != null && null != cutScene2Dic && cutScene2Dic.ContainsKey(model))
         {
