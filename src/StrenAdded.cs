@@ -82,7 +82,10 @@ public class StrenAdded : UIViewModelBase
         {
             lastItemSuitModel = list[list.Count - 1];
         }
-        // btnState is always false, so the button is always disabled.
+        // The button is enabled while the last listed set is not yet active and enough parts
+        // have its rank.
+        btnState = lastItemSuitModel != null && !lastItemSuitModel.isActive
+            && UILogicService.ReachConditionCount(lastItemSuitModel) >= lastItemSuitModel.partCount;
         mActiveBtn.SetBtnState(btnState);
         // nextSuitId -1 on the last listed set marks the top level: the tip is shown in place of
         // the button.
