@@ -36,6 +36,11 @@ public class SystemMenuView : GameMainMenuView
     private GameObject lockGo;
 
     /// <summary>
+    /// 特殊prefab的路径
+    /// </summary>
+    private string lockPrefabPath;
+
+    /// <summary>
     /// 等级封印提示id
     /// </summary>
     public int lockHintTxt = 40222;
@@ -202,10 +207,15 @@ public class SystemMenuView : GameMainMenuView
         }
 
         //未开启，显示未开启界面
-        if (!open && lockGo == null)
+        if (!open && (lockGo == null || !string.Equals(model.lockPath, lockPrefabPath)))
         {
+            GameObject.Destroy(lockGo);
             GameObject prefab = ResourcesService.LoadUI<GameObject>(model.lockPath);
             lockGo = UIService.AddObject(gameObject, prefab);
+            lockPrefabPath = model.lockPath;
+        }
+        if (!open)
+        {
             if (lockGo != null)
             {
                 var lockView = lockGo.GetComponent<SystemLockView>();
@@ -258,7 +268,7 @@ public class SystemMenuView : GameMainMenuView
             // config and state.
             if (uiEffect == null)
             {
-                GameObject effectGo = ResourcesService.LoadUI<GameObject>(effectPath);
+                GameObject effectGo = UIService.AddObject(gameObject, ResourcesService.LoadUI<GameObject>(effectPath));
                 if(effectGo != null)
                 {
                     ParticlesInUIPanel pc = effectGo.GetComponent<ParticlesInUIPanel>();
@@ -266,7 +276,6 @@ public class SystemMenuView : GameMainMenuView
                     pc.target = spriteIcon;
                     uiEffect = effectGo.GetComponentInChildren<UIEffectModel>(true);
                 }
-                UIService.AddObject(gameObject, effectGo);
             }
             if(uiEffect != null)
             {
