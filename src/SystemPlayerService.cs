@@ -147,10 +147,10 @@ public class MagicalModel : ModelBase
 	{
 		base.DoCfgLoaded();
 		taskList = new List<int>();
-		var strList = tasks.Split(';');
+		var strList = tasks.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
 		for (int i = 0, imax = strList.Length; i < imax; i++)
 		{
-			// Any non-numeric or empty entry throws during config load.
+			// Any non-numeric entry throws during config load.
 			taskList.Add(int.Parse(strList[i]));
 		}
 	}
