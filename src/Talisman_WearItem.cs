@@ -33,10 +33,12 @@ public class Talisman_WearItem : UIViewModelBase
         }
         else
         {
-            // The quality sprite is hidden when a slot empties but is never shown again here.
+            // The quality sprite is hidden when a slot empties and is shown again here.
             mDefaultSprite.gameObject.SetActive(false);
             mIconSprite.gameObject.SetActive(true);
+            mQuaSprite.gameObject.SetActive(true);
             mIconSprite.spriteName = talisman.icon;
+            mQuaSprite.spriteName = talisman.QuaDef != null ? talisman.QuaDef.stdQuaBox : string.Empty;
         }
     }
 
