@@ -21,11 +21,12 @@ public class TargetRolePetWin_PetBarItem_Adapter : AdapterBase
 
 		var selIdx = GetSelIdx ();
 		// If the chosen bar holds no pet, the selection falls back to index 0. The click below
-		// still uses the old index it read.
+		// then uses index 0.
 		if (data != null && data.Count > selIdx) {
 			var model = data [selIdx] as PlayerPetBarModel;
 			if (model.pet == null) {
 				SetSelIdx (0);
+				selIdx = 0;
 			}
 			listViewModel.GetVM (selIdx).ClickCo ();
 		}
