@@ -168,5 +168,6 @@ public class TargetSelectorModel : ViewModelBase
         }
 
         Debug.Log(filter);
+        ChangeParamInnner(filter, filterParam);
     }
 }
