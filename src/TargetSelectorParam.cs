@@ -160,10 +160,12 @@ public class TargetSelectorParam
         newParam.min = min;
         newParam.max = max;
         newParam.angle = angle;
+        newParam.bestDistPercent = bestDistPercent;
         switch(selectorType)
         {
             case SelectorType.single:
                 newParam.length = length * rate;
+                newParam.max = max * rate;
                 break;
             case SelectorType.box:
                 newParam.length = length * rate;
@@ -203,10 +205,12 @@ public class TargetSelectorParam
         newParam.min = min;
         newParam.max = max;
         newParam.angle = angle;
+        newParam.bestDistPercent = bestDistPercent;
         switch (selectorType)
         {
             case SelectorType.single:
                 newParam.length = length + add;
+                newParam.max = max + add;
                 break;
             case SelectorType.box:
                 newParam.length = length + add / 2;
