@@ -110,6 +110,7 @@ public class TaskWaitStateChangedCmd : TaskCmd
     {
         // Captures the state as it is when the condition is built and waits for any different
         // state.
+        if (taskState == null) return null;
         return CreateWaitCond(taskState.state, false);
     }
 }
