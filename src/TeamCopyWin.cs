@@ -95,9 +95,8 @@ public class TeamCopyWin : WindowModel
     void UpdateTeamCopylist()
     {
         teamCopyList.Clear();
-        // The list is always fetched with 1 as its second argument, whichever difficulty tab is
-        // selected.
-        teamCopyList.AddRange(TeamCopyService.instance.GetAllTeamCopyByNpcId(npcId, 1));
+        // The list is fetched with the selected difficulty tab as its second argument.
+        teamCopyList.AddRange(TeamCopyService.instance.GetAllTeamCopyByNpcId(npcId, defaultdiffcult));
     }
 
     void UpdateWrap()
