@@ -40,7 +40,7 @@ public class TeamFollowScheme : RoleBaseScheme
                 Completed();
             }
         }
-        else
+        else if (MapService.CurMapUid != leader.zoneMapUid)
         {
             //leader跳地图，结束跟随
             Completed();
