@@ -163,7 +163,7 @@ public class TimerService : Singleton<TimerService>
 
     public static bool IsTimeInValidInterval(DateTime beginTime, int validSec)
     {
-        DateTime time = new DateTime(beginTime.Second + validSec);
+        DateTime time = beginTime.AddSeconds(validSec);
         return Now >= time;
     }
 
