@@ -16,6 +16,11 @@ public class TipsService : Singleton<TipsService>
     /// </summary>
     static Hashtable table = new Hashtable(3);
 
+    /// <summary>
+    /// The "|" + param last appended to each boss-go tip's commands, keyed by tips id.
+    /// </summary>
+    static Dictionary<int, string> appendedParams = new Dictionary<int, string>();
+
     void Awake()
     {
         globalTips = SetService.CreateGlobalModel<GlobalTipsModel>();
@@ -183,7 +188,15 @@ public class TipsService : Singleton<TipsService>
     {
         TipsModel tips = SetService.FindElseCreateTipsModel(tipsId, tipsId);
         // The param is appended to the commands, separated by "|", before the config is reloaded.
-        tips.clickCmd += "|" + param;
+        // A param appended by an earlier call is taken off first.
+        string last;
+        if (appendedParams.TryGetValue(tipsId, out last) && tips.clickCmd != null && tips.clickCmd.EndsWith(last, StringComparison.Ordinal))
+        {
+            tips.clickCmd = tips.clickCmd.Substring(0, tips.clickCmd.Length - last.Length);
+        }
+        string suffix = "|" + param;
+        tips.clickCmd += suffix;
+        appendedParams[tipsId] = suffix;
         tips._LoadedCfg();
         tips.IsClick = false;
         globalTips.AddFixedBossTips(tips);
