@@ -27,8 +27,8 @@ public class TitleChangHaoView : UIViewModelBase
         base.DoUpdateView();
         var aModel_i = this.datumAs<TitleMenuModel>();
         if (aModel_i == null) return;
-        // getwayIdList must hold a single numeric text id; int.Parse throws on anything else.
-        SetLabelData(lab_getWay, int.Parse(aModel_i.getwayIdList));
+        // The first text id of the parsed getway list is shown; an empty list clears the label.
+        SetLabelData(lab_getWay, aModel_i.getwayDesList.Count > 0 ? aModel_i.getwayDesList[0] : 0);
         param.Clear();
         
         for (int i = 0; i < aModel_i.mAttrList.Count; i++)
