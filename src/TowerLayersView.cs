@@ -172,6 +172,7 @@ public class TowerLayersView : UIViewModelBase
         yield return null;
 
         enabled = true;
+        this.SetGameObjectState(inputProtect, true);
         yield return new WaitForSeconds(firstTime);
 
         int validLlayer = Mathf.Clamp(model.layer, 0, TowerService.maxLayer - 1);
