@@ -50,7 +50,7 @@ public class TowerWin : WindowModel
         {
             // On success updates stay off until the sweep effect ends; the else branch turns them
             // back on only when this check fails.
-            if (this != null)
+            if (this != null && errNo == 0)
             {
                 SetGameObjectState(btn, false);
                 PlayQuickChallengeEffect();
