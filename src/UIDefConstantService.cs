@@ -684,9 +684,9 @@ public class UIDefConstantService : Singleton<UIDefConstantService>
         public const string gDefPerfabPath_PartItem = "UIPrefab/Common/PartItem";
         public const string gDefPerfabPath_EquipGemHole = "UIPrefab/Common/EquipGemHole";
         /// <summary>
-        /// This path ends in a semicolon, which becomes part of the resource path.
+        /// Coin panel prefab path.
         /// </summary>
-        public const string gDefPerfabPath_CoinPanel = "UIPrefab/Common/CoinPanel;";
+        public const string gDefPerfabPath_CoinPanel = "UIPrefab/Common/CoinPanel";
         public const string gDefPrefabPath_RoleHUD = "UIPrefab/HUD/RoleHUD";
         public const string gDefPrefabPath_NpcHUD = "UIPrefab/HUD/NpcHUD";
         public const string gDefPrefabPath_BaseHUD = "UIPrefab/HUD/BaseHUD";
