@@ -130,7 +130,9 @@ public class UILabelMover : MonoBehaviour {
             BetterList<Color32> cols
         )
     {
-        count = lbl.text.Length;
+        // Newlines and markup produce no quads, so the glyph count comes from the filled vertices.
+        if (charsize > 0)
+            count = (verts.size - bufferOffset) / charsize;
 
         // Undoes the previous shift on the stored copies; only runs once lastverts is full.
         for (int i = 0; i < charsize; i++)
