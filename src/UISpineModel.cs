@@ -158,6 +158,7 @@ public class UISpineModel : UIViewModelBase
         if (mSA != null && mSA.skeleton != null && mSA.AnimationState != null)
         {
             mSA.AnimationState.ClearTracks();
+            if (setToSetupPose) mSA.skeleton.SetToSetupPose();
             foreach (var kv in animDic)
             {
                 // Queued on track 0 in dictionary enumeration order with no delay. The value is

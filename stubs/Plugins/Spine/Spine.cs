@@ -7,6 +7,10 @@ namespace Spine
 {
     public class Skeleton
     {
+        // No bones or slots are loaded, so there is no pose to put back.
+        public void SetToSetupPose()
+        {
+        }
     }
 
     // Queues animations by track; no skeleton data is loaded, so they are only kept.
