@@ -592,7 +592,8 @@ public class UIWrapContentEx : MonoBehaviour
             // back by the overflow before centering.
             if (relativeLine + totalLine > lineNum)
             {
-                mScroll.MoveStaticly(new Vector3(0f, (relativeLine - (lineNum - totalLine)) * itemSize.y, 0f));
+                int overflowLine = relativeLine - (lineNum - totalLine);
+                mScroll.MoveStaticly(mScroll.canMoveHorizontally ? new Vector3(-overflowLine * itemSize.x, 0f, 0f) : new Vector3(0f, overflowLine * itemSize.y, 0f));
             }
             mScroll.MoveStaticly(-halfCenterOffsets);
         }
