@@ -64,6 +64,7 @@ public class UseSkillAutoCmd : UseSkillBaseAutoCmd
     protected override void DoUnexecute()
     {
         base.DoUnexecute();
+        if (mSender == null) return;
         if (mSender.ctrlledActor != null)
         {
             mSender.ctrlledActor.useSkill.BreakSkill();
