@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class UseSkillBaseAutoCmd : BaseAutoCmd
 {
-    [ModelUniqAttribute(0)]
+    [ModelFieldUniqAttribute(0)]
     public string actorUid;
     [ModelFieldUniqAttribute(1)]
     public int skillId;
