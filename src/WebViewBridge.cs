@@ -87,7 +87,8 @@ public class WebViewBridge : MonoBehaviour {
             return;
         }
 
-        bool isLocalUrl = url.Length <= httpHead.Length || !url.Substring(0, httpHead.Length).Equals(httpHead, System.StringComparison.OrdinalIgnoreCase);
+        bool isLocalUrl = (url.Length <= httpHead.Length || !url.Substring(0, httpHead.Length).Equals(httpHead, System.StringComparison.OrdinalIgnoreCase))
+            && !url.StartsWith("https://", System.StringComparison.OrdinalIgnoreCase);
 
         Debug.Log("isLocalUrl: " + isLocalUrl);
 
