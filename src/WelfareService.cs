@@ -217,8 +217,8 @@ public class WelfareService : Singleton<WelfareService>
                 mModel.SetByNetParam(data.list[i]);
             }
 
-            // invalidOnlineList becomes the model set's own list, so RemoveAll, Sort and Remove
-            // here act on that list rather than a copy.
+            // invalidOnlineList is a copy of the model set's list, so RemoveAll, Sort and Remove
+            // here leave the model set's own list untouched.
             invalidOnlineList = SetService.gOnLineModelSet.GetAllModels();
 
             // Any pending online countdown is dropped before a new one starts, so a repeated push
