@@ -25,7 +25,7 @@ public class WindowCommonBoard : UnityEngine.MonoBehaviour
     public void SetCloseBtnVisible(bool value)
     {
         //获取关闭按钮
-        var closeBtn = GetComponentInChildren<ButtonModel>();
+        var closeBtn = GetComponentInChildren<ButtonModel>(true);
         if (closeBtn != null)
             closeBtn.gameObject.SetActive(value);
     }
