@@ -62,8 +62,8 @@ public class WineAndTaoistsService : Singleton<WineAndTaoistsService>
 	}
 	
 	/// <summary>
-	/// Replaces both global models with fresh ones. The new banquet model is not linked to the
-	/// question again here.
+	/// Replaces both global models with fresh ones. The new banquet model is linked to the new
+	/// question model again here.
 	/// </summary>
 	private void onReturnToLogin()
 	{
@@ -75,5 +75,6 @@ public class WineAndTaoistsService : Singleton<WineAndTaoistsService>
 			GameObject.Destroy(gCurrQuestion);
 		}
 		gCurrQuestion = SetService.CreateGlobalModel<TaoistsQuestionModel>();
+		gWineTaoists.SetQuestion(gCurrQuestion);
 	}
 }
