@@ -35,6 +35,7 @@ public class WorldBossItemView : UIViewModelBase
     {
         base.DoOnDestroy();
         ZoneObjectService.OnSelfLvChangeEvt -= UpdateSprite;
+        TimerService.RemoveRealtimer(CountDownCompletedEvt);
     }
 
     protected override void DoUpdateView()

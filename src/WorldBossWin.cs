@@ -13,6 +13,12 @@ public class WorldBossWin : WindowModel
     private PreviewNewModel mScenePreviewModel;
     private bool isDirty = false;
 
+    protected override void DoOnDestroy()
+    {
+        base.DoOnDestroy();
+        TimerService.RemoveRealtimer(CoundDownCompletedEvt);
+    }
+
     private void OnOpen()
     {
         // The boss list is requested from the server on every open, so the killed and alive state
