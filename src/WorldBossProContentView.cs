@@ -47,7 +47,7 @@ public class WorldBossProContentView : UIViewModelBase
         // Bars are relative to the leader, not absolute. With progress 8000 and 4000, the bars
         // read 100 and 50.
         for (int i = 1, max = proInfoLst.Count; i < max; ++i)
-            proInfoLst[i].localProgress = proInfoLst[i].progress * 100 / proInfoLst[0].progress;
+            proInfoLst[i].localProgress = proInfoLst[0].progress == 0 ? 0 : proInfoLst[i].progress * 100 / proInfoLst[0].progress;
 
         wbfAdapter.SetLiteData(proInfoLst.ConvertAll(x => x as LiteModelBase));
     }
