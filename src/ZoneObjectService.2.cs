@@ -959,7 +959,7 @@ public class ZoneObjectService : Singleton<ZoneObjectService>, IServiceUpdatedCf
     /// </summary>
     private static void _InitObjectAsNPC(ZoneObject obj)
     {
-        if (!obj.cfg.CheckCanShow())
+        if (obj.cfg != null && !obj.cfg.CheckCanShow())
         {
             return;
         }
