@@ -1142,7 +1142,7 @@ public class ZoneService : Singleton<ZoneService>, IServiceUpdatedCfg, IService
     {
         // The reverse of the remaining-time formula: delta 5 s with Now 10 s and sync 100000 ms
         // gives 115000 ms.
-        return (long)((delta + Now) * 1000.0f + gServerTimeWhenSync);
+        return (long)(((double)delta + Now) * 1000.0) + gServerTimeWhenSync;
     }
 
     public static void ClearUnvalidRef()
