@@ -66,6 +66,10 @@ namespace pub {
 			currDis = Mathf.Sqrt((cameraPos.localPosition - minLocalPos).sqrMagnitude);
         }
 
+        void OnDestroy() {
+            TestRoleService.onChangeRoleEvt -= onChangeRoleEvts;
+        }
+
         void LateUpdate() {
             if (followTarget != null) {
                 if (followTimeSpan > 0) {
