@@ -163,8 +163,8 @@ public class TestSampleMove : MonoBehaviour
         }
         else
         {
-            // A miss returns the world origin, so the role then walks toward (0,0,0).
-            return Vector3.zero;
+            // A miss returns the role's own position, so the role stays where it is.
+            return transform.position;
         }
     }
 

@@ -184,14 +184,14 @@ namespace pub {
         Vector3 getClickPosition() {
             Ray ray = UnityEngine.Camera.main.ScreenPointToRay(Input.mousePosition);
             RaycastHit hit;
-            // Only layer mask 1 is hit within 1000 units; a miss returns the world origin, so the
-            // role walks there.
+            // Only layer mask 1 is hit within 1000 units; a miss returns the role's own position, so
+            // the role stays where it is.
             if (Physics.Raycast(ray, out hit, 1000, 1)) {
                 Debug.DrawLine(ray.origin, hit.point);
                 ClickRole = hit.collider.gameObject;
                 return hit.point;
             }
-            return Vector3.zero;
+            return transform.position;
         }
 
         void Update() {
