@@ -461,6 +461,21 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Send("click " + Activity + "CloseBtn");
         client.Screen(s => !s.Contains("TaoistsQuestionWin(Clone)") && !s.Contains("WineTaoistsWin(Clone)") && !s.Contains("ActivityWin(Clone)"));
 
+        // A role back from the role screen (the settings' Change role) drinks its first cup: its Taoists' question counts down too.
+        Program back = mWorld.Join("back");
+        RewardJobsTests.ChangeRole(back);
+        back.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
+        back.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("SelectRoleWin"));
+        World.OpenSystem(back, "ActivityWin");
+        item = back.Screen(s => s.Contains("/Name: " + World.TextOf(311010))).Split('\n')
+            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311010)));
+        back.Send("click " + item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        back.Screen(s => s.Contains(Banquet + "WineBtn"));
+        back.Send("click " + Banquet + "WineBtn");
+        back.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/RightBtn"));
+        back.Send("click UIRoot/Normal/CommonCostItemDefaultWin(Clone)/RightBtn");
+        Assert.Matches(Regex.Escape(Banquet + "View/Taoists: Taoists 1/3 (") + "[0-9]+s\\)", back.Screen(s => s.Contains(Banquet + "View/Taoists: Taoists 1/3")));
+
         // The double quiz, started on the server's terminal, asks the role in the main city: each answer shows
         // right or wrong with the answer, the right ones count, and after the last the window closes.
         const string Double = "UIRoot/Normal/DoubleQuestionWin(Clone)/Question/";

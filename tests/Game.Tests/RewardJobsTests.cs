@@ -232,7 +232,7 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
     }
 
     /// <summary>The settings' Change role: the role leaves the world for the role screen.</summary>
-    static void ChangeRole(Program client)
+    internal static void ChangeRole(Program client)
     {
         World.OpenSystem(client, "SettingWin");
         client.Screen(s => s.Contains("SettingWin(Clone)/ChangeRoleBtn"));
