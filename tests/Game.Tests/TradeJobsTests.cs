@@ -67,6 +67,23 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
 
         client.Send("click " + Shop + "CloseBtn");
         client.Screen(s => !s.Contains(Shop) && s.Contains(World.Main + "ExtendBtn"));
+
+        // A role at VIP 1, past the one VIP level the charm's limits list, finds the goods and the same one a day.
+        Program regular = mWorld.Join("regular", true);
+        GroupJobsTests.GiveItem(regular, 20054, 100);
+        regular.Screen(s => s.Contains("VipLevelUpWin(Clone)/CloseBtn"));
+        regular.Send("click UIRoot/Normal/VipLevelUpWin(Clone)/CloseBtn");
+        World.OpenSystem(regular, "ShopWin");
+        regular.Screen(s => s.Contains(Buy + "Right/Name: Healing Potion"));
+        regular.Send("click " + Buy + "Items/Grid/ShopItem(Clone)#2");
+        regular.Screen(s => s.Contains(Buy + "Right/Name: Lucky Charm") && s.Contains(Buy + "Right/Limit: Today: 1 left"));
+        // Its activity window, whose VIP count lists hold one level too, shows the exam's count.
+        regular.Send("click " + Shop + "CloseBtn");
+        World.OpenSystem(regular, "ActivityWin");
+        string exam = regular.Screen(s => s.Contains("/Name: " + World.TextOf(310101))).Split('\n')
+            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(310101)));
+        exam = exam.Substring("label  ".Length, exam.IndexOf("/Name: ") - "label  ".Length);
+        Assert.Matches(System.Text.RegularExpressions.Regex.Escape(exam + "/Count: ") + "[0-9]+/[0-9]+", regular.Screen(s => s.Contains(exam + "/Count: ")));
     }
 
     [Fact]
