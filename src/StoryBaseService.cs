@@ -355,7 +355,7 @@ public class StoryBaseService : Singleton<StoryBaseService>, IServiceUpdatedCfg,
     {
         CutScene2Model model = SetService.gCutScene2ModelSet.FindModel(x => x.mapId == GameService.currMapCfgId && null != cutScene2Dic && cutScene2Dic.ContainsKey(x));
 
-        if (model != null && null != cutScene2Dic && cutScene2Dic.ContainsKey(model))
+        if (model != null)
         {
             LoadCutScene2(model, true);
         }

@@ -36,7 +36,7 @@ public class SystemMenuView : GameMainMenuView
     private GameObject lockGo;
 
     /// <summary>
-    /// 特殊prefab的路径
+    /// 未开启界面prefab的路径
     /// </summary>
     private string lockPrefabPath;
 
@@ -214,15 +214,12 @@ public class SystemMenuView : GameMainMenuView
             lockGo = UIService.AddObject(gameObject, prefab);
             lockPrefabPath = model.lockPath;
         }
-        if (!open)
+        if (!open && lockGo != null)
         {
-            if (lockGo != null)
+            var lockView = lockGo.GetComponent<SystemLockView>();
+            if (lockView != null)
             {
-                var lockView = lockGo.GetComponent<SystemLockView>();
-                if (lockView != null)
-                {
-                    lockView.datum = model;
-                }
+                lockView.datum = model;
             }
         }
         // SetGameObjectState is also reached when lockGo is null, for entries that are open and
