@@ -99,7 +99,8 @@ public class SocialJobsTests : IClassFixture<SocialWorld>, System.IDisposable
         // A paid line: its window shows the price; an empty line is refused with the game's
         // message, a said one costs 5 silver and reaches the world at once.
         me.Send("click " + Chat + "CostBtn");
-        me.Screen(s => s.Contains(Cost + "Title: 5[50C850][Silver][-]"));
+        // The send button is on only once the world's chat group has come.
+        me.Screen(s => s.Contains(Cost + "Title: 5[50C850][Silver][-]") && s.Contains("button " + Cost + "SendBtn\n"));
         me.Send("click " + Cost + "SendBtn");
         me.Screen(s => World.ShowsHint(s, World.TextOf(310103)));
         me.Send("input " + Cost + "Input paid words");
