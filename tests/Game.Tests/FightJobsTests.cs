@@ -432,10 +432,15 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         Program client = mWorld.Client;
         const string Banquet = "UIRoot/Normal/WineTaoistsWin(Clone)/";
         const string Taoists = "UIRoot/Normal/TaoistsQuestionWin(Clone)/Question/";
-        World.OpenSystem(client, "ActivityWin");
-        string item = client.Screen(s => s.Contains("/Name: " + World.TextOf(311010))).Split('\n')
-            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311010)));
-        client.Send("click " + item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        // The banquet's Go button in the activity window.
+        Func<Program, string> banquetGo = player =>
+        {
+            World.OpenSystem(player, "ActivityWin");
+            string line = player.Screen(s => s.Contains("/Name: " + World.TextOf(311010))).Split('\n')
+                .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311010)));
+            return line.Substring("label  ".Length, line.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn";
+        };
+        client.Send("click " + banquetGo(client));
         client.Screen(s => s.Contains(Banquet + "View/Guests: Guests 0") && s.Contains(Banquet + "View/Rate: Experience +0%"));
 
         // The Taoists come once the role has drunk.
@@ -466,10 +471,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         RewardJobsTests.ChangeRole(back);
         back.Send("click UIRoot/Normal/SelectRoleWin(Clone)/EnterBtn");
         back.Screen(s => s.Contains(World.Main + "ExtendBtn") && !s.Contains("SelectRoleWin"));
-        World.OpenSystem(back, "ActivityWin");
-        item = back.Screen(s => s.Contains("/Name: " + World.TextOf(311010))).Split('\n')
-            .Select(x => x.Trim()).First(x => x.EndsWith("/Name: " + World.TextOf(311010)));
-        back.Send("click " + item.Substring("label  ".Length, item.IndexOf("/Name: ") - "label  ".Length) + "/GotoBtn");
+        back.Send("click " + banquetGo(back));
         back.Screen(s => s.Contains(Banquet + "WineBtn"));
         back.Send("click " + Banquet + "WineBtn");
         back.Screen(s => s.Contains("CommonCostItemDefaultWin(Clone)/RightBtn"));
