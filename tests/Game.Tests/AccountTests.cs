@@ -115,7 +115,9 @@ public class AccountTests
             Task<string> posted = AnswerOnePost(listener, answer);
             Assert.True(AccountFacade.Auth("tester", "secret"));
             // Frames run until the answer is handled: a token kept, or the typed password dropped.
-            for (int i = 0; i < 300 && account.uid == null && account.accountInfo.passWord != ""; i++)
+            // The wait is bounded by time, since a loaded machine runs fewer frames in it.
+            var waited = System.Diagnostics.Stopwatch.StartNew();
+            while (waited.Elapsed.TotalSeconds < 10 && account.uid == null && account.accountInfo.passWord != "")
             {
                 EngineLoop.RunFrame(1 / 30f);
                 System.Threading.Thread.Sleep(5);

@@ -797,13 +797,14 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         client.Screen(s => s.Contains(Confirm + "Desc: " + World.TextOf(430188)));
         client.Send("click " + Confirm + "RightBtn");
         client.Screen(s => !s.Contains("CommonPopConfirmWin(Clone)"));
-        client.Send("click " + Goblin + "Main/AdventureBtn");
-        Assert.DoesNotContain("GoblinAdventureWin(Clone)", client.Screen(s => true));
 
         // The day's lot, by the goblins' level and the traveller's character: fair fortune; signed,
         // it raises the travel's award.
         client.Send("click " + Lot + "None/DrawBtn");
         client.Screen(s => s.Contains(Lot + "Have/New/Rank: " + World.TextOf(431012)));
+        // The lot's answer comes after the given-up adventure's push, so the adventure is gone by now.
+        client.Send("click " + Goblin + "Main/AdventureBtn");
+        Assert.DoesNotContain("GoblinAdventureWin(Clone)", client.Screen(s => true));
         client.Send("click " + Lot + "Have/New/LookBtn");
         client.Screen(s => s.Contains(Lot + "Have/Signed/Fortune: Travel awards +5% today."));
         client.Send("click " + Goblin + "Package/Content/RestBtn");
