@@ -1,540 +1,360 @@
 using UnityEngine;
-using System.Collections.Generic;
-using GameSprotoType;
 
-/// <summary>
-/// Config-backed skill row keyed by int id; server fields such as CD, level bonus and the pet lock
-/// are layered on by FillServerData.
-/// </summary>
-[InstModel("conf_cli_skill_skill",typeof(int))]
-public class PlayerSkillModel : ModelBase
+[InstModel("conf_cli_skill_skill")]
+public class SkillModel : PerformanceBaseModel
 {
     [ModelField("skill_type")]
-    public int skillType;
-
-    [ModelField("act_type")]
-    public int actType;
-
+    public SkillType skillType;
+    [ModelField("group_id")]
+    public int groupId;
     [ModelField("group_idx")]
-    public bool isNormalSkill;
-
-    [ModelField("get_level")]
-    public int GetSkillNeedLv;
-
-    [ModelField("fit_pos")]
-    public int fitPos;
-
-    [ModelField("learn_consume")]
-    public string learnConsumeStr;
-    public List<ItemInfoModel> learnConsume;
-
-    [ModelField("levelup_consume")]
-    public string upgradeConsumeStr;
-    public List<ItemInfoModel> upgradeConsume;
-
-    [ModelField("next_level_id")] 
-    public int nextLevelId;
-    
-    [ModelField("evolution_type")]
-    public int evolutionType;
-
-    [ModelField("sign_type")]
-    public string signType;
-
-    [ModelField("is_default_auto_handup")]
-    public bool isDefaultAutoHandup;
-
-    [ModelField("skill_video")]
-    public string skillVideo;
-
-    [ModelField("skill_video_img")]
-    public string skillVideoImg;
-
-    [ModelField("career_mask")]
-    public int careerMask;
-    public List<int> careers;
-
+    public int groupIdx;
+    [ModelField("mp")]
+    public float mp;
+    [ModelField("sing_time")]
+    public float singTime;
+    [ModelField("act_time")]
+    public float actTime;
     [ModelField("cd_time")]
-    public int cdTime;
+    public float cdTime;
+    [ModelField("movemask")]
+    public int moveMask;
+    [ModelField("act_layer")]
+    public int actLayer;
+    [ModelField("act_break_mask")]
+    public int actBreakMask;
 
-    [ModelField("is_auto_get")]
-    public bool isAtuoGet;
-
-    [ModelField("max_manual_level")]
-    public int maxUpLv;
-
-    [ModelField("quality")]
-    public int quality;
-
-    [ModelField("short_desc")]
-    public int short_desc_id;
-
-    [TextField("short_desc_id")]
-    public TextModel shortDescTxt;
-
-    [ModelField("icon_main")]
-    public string iconMain;
-
-    [ModelField("skill_tip_pic")]
-    public string skillTipPic;
-
-    [ModelField("show_dmg_type")]
-    public string showDmgType;
-
-    [ModelField("get_condition_list")]
-    public string getConditionList;
-
-    public PlayerSkillModel baseSkill;
-
-    public PlayerSkillModel evolution1;
-    public PlayerSkillModel evolution2;
-
-    public bool isEquiped;
-
-    public long serVaildTime; // sec
-	public float realCDTime; // real time
-	public bool isUnLock;
-	private List<PlayerSkillDmgTypeModel> mSkillDmgTypes = null;
-	public int levelPlus;
-    public bool isShow = true;
-    public bool isAutoHandUp;
-    public bool isWillBring;
-    public bool isNewGetSkill;
-
-    public bool isPlayerSkill{ get { return skillType == 1; } }
-
-    public bool isPetSkill { get { return skillType == 4; } }
-
-    public bool isMonsterSkill { get { return skillType == 2; } }
-
-
-    public bool isActiveSkill { get { return actType == 1; } }
-
-    public bool isPassiveSkill { get { return actType == 2; } }
-
-    public bool isAutoSkill { get { return actType == 3; } }
-
-
-	public bool isEvolutionDefault { get { return evolutionType == Formula.FMA_SKILL_DEFAULT_EVOLUTION_TYPE; } }
-	public bool isEvolutionIngor { get { return evolutionType == Formula.FMA_SKILL_EVOLUTION_TYPE_IGNOR; } }
-	public bool isEvolutionLeft { get { return evolutionType == Formula.FMA_SKILL_EVOLUTION_TYPE_LEFT; } }
-	public bool isEvolutionRight { get { return evolutionType == Formula.FMA_SKILL_EVOLUTION_TYPE_RIGHT; } }
-
-    public bool careerValid(int career)
+    public enum SkillType
     {
-        return careers.Contains(career);
+        nil,
+        player,
+        monster,
+        touch,
+        pet,
     }
 
+    private SkillSelectorModel mExtModel;
+    public TextModel extDesc;
+
+    public bool isTouch { get { return skillType == SkillType.touch; } }
+    public bool needFightState { get { return skillType != SkillType.touch; } }
+    public bool isNormalSkill { get { return groupId == 1; } }
     /// <summary>
-    /// Seconds left until the server-side valid time, measured with the synced server clock.
+    /// Sing times of 0.1 s or less are treated as no sing phase.
     /// </summary>
-    public float leftTime{ get { return ZoneService.GetRemaintimeByServerValidTime(serVaildTime); } }
+    public bool isSinging { get { return singTime > 0.1f; } }
+    public float totalActTime { get { return singTime + actTime; } } 
 
-    /// <summary>
-    /// A 0.01 second margin keeps float rounding from leaving the skill counted as cooling down.
-    /// </summary>
-    public bool atCDing{ get { return this.leftTime > 0.01f; } }
-
-    public QualityDef QuaDef{ get; private set; }
-
-    public bool isLockPetSkill;
-
-    public bool isLevelUpUnclock;
-
-    public string BelongPetUid;
-
-    /// <summary>
-    /// Built lazily on first read from showDmgType; an empty or null string gives an empty list,
-    /// never null.
-    /// </summary>
-    public List<PlayerSkillDmgTypeModel> skillDmgTypes
+    public SkillSelectorModel extModel
     {
-        get 
+        get
         {
-            if (mSkillDmgTypes == null)
+            if(mExtModel == null)
             {
-                _LoadSkillDmgType();
+                mExtModel = new SkillSelectorModel();
+                CfgService.FillSkillSelectorModel(mExtModel, cfgId);
             }
-            return mSkillDmgTypes;
+            return mExtModel;
         }
     }
-    public bool isPvp1V1Defensive;
+    public PlayerSkillModel playerSkill { get; private set; }
+    public bool autoCast { get; private set; }
+
+    public enum SkillState
+    {
+        // 没有使用技能
+        idle,
+        // 进入预备使用技能状态,预备状态不能被打断,无状态时间为基本动作时间
+        prepareUse,
+        // 已经开始使用了(可播放神技动作、可释放技能目标时间或者施法时间已经过去)技能
+        Used,
+    }
+    public SkillState skillState { get; private set; }
+    /// <summary>
+    /// These getters call UpdateCD first so that a finished cooldown returns Used to idle before
+    /// the state is read.
+    /// </summary>
+    public bool isIdle { get { UpdateCD(); return skillState == SkillState.idle; } }
+    public bool isPrepare { get { UpdateCD(); return skillState == SkillState.prepareUse; } }
+    public bool isUsed { get { UpdateCD(); return skillState == SkillState.Used; } }
+    public bool atCDing { get { return playerSkill != null && playerSkill.atCDing; } }
+    public bool isUnLock { get { return playerSkill != null && playerSkill.isUnLock; } }
+    public bool atSinging { get { UpdateCD(); return isSinging && performing; } }
+	public bool atUsing{ get { UpdateCD(); return skillState == SkillState.Used;} } 
+    public bool isProtecting
+    {
+        get
+        {
+            // For 0.8 s after a singing skill starts, it is protected from interruption.
+            return (isSinging && (Time.unscaledTime - mPrepareUseSkillTime) < cProtectingTotalTime);
+        }
+    }
+    public bool validForManual
+    {
+        get
+        {
+            UpdateCD();
+            // Manual use needs no cooldown, no Used state and at least 1 s since this skill last
+            // started or was broken off.
+            var result = !atCDing && (skillState == SkillState.idle || skillState == SkillState.prepareUse) && 
+                    (Time.unscaledTime - mPrepareUseSkillTime) >= 1f;
+            return result;
+        }
+    }
+    public bool validForSelf
+    {
+        get
+        {
+            UpdateCD();
+            var result = !atCDing && (skillState == SkillState.idle || skillState == SkillState.prepareUse) && 
+                    (Time.unscaledTime - mPrepareUseSkillTime) >= 1f &&
+                    (Time.unscaledTime - role._lastPrepareUseSkillTime) >= 0.2f;
+            return result;
+        }
+    }
+
+    private void OnDestroy()
+    {
+        TimerService.RemoveRealtimer(SingOver);
+        TimerService.RemoveRealtimer(ActionOver);
+    }
+
+    protected override void DoResetModel()
+    {
+        base.DoResetModel();
+        extDesc = null;
+        skillType = SkillType.nil;
+        groupId = 0;
+        groupIdx = 0;
+        mp = 0;
+        singTime = 0;
+        actTime = 0;
+        cdTime = 0;
+        moveMask = 0;
+        actLayer = 0;
+        actBreakMask = 0;
+        autoCast = false;
+        skillState = SkillState.idle;
+        playerSkill = null;
+        mExtModel = null;
+        mPrepareUseSkillTime = 0;
+
+        // Timers are removed so a pooled model does not receive callbacks after a reset.
+        TimerService.RemoveRealtimer(SingOver);
+        TimerService.RemoveRealtimer(ActionOver);
+    }
 
     protected override void DoCfgLoaded()
     {
         base.DoCfgLoaded();
+        // 动作时间单位换算
+        actTime/= 1000.0f;
 
-        MathHelper.ParseItemStr(learnConsumeStr, out learnConsume);
-        MathHelper.ParseItemStr(upgradeConsumeStr, out upgradeConsume);
-
-        MathHelper.ParseCareer(careerMask, out careers);
-
-        // Config stores milliseconds; after this cdTime is whole seconds, truncated, so 1500
-        // becomes 1. CheckCDTime compares against it in seconds.
-        cdTime = (int)(cdTime / 1000f);
-
-        // Seeds the runtime auto hand-up flag from config; later changes live only in
-        // isAutoHandUp.
-        isAutoHandUp = isDefaultAutoHandup;
-
-        QuaDef = SysDefService.GetQualityCfg( quality );
-    }
-
-    private void _LoadSkillDmgType()
-    {
-        // Assigned before parsing so a later read does not rebuild the list even when it stays
-        // empty.
-        mSkillDmgTypes = new List<PlayerSkillDmgTypeModel>();
-        if (!string.IsNullOrEmpty(showDmgType))
+        // 动作时间不存在或者太短
+        if (actTime <= 0)
         {
-            List<string> dmgList = MathHelper.ParseStringList(showDmgType, ';');
-            for (int i = 0; i < dmgList.Count; i++)
-            {
-                PlayerSkillDmgTypeModel model = new PlayerSkillDmgTypeModel();
-                model.icon = dmgList[i];
-                mSkillDmgTypes.Add(model);
-            }
-        }
-    }
-    
-    private OperationResult CheckAssembly()
-    {
-        OperationResult result = new OperationResult();
-
-
-        return result;
-    }
-    
-
-    /// <summary>
-    /// 学习
-    /// </summary>
-    public OperationResult CheckCanLearnSkill()
-    {
-        OperationResult result = new OperationResult();
-        
-        if (result.success)
-        {
-            result.PlayerLevelCheck(GetSkillNeedLv);
+            // A missing action time defaults to 0.8 s so the action lock always ends.
+            actTime = 0.8f;
         }
 
+        // 施法动作时间单位换算
+        singTime/= 1000.0f;
 
-        if (result.success)
+        cdTime /= 1000.0f;
+    }
+
+    protected override void DoPerformingChanged() 
+    {
+        base.DoPerformingChanged();
+        // Whenever a performance ends, the skill returns to idle, no matter what state it was in.
+        if (!performing)
         {
-            // A non-null return is the first cost line the package cannot cover, and its item and
-            // count are copied into the result.
-            ItemInfoModel itemConsume = PackageService.IsOperationMeetCost(learnConsume);
-            if (itemConsume != null)
-            {
-                result.result = OperationResultEnum.needItemCount;
-                result.needItem = itemConsume.item;
-                result.needItemId = itemConsume.itemId;
-                result.NeedItemCount = itemConsume.itemCount;
-            }
-
-
+            skillState = SkillState.idle;
         }
-        return result;
-    }
-
-    public void LearnSkill(System.Action<int> succEvt = null)
-    {
-        GameFacade.QuestSkillLearn(this.cfgId, new RequestResponseHandler((rsp)=>{
-            game_c2s_skill_learn.response result = rsp as game_c2s_skill_learn.response;
-            // The callback gets the skill id from the response only when errno is 0; failures call
-            // nothing.
-            if(result.errno == 0 && succEvt != null)
-            {
-                succEvt((int)result.skill_id);
-            }
-        }));
     }
 
 
-    /// <summary>
-    /// Looks up the passive skill in the same slot at the real current level and checks its next
-    /// level: max level, then required player level, then materials. If no skill is found the
-    /// result stays at its default.
-    /// </summary>
-    public OperationResult CheckCanUpgradePassiveSkill()
+    public override string ToString()
     {
-        OperationResult result = new OperationResult();
-        int playerLV = SkillService.GetSkillReallyLv(this);
-        var nextLvSkill = SkillService.GetPassiveSkillByPosAndLv(this.fitPos, playerLV);
-        if (nextLvSkill != null)
+        return nameText + " " + cfgId;
+    }
+
+    public override bool CanTurn()
+    {
+        // Turning is allowed once the action is over, or during it when moveMask allows turning.
+        return performingActionOvered || RoleMoveLayer.LayerInMask(RoleMoveLayer.gTurn, moveMask);
+    }
+
+    public override bool CanMove()
+    {
+        return performingActionOvered 
+            || (Time.unscaledTime - mPrepareUseSkillTime) >= totalActTime
+            || RoleMoveLayer.LayerInMask(RoleMoveLayer.gMove, moveMask);
+    }
+
+    public override bool CanMoveWhenPerform()
+    {
+        return RoleMoveLayer.LayerInMask(RoleMoveLayer.gMove, moveMask);
+    }
+
+    public bool CanBreakByMove()
+    {
+        return performingActionOvered || ((actBreakMask & RoleAbilityLayer.gMoveableMask) != 0);
+    }
+
+    public bool CanBreakByHurt()
+    {
+        // 1024 is bit 10, past every ability bit, so it acts as a separate "break on hurt" flag in
+        // actBreakMask.
+        return performingActionOvered || ((actBreakMask & 1024) != 0);
+    }
+    /*
+     * 技能打断条件
+     * 1.当前技能动作完结
+       当前技能被打断掩码允许当前释放的技能动作打断(技能动作层级+优先级)
+     */
+    public bool CanBreakBySkill(SkillModel skill)
+    {
+        if (skill == null)
+            return performingActionOvered;
+        // The incoming skill's actLayer picks a bit of this skill's actBreakMask; for example,
+        // actLayer 3 checks bit value 8.
+        return performingActionOvered || ((actBreakMask & (1 << skill.actLayer)) != 0);
+    }
+
+    public bool CanBreakOtherSkill(SkillModel skill)
+    {
+        if (skill == null)
+            return true;
+        // Asks whether the running skill allows itself to be broken, not this skill.
+        return skill.CanBreakBySkill(this);
+    }
+
+    public void SetPlayerSkill(PlayerSkillModel value)
+    {
+        playerSkill = value;
+    }
+
+    public void SetAutoCast(bool value)
+    {
+        autoCast = value;
+    }
+
+    const float cProtectingTotalTime = 0.8f;
+    private float mPrepareUseSkillTime;
+
+    void ActionOver(Realtimer rt)
+    {
+		if (!performingActionOvered)
+		{
+			SetPerformingActionOvered(true);
+		}
+    }
+
+    public void PrepareUse()
+    {
+        // Only a model under control can enter prepareUse.
+        if (!isCtrlled)
+            return;
+
+        if (skillState == SkillState.Used)
+            return;
+
+        SetPerforming(true);
+        skillState = SkillState.prepareUse;
+
+        // The start time is also stored on the role, which is what validForSelf uses to space out
+        // casts.
+        mPrepareUseSkillTime = Time.unscaledTime;
+        role._lastPrepareUseSkillTime = mPrepareUseSkillTime;
+
+        var skillTime = totalActTime;
+        // 动作时间不存在或者太短
+        skillTime = skillTime > 0.1f? skillTime:0.1f;
+        // Any pending ActionOver is removed first so that preparing again restarts the timer
+        // instead of adding a second one.
+        TimerService.RemoveRealtimer(ActionOver);
+        TimerService.InvokeRealtimer(skillTime, ActionOver);
+    }
+
+    public void Used()
+    {
+
+    }
+
+    private void UpdateCD()
+    {
+        switch (skillState)
         {
-            if (nextLvSkill.nextLevelId.Equals(0))
-            {
-                result.result = OperationResultEnum.levelMax;
-            }
-
-            if (result.success)
-            {
-                // The required level is read from the next level row, with 0 as the fallback when
-                // it is absent.
-                int needLv = CfgService.gPlayerSkillModelCSVCfgLoader.GetGetSkillNeedLvById(nextLvSkill.nextLevelId, 0);
-
-                result.PlayerLevelCheck(needLv);
-            }
-
-            //消耗材料
-            if (result.success)
-            {
-                ItemInfoModel itemConsume = PackageService.IsOperationMeetCost(nextLvSkill.upgradeConsume);
-                if (itemConsume != null)
+            case SkillState.idle:
+                break;
+            case SkillState.Used:
                 {
-                    result.result = OperationResultEnum.needItemCount;
-                    result.needItem = itemConsume.item;
-                    result.needItemId = itemConsume.itemId;
-                    result.NeedItemCount = itemConsume.itemCount;
+                    // A Used skill falls back to idle only once the player skill reports its
+                    // cooldown as done.
+                    skillState = atCDing? skillState : SkillState.idle;
                 }
-            }
-        }
-
-        return result;
-    }
-
-
-    /// <summary>
-    /// Pet skills have no level gate; only max level and upgrade materials are checked.
-    /// </summary>
-    public OperationResult CheckCanPetSkillUpgrade()
-    {
-        OperationResult result = new OperationResult();
-
-        // A nextLevelId of 0 marks the last level.
-        if (this.nextLevelId.Equals(0))
-        {
-            result.result = OperationResultEnum.levelMax;
-        }
-
-        if (result.success)
-        {
-            ItemInfoModel itemConsume = PackageService.IsOperationMeetCost(this.upgradeConsume);
-            if (itemConsume != null)
-            {
-                result.result = OperationResultEnum.needItemCount;
-                result.needItem = itemConsume.item;
-                result.needItemId = itemConsume.itemId;
-                result.NeedItemCount = itemConsume.itemCount;
-            }
-        }
-
-        return result;
-    }
-
-    public void FillServerData(skillply data, bool updateCD)
-	{
-        if (updateCD)
-        {
-            // The server CD end time gets 300 added before leftTime is derived from it.
-            serVaildTime = data.vaild_cd_time + 300;
-            realCDTime = leftTime;
-
-            // Only logs when the remaining CD reaches the configured CD plus 2 seconds; nothing is
-            // corrected.
-            CheckCDTime(realCDTime);
-        }
-        levelPlus = (int)data.level_plus;
-
-		isLockPetSkill = MathHelper.SwitchIntToBool((int)data.is_lock);
-	}
-
-    private void CheckCDTime(float cd)
-    {
-        // Example: a cdTime of 10 gives a limit of 12 seconds.
-        float maxCD = cdTime + 2f;
-
-        if (cd >= maxCD)
-        {
-            Debug.LogFormat("ErrorCDTime: {0} {1} {2} | {3} {4}", ZoneService.gServerTimeWhenSync, ZoneService.gLocalTimeWhenSync, Time.realtimeSinceStartup, TimerService.initLocalDeltaToServer, TimerService.localDeltaToServer);
-        }
-    }
-
-	public PlayerSkillModel GetEquipd()
-	{
-		// Falls back to this skill when neither it nor an evolution is equipped. Both evolution
-		// fields must be non-null once this skill is not equipped.
-		return isEquiped ? this : evolution1.isEquiped ? evolution1 : evolution2.isEquiped ? evolution2 : this;
-	}
-}
-
-public class PlayerSkillDmgTypeModel : LiteModelBase
-{
-    public string icon;
-}
-
-public class SkillFitGroupModel : LiteModel
-{
-    /// <summary>
-    /// The values here follow the trailing note: 1 is up, 2 is down.
-    /// </summary>
-    public int fitPos; // 1 UP, 2 Down
-    public ShowType showType;
-
-    public PlayerSkillModel left;
-    public PlayerSkillModel center;
-    public PlayerSkillModel right;
-
-    public enum ShowType
-    {
-        nil = 0,
-        Self,
-        Defensive,
-    }
-}
-
-
-
-[CSVModel("conf_cli_head_condition")]
-public class PlayerHeadIconConditionModel : LiteModel
-{
-    [ModelField("type")]
-    public int type;
-
-    [ModelField("reach_id")]
-    public int reachId;
-
-    [ModelField("consume_item_list")]
-    public string consumeListStr;
-    public List<ItemInfoModel> consumeList; 
-
-    protected override void DoCfgLoaded()
-    {
-        base.DoCfgLoaded();
-        MathHelper.ParseItemStr(consumeListStr, out consumeList);
-    }
-
-    /// <summary>
-    /// Type 1 needs the linked reach event to be finished; type 2 needs the consume items to be
-    /// affordable right now. Any other type, a missing event or a missing list gives false.
-    /// </summary>
-    public bool IsValid()
-    {
-        switch(type)
-        {
-            case 1:
-            var tmpRM = SetService.gEventReachModelSet.GetModel(reachId);
-                return tmpRM != null ? tmpRM.finish : false;
-
-            case 2:
-                if(consumeList != null)
-                {
-                    OperationResult result = PackageService.CheckOperationMeetCost(consumeList);
-                    return result.success;
-                }
-                return false;
-
+                break;
             default:
-                return false;
+                break;
         }
     }
-}
 
-[CSVModel("conf_cli_head_filter")]
-public class PlayerHeadIconFilterModel : ModelBase
-{
-
-}
-
-[CSVModel("conf_cli_head_head")]
-public class PlayerHeadIconModel : ModelBase
-{
-    public List<AttrInfo> mAttrList = new List<AttrInfo>();
-
-    [ModelField("career_mask")]
-    public int careerMask;
-
-    [ModelField("is_default")]
-    public bool isdefault;
-
-    [ModelField("icon_s")]
-    public string smallIcon;
-
-    [ModelField("item_id")]
-    public int itemId;
-
-    [ModelField("classify_mask")]
-    public int classifyMask;
-
-    [ModelField("goto_cmd")]
-    public string gotoCmdsStr;
-    private List<CmdBaseModel> gotoCmds;
-
-    [ModelField("attribute_list")]
-    public string attribute;
-
-    [ModelField("condition_id")]
-    public int conditionId;
-
-    /// <summary>
-    /// An end time of 0 means the avatar has no time limit.
-    /// </summary>
-    public bool unLimited
+    public void UpdateCD(float realCDTime)
     {
-        get
+        // A cooldown of more than 0.1 s marks the skill as Used; any shorter time counts as ready.
+        skillState = realCDTime > 0.1f ? SkillState.Used : SkillState.idle;
+    }
+
+    public void Sing(float adjustTimes)
+    {
+        if (isSinging)
         {
-            return limiteTime.Equals(0);
+            TimerService.RemoveRealtimer(SingOver);
+            if (role.isCtrlled)
+                TimerService.InvokeRealtimer(singTime / adjustTimes, SingOver);
+            else
+            {
+                // 主玩家以外要快速计算技能结束
+                var singDelt = (singTime / adjustTimes) - 0.2f;
+                singDelt = Mathf.Max(0.2f, singDelt);
+                TimerService.InvokeRealtimer(singDelt, SingOver);
+            }
         }
     }
 
-    /// <summary>
-    /// -1 is the locked sentinel; any other end time, including 0, counts as unlocked.
-    /// </summary>
-    public bool unlock
+    public void SingOver(Realtimer rt)
     {
-        get
+        TimerService.RemoveRealtimer(SingOver);
+        if(role!=null && role.mainActor!=null)
+            role.mainActor.skillAction.SkillSingOver(this);
+    }
+
+    public void Breaked()
+    {
+        // The action is released first, so movement and turning unlock right away.
+        ActionOver(null);
+        TimerService.RemoveRealtimer(SingOver);
+        TimerService.RemoveRealtimer(ActionOver);
+        switch (skillState)
         {
-            return !limiteTime.Equals(-1);
+            case SkillState.idle:
+                {
+                    // Every state resets the start time, so the 1 s cooldown in validForManual and
+                    // validForSelf counts from the break.
+                    mPrepareUseSkillTime = Time.unscaledTime;
+                    break;
+                }
+            case SkillState.prepareUse:
+                {
+                    mPrepareUseSkillTime = Time.unscaledTime;
+                    break;
+                }
+            case SkillState.Used:
+                {
+                    mPrepareUseSkillTime = Time.unscaledTime;
+                    break;
+                }
         }
-    }
-
-    /// <summary>
-    /// Starts locked until server data arrives.
-    /// </summary>
-    private long mLimiteTime = -1;
-    public long limiteTime
-    {
-        get
-        {
-            return mLimiteTime;
-        }
-    }
-
-    protected override void DoCfgLoaded()
-    {
-        base.DoCfgLoaded();
-
-        gotoCmds = ParamCfgsLoader.LoadList<CmdBaseModel>(gotoCmdsStr);
-        MathHelper.ParseAttrListStr(attribute, out mAttrList);
-    }
-
-    public void SetDataByNet(head_info head)
-    {
-        // Sets the end time, then notifies both this item and the whole avatar set so list views
-        // refresh too.
-        mLimiteTime = head.end_time;
-        NotifyDatumChange();
-        SetService.gPlayerHeadIconModelSet.NotifyDataChange();
-    }
-
-    public string GetIconBySize(bool isBig = true)
-    {
-        return isBig ? icon : smallIcon;
-    }
-
-    public void SetLock()
-    {
-        mLimiteTime = -1;
-        NotifyDatumChange();
-    }
-
-    private BaseCmdExecutor mCmdExecutor;
-    public void ExcuteCmd()
-    {
-        // Removes the previous jump-command run before starting a new one, so repeated clicks do
-        // not stack executors.
-        CmdService.RemoveParallelCmdExecutor(mCmdExecutor);
-        mCmdExecutor = CmdService.ExecuteParallelCmds(gotoCmds, null, null);
     }
 }
