@@ -14,7 +14,7 @@ using System.Web;
 namespace GameServer
 {
 	/// <summary>
-	/// A role and what it has; each job area adds its part in a partial file of its own.
+	/// A role and what it has; each area of the game adds its part in a partial file of its own.
 	/// </summary>
 	public sealed partial class Role
 	{

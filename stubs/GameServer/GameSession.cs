@@ -1,7 +1,7 @@
 // Stand-in for the game's server: one client connection. Decodes each request with the client's
 // own protocol table (GameProtocol), answers it with its response type, and pushes what the
 // client waits for with the server-to-client table (GameS2CProtocol). Login, roles and entering
-// the world are answered here; each job area answers its requests in a partial file of its own,
+// the world are answered here; each area of the game answers its requests in a partial file of its own,
 // with methods marked [Answers]. Other requests are unanswered: they fail (the error sheet's
 // ERR_UNKOWN), and the server says so.
 using System;

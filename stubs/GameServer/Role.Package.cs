@@ -1,6 +1,6 @@
 // Stand-in for the game's server: what a role carries, kept in memory. The bag (package type 1),
 // the depot (3) and the special bag (2) that holds the currencies; money is the silver coin of the
-// special bag. Any job area gives or takes with AddItem / TakeItem / money: the changes are pushed
+// special bag. Any area of the game gives or takes with AddItem / TakeItem / money: the changes are pushed
 // to the role's client (game_s2c_update_item) before the answer to its request, or at once with
 // GameSession.PushBag(role) when another role's request changed them.
 using System.Collections.Generic;

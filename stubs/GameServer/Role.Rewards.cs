@@ -1,4 +1,4 @@
-// Stand-in for the game's server: the reward jobs (activities, welfare, achievements) give their
+// Stand-in for the game's server: the reward areas (activities, welfare, achievements) give their
 // items into the role's bag (Role.Package.cs), whose changes reach the client before the answer;
 // what a role has of the strengthen guide's awards.
 using System;
