@@ -406,7 +406,7 @@ namespace GameServer
 			basic.player_career = role.career;
 			basic.player_sex = role.sex;
 			basic.level = role.level;
-			basic.hp = 100;
+			basic.hp = RoleHp;
 			basic.vip_level = VipLevel(role);
 			basic.head_icon = HeadIcon(role);
 			basic.login_time = DateTimeOffset.UtcNow.ToUnixTimeSeconds();

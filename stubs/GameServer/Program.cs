@@ -32,7 +32,7 @@ namespace GameServer
 				return 2;
 			}
 			int httpPort = args.Length > 1 ? int.Parse(args[1]) : port + 1;
-			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : 11006;
+			Accounts.StartMapId = args.Length > 2 ? int.Parse(args[2]) : Maps.City;
 			Accounts.QueueLength = args.Length > 3 ? int.Parse(args[3]) : 0;
 			Accounts.PackageDir = args.Length > 4 && args[4] != "-" ? System.IO.Path.GetFullPath(args[4]) : null;
 			for (int i = 5; i < args.Length; i++)
