@@ -80,8 +80,8 @@ public static class NGUITools
     {
         if (prefab == null) return null;
         GameObject go = parent != null
-            ? Object.Instantiate(prefab, parent.transform, false) as GameObject
-            : Object.Instantiate(prefab) as GameObject;
+            ? Object.Instantiate(prefab, parent.transform, false)
+            : Object.Instantiate(prefab);
         if (go != null && parent != null)
         {
             Transform t = go.transform;
