@@ -210,8 +210,7 @@ public class UIInput : MonoBehaviour
             if (room <= 0) return;
             if (added.Length > room) added = added.Substring(0, room);
         }
-        string next = v.Substring(0, start) + added + v.Substring(end);
-        mValue = next;
+        mValue = v.Substring(0, start) + added + v.Substring(end);
         mSelectionStart = mSelectionEnd = start + added.Length;
         UpdateLabel();
         ExecuteOnChange();
