@@ -5,7 +5,7 @@ using System.Linq;
 
 /// <summary>
 /// A server stand-in on the test's own ports and a client logged in with an account of its own,
-/// in the main city. An issue's test class shares one through IClassFixture; each job's test starts
+/// in the main city. A test class shares one through IClassFixture; each job's test starts
 /// from the main window and goes back to it.
 /// </summary>
 public abstract class World : IDisposable
