@@ -53,7 +53,7 @@ public class UiTests
             new ServerInfo { zone = 3, name = "three", serveType = 1 },
         };
 
-        var win = (ServerListView)UIService.OpenWin(9000004);
+        var win = (ServerListView)UIService.OpenWin(UIDefConstantService.DefWinId.gDefWinId_ServerList);
         GameWorld.RunFrames(3);
         // The account has a role on a server, so the window opens on "my servers".
         Assert.Equal(new[] { 2 }, Shown(win));
@@ -67,7 +67,7 @@ public class UiTests
         item.gameObject.SendMessage("OnClick");
         GameWorld.RunFrames(2);
         Assert.Equal(3, account.CurPlayServ.zone);
-        Assert.True(UIService.WinIsClosed(9000004));
+        Assert.True(UIService.WinIsClosed(UIDefConstantService.DefWinId.gDefWinId_ServerList));
     }
 
     static int[] Shown(ServerListView win)
