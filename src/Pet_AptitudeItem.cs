@@ -79,7 +79,7 @@ public class Pet_AptitudeItem : UIViewModelBase
                     // Both value and range are offset by lowerLimit, so the bar spans lowerLimit
                     // to upperLimit instead of starting at zero.
                     mAptitudePro.SetValue(data.CalcCurReduceMinLimit(), data.upperLimit - data.lowerLimit, false, false);
-                    SetLabelData(mAptitudeProLab, new System.Collections.Generic.List<object> { data.curValue, data.upperLimit });
+                    SetLabelData(mAptitudeProLab, new List<object> { data.curValue, data.upperLimit });
                 }
                 break;
             case ShowType.IN_POLISH_NEW:
@@ -87,7 +87,7 @@ public class Pet_AptitudeItem : UIViewModelBase
                     // A mutated pet is measured against its wash upper limit, so label and bar
                     // both use the same uppLimit.
                     int uppLimit = data.isMutate ? data.washUpperLimit : data.upperLimit;
-                    SetLabelData(mAptitudeProLab, new System.Collections.Generic.List<object> { data.washValue, uppLimit });
+                    SetLabelData(mAptitudeProLab, new List<object> { data.washValue, uppLimit });
                     mAptitudePro.SetValue(data.CalcWashReduceMinLimit(), uppLimit - data.lowerLimit, false, false);
 
                     // Ascending and descending arrows are exclusive; when washed and current
