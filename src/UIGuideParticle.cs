@@ -38,8 +38,7 @@ public class UIGuideParticle : MonoBehaviour
         if (mType == 1)
         {
             float angle = f * 2 * Mathf.PI * (radius < 0 ? -1 : 1);
-            float r = radius;
-            transform.localPosition = new Vector3(Mathf.Cos(angle) * r, Mathf.Sin(angle) * r, 0);
+            transform.localPosition = new Vector3(Mathf.Cos(angle) * radius, Mathf.Sin(angle) * radius, 0);
             return;
         }
 
