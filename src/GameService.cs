@@ -235,11 +235,11 @@ public class GameService : Singleton<GameService>
 
     public static void ClearUnvalidRef()
     {
-        onLeaveMapEvts = (Action)DelegateHelper.ClearNullTarget(onLeaveMapEvts);
-        onLeaveMapAfterLoadingEvets = (Action)DelegateHelper.ClearNullTarget(onLeaveMapAfterLoadingEvets);
-        onMapLoadedEvts = (Action)DelegateHelper.ClearNullTarget(onMapLoadedEvts);
-        onEnterMapEvts = (Action)DelegateHelper.ClearNullTarget(onEnterMapEvts);
-        onEnterGameEvts = (Action)DelegateHelper.ClearNullTarget(onEnterGameEvts);
-        onBroadLevelEvts = (Action)DelegateHelper.ClearNullTarget(onBroadLevelEvts);
+        onLeaveMapEvts = DelegateHelper.ClearNullTarget(onLeaveMapEvts);
+        onLeaveMapAfterLoadingEvets = DelegateHelper.ClearNullTarget(onLeaveMapAfterLoadingEvets);
+        onMapLoadedEvts = DelegateHelper.ClearNullTarget(onMapLoadedEvts);
+        onEnterMapEvts = DelegateHelper.ClearNullTarget(onEnterMapEvts);
+        onEnterGameEvts = DelegateHelper.ClearNullTarget(onEnterGameEvts);
+        onBroadLevelEvts = DelegateHelper.ClearNullTarget(onBroadLevelEvts);
     }
 }
