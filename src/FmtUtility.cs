@@ -57,13 +57,13 @@ public class FmtUtility : MonoBehaviour
         // Two classify levels, parent and own, are resolved to the cfgIds of their type rows;
         // those fill the first two slots of the achievement link so both menu levels open.
         int classify = CfgService.gAchievementModelCSVCfgLoader.Getparent_classifyById(achieveId, 0);
-        int num2 = CfgService.gAchievementModelCSVCfgLoader.GetclassifyById(achieveId, 0);
+        int ownClassify = CfgService.gAchievementModelCSVCfgLoader.GetclassifyById(achieveId, 0);
         int rowIndex = CfgService.gAchievementTypeModelCSVCfgLoader.sheet.FindFirstItemByHeaderName<int>("classify", classify);
-        int num4 = CfgService.gAchievementTypeModelCSVCfgLoader.sheet.FindFirstItemByHeaderName<int>("classify", num2);
+        int ownRowIndex = CfgService.gAchievementTypeModelCSVCfgLoader.sheet.FindFirstItemByHeaderName<int>("classify", ownClassify);
         int cfgId = CfgService.gAchievementTypeModelCSVCfgLoader.GetcfgIdByIndex(rowIndex, 0);
-        int num6 = CfgService.gAchievementTypeModelCSVCfgLoader.GetcfgIdByIndex(num4, 0);
+        int ownCfgId = CfgService.gAchievementTypeModelCSVCfgLoader.GetcfgIdByIndex(ownRowIndex, 0);
         // GetModel must return an achievement for achieveId, or reading nameText throws.
-        return string.Format(this.OpenAchievementCmdFmt, new object[] { cfgId, num6, achieveId, Singleton<AchievementService>.instance.GetModel(achieveId).nameText.finalText, TextService.GetTextModelFinalText(490000) });
+        return string.Format(this.OpenAchievementCmdFmt, new object[] { cfgId, ownCfgId, achieveId, Singleton<AchievementService>.instance.GetModel(achieveId).nameText.finalText, TextService.GetTextModelFinalText(490000) });
     }
 
     public string FmtTitleURL(int titleId, object titleExtParam)
