@@ -210,15 +210,15 @@ public class EquipmentForgeWin_Polish : FragmentModel
 		EntryInfoModel entryInfoModel = EquipmentService.polishEntry;
 		// Scores are shown in units of 10000, rounded up; for example 25000 displays as 3 and 0
 		// displays as 0.
-		int value = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
-		int value2 = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
+		int curScore = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
+		int newScore = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
 		if (mSelEntryInfo != null)
 		{
-			List<object> params_ = new List<object>
+			List<object> curNameArgs = new List<object>
 			{
 				(mSelEntryInfo.cfg != null && mSelEntryInfo.cfg.nameText != null) ? mSelEntryInfo.cfg.nameText.finalText : string.Empty
 			};
-			SetLabelData(curEntryNameLab, 130012, params_);
+			SetLabelData(curEntryNameLab, 130012, curNameArgs);
 			SetLabelColor(curEntryNameLab, (mSelEntryInfo.cfg != null) ? mSelEntryInfo.cfg.color : Color.white);
 			SetLabelData(curEntryDescLab, mSelEntryInfo.GetAttrInfoContentStr(false));
 			SetLabelColor(curEntryDescLab, (mSelEntryInfo.cfg != null) ? mSelEntryInfo.cfg.color : Color.white);
@@ -227,17 +227,17 @@ public class EquipmentForgeWin_Polish : FragmentModel
 		SetGameObjectState(newEntryNameLab, entryInfoModel != null);
 		if (entryInfoModel != null)
 		{
-			List<object> params_2 = new List<object>
+			List<object> newNameArgs = new List<object>
 			{
 				(entryInfoModel.cfg != null && entryInfoModel.cfg.nameText != null) ? entryInfoModel.cfg.nameText.finalText : string.Empty
 			};
-			SetLabelData(newEntryNameLab, 130012, params_2);
+			SetLabelData(newEntryNameLab, 130012, newNameArgs);
 			SetLabelColor(newEntryNameLab, (entryInfoModel.cfg != null) ? entryInfoModel.cfg.color : Color.white);
 			SetLabelData(newEntryDescLab, entryInfoModel.GetAttrInfoContentStr(false));
 			SetLabelColor(newEntryDescLab, (entryInfoModel.cfg != null) ? entryInfoModel.cfg.color : Color.white);
 		}
-		SetLabelData(newScoreLab, new List<object> { value2 });
-		SetLabelData(curScoreLab, new List<object> { value });
+		SetLabelData(newScoreLab, new List<object> { newScore });
+		SetLabelData(curScoreLab, new List<object> { curScore });
 	}
 
 	private void OnClickPolishBtn(ButtonModel btn)
@@ -259,11 +259,11 @@ public class EquipmentForgeWin_Polish : FragmentModel
 			if (operationResult.success)
 			{
 				EntryInfoModel entryInfoModel = EquipmentService.polishEntry;
-				int num = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
-				int num2 = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
+				int curScore = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
+				int newScore = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
 				// Asks for confirmation before rolling again when the pending entry is on the tip
 				// list or scores higher than the current one, since a new roll would discard it.
-				if ((equip != null && equip.randomExtraWashTipsList != null && entryInfoModel != null && equip.randomExtraWashTipsList.Contains(entryInfoModel.id)) || num2 > num)
+				if ((equip != null && equip.randomExtraWashTipsList != null && entryInfoModel != null && equip.randomExtraWashTipsList.Contains(entryInfoModel.id)) || newScore > curScore)
 				{
 					UIDefWinService.ShowMessage(140030, delegate
 					{
@@ -301,11 +301,11 @@ public class EquipmentForgeWin_Polish : FragmentModel
 		{
 			RefreshEntry();
 			EntryInfoModel entryInfoModel = EquipmentService.polishEntry;
-			int num = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
-			int num2 = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
+			int curScore = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
+			int newScore = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
 			// Same confirmation rule as OnClickPolishBtn, guarding the action passed in by the
 			// replace view.
-			if ((equip != null && equip.randomExtraWashTipsList != null && entryInfoModel != null && equip.randomExtraWashTipsList.Contains(entryInfoModel.id)) || num2 > num)
+			if ((equip != null && equip.randomExtraWashTipsList != null && entryInfoModel != null && equip.randomExtraWashTipsList.Contains(entryInfoModel.id)) || newScore > curScore)
 			{
 				UIDefWinService.ShowMessage(140030, delegate
 				{
@@ -354,11 +354,11 @@ public class EquipmentForgeWin_Polish : FragmentModel
 		if (equip != null && mSelEntryInfo != null && EquipmentService.polishEntry != null)
 		{
 			EntryInfoModel entryInfoModel = EquipmentService.polishEntry;
-			int num = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
-			int num2 = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
+			int curScore = ((mSelEntryInfo == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(mSelEntryInfo) / 10000f));
+			int newScore = ((entryInfoModel == null) ? 0 : Mathf.CeilToInt((float)EquipmentService.CalCulateEntryScore(entryInfoModel) / 10000f));
 			// Warns before keeping a rolled entry whose displayed score is lower than the current
 			// one.
-			if (num2 < num)
+			if (newScore < curScore)
 			{
 				UIDefWinService.ShowMessage(140113, delegate
 				{
