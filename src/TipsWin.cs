@@ -269,32 +269,32 @@ public class TipsWin : WindowModel
 	/// </summary>
 	private void _SetBtnMenu()
 	{
-		int num = -1;
-		int num2 = -1;
+		int menuId = -1;
+		int secondMenuId = -1;
 		switch (this.showPos)
 		{
 		case UIPropService.PROP_SHOW_OPERATION.PROP_SHOW_OPERATION_PACKAGE_TIPS:
-			num = 15;
-			num2 = 29;
+			menuId = 15;
+			secondMenuId = 29;
 			break;
 		case UIPropService.PROP_SHOW_OPERATION.PROP_SHOW_OPERATION_EQUIP_TIPS:
-			num = 16;
+			menuId = 16;
 			break;
 		case UIPropService.PROP_SHOW_OPERATION.PROP_SHOW_OPERATION_DEPOT_TIPS:
-			num = 18;
+			menuId = 18;
 			break;
 		case UIPropService.PROP_SHOW_OPERATION.PROP_SHOW_OPERATION_DEPOT_PACKAGE_TIPS:
-			num = 17;
+			menuId = 17;
 			break;
 		}
 		// The second adapter is always given its id, even -1, but only the first adapter is
 		// activated here.
-		if (num > 0 || num2 > 0)
+		if (menuId > 0 || secondMenuId > 0)
 		{
 			base.SetGameObjectState(this.btnMenuBg, true);
-			this.btnAdapter.SetParam(num, this.datum as ItemModelBase);
-			this.secondBtnAdapter.SetParam(num2, this.datum as ItemModelBase);
-			if (num > 0)
+			this.btnAdapter.SetParam(menuId, this.datum as ItemModelBase);
+			this.secondBtnAdapter.SetParam(secondMenuId, this.datum as ItemModelBase);
+			if (menuId > 0)
 			{
 				base.SetGameObjectState(this.btnAdapter, true);
 			}
