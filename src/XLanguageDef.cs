@@ -158,18 +158,18 @@ public class XLanguageDef : LiteModelBase
             {
                 if (objectType == XLanguageDef.ObjectType.number)
                 {
-                    List<int> list2 = cSVBaseCfgLoader.sheet.FindAllItemByHeaderName<int>(this.headerName, (int)value);
-                    if (list2 != null && list2.Count > 0)
+                    List<int> rows = cSVBaseCfgLoader.sheet.FindAllItemByHeaderName<int>(this.headerName, (int)value);
+                    if (rows != null && rows.Count > 0)
                     {
-                        return cSVBaseCfgLoader.sheet.GetEntryItem<T>(list2[0], col, result);
+                        return cSVBaseCfgLoader.sheet.GetEntryItem<T>(rows[0], col, result);
                     }
                 }
                 else if (objectType == XLanguageDef.ObjectType.str)
                 {
-                    List<int> list3 = cSVBaseCfgLoader.sheet.FindAllItemByHeaderName<string>(this.headerName, value.ToString());
-                    if (list3 != null && list3.Count > 0)
+                    List<int> rows = cSVBaseCfgLoader.sheet.FindAllItemByHeaderName<string>(this.headerName, value.ToString());
+                    if (rows != null && rows.Count > 0)
                     {
-                        return cSVBaseCfgLoader.sheet.GetEntryItem<T>(list3[0], col, result);
+                        return cSVBaseCfgLoader.sheet.GetEntryItem<T>(rows[0], col, result);
                     }
                 }
             }
