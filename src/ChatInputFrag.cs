@@ -246,8 +246,8 @@ public class ChatInputFrag : FragmentModel {
         // the guild screen.
         if (chatChannelId.Equals(3) && Singleton<GangService>.instance.isInGang == false)
         {
-            string str1 = SysDefService.GetTextStrById(noGangTips);
-            UIDefWinService.ShowMessage(str1, delegate()
+            string noGangText = SysDefService.GetTextStrById(noGangTips);
+            UIDefWinService.ShowMessage(noGangText, delegate()
             {
                 if (Formula.FMA_LEAGUE_MEMBER_MIN_LEVEL > ZoneObjectService.selfLevel)
                 {
@@ -323,8 +323,8 @@ public class ChatInputFrag : FragmentModel {
         }
         if (chatChannelId.Equals(3) && Singleton<GangService>.instance.isInGang == false)
         {
-            string str1 = SysDefService.GetTextStrById(noGangTips);
-            UIDefWinService.ShowMessage(str1, delegate()
+            string noGangText = SysDefService.GetTextStrById(noGangTips);
+            UIDefWinService.ShowMessage(noGangText, delegate()
             {
                 if (Formula.FMA_LEAGUE_MEMBER_MIN_LEVEL > ZoneObjectService.selfLevel)
                 {
@@ -401,8 +401,8 @@ public class ChatInputFrag : FragmentModel {
         }
         if (chatChannelId.Equals(3) && Singleton<GangService>.instance.isInGang == false)
         {
-            string str1 = SysDefService.GetTextStrById(noGangTips);
-            UIDefWinService.ShowMessage(str1, delegate()
+            string noGangText = SysDefService.GetTextStrById(noGangTips);
+            UIDefWinService.ShowMessage(noGangText, delegate()
             {
                 if (Formula.FMA_LEAGUE_MEMBER_MIN_LEVEL > ZoneObjectService.selfLevel)
                 {
