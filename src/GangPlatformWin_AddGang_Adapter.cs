@@ -113,9 +113,9 @@ public class GangPlatformWin_AddGang_Adapter : AdapterBase
             // because CompareTo on these values is only −1, 0 or 1, so level always decides first.
             list.Sort((x, y) =>
             {
-                var value1 = y.level.CompareTo(x.level);
-                var value2 = y.activityPoint.CompareTo(x.activityPoint);
-                return value1 * 10 + value2;
+                var byLevel = y.level.CompareTo(x.level);
+                var byActivity = y.activityPoint.CompareTo(x.activityPoint);
+                return byLevel * 10 + byActivity;
             });
 
             Refresh();
@@ -154,8 +154,8 @@ public class GangPlatformWin_AddGang_Adapter : AdapterBase
 
                 list.Sort((x, y) =>
                 {
-                    var value1 = y.level.CompareTo(x.level);
-                    return value1;
+                    var byLevel = y.level.CompareTo(x.level);
+                    return byLevel;
                 });
 
                 ResetParam();
