@@ -212,9 +212,9 @@ public class RandomMerchantBuyPageRightView : UIViewModelBase
                     newPricePanel.liteDatum = ci;
                 }
                 // Splits the discount into two digits for the label, e.g. 85 becomes 8 and 5.
-                int num1 = data.discount / 10;
-                int num2 = data.discount % 10;
-                SetLabelData(offLab, new List<object> {num1, num2});
+                int discountTens = data.discount / 10;
+                int discountOnes = data.discount % 10;
+                SetLabelData(offLab, new List<object> {discountTens, discountOnes});
             }
             SetBanDesc();
             // DoRefresh runs last so the input range uses the item that was just assigned.
