@@ -89,10 +89,10 @@ public class ChatMessageAdapter : InsertListAdapter
 
         // The rows kept are min(maxCount, log size). Oldest views are destroyed from index 0. For
         // example, 31 views with maxCount 30 destroys one.
-        int num1 = UnityEngine.Mathf.Min(this.maxCount, this.mLog.log.Count);
+        int keptRows = UnityEngine.Mathf.Min(this.maxCount, this.mLog.log.Count);
 
         int index = 0;
-        for (int viewCount = this.listViewModel.viewCount; index < viewCount - num1; ++index)
+        for (int viewCount = this.listViewModel.viewCount; index < viewCount - keptRows; ++index)
         {
             this.listViewModel.DestroyVM(this.listViewModel.GetVM(0));
         }
