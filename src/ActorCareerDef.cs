@@ -57,13 +57,13 @@ public class ActorCareerDef : ModelBase
 		uint i = 0;
 		for (int count = list.Count; i < count; i++)
 		{
-			List<string> list2 = list[(int)i].SplitToList<string>(gEquipSpec, StringSplitOptions.RemoveEmptyEntries);
-			if (list2.Count >= 2)
+			List<string> pair = list[(int)i].SplitToList<string>(gEquipSpec, StringSplitOptions.RemoveEmptyEntries);
+			if (pair.Count >= 2)
 			{
 				int result = 0;
-				if (int.TryParse(list2[0], out result))
+				if (int.TryParse(pair[0], out result))
 				{
-					roots[result] = list2[1];
+					roots[result] = pair[1];
 				}
 			}
 		}
@@ -90,11 +90,11 @@ public class ActorCareerDef : ModelBase
 			}
 			// Invalid models are collected first and removed afterwards, so the set is not changed
 			// while it is being searched.
-			List<EquipModel> list2 = mSet.FindAllModel((EquipModel x) => !x.valid);
+			List<EquipModel> invalidEquips = mSet.FindAllModel((EquipModel x) => !x.valid);
 			uint j = 0;
-			for (int count2 = list2.Count; j < count2; j++)
+			for (int count2 = invalidEquips.Count; j < count2; j++)
 			{
-				EquipModel equipModel = list2[(int)j];
+				EquipModel equipModel = invalidEquips[(int)j];
 				mSet.RemoveModel(equipModel.cfgId);
 			}
 			DefEquips = mSet.GetAllModels();
