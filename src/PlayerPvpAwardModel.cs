@@ -31,10 +31,10 @@ public class PlayerPvpAwardModel : LiteModelBase
 			{
 				for (int i = 0; i < list.Count; i++)
 				{
-					List<int> list2 = MathHelper.ParseNumList(list[i], ':');
-					if (list2 != null)
+					List<int> award = MathHelper.ParseNumList(list[i], ':');
+					if (award != null)
 					{
-						if (list2.Count >= 4)
+						if (award.Count >= 4)
 						{
 						}
 					}
