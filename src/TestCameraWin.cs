@@ -86,23 +86,23 @@ public class TestCameraWin : WindowModel
 
     public void SetPos()
     {
-        float value = 0;
-        bool b = float.TryParse(yInputLabel.text, out value);
+        float yValue = 0;
+        bool b = float.TryParse(yInputLabel.text, out yValue);
 
 
         // Unparsable or out-of-range input is ignored for that axis only. The other axis is still
         // applied.
-        if (b && value >= minY && value <= maxY)
+        if (b && yValue >= minY && yValue <= maxY)
         {
-            ySlider.value = (value - minY) / (maxY - minY);
+            ySlider.value = (yValue - minY) / (maxY - minY);
         }
-        float value2;
-       b = float.TryParse(zInputLabel.text, out value2);
+        float zValue;
+       b = float.TryParse(zInputLabel.text, out zValue);
 
 
-        if (b && value2 >= minZ && value2 <= maxZ)
+        if (b && zValue >= minZ && zValue <= maxZ)
         {
-            zSlider.value = (value2 - minZ) / (maxZ - minZ);
+            zSlider.value = (zValue - minZ) / (maxZ - minZ);
         }
     }
 
