@@ -43,5 +43,5 @@ public enum MaskedEnum : int
     /// <summary>
     /// Every bit: all APIs of the group are checked.
     /// </summary>
-    ky = -1,
+    All = -1,
 }

@@ -76,139 +76,139 @@ public class ModelSetAPICheck : MonoBehaviour
 		#endregion
 		//背包
 		PackageService.mPackageItemModelSet.classify = (int)enSystemIdDefine.BagPackage;
-		PackageService.mPackageItemModelSet.validViewMask = MaskedEnum.ky;
+		PackageService.mPackageItemModelSet.validViewMask = MaskedEnum.All;
 		
 		// Each set is tagged with the system id whose entry button its dots feed. The tower check
 		// below reads gPlayerActivityModelSet.classify, so that tag must be set before any check
 		// runs.
 		SetService.gPlayerItemModelSet.classify = (int)enSystemIdDefine.BagPackage;
-		SetService.gPlayerItemModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerItemModelSet.validViewMask = MaskedEnum.All;
 		
 		SetService.gCompositeModelSet.classify = (int)enSystemIdDefine.BagPackage;
-		SetService.gCompositeModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gCompositeModelSet.validViewMask = MaskedEnum.All;
 		
 		SetService.gPlayerEquipmentModelSet.classify = (int)enSystemIdDefine.BagPackage;
-		SetService.gPlayerEquipmentModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerEquipmentModelSet.validViewMask = MaskedEnum.All;
 		//装备
 		SetService.gPlayerGemStoneModelSet.classify = (int)enSystemIdDefine.Equipment;
-		SetService.gPlayerGemStoneModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerGemStoneModelSet.validViewMask = MaskedEnum.All;
 		
 		EquipmentService.mEquipmentPartSet.classify = (int)enSystemIdDefine.Equipment;
-		EquipmentService.mEquipmentPartSet.validViewMask = MaskedEnum.ky;
+		EquipmentService.mEquipmentPartSet.validViewMask = MaskedEnum.All;
 		
 		SetService.gStoneHoleModelSet.classify = (int)enSystemIdDefine.Equipment;
-		SetService.gStoneHoleModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gStoneHoleModelSet.validViewMask = MaskedEnum.All;
 		//技能
 		SkillService.skillSet.classify = (int)enSystemIdDefine.Skill;
-		SkillService.skillSet.validViewMask = MaskedEnum.ky;
+		SkillService.skillSet.validViewMask = MaskedEnum.All;
 		//宠物
 		PetService.mPetModelSet.classify = (int)enSystemIdDefine.Pet;
-		PetService.mPetModelSet.validViewMask = MaskedEnum.ky;
+		PetService.mPetModelSet.validViewMask = MaskedEnum.All;
 		
 		SetService.gPetFormationEyeModelSet.classify = (int)enSystemIdDefine.Pet;
-		SetService.gPetFormationEyeModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPetFormationEyeModelSet.validViewMask = MaskedEnum.All;
 		
 		SetService.gPetFormationModelSet.classify = (int)enSystemIdDefine.Pet;
-		SetService.gPetFormationModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPetFormationModelSet.validViewMask = MaskedEnum.All;
 		//公会
 		GangService.applyMemberSet.classify = (int)enSystemIdDefine.Gang;
-		GangService.applyMemberSet.validViewMask = MaskedEnum.ky;
+		GangService.applyMemberSet.validViewMask = MaskedEnum.All;
 
 		SetService.gPlayerGangSkillLevelModelSet.classify = (int)enSystemIdDefine.Gang;
-		SetService.gPlayerGangSkillLevelModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerGangSkillLevelModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gPlayerGangSkillTypeCfgModelSet.classify = (int)enSystemIdDefine.Gang;
-		SetService.gPlayerGangSkillTypeCfgModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerGangSkillTypeCfgModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gGangDonateModelSet.classify = (int)enSystemIdDefine.Gang;
-		SetService.gGangDonateModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gGangDonateModelSet.validViewMask = MaskedEnum.All;
 		//成就
 		SetService.gAchievementModelSet.classify = (int)enSystemIdDefine.Achievement;
-		SetService.gAchievementModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gAchievementModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gAchievementTypeModelSet.classify = (int)enSystemIdDefine.Achievement;
-		SetService.gAchievementTypeModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gAchievementTypeModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gStrengthenTypeModelSet.classify = (int)enSystemIdDefine.Achievement;
-		SetService.gStrengthenTypeModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gStrengthenTypeModelSet.validViewMask = MaskedEnum.All;
 		//vip
 		SetService.gVipModelSet.classify = (int)enSystemIdDefine.VIP;
-		SetService.gVipModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gVipModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gShopItemModelSet.classify = (int)enSystemIdDefine.VIP;
-		SetService.gShopItemModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gShopItemModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gShopClassifyDefSet.classify = (int)enSystemIdDefine.VIP;
-		SetService.gShopClassifyDefSet.validViewMask = MaskedEnum.ky;
+		SetService.gShopClassifyDefSet.validViewMask = MaskedEnum.All;
 		//活动
 		ActivityService.activepointModelSet.classify = (int)enSystemIdDefine.HuoDonge;
-		ActivityService.activepointModelSet.validViewMask = MaskedEnum.ky;
+		ActivityService.activepointModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gPlayerActivityModelSet.classify = (int)enSystemIdDefine.HuoDonge;
-		SetService.gPlayerActivityModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerActivityModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gPlayerBattlefieldModelSet.classify = (int)enSystemIdDefine.HuoDonge;
-		SetService.gPlayerBattlefieldModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerBattlefieldModelSet.validViewMask = MaskedEnum.All;
 		//公会战
 		GroupService.gGameGroupMemberModelSet.classify = (int)enSystemIdDefine.GLModel;
-		GroupService.gGameGroupMemberModelSet.validViewMask = MaskedEnum.ky;
+		GroupService.gGameGroupMemberModelSet.validViewMask = MaskedEnum.All;
 		//社交
 		SetService.gPlayerMailModelSet.classify = (int)enSystemIdDefine.Social;
-		SetService.gPlayerMailModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerMailModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gFriendModelByBaseSet.classify = (int)enSystemIdDefine.Social;
-		SetService.gFriendModelByBaseSet.validViewMask = MaskedEnum.ky;
+		SetService.gFriendModelByBaseSet.validViewMask = MaskedEnum.All;
 
 		SetService.gChatTabItemModelSet.classify = (int)enSystemIdDefine.Social;
-		SetService.gChatTabItemModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gChatTabItemModelSet.validViewMask = MaskedEnum.All;
 		//福利
 		SetService.gLevelGiftModelSet.classify = (int)enSystemIdDefine.FuLi;
-		SetService.gLevelGiftModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gLevelGiftModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gOnLineModelSet.classify = (int)enSystemIdDefine.FuLi;
-		SetService.gOnLineModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gOnLineModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gSevenDayModelSet.classify = (int)enSystemIdDefine.FuLi;
-		SetService.gSevenDayModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gSevenDayModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gRecoverModelSet.classify = (int)enSystemIdDefine.FuLi;
-		SetService.gRecoverModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gRecoverModelSet.validViewMask = MaskedEnum.All;
 		//任务
 		SetService.gTaskModelSet.classify = (int)enSystemIdDefine.Task;
-		SetService.gTaskModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gTaskModelSet.validViewMask = MaskedEnum.All;
 		//七日目标
 		SetService.gSevenTargetModelSet.classify = (int)enSystemIdDefine.SevenTarget;
-		SetService.gSevenTargetModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gSevenTargetModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gSevenAimTypeModelSet.classify = (int)enSystemIdDefine.SevenTarget;
-		SetService.gSevenAimTypeModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gSevenAimTypeModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gChengWeiModelSet.classify = (int)enSystemIdDefine.ChengWei;
-		SetService.gChengWeiModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gChengWeiModelSet.validViewMask = MaskedEnum.All;
 		//称号
 		TitleService.myMenuModelSet.classify = (int)enSystemIdDefine.Title;
-		TitleService.myMenuModelSet.validViewMask = MaskedEnum.ky;
+		TitleService.myMenuModelSet.validViewMask = MaskedEnum.All;
 		//坐骑
 		SetService.gPlayerMountModelSet.classify = (int)enSystemIdDefine.ZuoQi;
-		SetService.gPlayerMountModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerMountModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gMountMountFateModelSet.classify = (int)enSystemIdDefine.ZuoQi;
-		SetService.gMountMountFateModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gMountMountFateModelSet.validViewMask = MaskedEnum.All;
 		//运营
 		SetService.gOperationModelSet.classify = (int)enSystemIdDefine.YunYing;
-		SetService.gOperationModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gOperationModelSet.validViewMask = MaskedEnum.All;
 		//时装
 		SetService.gFashionModelSet.classify = (int)enSystemIdDefine.Fashion;
-		SetService.gFashionModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gFashionModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gLightEffectModelSet.classify = (int)enSystemIdDefine.Fashion;
-		SetService.gLightEffectModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gLightEffectModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gPlayerHeadIconModelSet.classify = (int)enSystemIdDefine.Fashion;
-		SetService.gPlayerHeadIconModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerHeadIconModelSet.validViewMask = MaskedEnum.All;
 
 		SetService.gPlayerHeadIconFilterModelSet.classify = (int)enSystemIdDefine.Fashion;
-		SetService.gPlayerHeadIconFilterModelSet.validViewMask = MaskedEnum.ky;
+		SetService.gPlayerHeadIconFilterModelSet.validViewMask = MaskedEnum.All;
 	}
 
 	/// <summary>
@@ -429,7 +429,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		// model at that same index. Here, as in the checks below, gSystemGroupModelSet is indexed
 		// by system id, so its order must match the enSystemIdDefine values.
 		ModelBase towerModelBase = TowerService.gCurrentTower;
-		SystemService.CalSystemValid(SetService.gPlayerActivityModelSet.classify, MaskedEnum.ky, towerModelBase);
+		SystemService.CalSystemValid(SetService.gPlayerActivityModelSet.classify, MaskedEnum.All, towerModelBase);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt(SetService.gPlayerActivityModelSet.classify);
 		sysModel.UnionAPIValidMask(towerModelBase.validAPIMask);
 	}
@@ -441,7 +441,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		ModelBase moneyWorshipModel = WelfareService.dailyLotteryGlobalModel;
 		// This shares the FuLi group with the phone bind, luxury sign and download checks. Because
 		// each one only merges bits in, their order among themselves does not matter.
-		SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.ky, moneyWorshipModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.All, moneyWorshipModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.FuLi);
 		sysModel.UnionAPIValidMask(moneyWorshipModel.validAPIMask);
 	}
@@ -454,7 +454,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		// never reads the lot state from an earlier tick.
 		GoblinService.goblinLotInfoModel.lotInfo = GoblinService.LotInfo;
 		ModelBase moneyWorshipModel = GoblinService.goblinLotInfoModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.GoblinMerchant, MaskedEnum.ky, moneyWorshipModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.GoblinMerchant, MaskedEnum.All, moneyWorshipModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.GoblinMerchant);
 		sysModel.UnionAPIValidMask(moneyWorshipModel.validAPIMask);
 	}
@@ -464,7 +464,7 @@ public class ModelSetAPICheck : MonoBehaviour
 	void CurrMountUPAPIConds(bool strict)
 	{
 		ModelBase mountUpModel = MountService.mountCurrRankModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.ZuoQi, MaskedEnum.ky, mountUpModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.ZuoQi, MaskedEnum.All, mountUpModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.ZuoQi);
 		sysModel.UnionAPIValidMask(mountUpModel.validAPIMask);
 	}
@@ -490,7 +490,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		ModelBase SkyBillboardAPIcondsModel = SetService.gSystemMenuModelSet.GetModel(Singleton<UIDefCfg>.instance.skyBillBoardID);
 		if(SkyBillboardAPIcondsModel != null)
 		{
-			SystemService.CalSystemValid((int)enSystemIdDefine.YunYing, MaskedEnum.ky, SkyBillboardAPIcondsModel);
+			SystemService.CalSystemValid((int)enSystemIdDefine.YunYing, MaskedEnum.All, SkyBillboardAPIcondsModel);
 			SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.YunYing);
 			sysModel.UnionAPIValidMask(SkyBillboardAPIcondsModel.validAPIMask);
 		}
@@ -504,7 +504,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		ModelBase PhoneBindAPIcondsModel = SetService.gOperationModelSet.FindModel(x => x.belongActivity == (int)OperationType.PhoneBind);
 		if(PhoneBindAPIcondsModel != null)
 		{
-			SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.ky, PhoneBindAPIcondsModel);
+			SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.All, PhoneBindAPIcondsModel);
 			SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.FuLi);
 			sysModel.UnionAPIValidMask(PhoneBindAPIcondsModel.validAPIMask);
 		}
@@ -514,7 +514,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		ModelBase PhoneBindAPIcondsModel = SetService.gOperationModelSet.FindModel(x => x.belongActivity == (int)OperationType.LuxurySign);
 		if(PhoneBindAPIcondsModel != null)
 		{
-			SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.ky, PhoneBindAPIcondsModel);
+			SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.All, PhoneBindAPIcondsModel);
 			SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.FuLi);
 			sysModel.UnionAPIValidMask(PhoneBindAPIcondsModel.validAPIMask);
 		}
@@ -526,7 +526,7 @@ public class ModelSetAPICheck : MonoBehaviour
 		ModelBase DownLoadAPIcondsModel = SetService.gOperationModelSet.FindModel(x => x.belongActivity == (int)OperationType.DownLoad);
 		if(DownLoadAPIcondsModel != null)
 		{
-			SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.ky, DownLoadAPIcondsModel);
+			SystemService.CalSystemValid((int)enSystemIdDefine.FuLi, MaskedEnum.All, DownLoadAPIcondsModel);
 			SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.FuLi);
 			sysModel.UnionAPIValidMask(DownLoadAPIcondsModel.validAPIMask);
 		}
@@ -535,7 +535,7 @@ public class ModelSetAPICheck : MonoBehaviour
 	void GangImpeachAPICondsCheck(bool strict)
 	{
 		GangImpeachModel gangImpeachModel = GangService.gangImpeachModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.Gang, MaskedEnum.ky, gangImpeachModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.Gang, MaskedEnum.All, gangImpeachModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.Gang);
 		sysModel.UnionAPIValidMask(gangImpeachModel.validAPIMask);
 	}
@@ -543,7 +543,7 @@ public class ModelSetAPICheck : MonoBehaviour
 	void ShopRightFirstAPICondCheck(bool strict)
 	{
 		ShopGlobalModel rightFirstModel = ShopService.stTypeModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.VIP, MaskedEnum.ky, rightFirstModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.VIP, MaskedEnum.All, rightFirstModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.VIP);
 		sysModel.UnionAPIValidMask(rightFirstModel.validAPIMask);
 	}
@@ -551,7 +551,7 @@ public class ModelSetAPICheck : MonoBehaviour
 	void ShopRightSecondAPICondCheck(bool strict)
 	{
 		ShopGlobalModel rightSecondModel = ShopService.ndTypeModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.VIP, MaskedEnum.ky, rightSecondModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.VIP, MaskedEnum.All, rightSecondModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.VIP);
 		sysModel.UnionAPIValidMask(rightSecondModel.validAPIMask);
 	}
@@ -559,21 +559,21 @@ public class ModelSetAPICheck : MonoBehaviour
 	void ShopRightThirdAPICondCheck(bool strict)
 	{
 		ShopGlobalModel rightThirdModel = ShopService.rdTypeModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.VIP, MaskedEnum.ky, rightThirdModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.VIP, MaskedEnum.All, rightThirdModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.VIP);
 		sysModel.UnionAPIValidMask(rightThirdModel.validAPIMask);
 	}
 	void GoblinUpLvAPICondCheck(bool strict)
 	{
 		ShopGlobalModel goblinModel = ShopService.goblinUpLvModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.GoblinMerchant, MaskedEnum.ky, goblinModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.GoblinMerchant, MaskedEnum.All, goblinModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.GoblinMerchant);
 		sysModel.UnionAPIValidMask(goblinModel.validAPIMask);
 	}
 	void StrenghBoxAPICondCheck(bool strict)
 	{
 		ShopGlobalModel strengthMoel = ShopService.strenghModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.Achievement, MaskedEnum.ky, strengthMoel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.Achievement, MaskedEnum.All, strengthMoel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.Achievement);
 		sysModel.UnionAPIValidMask(strengthMoel.validAPIMask);
 	}
@@ -581,7 +581,7 @@ public class ModelSetAPICheck : MonoBehaviour
 	void RUYILotteryAPICondCheck(bool strict)
 	{
 		RuYiModel ruyiModel = CommonActivityService.ruYiModel;
-		SystemService.CalSystemValid((int)enSystemIdDefine.YunYing, MaskedEnum.ky, ruyiModel);
+		SystemService.CalSystemValid((int)enSystemIdDefine.YunYing, MaskedEnum.All, ruyiModel);
 		SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.YunYing);
 		sysModel.UnionAPIValidMask(ruyiModel.validAPIMask);
 
@@ -594,7 +594,7 @@ public class ModelSetAPICheck : MonoBehaviour
 
 		if(groupBuySkyBoard != null)
 		{
-			SystemService.CalSystemValid((int)enSystemIdDefine.YunYing, MaskedEnum.ky, groupBuySkyBoard);
+			SystemService.CalSystemValid((int)enSystemIdDefine.YunYing, MaskedEnum.All, groupBuySkyBoard);
 			SystemBase sysModel = SetService.gSystemGroupModelSet.GetModelAt((int)enSystemIdDefine.YunYing);
 			sysModel.UnionAPIValidMask(groupBuySkyBoard.validAPIMask);
 		}
