@@ -154,8 +154,7 @@ public class GangPlatformWin_AddGang_Adapter : AdapterBase
 
                 list.Sort((x, y) =>
                 {
-                    var byLevel = y.level.CompareTo(x.level);
-                    return byLevel;
+                    return y.level.CompareTo(x.level);
                 });
 
                 ResetParam();
