@@ -105,6 +105,8 @@ public class StallSellItemWin : WindowModel {
             Debug.Log("itemModel为空！");
             return;
         }
+        MarketStallCfgModel stallCfg = MarketService.GetStallCfgByItemId(itemModel.cfgId);
+        cfg = stallCfg != null ? SetService.FindElseCreatePlayerStallCfg(stallCfg.cfgId, stallCfg.cfgId) : null;
         if (cfg == null) {
             Debug.Log("stall item is null!");
             return;
