@@ -60,17 +60,15 @@ public class MarketWin_Auction_SelfAuction_BidderContent : FragmentModel
 
     void OnClickPreviousPageBtn(ButtonModel btn)
     {
-        // The previous button raises the page number and the next button lowers it, the reverse of
-        // the other lists.
-        ++curPage;
-        curPage = Mathf.Min(curPage, MarketService.AuctionBidderPageCount);
+        --curPage;
+        curPage = Mathf.Max(curPage, pageStartIdx);
         QuestList();
     }
 
     void OnClickNextPageBtn(ButtonModel btn)
     {
-        --curPage;
-        curPage = Mathf.Max(curPage, pageStartIdx);
+        ++curPage;
+        curPage = Mathf.Min(curPage, MarketService.AuctionBidderPageCount);
         QuestList();
     }
 

@@ -497,9 +497,9 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         knight.Send("toggle " + Market + "SelfToggle");
         knight.Send("toggle " + Market + "Self/BidderToggle");
         knight.Screen(s => s.Contains(Bids + "Items/Grid/AuctionItem(Clone)#8/Top") && !s.Contains("AuctionItem(Clone)#9") && s.Contains(Bids + "Bottom/Page: 1/2"));
-        knight.Send("click " + Bids + "Bottom/PreviousBtn");
-        knight.Screen(s => s.Contains(Bids + "Bottom/Page: 2/2") && !s.Contains(Bids + "Items/Grid/AuctionItem(Clone)#2"));
         knight.Send("click " + Bids + "Bottom/NextBtn");
+        knight.Screen(s => s.Contains(Bids + "Bottom/Page: 2/2") && !s.Contains(Bids + "Items/Grid/AuctionItem(Clone)#2"));
+        knight.Send("click " + Bids + "Bottom/PreviousBtn");
         knight.Screen(s => s.Contains(Bids + "Bottom/Page: 1/2"));
         // It buys one at the fixed 60 (its bid of 21 counts); the blade lands in its bag, where it may go up again.
         BuyBid(knight, Bids);
