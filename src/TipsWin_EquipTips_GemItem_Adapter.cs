@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Gem hole adapter: a non-null list fills data, and a null list clears liteData.
+/// Gem hole adapter: a non-null list fills data, and a null list clears it.
 /// </summary>
 public class TipsWin_EquipTips_GemItem_Adapter : AdapterBase
 {
@@ -17,7 +17,7 @@ public class TipsWin_EquipTips_GemItem_Adapter : AdapterBase
         }
         else
         {
-            this.liteData = null;
+            data = null;
         }
     }
 
