@@ -87,8 +87,8 @@ public class EquipmentForgeWin_PartView_AdapterBoard : AdapterBase {
 			parts[i].SetForgeClassify(classify);
 		}
 		List<PlayerEquipmentModel> equips = PackageService.GetEquipInPackage (itemBindType.all);
-		// Orders by descending quality, then within equal quality mostly by cfgId and use_level,
-		// with higher TotalScore first when use_level ties.
+		// Orders by descending quality, then within equal quality by descending cfgId and use_level,
+		// with higher TotalScore first when both tie.
 		equips.Sort(
 			(PlayerEquipmentModel lh, PlayerEquipmentModel rh)=>{
 				if(lh.quality < rh.quality){ 
@@ -97,10 +97,12 @@ public class EquipmentForgeWin_PartView_AdapterBoard : AdapterBase {
 				if(lh.quality == rh.quality){
 					if(lh.cfgId < rh.cfgId){
 						return 1;
+					}else if(lh.cfgId > rh.cfgId){
+						return -1;
 					}else if(lh.use_level == rh.use_level){
 						return -lh.TotalScore.CompareTo(rh.TotalScore);
 					}else{
-						return -1;
+						return lh.use_level < rh.use_level ? 1 : -1;
 					}
 				}
 				return -1;

@@ -761,8 +761,8 @@ public class RewardJobsTests : IClassFixture<RewardWorld>, System.IDisposable
         World.OpenSystem(client, "EquipmentForgeWin");
         client.Screen(s => s.Contains(forge + "Tabs/Grid/Tab(Clone)#2"));
         client.Send("click " + forge + "Tabs/Grid/Tab(Clone)#2");
-        client.Screen(s => s.Contains(forge + "Parts/Grid/Part(Clone)#2/Name: Iron Sword"));
-        client.Send("click " + forge + "Parts/Grid/Part(Clone)#2");
+        client.Screen(s => s.Contains(forge + "Parts/Grid/Part(Clone)#3/Name: Iron Sword"));
+        client.Send("click " + forge + "Parts/Grid/Part(Clone)#3");
         client.Screen(s => s.Contains(forge + "Polish/Can/AutoCondBtn"));
         client.Send("click " + forge + "Polish/Can/AutoCondBtn");
         string screen = client.Screen(s => s.Contains(conds + "Conds/Grid/Cond(Clone)#2/Btn"));
