@@ -83,6 +83,14 @@ public class Talisman_RecastView : UIViewModelBase
                 }
             }
 
+            mConsumeItem.gameObject.SetActive(consumeItemInfo != null);
+            if (consumeItemInfo != null)
+            {
+                mConsumeItem.datum = consumeItemInfo.item;
+                mConsumeItem.SetConsume(consumeItemInfo.itemCount, 0, consumeItemInfo.bindType, 17);
+                mConsumeItem.UpdatePropName();
+            }
+
             mAppraisalLab.gameObject.SetActive(isAppraisal);
             mRecastLab.gameObject.SetActive(!isAppraisal);
 

@@ -803,7 +803,9 @@ public class TradeJobsTests : IClassFixture<TradeWorld>, System.IDisposable
         client.Screen(s => World.ShowsHint(s, World.TextOf(10044)) && s.Contains(Win + "Attr/Extra/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192) + " +8"));
         // Recasting the second entry (picked by a click) gives it another one, with its value.
         client.Send("click " + Win + "RecastTab");
-        client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
+        string screen = client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400192)));
+        // The recast's cost: one iron ore.
+        Assert.Contains(Win + "Recast/Consume/PropItem_Consume(Clone)/Name: Iron Ore", screen);
         client.Send("click " + Win + "Recast/Entries/Grid/AttrItem(Clone)#2");
         client.Send("click " + Win + "Recast/RecastBtn");
         client.Screen(s => s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)#2/Lab: " + World.TextOf(1400193) + " +60") && s.Contains(Win + "Recast/Entries/Grid/AttrItem(Clone)/Lab: " + World.TextOf(1400191) + " +12"));
