@@ -42,8 +42,8 @@ public class GoblinDescWin : WindowModel
             SetLabelData(awardLab, new List<object>() { (msg.travel_add_val/100f).ToString("F2") });
             SetLabelData(qianLab, new List<object>() { ( msg.lot_rank_1_rate/100f).ToString("F2") });
             SetLabelData(attrLab, new List<object>() { (msg.lot_attr_add_val/100f).ToString("F2") });
-            // luckyLab shows the same value as attrLab, lot_attr_add_val.
-            SetLabelData(luckyLab, new List<object>() { (msg.lot_attr_add_val/100f).ToString("F2") });
+            // The response holds no blessing value: luckyLab shows the goblins' level's fortune_add_percent.
+            SetLabelData(luckyLab, new List<object>() { (CfgService.gGoblinLevelModelCSVCfgLoader.GetfortuneAddPercentById(GoblinService.GenerralInfo.level)/100f).ToString("F2") });
         });
         SetLabelData(descLab, goblinModel.descId);
     }

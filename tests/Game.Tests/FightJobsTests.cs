@@ -777,6 +777,7 @@ public class FightJobsTests : IClassFixture<FightJobsWorld>, System.IDisposable
         string screen = client.Screen(s => s.Contains(Desc + "GreatLot: Great fortune chance 70.00%"));
         Assert.Contains(Desc + "Character: Main character: " + World.TextOf(310311) + " 6", screen);
         Assert.Contains(Desc + "Award: Travel award +2.00%", screen);
+        Assert.Contains(Desc + "Blessing: Blessing +0.50%", screen);
         client.Send("click " + Desc + "CloseBtn");
 
         // On its travels it finds a treasure map: its hint is bought for silver, the adventure given up.
