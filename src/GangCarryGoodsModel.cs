@@ -129,9 +129,9 @@ public class GangCarryGoodsModel : ModelBase
     /// <returns></returns>
     public List<ItemInfoModel> GetAwardsList()
     {
-        // Item ids and bind types come from the first filled slot; counts are summed over all
-        // filled slots by position, so every filled slot is expected to list the same awards in
-        // the same order.
+        // Item ids and bind types come from the first filled slot, and from the first slot that
+        // reaches a position past its list; counts are summed over all filled slots by position,
+        // so every filled slot is expected to list the same awards in the same order.
         if (servergoodsSet != null)
         {
             var list = servergoodsSet.FindModel(x => x.state == CarryState.Filled);
@@ -153,6 +153,10 @@ public class GangCarryGoodsModel : ModelBase
                 {
                     for (int k = 0, kmax = additionAwardList.Count; k < kmax;k++)
                     {
+                        if (k == models.Count)
+                        {
+                            models.Add(new ItemInfoModel(additionAwardList[k].itemId, 0, additionAwardList[k].bindType));
+                        }
                         if (models[k] != null && additionAwardList[k] != null)
                         {
                             models[k].itemCount += additionAwardList[k].itemCount;

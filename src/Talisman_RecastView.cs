@@ -87,7 +87,7 @@ public class Talisman_RecastView : UIViewModelBase
             if (consumeItemInfo != null)
             {
                 mConsumeItem.datum = consumeItemInfo.item;
-                mConsumeItem.SetConsume(consumeItemInfo.itemCount, 0, consumeItemInfo.bindType, 17);
+                mConsumeItem.SetConsume(consumeItemInfo.itemCount, 0, consumeItemInfo.bindType);
                 mConsumeItem.UpdatePropName();
             }
 

@@ -22,6 +22,8 @@ namespace GameServer
 			/// <summary>Silver for loading the slot, and the caravan's extra silver per loaded slot.</summary>
 			public int fillAward;
 			public int additionAward;
+			/// <summary>An item, one piece, the caravan gives besides its extra silver for a loaded slot; 0 for none.</summary>
+			public int additionItem;
 		}
 
 		/// <summary>The task event type of the caravan task (the client's GangCarryService.currTask).</summary>
@@ -39,7 +41,7 @@ namespace GameServer
 			new Goods { itemId = 30003, count = 5, price = 20, fillAward = 100, additionAward = 20 },  // iron ore
 			new Goods { itemId = 30004, count = 3, price = 40, fillAward = 100, additionAward = 20 },  // jade shard
 			new Goods { itemId = 30002, count = 4, price = 500, fillAward = 300, additionAward = 50 }, // elixir of might
-			new Goods { itemId = 30001, count = 5, price = 50, fillAward = 100, additionAward = 20 },  // silver pouch
+			new Goods { itemId = 30001, count = 5, price = 50, fillAward = 100, additionAward = 20, additionItem = 30003 },  // silver pouch
 		};
 	}
 
@@ -90,6 +92,10 @@ namespace GameServer
 			goods.last_help_time = slot.lastHelpTime;
 			goods.fill_award_list = new List<award_info> { SilverAward(slot.goods.fillAward) };
 			goods.addition_award_list = new List<award_info> { SilverAward(slot.goods.additionAward) };
+			if (slot.goods.additionItem != 0)
+			{
+				goods.addition_award_list.Add(new award_info { itemid = slot.goods.additionItem, itemcount = 1, bind = 1 });
+			}
 			return goods;
 		}
 
@@ -134,6 +140,10 @@ namespace GameServer
 				return;
 			}
 			mRole.money += mRole.carry.Where(x => x.status == CarryFilled).Sum(x => x.goods.fillAward + x.goods.additionAward);
+			foreach (CarrySlot slot in mRole.carry.Where(x => x.status == CarryFilled && x.goods.additionItem != 0))
+			{
+				mRole.AddItem(slot.goods.additionItem, 1);
+			}
 			mRole.carry = null;
 		}
 

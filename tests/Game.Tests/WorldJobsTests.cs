@@ -227,7 +227,10 @@ public class WorldJobsTests : IClassFixture<WorldJobsWorld>, System.IDisposable
         client.Send("click " + Goods + "#4");
         client.Screen(s => s.Contains(Carry + "Right/MyItem/Name: " + World.TextOf(1500001)) && s.Contains(Slot + "BuyBtn"));
         client.Send("click " + Slot + "BuyBtn");
-        client.Screen(s => s.Contains(Goods + "#4/Filled/Label") && s.Contains(Carry + "Left/SelfBtns/CompleteBtn"));
+        // The loaded slots' extra awards: their silver, and the pouches' iron ore, which the other slots don't give.
+        screen = client.Screen(s => s.Contains(Goods + "#4/Filled/Label") && s.Contains(Carry + "Left/SelfBtns/CompleteBtn")
+            && s.Contains(Carry + "Left/Awards/Grid/AwardItem(Clone)#2/Prop/Icon: item_iron_ore"));
+        Assert.Contains(Carry + "Left/Awards/Grid/AwardItem(Clone)/Num: 60", screen);
 
         // The empty slot's loading is asked of the guild for one of the caravan's help tokens.
         client.Send("click " + Goods + "#3");
