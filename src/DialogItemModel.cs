@@ -97,8 +97,8 @@ public class DialogItemModel : LiteModelBase
 		get
 		{
 			if (mParamed)
-				return string.Format(finalDescription, GenerateParams().ToArray());
-			return finalDescription;
+				return string.Format(descText.finalText, GenerateParams().ToArray());
+			return descText.finalText;
 		}
 	}
 }

@@ -140,4 +140,22 @@ public class ModelTests
             EngineLoop.ResourcesPath = Path.Combine(TestPaths.Root, "Resources");
         }
     }
+
+    [Fact]
+    public void ADialogLineGivesItsDescriptionWithItsParams()
+    {
+        GameWorld.StartFrameServices();
+        CfgService.gTextModelCSVCfgLoader.Init(new SheetModel("id,text\nnumber,string\n1\nGo to {0}.\n2\nHello.\n"));
+        SetService.gTextModelSet.ClearModel();
+        CfgService.gDialogItemModelCSVCfgLoader.Init(new SheetModel(
+            "id,dialog_id,idx,description,param1\nnumber,number,number,number,number\n1\n1\n1\n1\n7\n2\n1\n2\n2\n0\n"));
+        TaskService.RegisterDialogParamValueGetter(7, () => "the smith");
+        var withParam = new DialogItemModel();
+        var plain = new DialogItemModel();
+        CfgService.FillDialogItemModel(withParam, 1);
+        CfgService.FillDialogItemModel(plain, 2);
+        Assert.Equal("Go to the smith.", withParam.finalDescription);
+        Assert.Equal("Hello.", plain.finalDescription);
+    }
+
 }
