@@ -97,11 +97,11 @@ public class FriendModel : LiteModelBase
     /// </summary>
     public bool isEnemy
     {
-        // A player counts as an enemy by relation code 2 or by the foe flag, whatever the relation
-        // code.
+        // A player counts as an enemy by relation code 2 alone; the foe flag (isRevenge) does not
+        // count here.
         get
         {
-            return friendType == 2 || isRevenge;
+            return friendType == 2;
         }
     }
 

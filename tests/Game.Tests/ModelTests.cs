@@ -158,4 +158,13 @@ public class ModelTests
         Assert.Equal("Hello.", plain.finalDescription);
     }
 
+    [Fact]
+    public void AFriendMarkedAsAFoeCountsAsAFriendAndNotAsAnEnemy()
+    {
+        GameWorld.StartFrameServices();
+        var friend = new FriendModel();
+        friend.SetDataByNet(new GameSprotoType.social_info { role_uid = "r1", social_type = 1, is_foe = true });
+        Assert.True(friend.isFriend);
+        Assert.False(friend.isEnemy);
+    }
 }
