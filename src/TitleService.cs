@@ -10,6 +10,7 @@ public class TitleService : Singleton<TitleService>, IServiceUpdatedCfg, IServic
         get { return SetService.gTitleMenuModelSet; }
     }
     public static TitleMenuModel curShowTitle { get; private set; }
+    private TitleMenuModel mOthersTitle;
 
     public TitleService()
     {
@@ -187,12 +188,14 @@ public class TitleService : Singleton<TitleService>, IServiceUpdatedCfg, IServic
     }
 
     /// <summary>
-    /// Applies another player's finished-title data to the same shared model the local player's
-    /// titles use.
+    /// Applies another player's finished-title data to a model of its own, filled from the title's
+    /// config, so the local player's titles are left as they are.
     /// </summary>
     public TitleMenuModel UpdateOthersTitle(GameSprotoType.title_finish_info data)
     {
-        TitleMenuModel menu = GetModelById((int)data.id);
+        if (mOthersTitle == null)
+            mOthersTitle = SetService.CreateGlobalModel<TitleMenuModel>();
+        TitleMenuModel menu = CfgService.FillTitleMenuModel(mOthersTitle, (int)data.id) ? mOthersTitle : null;
         if (menu != null)
         {
             menu.valid_time = data.vaild_time;

@@ -1,7 +1,8 @@
 // Stand-in for the game's server: what one role may see of another. The query names the other role
 // by its uid; the answer is that role as the server holds it: its brief info (name, level, career,
 // score, head, VIP level, its guild and title, its team: the player menu, the chat's heads) or the
-// whole player (with the pieces it wears), the same way a role's own player is sent at login.
+// whole player (with the pieces it wears and the title it shows), the same way a role's own player
+// is sent at login.
 using System.Collections.Generic;
 using GameSprotoType;
 
@@ -50,6 +51,12 @@ namespace GameServer
 				rsp.player_info = MakePlayer(other);
 				rsp.player_info.mount = MakeMountData(other);
 				rsp.player_info.extra.riding_mount = other.rideMount;
+				// The title it shows, as the first of its finished titles.
+				rsp.player_info.title = new title_data { title_finish_list = new List<title_finish_info>() };
+				if (other.curTitle != 0)
+				{
+					rsp.player_info.title.title_finish_list.Add(new title_finish_info { id = other.curTitle, vaild_time = 0, finish_time = UnixMs / 1000, str_args = new List<string>() });
+				}
 				rsp.player_info.show_attr = ShowAttrs(other, rsp.player_info.basic.hp);
 			}
 		}

@@ -512,6 +512,12 @@ public class GrowthJobsTests : IClassFixture<GrowthJobsWorld>, System.IDisposabl
         mClient.Send("click UIRoot/Normal/TargetRoleInfoWin(Clone)/Board/CloseBtn");
         mClient.Send("click " + Chat + "CloseBtn");
         mClient.Screen(s => !s.Contains("TargetRoleInfoWin") && !s.Contains(SpSkill) && !s.Contains(Chat));
+        // The title the other role shows (Hero of the Plains) stays unformed among this role's own.
+        World.OpenSystem(mClient, "TitleWin");
+        mClient.Send("click " + Title + "Menu/Grid/MainItem(Clone)/Subs/Grid/SubItem(Clone)#4");
+        Assert.DoesNotContain(Form + "ShowBtn", mClient.Screen(s => s.Contains(Form + "Part2/Name: " + World.TextOf(1600403))));
+        mClient.Send("click " + Title + "CloseBtn");
+        mClient.Screen(s => !s.Contains(Title));
 
         // Guard again on the boar come back, broken by a transfer to the field while it sings: it
         // gives no buff (and leaves the boar whole).
