@@ -81,4 +81,19 @@ public class NetworkTests
         rpc.Update();
         Assert.Equal(1, answers);
     }
+
+    [Fact]
+    public void RequestTimesOutAfterItsOwnTimeout()
+    {
+        var client = new LoopbackClient();
+        var rpc = new SprotoRpc(client, 1000, 10000, 5000, 5000);
+        SprotoRpcRequester requester = rpc.GetRequester(GameProtocol.Instance, GameS2CProtocol.Instance);
+        bool timedOut = false;
+        requester.OnResponse += (session, timeout, tag, response, userdata, escaped) => timedOut = timeout;
+        requester.Request(1002, new game_c2s_login.request { user_uid = "u-1" }, System.TimeSpan.FromMilliseconds(50));
+
+        System.Threading.Thread.Sleep(200);
+        rpc.Update();
+        Assert.True(timedOut);
+    }
 }

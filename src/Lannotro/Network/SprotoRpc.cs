@@ -247,7 +247,7 @@ namespace Lannotro.Network
 			{
 				Session = session,
 				SendTime = TimerService.GetTimeStamp(),
-				Timeout = 10000L,
+				Timeout = timeout.HasValue ? (long)timeout.Value.TotalMilliseconds : 10000L,
 				Requester = requester,
 				Tag = tag,
 				BodyBytes = bodyBytes,
