@@ -153,8 +153,9 @@ public class AIRoleView : ViewModelBase
             this.agent.Resume();
             return dest;
         }
-        // With no usable agent the raw point is returned and nothing moves.
-        return pos;
+        // With no usable agent nothing moves, so the current position is returned and the caller
+        // counts it as reached.
+        return transform.position;
     }
 
     public bool MoveToArrived(Vector3 dest)
