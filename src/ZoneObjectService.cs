@@ -24,6 +24,8 @@ public class ZoneObjectService : Singleton<ZoneObjectService>, IServiceUpdatedCf
     public static Action OnSelfVipChangeEvt;            // 玩家vip等级改变
     public static Action onSelfHeadIconChangeEvt;     //头像更新
     public static int buffID = 410061;
+    // One delegate for the hang-exp buff's timer, so a refresh can remove the timer it armed before.
+    static readonly Action<Realtimer> gDeleteHangExpBuffEvt = rt => DeleteBuffeerById(buffID);
 
     public static ZoneObject SelfObject
     {
@@ -1503,17 +1505,8 @@ public class ZoneObjectService : Singleton<ZoneObjectService>, IServiceUpdatedCf
 
             }
 
-            TimerService.RemoveRealtimer(rt =>
-            {
-                DeleteBuffeerById(buffID);
-
-            });
-            TimerService.AddIntervalEvt(TimerService.GetRemaintimeByValidtime(request.vaild_time), rt =>
-                {
-                    DeleteBuffeerById(buffID);
-
-                }
-                );
+            TimerService.RemoveRealtimer(gDeleteHangExpBuffEvt);
+            TimerService.AddIntervalEvt(TimerService.GetRemaintimeByValidtime(request.vaild_time), gDeleteHangExpBuffEvt);
 
         }
         else
