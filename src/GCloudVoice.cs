@@ -515,6 +515,7 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
         rtState = RealtimeState.joining;
 
         if (!CheckSDK(mGCloudVoice.JoinTeamRoom(roomId, 15000), VoiceErrCode.loginErr, null)) {
+            rtState = RealtimeState.idle;
             if (cb != null) cb(VoiceErrCode.loginErr);
             yield break;
         }
