@@ -268,10 +268,14 @@ public class GCloudVoice : MonoBehaviour, VoiceSDK {
     }
 
     /// <summary>
-    /// Upload does not check the completion code, so on failure the handler still receives the
-    /// voice with whatever file id was reported.
+    /// A failed upload hands the handler nothing and frees the recording state.
     /// </summary>
     void OnUploadReccordFileComplete(gcloud_voice.IGCloudVoice.GCloudVoiceCompleteCode code, string filepath, string fileid) {
+
+        if (code != gcloud_voice.IGCloudVoice.GCloudVoiceCompleteCode.GV_ON_UPLOAD_RECORD_DONE) {
+            voiceState = VoiceState.idle;
+            return;
+        }
 
         mRecordingVoice.url = fileid;
 

@@ -27,6 +27,7 @@ namespace gcloud_voice
             GV_ON_JOINROOM_SUCC,
             GV_ON_QUITROOM_SUCC,
             GV_ON_MESSAGE_KEY_APPLIED_SUCC,
+            GV_ON_UPLOAD_RECORD_DONE,
             GV_ON_DOWNLOAD_RECORD_DONE
         }
 
